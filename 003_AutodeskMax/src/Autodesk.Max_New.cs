@@ -169,7 +169,7 @@ namespace Autodesk.Max
 						// because construction never finished. On success the wrapper owns the
 						// block, so freeing it here would leave the wrapper pointing at freed
 						// memory.
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				// Passing true gives the new wrapper ownership of the block it was just handed.
@@ -195,7 +195,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point2(point, true);
@@ -219,7 +219,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point2(point, true);
@@ -243,7 +243,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point2(point, true);
@@ -263,7 +263,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point2(point, true);
@@ -287,7 +287,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point2(point, true);
@@ -327,7 +327,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point3(point, true);
@@ -349,7 +349,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point3(point, true);
@@ -369,7 +369,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point3(point, true);
@@ -389,7 +389,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point3(point, true);
@@ -409,7 +409,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point3(point, true);
@@ -429,7 +429,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point3(point, true);
@@ -449,7 +449,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point3(point, true);
@@ -489,7 +489,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point4(point, true);
@@ -509,7 +509,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point4(point, true);
@@ -529,7 +529,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point4(point, true);
@@ -549,7 +549,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point4(point, true);
@@ -569,7 +569,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.Point4(point, true);
@@ -642,7 +642,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.PolyPt(point, true);
@@ -705,7 +705,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.PreciseTimeValue(value, true);
@@ -725,7 +725,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.PreciseTimeValue(value, true);
@@ -745,7 +745,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.PreciseTimeValue(value, true);
@@ -771,7 +771,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.PreciseTimeValue(value, true);
@@ -791,7 +791,7 @@ namespace Autodesk.Max
 				{
 					if (!constructed)
 					{
-						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), (void*)memory);
+						global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.FreeNative), memory);
 					}
 				}
 				return new Autodesk.Max.Wrappers.PreciseTimeValue(value, true);

@@ -51,7 +51,7 @@ namespace Autodesk.Max
         // Objects of classes derived from Implemented get their pointer from
         // GetUnmanagedFromImplemented. Others go through Implementation. IsSubclassOf is false for
         // the Implemented type itself, so such an instance takes the second path.
-        return managed == null ? null : (global::BitArrayCallback*)(((object)managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ? global::NativeMethods.GetUnmanagedFromImplemented((Autodesk.Max.Plugins.Implemented)(object)managed) : (void*)((IUnmanagedContainerBitArrayCallback)((IImplementable)managed).Implementation).unmanagedBitArrayCallback());
+        return managed == null ? null : (global::BitArrayCallback*)(managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ? global::NativeMethods.GetUnmanagedFromImplemented((Autodesk.Max.Plugins.Implemented)(object)managed) : ((IUnmanagedContainerBitArrayCallback)managed.Implementation).unmanagedBitArrayCallback());
       }
 
       public virtual unsafe global::BitArrayCallback* unmanagedBitArrayCallback()
@@ -87,7 +87,7 @@ namespace Autodesk.Max
         {
           return false;
         }
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       [return: MarshalAs(UnmanagedType.U1)]
@@ -131,7 +131,7 @@ namespace Autodesk.Max
 
       public static unsafe global::BitArrayValue* __ConvertToUnmanaged(IBitArrayValue managed)
       {
-        return managed == null ? null : ((IUnmanagedContainerBitArrayValue)((IImplementable)managed).Implementation).unmanagedBitArrayValue();
+        return managed == null ? null : ((IUnmanagedContainerBitArrayValue)managed.Implementation).unmanagedBitArrayValue();
       }
 
       public virtual unsafe global::BitArrayValue* unmanagedBitArrayValue()

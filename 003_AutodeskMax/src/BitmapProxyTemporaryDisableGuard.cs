@@ -61,7 +61,7 @@ namespace Autodesk.Max
 
       public static unsafe global::BitmapProxyTemporaryDisableGuard* __ConvertToUnmanaged(IBitmapProxyTemporaryDisableGuard managed)
       {
-        return managed == null ? null : ((IUnmanagedContainerBitmapProxyTemporaryDisableGuard)((IImplementable)managed).Implementation).unmanagedBitmapProxyTemporaryDisableGuard();
+        return managed == null ? null : ((IUnmanagedContainerBitmapProxyTemporaryDisableGuard)managed.Implementation).unmanagedBitmapProxyTemporaryDisableGuard();
       }
 
       public virtual unsafe global::BitmapProxyTemporaryDisableGuard* unmanagedBitmapProxyTemporaryDisableGuard()
@@ -98,7 +98,7 @@ namespace Autodesk.Max
           return false;
         }
         // Equality compares native addresses, so two wrappers over one native pointer are equal.
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       [return: MarshalAs(UnmanagedType.U1)]

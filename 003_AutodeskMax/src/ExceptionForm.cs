@@ -55,7 +55,7 @@ namespace Autodesk.Max
             // 
             // exceptionText
             // 
-            exceptionText.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            exceptionText.Anchor = (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             exceptionText.Location = new System.Drawing.Point(2, 23);
@@ -76,7 +76,7 @@ namespace Autodesk.Max
             // 
             // buttonClose
             // 
-            buttonClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            buttonClose.Anchor = (((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             buttonClose.DialogResult = System.Windows.Forms.DialogResult.No;
             buttonClose.Location = new System.Drawing.Point(259, 323);
             buttonClose.Name = "buttonClose";

@@ -106,7 +106,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceDebugHelpers == null)
+						if (instanceDebugHelpers == null)
 						{
 							instanceDebugHelpers = new __GlobalDebugHelpers();
 						}
@@ -124,7 +124,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceTextFile == null)
+						if (instanceTextFile == null)
 						{
 							instanceTextFile = new __GlobalTextFile();
 						}
@@ -138,7 +138,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceBailOutManagerNS == null)
+						if (instanceBailOutManagerNS == null)
 						{
 							instanceBailOutManagerNS = new __GlobalBailOutManager();
 						}
@@ -152,7 +152,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceBinaryStream == null)
+						if (instanceBinaryStream == null)
 						{
 							instanceBinaryStream = new __GlobalBinaryStream();
 						}
@@ -166,7 +166,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceBinaryStreamMemory == null)
+						if (instanceBinaryStreamMemory == null)
 						{
 							instanceBinaryStreamMemory = new __GlobalBinaryStreamMemory();
 						}
@@ -180,7 +180,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceChar == null)
+						if (instanceChar == null)
 						{
 							instanceChar = new __GlobalChar();
 						}
@@ -194,7 +194,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceCharAccumulator == null)
+						if (instanceCharAccumulator == null)
 						{
 							instanceCharAccumulator = new __GlobalCharAccumulator();
 						}
@@ -208,7 +208,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceCharIterator == null)
+						if (instanceCharIterator == null)
 						{
 							instanceCharIterator = new __GlobalCharIterator();
 						}
@@ -222,7 +222,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceException == null)
+						if (instanceException == null)
 						{
 							instanceException = new __GlobalException();
 						}
@@ -236,7 +236,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceFileMutexObject == null)
+						if (instanceFileMutexObject == null)
 						{
 							instanceFileMutexObject = new __GlobalFileMutexObject();
 						}
@@ -250,7 +250,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceIBailOutBusyProcessManager == null)
+						if (instanceIBailOutBusyProcessManager == null)
 						{
 							instanceIBailOutBusyProcessManager = new __GlobalIBailOutBusyProcessManager();
 						}
@@ -264,7 +264,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceIDlgShowingStatusForPolyObj == null)
+						if (instanceIDlgShowingStatusForPolyObj == null)
 						{
 							instanceIDlgShowingStatusForPolyObj = new __GlobalIDlgShowingStatusForPolyObj();
 						}
@@ -278,7 +278,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceITipSystem == null)
+						if (instanceITipSystem == null)
 						{
 							instanceITipSystem = new __GlobalITipSystem();
 						}
@@ -292,7 +292,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceMaxString == null)
+						if (instanceMaxString == null)
 						{
 							instanceMaxString = new __GlobalMaxString();
 						}
@@ -306,7 +306,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceMaxStringCast == null)
+						if (instanceMaxStringCast == null)
 						{
 							instanceMaxStringCast = new __GlobalMaxStringCast();
 						}
@@ -320,7 +320,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceMaxStringCastCP == null)
+						if (instanceMaxStringCastCP == null)
 						{
 							instanceMaxStringCastCP = new __GlobalMaxStringCastCP();
 						}
@@ -334,7 +334,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceMaxStringCastUTF8 == null)
+						if (instanceMaxStringCastUTF8 == null)
 						{
 							instanceMaxStringCastUTF8 = new __GlobalMaxStringCastUTF8();
 						}
@@ -348,7 +348,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceNoncopyable == null)
+						if (instanceNoncopyable == null)
 						{
 							instanceNoncopyable = new __GlobalNoncopyable();
 						}
@@ -362,7 +362,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceNullDereferenceException == null)
+						if (instanceNullDereferenceException == null)
 						{
 							instanceNullDereferenceException = new __GlobalNullDereferenceException();
 						}
@@ -376,7 +376,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceOutOfRangeException == null)
+						if (instanceOutOfRangeException == null)
 						{
 							instanceOutOfRangeException = new __GlobalOutOfRangeException();
 						}
@@ -390,7 +390,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instancePath == null)
+						if (instancePath == null)
 						{
 							instancePath = new __GlobalPath();
 						}
@@ -404,7 +404,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceRunTimeException == null)
+						if (instanceRunTimeException == null)
 						{
 							instanceRunTimeException = new __GlobalRunTimeException();
 						}
@@ -418,7 +418,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceScopedTrace == null)
+						if (instanceScopedTrace == null)
 						{
 							instanceScopedTrace = new __GlobalScopedTrace();
 						}
@@ -432,7 +432,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceStopWatch == null)
+						if (instanceStopWatch == null)
 						{
 							instanceStopWatch = new __GlobalStopWatch();
 						}
@@ -446,7 +446,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceTabOutOfRangeException == null)
+						if (instanceTabOutOfRangeException == null)
 						{
 							instanceTabOutOfRangeException = new __GlobalTabOutOfRangeException();
 						}
@@ -460,7 +460,7 @@ namespace Autodesk.Max
 				{
 					get
 					{
-						if ((object)instanceProcessData3dsMax == null)
+						if (instanceProcessData3dsMax == null)
 						{
 							instanceProcessData3dsMax = new __GlobalProcessData3dsMax();
 						}
@@ -493,7 +493,7 @@ namespace Autodesk.Max
 					{
 						get
 						{
-							if ((object)instanceTHREADNAME_INFO == null)
+							if (instanceTHREADNAME_INFO == null)
 							{
 								instanceTHREADNAME_INFO = new __GlobalTHREADNAME_INFO();
 							}
@@ -526,7 +526,7 @@ namespace Autodesk.Max
 					{
 						get
 						{
-							if ((object)instanceBaseTextReader == null)
+							if (instanceBaseTextReader == null)
 							{
 								instanceBaseTextReader = new __GlobalBaseTextReader();
 							}
@@ -551,7 +551,7 @@ namespace Autodesk.Max
 					{
 						get
 						{
-							if ((object)instanceBaseTextWriter == null)
+							if (instanceBaseTextWriter == null)
 							{
 								instanceBaseTextWriter = new __GlobalBaseTextWriter();
 							}
@@ -576,7 +576,7 @@ namespace Autodesk.Max
 					{
 						get
 						{
-							if ((object)instanceReader == null)
+							if (instanceReader == null)
 							{
 								instanceReader = new __GlobalReader();
 							}
@@ -601,7 +601,7 @@ namespace Autodesk.Max
 					{
 						get
 						{
-							if ((object)instanceReaderWriter == null)
+							if (instanceReaderWriter == null)
 							{
 								instanceReaderWriter = new __GlobalReaderWriter();
 							}
@@ -626,7 +626,7 @@ namespace Autodesk.Max
 					{
 						get
 						{
-							if ((object)instanceWriter == null)
+							if (instanceWriter == null)
 							{
 								instanceWriter = new __GlobalWriter();
 							}
@@ -669,7 +669,7 @@ namespace Autodesk.Max
 						}
 						// Ownership true: the wrapper is now responsible for destroying the native
 						// object. Do not also free __result0 elsewhere.
-						return new Autodesk.Max.MaxSDK.Util.Wrappers.BailOutManager((global::MaxSDK.Util.BailOutManager*) __result0, true);
+						return new Autodesk.Max.MaxSDK.Util.Wrappers.BailOutManager(__result0, true);
 					}
 					
 					/// <summary>
@@ -696,7 +696,7 @@ namespace Autodesk.Max
 					public override unsafe Autodesk.Max.MaxSDK.Util.IBinaryStream FromFilename(Autodesk.Max.MaxSDK.Util.IMaxString fileName, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool write, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool truncate, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool exclusive, Autodesk.Max.MaxSDK.Util.IMaxString error)
 					{
 						global::MaxSDK.Util.BinaryStream* __result0;
-						__result0 = Module1.BinaryStream_FromFilename(Autodesk.Max.MaxSDK.Util.Wrappers.MaxString.__ConvertToUnmanaged(fileName), write, truncate, exclusive, (object)error != null ? Autodesk.Max.MaxSDK.Util.Wrappers.MaxString.__ConvertToUnmanaged(error) : null);
+						__result0 = Module1.BinaryStream_FromFilename(Autodesk.Max.MaxSDK.Util.Wrappers.MaxString.__ConvertToUnmanaged(fileName), write, truncate, exclusive, error != null ? Autodesk.Max.MaxSDK.Util.Wrappers.MaxString.__ConvertToUnmanaged(error) : null);
 						var __retval = __result0 != null ? new Autodesk.Max.MaxSDK.Util.Wrappers.BinaryStream(__result0, false) : null;
 						return __retval;
 					}
@@ -708,7 +708,7 @@ namespace Autodesk.Max
 					public override unsafe Autodesk.Max.MaxSDK.Util.IBinaryStream FromFilename(Autodesk.Max.MaxSDK.Util.IMaxString fileName, uint mode, Autodesk.Max.MaxSDK.Util.IMaxString error)
 					{
 						global::MaxSDK.Util.BinaryStream* __result0;
-						__result0 = Module1.BinaryStream_FromFilename(Autodesk.Max.MaxSDK.Util.Wrappers.MaxString.__ConvertToUnmanaged(fileName), mode, (object)error != null ? Autodesk.Max.MaxSDK.Util.Wrappers.MaxString.__ConvertToUnmanaged(error) : null);
+						__result0 = Module1.BinaryStream_FromFilename(Autodesk.Max.MaxSDK.Util.Wrappers.MaxString.__ConvertToUnmanaged(fileName), mode, error != null ? Autodesk.Max.MaxSDK.Util.Wrappers.MaxString.__ConvertToUnmanaged(error) : null);
 						var __retval = __result0 != null ? new Autodesk.Max.MaxSDK.Util.Wrappers.BinaryStream(__result0, false) : null;
 						return __retval;
 					}
@@ -769,7 +769,7 @@ namespace Autodesk.Max
 							if (!__allocated)
 								Module1.___CxxCallUnwindDelDtor((delegate*<void*,void>)(&Module1.free), __result0);
 						}
-						return new Autodesk.Max.MaxSDK.Util.Wrappers.Char((global::MaxSDK.Util.Char*) __result0, true);
+						return new Autodesk.Max.MaxSDK.Util.Wrappers.Char(__result0, true);
 					}
 					
 					/// <summary>
@@ -790,7 +790,7 @@ namespace Autodesk.Max
 							if (!__allocated)
 								Module1.___CxxCallUnwindDelDtor((delegate*<void*,void>)(&Module1.free), __result0);
 						}
-						return new Autodesk.Max.MaxSDK.Util.Wrappers.Char((global::MaxSDK.Util.Char*) __result0, true);
+						return new Autodesk.Max.MaxSDK.Util.Wrappers.Char(__result0, true);
 					}
 					
 					/// <summary>
@@ -813,7 +813,7 @@ namespace Autodesk.Max
 							if (!__allocated)
 								Module1.___CxxCallUnwindDelDtor((delegate*<void*,void>)(&Module1.free), __result0);
 						}
-						return new Autodesk.Max.MaxSDK.Util.Wrappers.Char((global::MaxSDK.Util.Char*) __result0, true);
+						return new Autodesk.Max.MaxSDK.Util.Wrappers.Char(__result0, true);
 					}
 					
 					/// <summary>
@@ -835,7 +835,7 @@ namespace Autodesk.Max
 							if (!__allocated)
 								Module1.___CxxCallUnwindDelDtor((delegate*<void*,void>)(&Module1.free), __result0);
 						}
-						return new Autodesk.Max.MaxSDK.Util.Wrappers.Char((global::MaxSDK.Util.Char*) __result0, true);
+						return new Autodesk.Max.MaxSDK.Util.Wrappers.Char(__result0, true);
 					}
 					
 					/// <summary>

@@ -61,7 +61,7 @@ namespace Autodesk.Max
                 IDictionary properties = new Hashtable { ["port"] = (int)Configuration.RemotingPort };
                 ChannelServices.RegisterChannel(new TcpChannel(properties, new BinaryClientFormatterSinkProvider(), server), false);
                 Type proxy = Type.GetType("Autodesk.Max.Remoting.RManager, Autodesk.Max.Remoting", true);
-                RemotingServices.Marshal((MarshalByRefObject)Activator.CreateInstance(proxy, (IManager)this), "Manager");
+                RemotingServices.Marshal((MarshalByRefObject)Activator.CreateInstance(proxy, this), "Manager");
             }
         }
 

@@ -52,7 +52,7 @@ namespace Autodesk.Max
 
       public static unsafe global::BitArray.NumberSetProxy* __ConvertToUnmanaged(INumberSetProxy managed)
       {
-        return managed == null ? null : ((IUnmanagedContainerNumberSetProxy)((IImplementable)managed).Implementation).unmanagedNumberSetProxy();
+        return managed == null ? null : ((IUnmanagedContainerNumberSetProxy)managed.Implementation).unmanagedNumberSetProxy();
       }
 
       public virtual unsafe global::BitArray.NumberSetProxy* unmanagedNumberSetProxy()
@@ -88,7 +88,7 @@ namespace Autodesk.Max
         {
           return false;
         }
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       [return: MarshalAs(UnmanagedType.U1)]

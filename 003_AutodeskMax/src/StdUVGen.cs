@@ -14,7 +14,7 @@ namespace Autodesk.Max
       /// </summary>
       public static unsafe global::StdUVGen* __ConvertToUnmanaged(IStdUVGen managed)
       {
-        return managed == null ? null : ((IUnmanagedContainerStdUVGen)((IImplementable)managed).Implementation).unmanagedStdUVGen();
+        return managed == null ? null : ((IUnmanagedContainerStdUVGen)managed.Implementation).unmanagedStdUVGen();
       }
 
       public virtual unsafe global::StdUVGen* unmanagedStdUVGen()

@@ -3377,7 +3377,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAColor Create(float R, float G, float B, float A)
             {
                 global::AColor* __unmanagedReturnValue;
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -3398,7 +3398,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAColor Create(double R, double G, double B, double A)
             {
                 global::AColor* __unmanagedReturnValue;
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -3419,7 +3419,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAColor Create(int R, int G, int B, int A)
             {
                 global::AColor* __unmanagedReturnValue;
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -3440,7 +3440,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAColor Create(global::Autodesk.Max.IAColor param0)
             {
                 global::AColor* __unmanagedReturnValue;
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -3461,7 +3461,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAColor Create(global::Autodesk.Max.IColor c, float alph)
             {
                 global::AColor* __unmanagedReturnValue;
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -3482,7 +3482,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAColor Create(global::Autodesk.Max.IPoint4 p)
             {
                 global::AColor* __unmanagedReturnValue;
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -3503,7 +3503,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAColor Create(float[] af)
             {
                 global::AColor* __unmanagedReturnValue;
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -3524,7 +3524,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAColor Create(global::Autodesk.Max.IBMM_Color_fl c)
             {
                 global::AColor* __unmanagedReturnValue;
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -3549,7 +3549,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IATSClientInfo Create()
             {
                 global::ATSClientInfo* __unmanagedReturnValue;
-                global::ATSClientInfo* __tmp0 = (global::ATSClientInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ATSClientInfo* __tmp0 = (global::ATSClientInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3574,7 +3574,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IATSExploreProviderParams Create()
             {
                 global::ATSExploreProviderParams* __unmanagedReturnValue;
-                global::ATSExploreProviderParams* __tmp0 = (global::ATSExploreProviderParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ATSExploreProviderParams* __tmp0 = (global::ATSExploreProviderParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3599,7 +3599,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IATSFileEntry Create()
             {
                 global::ATSFileEntry* __unmanagedReturnValue;
-                global::ATSFileEntry* __tmp0 = (global::ATSFileEntry*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ATSFileEntry* __tmp0 = (global::ATSFileEntry*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3624,7 +3624,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IATSFileList Create()
             {
                 global::ATSFileList* __unmanagedReturnValue;
-                global::ATSFileList* __tmp0 = (global::ATSFileList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ATSFileList* __tmp0 = (global::ATSFileList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3665,7 +3665,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IATSNotifyParams Create()
             {
                 global::ATSNotifyParams* __unmanagedReturnValue;
-                global::ATSNotifyParams* __tmp0 = (global::ATSNotifyParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ATSNotifyParams* __tmp0 = (global::ATSNotifyParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3690,7 +3690,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IATSUserList Create()
             {
                 global::ATSUserList* __unmanagedReturnValue;
-                global::ATSUserList* __tmp0 = (global::ATSUserList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ATSUserList* __tmp0 = (global::ATSUserList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3715,7 +3715,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAccessorError Create(global::Autodesk.Max.IValue t, global::Autodesk.Max.IValue p)
             {
                 global::AccessorError* __unmanagedReturnValue;
-                global::AccessorError* __tmp0 = (global::AccessorError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AccessorError* __tmp0 = (global::AccessorError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3740,7 +3740,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IActionCallback Create()
             {
                 global::ActionCallback* __unmanagedReturnValue;
-                global::ActionCallback* __tmp0 = (global::ActionCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ActionCallback* __tmp0 = (global::ActionCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3765,7 +3765,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IActionContext Create(uint contextId, string pName)
             {
                 global::ActionContext* __unmanagedReturnValue;
-                global::ActionContext* __tmp0 = (global::ActionContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ActionContext* __tmp0 = (global::ActionContext*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3790,7 +3790,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IActionDescription Create()
             {
                 global::ActionDescription* __unmanagedReturnValue;
-                global::ActionDescription* __tmp0 = (global::ActionDescription*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::ActionDescription* __tmp0 = (global::ActionDescription*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -3815,7 +3815,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IActionPredicateClass Create(string name)
             {
                 global::ActionPredicateClass* __unmanagedReturnValue;
-                global::ActionPredicateClass* __tmp0 = (global::ActionPredicateClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ActionPredicateClass* __tmp0 = (global::ActionPredicateClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3840,7 +3840,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IActionTable Create(uint id, uint contextId, ref string name)
             {
                 global::ActionTable* __unmanagedReturnValue;
-                global::ActionTable* __tmp0 = (global::ActionTable*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ActionTable* __tmp0 = (global::ActionTable*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3865,7 +3865,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAdjEdgeList Create(global::Autodesk.Max.IMesh amesh)
             {
                 global::AdjEdgeList* __unmanagedReturnValue;
-                global::AdjEdgeList* __tmp0 = (global::AdjEdgeList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AdjEdgeList* __tmp0 = (global::AdjEdgeList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3890,7 +3890,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAdjFace Create()
             {
                 global::AdjFace* __unmanagedReturnValue;
-                global::AdjFace* __tmp0 = (global::AdjFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AdjFace* __tmp0 = (global::AdjFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3915,7 +3915,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAdjFaceList Create(global::Autodesk.Max.IMesh mesh, global::Autodesk.Max.IAdjEdgeList el)
             {
                 global::AdjFaceList* __unmanagedReturnValue;
-                global::AdjFaceList* __tmp0 = (global::AdjFaceList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AdjFaceList* __tmp0 = (global::AdjFaceList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3940,7 +3940,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAffineParts Create()
             {
                 global::AffineParts* __unmanagedReturnValue;
-                global::AffineParts* __tmp0 = (global::AffineParts*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AffineParts* __tmp0 = (global::AffineParts*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3965,7 +3965,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAlertData Create()
             {
                 global::AlertData* __unmanagedReturnValue;
-                global::AlertData* __tmp0 = (global::AlertData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AlertData* __tmp0 = (global::AlertData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3990,7 +3990,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAngAxis Create(float x, float y, float z, float ang)
             {
                 global::AngAxis* __unmanagedReturnValue;
-                global::AngAxis* __tmp0 = (global::AngAxis*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AngAxis* __tmp0 = (global::AngAxis*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4011,7 +4011,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAngAxis Create(global::Autodesk.Max.IPoint3 axis, float angle)
             {
                 global::AngAxis* __unmanagedReturnValue;
-                global::AngAxis* __tmp0 = (global::AngAxis*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AngAxis* __tmp0 = (global::AngAxis*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4036,7 +4036,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAngAxisValue Create(global::Autodesk.Max.IAngAxis iaa)
             {
                 global::AngAxisValue* __unmanagedReturnValue;
-                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4057,7 +4057,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAngAxisValue Create(global::Autodesk.Max.IQuat q)
             {
                 global::AngAxisValue* __unmanagedReturnValue;
-                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4078,7 +4078,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAngAxisValue Create(global::Autodesk.Max.IMatrix3 m)
             {
                 global::AngAxisValue* __unmanagedReturnValue;
-                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4099,7 +4099,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAngAxisValue Create(global::System.IntPtr angles)
             {
                 global::AngAxisValue* __unmanagedReturnValue;
-                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4120,7 +4120,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAngAxisValue Create(float angle, global::Autodesk.Max.IPoint3 axis)
             {
                 global::AngAxisValue* __unmanagedReturnValue;
-                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4141,7 +4141,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAngAxisValue Create(global::Autodesk.Max.IValue param0)
             {
                 global::AngAxisValue* __unmanagedReturnValue;
-                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4162,7 +4162,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAngAxisValue Create(global::Autodesk.Max.IValue angle, global::Autodesk.Max.IValue axis)
             {
                 global::AngAxisValue* __unmanagedReturnValue;
-                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AngAxisValue* __tmp0 = (global::AngAxisValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4187,7 +4187,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAnimAppData Create()
             {
                 global::AnimAppData* __unmanagedReturnValue;
-                global::AnimAppData* __tmp0 = (global::AnimAppData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AnimAppData* __tmp0 = (global::AnimAppData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4212,7 +4212,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAnimPropertyList Create()
             {
                 global::AnimPropertyList* __unmanagedReturnValue;
-                global::AnimPropertyList* __tmp0 = (global::AnimPropertyList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AnimPropertyList* __tmp0 = (global::AnimPropertyList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4237,7 +4237,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAnyKey Create(int size)
             {
                 global::AnyKey* __unmanagedReturnValue;
-                global::AnyKey* __tmp0 = (global::AnyKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AnyKey* __tmp0 = (global::AnyKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4262,7 +4262,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAppDataChunk Create(global::Autodesk.Max.IClass_ID cid, global::Autodesk.Max.SClass_ID sid, uint sbid, uint len, global::System.IntPtr data)
             {
                 global::AppDataChunk* __unmanagedReturnValue;
-                global::AppDataChunk* __tmp0 = (global::AppDataChunk*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AppDataChunk* __tmp0 = (global::AppDataChunk*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4283,7 +4283,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAppDataChunk Create()
             {
                 global::AppDataChunk* __unmanagedReturnValue;
-                global::AppDataChunk* __tmp0 = (global::AppDataChunk*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AppDataChunk* __tmp0 = (global::AppDataChunk*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4308,7 +4308,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAppendGizmoRestore Create(global::Autodesk.Max.ISpecialFX f, global::Autodesk.Max.IINode n)
             {
                 global::AppendGizmoRestore* __unmanagedReturnValue;
-                global::AppendGizmoRestore* __tmp0 = (global::AppendGizmoRestore*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AppendGizmoRestore* __tmp0 = (global::AppendGizmoRestore*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4333,7 +4333,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IArgCountError Create(string fn, int w, int g)
             {
                 global::ArgCountError* __unmanagedReturnValue;
-                global::ArgCountError* __tmp0 = (global::ArgCountError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ArgCountError* __tmp0 = (global::ArgCountError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4358,7 +4358,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IArray Create(int init_size)
             {
                 global::Array* __unmanagedReturnValue;
-                global::Array* __tmp0 = (global::Array*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Array* __tmp0 = (global::Array*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4383,7 +4383,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAssignToConstError Create(global::Autodesk.Max.IThunk t)
             {
                 global::AssignToConstError* __unmanagedReturnValue;
-                global::AssignToConstError* __tmp0 = (global::AssignToConstError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AssignToConstError* __tmp0 = (global::AssignToConstError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4408,7 +4408,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAvailableFont Create()
             {
                 global::AvailableFont* __unmanagedReturnValue;
-                global::AvailableFont* __tmp0 = (global::AvailableFont*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AvailableFont* __tmp0 = (global::AvailableFont*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4429,7 +4429,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IAvailableFont Create(global::Autodesk.Max.IBezFontInfo i, global::System.IntPtr di, global::Autodesk.Max.IDllData dd)
             {
                 global::AvailableFont* __unmanagedReturnValue;
-                global::AvailableFont* __tmp0 = (global::AvailableFont*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::AvailableFont* __tmp0 = (global::AvailableFont*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4454,7 +4454,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMMBitmapList Create()
             {
                 global::BMMBitmapList* __unmanagedReturnValue;
-                global::BMMBitmapList* __tmp0 = (global::BMMBitmapList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMMBitmapList* __tmp0 = (global::BMMBitmapList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4479,7 +4479,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMMFilterList Create()
             {
                 global::BMMFilterList* __unmanagedReturnValue;
-                global::BMMFilterList* __tmp0 = (global::BMMFilterList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMMFilterList* __tmp0 = (global::BMMFilterList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4504,7 +4504,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMMGammaSettings Create()
             {
                 global::BMMGammaSettings* __unmanagedReturnValue;
-                global::BMMGammaSettings* __tmp0 = (global::BMMGammaSettings*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMMGammaSettings* __tmp0 = (global::BMMGammaSettings*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4529,7 +4529,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMMImageInfo Create()
             {
                 global::BMMImageInfo* __unmanagedReturnValue;
-                global::BMMImageInfo* __tmp0 = (global::BMMImageInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMMImageInfo* __tmp0 = (global::BMMImageInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4554,7 +4554,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMMStorageList Create()
             {
                 global::BMMStorageList* __unmanagedReturnValue;
-                global::BMMStorageList* __tmp0 = (global::BMMStorageList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMMStorageList* __tmp0 = (global::BMMStorageList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4579,7 +4579,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMMVfbPalette Create()
             {
                 global::BMMVfbPalette* __unmanagedReturnValue;
-                global::BMMVfbPalette* __tmp0 = (global::BMMVfbPalette*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMMVfbPalette* __tmp0 = (global::BMMVfbPalette*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4604,7 +4604,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMM_Color_24 Create(byte vr, byte vg, byte vb)
             {
                 global::BMM_Color_24* __unmanagedReturnValue;
-                global::BMM_Color_24* __tmp0 = (global::BMM_Color_24*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMM_Color_24* __tmp0 = (global::BMM_Color_24*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4629,7 +4629,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMM_Color_32 Create(byte vr, byte vg, byte vb, byte va)
             {
                 global::BMM_Color_32* __unmanagedReturnValue;
-                global::BMM_Color_32* __tmp0 = (global::BMM_Color_32*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMM_Color_32* __tmp0 = (global::BMM_Color_32*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4654,7 +4654,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMM_Color_48 Create(ushort vr, ushort vg, ushort vb)
             {
                 global::BMM_Color_48* __unmanagedReturnValue;
-                global::BMM_Color_48* __tmp0 = (global::BMM_Color_48*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMM_Color_48* __tmp0 = (global::BMM_Color_48*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4679,7 +4679,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMM_Color_64 Create(ushort vr, ushort vg, ushort vb, ushort va)
             {
                 global::BMM_Color_64* __unmanagedReturnValue;
-                global::BMM_Color_64* __tmp0 = (global::BMM_Color_64*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMM_Color_64* __tmp0 = (global::BMM_Color_64*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4704,7 +4704,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMM_Color_fl Create(float vr, float vg, float vb, float va)
             {
                 global::BMM_Color_fl* __unmanagedReturnValue;
-                global::BMM_Color_fl* __tmp0 = (global::BMM_Color_fl*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMM_Color_fl* __tmp0 = (global::BMM_Color_fl*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4729,7 +4729,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMM_IOHandler Create()
             {
                 global::BMM_IOHandler* __unmanagedReturnValue;
-                global::BMM_IOHandler* __tmp0 = (global::BMM_IOHandler*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMM_IOHandler* __tmp0 = (global::BMM_IOHandler*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4754,7 +4754,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMM_IOList Create()
             {
                 global::BMM_IOList* __unmanagedReturnValue;
-                global::BMM_IOList* __tmp0 = (global::BMM_IOList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMM_IOList* __tmp0 = (global::BMM_IOList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4779,7 +4779,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMM_Pyramid Create()
             {
                 global::BMM_Pyramid* __unmanagedReturnValue;
-                global::BMM_Pyramid* __tmp0 = (global::BMM_Pyramid*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMM_Pyramid* __tmp0 = (global::BMM_Pyramid*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4804,7 +4804,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBMM_SAT Create()
             {
                 global::BMM_SAT* __unmanagedReturnValue;
-                global::BMM_SAT* __tmp0 = (global::BMM_SAT*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BMM_SAT* __tmp0 = (global::BMM_SAT*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4829,7 +4829,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBaseInterface Create()
             {
                 global::BaseInterface* __unmanagedReturnValue;
-                global::BaseInterface* __tmp0 = (global::BaseInterface*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BaseInterface* __tmp0 = (global::BaseInterface*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4854,7 +4854,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBaseInterfaceServer Create()
             {
                 global::BaseInterfaceServer* __unmanagedReturnValue;
-                global::BaseInterfaceServer* __tmp0 = (global::BaseInterfaceServer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BaseInterfaceServer* __tmp0 = (global::BaseInterfaceServer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4879,7 +4879,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBezFontDll Create()
             {
                 global::BezFontDll* __unmanagedReturnValue;
-                global::BezFontDll* __tmp0 = (global::BezFontDll*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BezFontDll* __tmp0 = (global::BezFontDll*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4900,7 +4900,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBezFontDll Create(global::Autodesk.Max.IClassDesc d)
             {
                 global::BezFontDll* __unmanagedReturnValue;
-                global::BezFontDll* __tmp0 = (global::BezFontDll*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BezFontDll* __tmp0 = (global::BezFontDll*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4925,7 +4925,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBezFontInfo Create(string fam, string n, string s, int t, uint f, global::Autodesk.Max.IBezFontMetrics m)
             {
                 global::BezFontInfo* __unmanagedReturnValue;
-                global::BezFontInfo* __tmp0 = (global::BezFontInfo*)Module1.CRTOP_operator_new__dpv((ulong)112);
+                global::BezFontInfo* __tmp0 = (global::BezFontInfo*)Module1.CRTOP_operator_new__dpv(112);
                 {
                     bool __noThrow = false;
                     try {
@@ -4946,7 +4946,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBezFontInfo Create(string n, string s, int t, uint f, global::Autodesk.Max.IBezFontMetrics m)
             {
                 global::BezFontInfo* __unmanagedReturnValue;
-                global::BezFontInfo* __tmp0 = (global::BezFontInfo*)Module1.CRTOP_operator_new__dpv((ulong)112);
+                global::BezFontInfo* __tmp0 = (global::BezFontInfo*)Module1.CRTOP_operator_new__dpv(112);
                 {
                     bool __noThrow = false;
                     try {
@@ -4971,7 +4971,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBezFontManager Create()
             {
                 global::BezFontManager* __unmanagedReturnValue;
-                global::BezFontManager* __tmp0 = (global::BezFontManager*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BezFontManager* __tmp0 = (global::BezFontManager*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {

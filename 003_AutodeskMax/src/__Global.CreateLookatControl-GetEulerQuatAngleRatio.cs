@@ -178,14 +178,14 @@ public partial class __Global : IGlobal
         // is an Interval; a null or foreign IInterval throws before the native call. The native
         // interval is dereferenced, so it is passed by value and the caller's interval is never
         // modified.
-        return global::Module1.NumCycles(*((Autodesk.Max.Wrappers.Interval)((IImplementable)i).Implementation).@unmanaged(), t);
+        return global::Module1.NumCycles(*((Autodesk.Max.Wrappers.Interval)i.Implementation).@unmanaged(), t);
     }
 
     /// <returns>Light Gray Windows Brush.</returns>
-    public override unsafe nint LTGrayBrush => (nint)global::Module1.GetLTGrayBrush();
+    public override unsafe nint LTGrayBrush => global::Module1.GetLTGrayBrush();
 
     /// <returns>Dark Gray Windows Brush.</returns>
-    public override unsafe nint DKGrayBrush => (nint)global::Module1.GetDKGrayBrush();
+    public override unsafe nint DKGrayBrush => global::Module1.GetDKGrayBrush();
 
     /// <summary>Sets MAX's solid brushes on or off.</summary>
     public override void MakeBrushesSolid([MarshalAs(UnmanagedType.U1)] bool onOff)
@@ -196,17 +196,17 @@ public partial class __Global : IGlobal
 
     /// <returns>Returns the fixed font used in MAX (HFONT). Default is Courier.
     /// This font has a height of FixedFontHeight.</returns>
-    public override unsafe nint FixedFont => (nint)global::Module1.GetFixedFont();
+    public override unsafe nint FixedFont => global::Module1.GetFixedFont();
 
     /// <returns>Returns the fixed local character set font used in MAX (HFONT).</returns>
-    public override unsafe nint FixedFontLocalCharSet => (nint)global::Module1.GetFixedFont_LocalCharSet();
+    public override unsafe nint FixedFontLocalCharSet => global::Module1.GetFixedFont_LocalCharSet();
 
     /// <returns>Returns the fixed font used in MAX in bold (HFONT). Default is Courier.
     /// This font has a height of FixedFontHeight.</returns>
-    public override unsafe nint FixedFontBold => (nint)global::Module1.GetFixedFontBold();
+    public override unsafe nint FixedFontBold => global::Module1.GetFixedFontBold();
 
     /// <returns>Returns the fixed local character set font bold used in MAX(HFONT).</returns>
-    public override unsafe nint FixedFontBoldLocalCharSet => (nint)global::Module1.GetFixedFontBold_LocalCharSet();
+    public override unsafe nint FixedFontBoldLocalCharSet => global::Module1.GetFixedFontBold_LocalCharSet();
 
     /// <returns>Returns the fixed font height in pixels.</returns>
     public override int FixedFontHeight => global::Module1.GetFixedFontHeight();
@@ -226,21 +226,21 @@ public partial class __Global : IGlobal
     {
         // The native HFONT is returned as a raw handle with no null check, so a zero handle is
         // passed through to the caller as is.
-        get => (nint)global::Module1.GetUIFont();
+        get => global::Module1.GetUIFont();
     }
 
     /// <returns>Returns the UI local character set font used in MAX (HFONT). </returns>
-    public override unsafe nint UIFontLocalCharSet => (nint)global::Module1.GetUIFont_LocalCharSet();
+    public override unsafe nint UIFontLocalCharSet => global::Module1.GetUIFont_LocalCharSet();
 
     /// <returns>Returns the UI font used in MAX in bold (HFONT). Default is
     /// MS-Sans Serif. This font has a height of UIFontHeight.</returns>
     public override unsafe IntPtr UIFontBold
     {
-        get => (nint)global::Module1.GetUIFontBold();
+        get => global::Module1.GetUIFontBold();
     }
 
     /// <returns>Returns the UI local character set font bold used in MAX (HFONT).</returns>
-    public override unsafe nint UIFontBoldLocalCharSet => (nint)global::Module1.GetUIFontBold_LocalCharSet();
+    public override unsafe nint UIFontBoldLocalCharSet => global::Module1.GetUIFontBold_LocalCharSet();
 
     /// <returns>Returns the UI font height in pixels.</returns>
     public override int UIFontHeight => global::Module1.GetUIFontHeight();
@@ -263,17 +263,17 @@ public partial class __Global : IGlobal
     /// This font has a height of UIFontSmallHeight.</returns>
     public override unsafe IntPtr UIFontSmall
     {
-        get => (nint)global::Module1.GetUIFontSmall();
+        get => global::Module1.GetUIFontSmall();
     }
 
     /// <returns>Returns the Tool Tip font.</returns>
-    public override unsafe nint UIFontLight => (nint)global::Module1.GetUIFontLight();
+    public override unsafe nint UIFontLight => global::Module1.GetUIFontLight();
 
     /// <returns>Returns the Tool Tip Italic font.</returns>
-    public override unsafe nint UIFontItalic => (nint)global::Module1.GetUIFontItalic();
+    public override unsafe nint UIFontItalic => global::Module1.GetUIFontItalic();
 
     /// <returns>Returns the pan cursor in MAX (HCURSOR).</returns>
-    public override unsafe nint PanCursor => (nint)global::Module1.GetPanCursor();
+    public override unsafe nint PanCursor => global::Module1.GetPanCursor();
 
     /// <summary>Method deprecated for 3dsmax7 or higher, as it has been superseded
     /// by the new multi-threaded viewport manager. This method is still implemented
@@ -647,7 +647,7 @@ public partial class __Global : IGlobal
         // Only m is dereferenced and passed by value; s and q are converted to pointers and
         // receive the scale and rotation outputs, so they must be live wrappers whose native
         // storage is written in place.
-        global::Module1.SpectralDecomp(*((Autodesk.Max.Wrappers.Matrix3)((IImplementable)m).Implementation).@unmanaged(), Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(s), Autodesk.Max.Wrappers.Quat.__ConvertToUnmanaged(q));
+        global::Module1.SpectralDecomp(*((Autodesk.Max.Wrappers.Matrix3)m.Implementation).@unmanaged(), Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(s), Autodesk.Max.Wrappers.Quat.__ConvertToUnmanaged(q));
     }
 
     /// <summary>This method performs an affine decomposition. The affine portion of
@@ -661,7 +661,7 @@ public partial class __Global : IGlobal
         global::AffineParts* _parts = (parts != null ? Autodesk.Max.Wrappers.AffineParts.__ConvertToUnmanaged(parts) : default(global::AffineParts*));
         // The matrix is dereferenced and passed by value, so A must be a non-null Matrix3 wrapper,
         // while parts may be null.
-        global::Module1.decomp_affine(*((Autodesk.Max.Wrappers.Matrix3)((IImplementable)A).Implementation).@unmanaged(), _parts);
+        global::Module1.decomp_affine(*((Autodesk.Max.Wrappers.Matrix3)A.Implementation).@unmanaged(), _parts);
     }
 
     /// <summary>Calculate outMatrix to be the inverse of M.</summary>

@@ -237,7 +237,7 @@ namespace Autodesk.Max
 		public override void PopAllocFrame() { ManImports.pop_alloc_frame(); }
 		public override unsafe int MaxComponent(Autodesk.Max.IIPoint2 p) { var tmp = ManImports.MaxComponent(Autodesk.Max.Wrappers.IPoint2.__ConvertToUnmanaged(p));return  tmp; }
 		public override unsafe int MinComponent(Autodesk.Max.IIPoint2 p) { var tmp = ManImports.MinComponent(Autodesk.Max.Wrappers.IPoint2.__ConvertToUnmanaged(p));return  tmp; }
-		public override unsafe int CycleTime(Autodesk.Max.IInterval i, int t) { var tmp = ManImports.CycleTime(*((Autodesk.Max.Wrappers.Interval)((Autodesk.Max.IImplementable)i).Implementation).@unmanaged(), t);return  tmp; }
+		public override unsafe int CycleTime(Autodesk.Max.IInterval i, int t) { var tmp = ManImports.CycleTime(*((Autodesk.Max.Wrappers.Interval)i.Implementation).@unmanaged(), t);return  tmp; }
 		public override int WIsFacingBack ( IIPoint3 v0, IIPoint3 v1, IIPoint3 v2, int flip )
 		{
 			var _retval = global::Module1.wIsFacingBack(Autodesk.Max.Wrappers.IPoint3.__ConvertToUnmanaged(v0), Autodesk.Max.Wrappers.IPoint3.__ConvertToUnmanaged(v1), Autodesk.Max.Wrappers.IPoint3.__ConvertToUnmanaged(v2), flip);
@@ -466,7 +466,7 @@ namespace Autodesk.Max
 		}
 		public override System.Drawing.Color MakeCOLORREF ( IColor c )
 		{
-			var _retval = System.Drawing.Color.FromArgb(((int)global::Module1.MakeCOLORREF(Autodesk.Max.Wrappers.Color.__ConvertToUnmanaged(c))));
+			var _retval = System.Drawing.Color.FromArgb((global::Module1.MakeCOLORREF(Autodesk.Max.Wrappers.Color.__ConvertToUnmanaged(c))));
 			return _retval;
 		}
 		public override IIQuadMenuSettings QuadSettings
@@ -803,7 +803,7 @@ namespace Autodesk.Max
 		unsafe public override IIBrushPresetMgr IBrushPresetMgr { get { global::IBrushPresetMgr* p = Module1.GetIBrushPresetMgr(); return (p == null)? null : new Autodesk.Max.Wrappers.IBrushPresetMgr(p, false); } }
 		unsafe public override IISpecularCompositeShader GetSpecularCompositeShader(IInterfaceServer s) {
 			global::ISpecularCompositeShader* p = Module1.GetSpecularCompositeShader(Autodesk.Max.Wrappers.InterfaceServer.__ConvertToUnmanaged(s));
-			IISpecularCompositeShader retVal = (IISpecularCompositeShader)((p == null)? null : new Autodesk.Max.Wrappers.ISpecularCompositeShader(p, false));
+			IISpecularCompositeShader retVal = ((p == null)? null : new Autodesk.Max.Wrappers.ISpecularCompositeShader(p, false));
 			return retVal;
 		}
 		unsafe public override IIContainerManager ContainerManagerInterface { get { global::IContainerManager* p = Module1.GetContainerManagerInterface(); return (p == null)? null : new Autodesk.Max.Wrappers.IContainerManager(p, false); } }
@@ -1073,7 +1073,7 @@ namespace Autodesk.Max
 		    return (ret);
 		}
 		public override System.Drawing.Color GammaCorrect(uint c) {
-		    System.Drawing.Color ret = System.Drawing.Color.FromArgb(((int)(global::Module1.gammaCorrect(c))));
+		    System.Drawing.Color ret = System.Drawing.Color.FromArgb(((global::Module1.gammaCorrect(c))));
 		    return (ret);
 		}
 		public override ushort DeGammaCorrect(ushort c, float gamma) {
@@ -1285,7 +1285,7 @@ namespace Autodesk.Max
 		    {
 		      global::SimpleParticle* _p_local = *(global::SimpleParticle**)Module1.xfg;
 		      Autodesk.Max.Wrappers.SimpleParticle _wrapper_ret_val; if (_p_local != null) _wrapper_ret_val = new Autodesk.Max.Wrappers.SimpleParticle(_p_local, false); else _wrapper_ret_val = null;
-		      ISimpleParticle _ret_val_ = (Autodesk.Max.Wrappers.SimpleParticle)_wrapper_ret_val;
+		      ISimpleParticle _ret_val_ = _wrapper_ret_val;
 		      ;
 		      return _ret_val_;
 		    }
@@ -1296,7 +1296,7 @@ namespace Autodesk.Max
 		    {
 		      global::IObjParam* _p_local = *(global::IObjParam**)Module1.xff;
 		      Autodesk.Max.Wrappers.IObjParam _wrapper_ret_val; if (_p_local != null) _wrapper_ret_val = new Autodesk.Max.Wrappers.IObjParam(_p_local, false); else _wrapper_ret_val = null;
-		      IIObjParam _ret_val_ = (Autodesk.Max.Wrappers.IObjParam)_wrapper_ret_val;
+		      IIObjParam _ret_val_ = _wrapper_ret_val;
 		      ;
 		      return _ret_val_;
 		    }
@@ -1314,7 +1314,7 @@ namespace Autodesk.Max
 		    {
 		      global::IObjParam* _p_local = *(global::IObjParam**)Module1.xfe;
 		      Autodesk.Max.Wrappers.IObjParam _wrapper_ret_val; if (_p_local != null) _wrapper_ret_val = new Autodesk.Max.Wrappers.IObjParam(_p_local, false); else _wrapper_ret_val = null;
-		      IIObjParam _ret_val_ = (Autodesk.Max.Wrappers.IObjParam)_wrapper_ret_val;
+		      IIObjParam _ret_val_ = _wrapper_ret_val;
 		      ;
 		      return _ret_val_;
 		    }
@@ -1593,7 +1593,7 @@ namespace Autodesk.Max
 		        {
 		            if (!flag)
 		            {
-		                Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Module1.aodl), (void*)restorePtr);
+		                Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Module1.aodl), restorePtr);
 		            }
 		        }
 		        Autodesk.Max.Wrappers.AssignControllerRestore restore = new Autodesk.Max.Wrappers.AssignControllerRestore(restorePtr3, true);
@@ -1693,7 +1693,7 @@ namespace Autodesk.Max
 		{
 			public override unsafe IEventRouter Create([MarshalAs(UnmanagedType.U1)] bool multiple)
 			{
-			    global::EventRouter* __this = (global::EventRouter*)Module1.aodm((global::System.UInt64)(16));
+			    global::EventRouter* __this = (global::EventRouter*)Module1.aodm((16));
 			    global::EventRouter* _result;
 			    bool __constructed = false;
 			    try
@@ -1710,7 +1710,7 @@ namespace Autodesk.Max
 			    finally
 			    {
 			        if (!__constructed)
-			            Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)&Module1.aodl, (void*)__this);
+			            Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)&Module1.aodl, __this);
 			    }
 			    return new Autodesk.Max.Wrappers.EventRouter(_result, true);
 			}
@@ -1728,7 +1728,7 @@ namespace Autodesk.Max
 			Autodesk.Max.Wrappers.HoldSuspend swCs_expressionResult = new Autodesk.Max.Wrappers.HoldSuspend(Helper.Native.Memory.AllocateAndClear(4), false);
 			__result1 = (global::HoldSuspend*)AssemblyLoader.Wrapper.IgHoldSuspend.NativeConstructor(swCs_expressionResult.unmanaged(), (uint)(suspendNow ? 1 : 0));
 			}
-			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.HoldSuspend)null):(Autodesk.Max.Wrappers.HoldSuspend.__CreateInstance(__result1));
+			__result0 = (__result1 == null)?(null):(Autodesk.Max.Wrappers.HoldSuspend.__CreateInstance(__result1));
 			return __result0;
 			}
 		}
@@ -1742,7 +1742,7 @@ namespace Autodesk.Max
 			Autodesk.Max.Wrappers.IAnimTrack __result0;
 			global::IAnimTrack* __result1;
 			__result1 = (global::IAnimTrack*)AssemblyLoader.Wrapper.IgAnimTrack.GetInterface(Autodesk.Max.Wrappers.InterfaceServer.__ConvertToUnmanaged(is_));
-			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.IAnimTrack)null):(new Autodesk.Max.Wrappers.IAnimTrack(__result1, false));
+			__result0 = (__result1 == null)?(null):(new Autodesk.Max.Wrappers.IAnimTrack(__result1, false));
 			return __result0;
 			}
 		}
@@ -1757,7 +1757,7 @@ namespace Autodesk.Max
 			Autodesk.Max.Wrappers.IBlockMgr __result0;
 			global::IBlockMgr* __result1;
 			__result1 = (global::IBlockMgr*)AssemblyLoader.Wrapper.IgBlockMgr.Instance();
-			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.IBlockMgr)null):(Autodesk.Max.Wrappers.IBlockMgr.__CreateInstance(__result1));
+			__result0 = (__result1 == null)?(null):(Autodesk.Max.Wrappers.IBlockMgr.__CreateInstance(__result1));
 			return __result0;
 			}
 			}
@@ -1773,7 +1773,7 @@ namespace Autodesk.Max
 			Autodesk.Max.Wrappers.ICustAttribCollapseManager __result0;
 			global::ICustAttribCollapseManager* __result1;
 			__result1 = (global::ICustAttribCollapseManager*)AssemblyLoader.Wrapper.IgCustAttribCollapseManager.Instance();
-			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.ICustAttribCollapseManager)null):(new Autodesk.Max.Wrappers.ICustAttribCollapseManager(__result1, false));
+			__result0 = (__result1 == null)?(null):(new Autodesk.Max.Wrappers.ICustAttribCollapseManager(__result1, false));
 			return __result0;
 			}
 			}
@@ -1789,7 +1789,7 @@ namespace Autodesk.Max
 			Autodesk.Max.Wrappers.IDaylightSystemFactory __result0;
 			global::IDaylightSystemFactory* __result1;
 			__result1 = (global::IDaylightSystemFactory*)AssemblyLoader.Wrapper.IgDaylightSystemFactory.Instance();
-			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.IDaylightSystemFactory)null):(new Autodesk.Max.Wrappers.IDaylightSystemFactory(__result1, false));
+			__result0 = (__result1 == null)?(null):(new Autodesk.Max.Wrappers.IDaylightSystemFactory(__result1, false));
 			return __result0;
 			}
 			}
@@ -2007,7 +2007,7 @@ namespace Autodesk.Max
 				finally
 				{
 					if (__owns0)
-						global::Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>) &global::Module1.aodl, (void*) __alloc0);
+						global::Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>) &global::Module1.aodl, __alloc0);
 				}
 				__result0 = new Autodesk.Max.Wrappers.Matrix3(____result, true);
 				return __result0;
@@ -2073,7 +2073,7 @@ namespace Autodesk.Max
 			  {
 			    global::IObjParam* _p_local = *(global::IObjParam**)Module1.xfh;
 			    Autodesk.Max.Wrappers.IObjParam _wrapper_ret_val; if (_p_local != null) _wrapper_ret_val = new Autodesk.Max.Wrappers.IObjParam(_p_local, false); else _wrapper_ret_val = null;
-			    IIObjParam _ret_val_ = (Autodesk.Max.Wrappers.IObjParam)_wrapper_ret_val;
+			    IIObjParam _ret_val_ = _wrapper_ret_val;
 			    ;
 			    return _ret_val_;
 			  }

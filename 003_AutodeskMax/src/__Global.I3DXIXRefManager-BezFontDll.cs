@@ -85,7 +85,7 @@ namespace Autodesk.Max {
 				__arg0 = global::Autodesk.Max.Wrappers.Animatable.__ConvertToUnmanaged(pAnim);
 				// The managed bool is normalised to exactly 0 or 1 before it crosses to native
 				// code.
-				__arg1 = flag ? (int)1 : (int)0;
+				__arg1 = flag ? 1 : 0;
 				global::Module1.SetUsePhysicalScaleUVs(__arg0, __arg1);
 			}
 		}
@@ -106,7 +106,7 @@ namespace Autodesk.Max {
 				unsafe {
 					int __arg0;
 					// The value is normalised to 0 or 1 before it is passed to the native setter.
-					__arg0 = value ? (int)1 : (int)0;
+					__arg0 = value ? 1 : 0;
 					global::Module1.SetPhysicalScaleUVsDisabled(__arg0);
 				}
 			}
@@ -233,7 +233,7 @@ namespace Autodesk.Max {
 				// throws InvalidCastException before the native call. The native value is
 				// dereferenced and passed by value, so the native side gets copies of both
 				// handles.
-				__result0 = global::Module1.MatchServers(*((global::Autodesk.Max.Wrappers.HSERVER)((global::Autodesk.Max.IImplementable)srv1).Implementation).@unmanaged(), *((global::Autodesk.Max.Wrappers.HSERVER)((global::Autodesk.Max.IImplementable)srv2).Implementation).@unmanaged());
+				__result0 = global::Module1.MatchServers(*((global::Autodesk.Max.Wrappers.HSERVER)srv1.Implementation).@unmanaged(), *((global::Autodesk.Max.Wrappers.HSERVER)srv2.Implementation).@unmanaged());
 				return __result0;
 			}
 		}

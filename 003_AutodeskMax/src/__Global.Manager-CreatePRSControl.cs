@@ -299,7 +299,7 @@ namespace Autodesk.Max
         /// This exposes the raw native window handle. Null handles are not filtered out, so
         /// IntPtr.Zero is returned as is.
         /// </summary>
-        public override unsafe IntPtr MainThreadWindow => (IntPtr)main_thread_window;
+        public override unsafe IntPtr MainThreadWindow => main_thread_window;
         public override unsafe bool ProgressBarUp => progress_bar_up != 0;
         public override unsafe IIMXSDebugger TheMXSDebugger
         {
@@ -353,7 +353,7 @@ namespace Autodesk.Max
                 return ____result;
             }
         }
-        public override unsafe IntPtr TheListenerWindow => (IntPtr)the_listener_window;
+        public override unsafe IntPtr TheListenerWindow => the_listener_window;
         public override unsafe IRandGenerator ClassIDRandGenerator
         {
             get
@@ -512,7 +512,7 @@ namespace Autodesk.Max
         /// different procedure handle for the same window.
         /// </summary>
         public override unsafe IntPtr DLGetWindowProc(IntPtr hWnd) => (IntPtr)Native.GetWindowLongPtrW((HWND__*)hWnd, GWLP_WNDPROC);
-        public override unsafe IntPtr DLGetWindowProcA(IntPtr hWnd) => (IntPtr)Native.GetWindowLongPtrA((HWND__*)hWnd, GWLP_WNDPROC);
+        public override unsafe IntPtr DLGetWindowProcA(IntPtr hWnd) => Native.GetWindowLongPtrA((HWND__*)hWnd, GWLP_WNDPROC);
         public override unsafe IntPtr DLGetWindowProcW(IntPtr hWnd) => (IntPtr)Native.GetWindowLongPtrW((HWND__*)hWnd, GWLP_WNDPROC);
         public override unsafe IntPtr DLGetWindowInstance(IntPtr hWnd) => (IntPtr)Native.GetWindowLongPtrW((HWND__*)hWnd, GWLP_HINSTANCE);
         /// <summary>
@@ -531,7 +531,7 @@ namespace Autodesk.Max
         /// when the window has been subclassed.
         /// </summary>
         public override unsafe IntPtr DLGetClassWindowProc(IntPtr hWnd) => (IntPtr)Native.GetClassLongPtrW((HWND__*)hWnd, GCLP_WNDPROC);
-        public override unsafe IntPtr DLGetClassWindowProcA(IntPtr hWnd) => (IntPtr)Native.GetClassLongPtrA((HWND__*)hWnd, GCLP_WNDPROC);
+        public override unsafe IntPtr DLGetClassWindowProcA(IntPtr hWnd) => Native.GetClassLongPtrA((HWND__*)hWnd, GCLP_WNDPROC);
         public override unsafe IntPtr DLGetClassWindowProcW(IntPtr hWnd) => (IntPtr)Native.GetClassLongPtrW((HWND__*)hWnd, GCLP_WNDPROC);
         /// <summary>
         /// The bool is stored as 1 or 0 into the class value at offset n. Like DLSetWindowLongPtr,
@@ -622,7 +622,7 @@ namespace Autodesk.Max
         /// foundFiles must be backed by a PathArray implementation. Any other IArray implementation
         /// fails the cast with InvalidCastException.
         /// </summary>
-        public override unsafe int BMMFindNumberedFilenames(Autodesk.Max.MaxSDK.Util.IPath baseFilename, Autodesk.Max.MaxSDK.IArray<Autodesk.Max.MaxSDK.Util.IPath> foundFiles) => Native.BMMFindNumberedFilenames(Autodesk.Max.MaxSDK.Util.Wrappers.Path.__ConvertToUnmanaged(baseFilename), ((Autodesk.Max.MaxSDK.Wrappers.azx)((IImplementable)foundFiles).Implementation).@unmanaged());
+        public override unsafe int BMMFindNumberedFilenames(Autodesk.Max.MaxSDK.Util.IPath baseFilename, Autodesk.Max.MaxSDK.IArray<Autodesk.Max.MaxSDK.Util.IPath> foundFiles) => Native.BMMFindNumberedFilenames(Autodesk.Max.MaxSDK.Util.Wrappers.Path.__ConvertToUnmanaged(baseFilename), ((Autodesk.Max.MaxSDK.Wrappers.azx)foundFiles.Implementation).@unmanaged());
 
         /// <summary>
         /// Every read of this property calls the native factory again and returns a new quantizer.

@@ -782,7 +782,7 @@ namespace Autodesk.Max
 			// ip is null-checked before conversion, so a null ip reaches the native call as a null
 			// pointer instead of going through the converter. obj is converted without such a
 			// check.
-			if ((object)ip != null)
+			if (ip != null)
 			{
 				__tmp_ip = Autodesk.Max.Wrappers.IObjParam.__ConvertToUnmanaged(ip);
 			}
@@ -793,7 +793,7 @@ namespace Autodesk.Max
 			global::NURBSSet* __tmp_nset;
 			// nset may also be null and is passed as a null pointer. Unlike GetNURBSSet, this
 			// method accepts a missing set.
-			if ((object)nset != null)
+			if (nset != null)
 			{
 				__tmp_nset = Autodesk.Max.Wrappers.NURBSSet.__ConvertToUnmanaged(nset);
 			}
@@ -841,7 +841,7 @@ namespace Autodesk.Max
 		{
 			// The UIntPtr id is handed over as a raw pointer, and the pointer-sized result is cast
 			// back to nuint. The id is an opaque handle and is never dereferenced here.
-			nuint returnVal = (nuint)global::Module1.ValidateId(Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(obj), id.ToPointer());
+			nuint returnVal = global::Module1.ValidateId(Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(obj), id.ToPointer());
 			return returnVal;
 		}
 
@@ -852,7 +852,7 @@ namespace Autodesk.Max
 			// a null pointer.
 			global::Object* __tmp_obj = Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(obj);
 			global::TessApprox* __tmp_tess;
-			if ((object)tess != null)
+			if (tess != null)
 			{
 				__tmp_tess = Autodesk.Max.Wrappers.TessApprox.__ConvertToUnmanaged(tess);
 			}
@@ -892,7 +892,7 @@ namespace Autodesk.Max
 			// Mirrors SetSurfaceApprox: a null tess is allowed and becomes a null pointer.
 			global::Object* __tmp_obj = Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(obj);
 			global::TessApprox* __tmp_tess;
-			if ((object)tess != null)
+			if (tess != null)
 			{
 				__tmp_tess = Autodesk.Max.Wrappers.TessApprox.__ConvertToUnmanaged(tess);
 			}
@@ -929,7 +929,7 @@ namespace Autodesk.Max
 			global::Object* __tmp_obj = Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(obj);
 			// There is no viewport flag here. A null tess is passed as a null pointer.
 			global::TessApprox* __tmp_tess;
-			if ((object)tess != null)
+			if (tess != null)
 			{
 				__tmp_tess = Autodesk.Max.Wrappers.TessApprox.__ConvertToUnmanaged(tess);
 			}
@@ -1070,7 +1070,7 @@ namespace Autodesk.Max
 		public override unsafe nuint MakeIndependent(Autodesk.Max.IObject obj, global::System.UIntPtr id, int t)
 		{
 			// The returned pointer-sized value is cast to nuint and handed back as an opaque id.
-			nuint returnVal = (nuint)global::Module1.MakeIndependent(Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(obj), id.ToPointer(), t);
+			nuint returnVal = global::Module1.MakeIndependent(Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(obj), id.ToPointer(), t);
 			return returnVal;
 		}
 
@@ -1079,7 +1079,7 @@ namespace Autodesk.Max
 		{
 			// Same pattern as MakeIndependent: the id goes in as a pointer and comes back out as
 			// nuint.
-			nuint returnVal = (nuint)global::Module1.MakeRigid(Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(obj), id.ToPointer(), t);
+			nuint returnVal = global::Module1.MakeRigid(Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(obj), id.ToPointer(), t);
 			return returnVal;
 		}
 
@@ -1143,7 +1143,7 @@ namespace Autodesk.Max
 		{
 			// The native value is cast straight to the enum. A value outside the defined members
 			// still comes through as an unnamed enum value.
-			Autodesk.Max.NURBSSubObjectLevel returnVal = (Autodesk.Max.NURBSSubObjectLevel)global::Module1.GetSelectionLevel(Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(pObj));
+			Autodesk.Max.NURBSSubObjectLevel returnVal = global::Module1.GetSelectionLevel(Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(pObj));
 			return returnVal;
 		}
 

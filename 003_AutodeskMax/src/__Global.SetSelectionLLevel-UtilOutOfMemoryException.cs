@@ -902,7 +902,7 @@ namespace Autodesk.Max
             {
                 unsafe
                 {
-                    var __arg0 = (int) value;
+                    var __arg0 = value;
                     global::Module1.SetUSDefaultUnit(__arg0);
                 }
             }
@@ -1056,7 +1056,7 @@ namespace Autodesk.Max
             {
                 unsafe
                 {
-                    var __arg0 = (int) value;
+                    var __arg0 = value;
                     global::Module1.SetFrameRate(__arg0);
                 }
             }
@@ -1079,7 +1079,7 @@ namespace Autodesk.Max
             {
                 unsafe
                 {
-                    var __arg0 = (int) value;
+                    var __arg0 = value;
                     global::Module1.SetTicksPerFrame(__arg0);
                 }
             }
@@ -1147,7 +1147,7 @@ namespace Autodesk.Max
                 IntPtr __result0;
                 unsafe
                 {
-                    __result0 = (IntPtr) global::Module1.ViewFileCreate();
+                    __result0 = global::Module1.ViewFileCreate();
                 }
 
                 return __result0;
@@ -1479,7 +1479,7 @@ namespace Autodesk.Max
                 // Compares as double before casting, because an out-of-range double cast to int in
                 // C# gives an unspecified result rather than a saturated one. For example, 3e9
                 // returns 2147483647 with valid = 0.
-                if (val > (double) 2147483647)
+                if (val > 2147483647)
                 {
                     if (__arg1 != null)
                         *__arg1 = 0;
@@ -1487,7 +1487,7 @@ namespace Autodesk.Max
                 }
                 else
                 {
-                    if (val < (double) (-2147483648))
+                    if (val < (-2147483648))
                     {
                         if (__arg1 != null)
                             *__arg1 = 0;
@@ -1520,7 +1520,7 @@ namespace Autodesk.Max
                         // byte, green in the next and blue in the third. FromArgb with three
                         // arguments sets alpha to 255. For example, 0x00FF8000 gives R=0x00,
                         // G=0x80, B=0xFF.
-                        __result0 = System.Drawing.Color.FromArgb((int) (byte) __ret, (int) (byte) (__ret >> 8), (int) (byte) (__ret >> 16));
+                        __result0 = System.Drawing.Color.FromArgb(__ret, (byte) (__ret >> 8), (byte) (__ret >> 16));
                     }
                 }
 

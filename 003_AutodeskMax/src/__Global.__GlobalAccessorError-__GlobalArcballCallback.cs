@@ -85,7 +85,7 @@ namespace Autodesk.Max
                     // Frees the raw allocation only when the constructor threw before the wrapper
                     // took ownership.
                     if (!__owns)
-                        global::Module1.delete((void*) @this, 4UL);
+                        global::Module1.delete(@this, 4UL);
                 }
             }
             

@@ -117,7 +117,7 @@ namespace Autodesk.Max
                 global::AColor* __unmanagedReturnValue;
                 // Only the raw 16 bytes are allocated here. Construction happens on the next step,
                 // so a throwing constructor leaves memory that the finally block must release.
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     // The flag is set only after construction returns. If it is still false in the
                     // finally block, an exception escaped the constructor, and the raw block is
@@ -147,14 +147,14 @@ namespace Autodesk.Max
 
                 // The true argument hands ownership of the new native AColor to the wrapper.
                 // Marshal passes false for handles it does not own.
-                return new Autodesk.Max.Wrappers.AColor((global::AColor *) __unmanagedReturnValue, true);
+                return new Autodesk.Max.Wrappers.AColor(__unmanagedReturnValue, true);
             }
             public override unsafe Autodesk.Max.IAColor Create(Autodesk.Max.IBMM_Color_48 c)
             {
                 global::AColor* __unmanagedReturnValue;
                 // This uses the same 16-byte allocation and unwind pattern as the 64-bit overload.
                 // Only the source colour type differs.
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -171,14 +171,14 @@ namespace Autodesk.Max
                     }
                 }
 
-                return new Autodesk.Max.Wrappers.AColor((global::AColor *) __unmanagedReturnValue, true);
+                return new Autodesk.Max.Wrappers.AColor(__unmanagedReturnValue, true);
             }
             public override unsafe Autodesk.Max.IAColor Create(Autodesk.Max.IBMM_Color_32 c)
             {
                 global::AColor* __unmanagedReturnValue;
                 // This uses the same 16-byte allocation and unwind pattern. The source is a 32-bit
                 // bitmap colour.
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -195,14 +195,14 @@ namespace Autodesk.Max
                     }
                 }
 
-                return new Autodesk.Max.Wrappers.AColor((global::AColor *) __unmanagedReturnValue, true);
+                return new Autodesk.Max.Wrappers.AColor(__unmanagedReturnValue, true);
             }
             public override unsafe Autodesk.Max.IAColor Create(Autodesk.Max.IBMM_Color_24 c)
             {
                 global::AColor* __unmanagedReturnValue;
                 // This uses the same 16-byte allocation and unwind pattern. The source is a 24-bit
                 // bitmap colour.
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -219,7 +219,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                return new Autodesk.Max.Wrappers.AColor((global::AColor *) __unmanagedReturnValue, true);
+                return new Autodesk.Max.Wrappers.AColor(__unmanagedReturnValue, true);
             }
             /// <summary>
             /// Builds an AColor from a packed rgb value plus a separate alpha. How rgb is unpacked
@@ -228,7 +228,7 @@ namespace Autodesk.Max
             public override unsafe Autodesk.Max.IAColor Create(uint rgb, float alph)
             {
                 global::AColor* __unmanagedReturnValue;
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -245,7 +245,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                return new Autodesk.Max.Wrappers.AColor((global::AColor *) __unmanagedReturnValue, true);
+                return new Autodesk.Max.Wrappers.AColor(__unmanagedReturnValue, true);
             }
             /// <summary>
             /// No constructor is called. The wrapper takes ownership of 16 uninitialised bytes, so
@@ -254,7 +254,7 @@ namespace Autodesk.Max
             public override unsafe Autodesk.Max.IAColor Create()
             {
                 global::AColor* __unmanagedReturnValue;
-                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::AColor* __tmp0 = (global::AColor*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -269,7 +269,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                return new Autodesk.Max.Wrappers.AColor((global::AColor *) __unmanagedReturnValue, true);
+                return new Autodesk.Max.Wrappers.AColor(__unmanagedReturnValue, true);
             }
             /// <summary>
             /// Wraps an existing native AColor without taking ownership. The caller must keep the
@@ -321,7 +321,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe Autodesk.Max.IATSNotification Create()
             {
-                return new Autodesk.Max.Wrappers.ATSNotification((global::ATSNotification*) Module1.CRTOP_operator_new__dpv((ulong)1), true);
+                return new Autodesk.Max.Wrappers.ATSNotification((global::ATSNotification*) Module1.CRTOP_operator_new__dpv(1), true);
             }
             /// <summary>
             /// A static native call that needs no instance. It returns the native result unchanged.
@@ -351,7 +351,7 @@ namespace Autodesk.Max
                 global::ATSUserEntry* __unmanagedReturnValue;
                 // Allocates 136 bytes for ATSUserEntry. A constructor that throws is unwound by
                 // the finally block below, which frees that storage.
-                global::ATSUserEntry* __tmp0 = (global::ATSUserEntry*)Module1.CRTOP_operator_new__dpv((ulong)136);
+                global::ATSUserEntry* __tmp0 = (global::ATSUserEntry*)Module1.CRTOP_operator_new__dpv(136);
                 {
                     bool __noThrow = false;
                     try {
@@ -370,7 +370,7 @@ namespace Autodesk.Max
 
                 // The wrapper owns the new entry. A null pointer is passed through unchanged if
                 // allocation failed.
-                return new Autodesk.Max.Wrappers.ATSUserEntry((global::ATSUserEntry *) __unmanagedReturnValue, true);
+                return new Autodesk.Max.Wrappers.ATSUserEntry(__unmanagedReturnValue, true);
             }
             public override unsafe Autodesk.Max.IATSUserEntry Marshal(System.IntPtr handle)
             {
@@ -452,7 +452,7 @@ namespace Autodesk.Max
             {
                 // Allocates 1 byte without running a constructor, then gives ownership to the
                 // wrapper. This works only while the native type holds no data.
-                return new Autodesk.Max.Wrappers.BasisFinder((global::BasisFinder*) Module1.CRTOP_operator_new__dpv((ulong)1), true);
+                return new Autodesk.Max.Wrappers.BasisFinder((global::BasisFinder*) Module1.CRTOP_operator_new__dpv(1), true);
             }
             /// <summary>
             /// The three points are converted to native form and passed straight through. Whether
@@ -582,7 +582,7 @@ namespace Autodesk.Max
                 global::BezFontInfo* __unmanagedReturnValue;
                 // Allocates 112 bytes and builds the font info in place. The cleanup below frees
                 // the storage if the constructor throws.
-                global::BezFontInfo* __tmp0 = (global::BezFontInfo*)Module1.CRTOP_operator_new__dpv((ulong)112);
+                global::BezFontInfo* __tmp0 = (global::BezFontInfo*)Module1.CRTOP_operator_new__dpv(112);
                 {
                     bool __noThrow = false;
                     try {
@@ -599,7 +599,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                return new Autodesk.Max.Wrappers.BezFontInfo((global::BezFontInfo *) __unmanagedReturnValue, true);
+                return new Autodesk.Max.Wrappers.BezFontInfo(__unmanagedReturnValue, true);
             }
             public override unsafe Autodesk.Max.IBezFontInfo Marshal(System.IntPtr handle)
             {
@@ -622,7 +622,7 @@ namespace Autodesk.Max
                 global::BezFontMetrics* __unmanagedReturnValue;
                 // Allocates 76 bytes for the font metrics. The same allocate, construct and unwind
                 // pattern is used as in the other factories.
-                global::BezFontMetrics* __tmp0 = (global::BezFontMetrics*)Module1.CRTOP_operator_new__dpv((ulong)76);
+                global::BezFontMetrics* __tmp0 = (global::BezFontMetrics*)Module1.CRTOP_operator_new__dpv(76);
                 {
                     bool __noThrow = false;
                     try {
@@ -639,7 +639,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                return new Autodesk.Max.Wrappers.BezFontMetrics((global::BezFontMetrics *) __unmanagedReturnValue, true);
+                return new Autodesk.Max.Wrappers.BezFontMetrics(__unmanagedReturnValue, true);
             }
             public override unsafe Autodesk.Max.IBezFontMetrics Marshal(System.IntPtr handle)
             {
@@ -810,7 +810,7 @@ namespace Autodesk.Max
                 global::BitmapProxyTemporaryDisableGuard* __unmanagedReturnValue;
                 // Only 1 byte is allocated, but unlike the other 1-byte factories the constructor
                 // is still run here with doDisable.
-                global::BitmapProxyTemporaryDisableGuard* __tmp0 = (global::BitmapProxyTemporaryDisableGuard*)Module1.CRTOP_operator_new__dpv((ulong)1);
+                global::BitmapProxyTemporaryDisableGuard* __tmp0 = (global::BitmapProxyTemporaryDisableGuard*)Module1.CRTOP_operator_new__dpv(1);
                 {
                     bool __noThrow = false;
                     try {
@@ -829,7 +829,7 @@ namespace Autodesk.Max
 
                 // The wrapper owns the guard. Whatever the native destructor restores happens only
                 // when this wrapper frees it.
-                return new Autodesk.Max.Wrappers.BitmapProxyTemporaryDisableGuard((global::BitmapProxyTemporaryDisableGuard *) __unmanagedReturnValue, true);
+                return new Autodesk.Max.Wrappers.BitmapProxyTemporaryDisableGuard(__unmanagedReturnValue, true);
             }
             public override unsafe Autodesk.Max.IBitmapProxyTemporaryDisableGuard Marshal(System.IntPtr handle)
             {

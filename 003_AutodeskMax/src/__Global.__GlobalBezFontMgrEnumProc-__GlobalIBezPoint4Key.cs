@@ -7,7 +7,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBezFontMgrEnumProc Create()
             {
                 global::BezFontMgrEnumProc* __unmanagedReturnValue;
-                global::BezFontMgrEnumProc* __tmp0 = (global::BezFontMgrEnumProc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BezFontMgrEnumProc* __tmp0 = (global::BezFontMgrEnumProc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -32,7 +32,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBezierShape Create()
             {
                 global::BezierShape* __unmanagedReturnValue;
-                global::BezierShape* __tmp0 = (global::BezierShape*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BezierShape* __tmp0 = (global::BezierShape*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -53,7 +53,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBezierShape Create(global::Autodesk.Max.IBezierShape fromShape)
             {
                 global::BezierShape* __unmanagedReturnValue;
-                global::BezierShape* __tmp0 = (global::BezierShape*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BezierShape* __tmp0 = (global::BezierShape*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -78,7 +78,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBezierShapeTopology Create()
             {
                 global::BezierShapeTopology* __unmanagedReturnValue;
-                global::BezierShapeTopology* __tmp0 = (global::BezierShapeTopology*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BezierShapeTopology* __tmp0 = (global::BezierShapeTopology*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -103,7 +103,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBigMatrix Create()
             {
                 global::BigMatrix* __unmanagedReturnValue;
-                global::BigMatrix* __tmp0 = (global::BigMatrix*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BigMatrix* __tmp0 = (global::BigMatrix*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -124,7 +124,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBigMatrix Create(int mm, int nn)
             {
                 global::BigMatrix* __unmanagedReturnValue;
-                global::BigMatrix* __tmp0 = (global::BigMatrix*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BigMatrix* __tmp0 = (global::BigMatrix*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -145,7 +145,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBigMatrix Create(global::Autodesk.Max.IBigMatrix from)
             {
                 global::BigMatrix* __unmanagedReturnValue;
-                global::BigMatrix* __tmp0 = (global::BigMatrix*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BigMatrix* __tmp0 = (global::BigMatrix*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -170,7 +170,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBitArray Create()
             {
                 global::BitArray* __unmanagedReturnValue;
-                global::BitArray* __tmp0 = (global::BitArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BitArray* __tmp0 = (global::BitArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -191,7 +191,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBitArray Create(int n)
             {
                 global::BitArray* __unmanagedReturnValue;
-                global::BitArray* __tmp0 = (global::BitArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BitArray* __tmp0 = (global::BitArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -212,7 +212,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBitArray Create(global::Autodesk.Max.IBitArray b)
             {
                 global::BitArray* __unmanagedReturnValue;
-                global::BitArray* __tmp0 = (global::BitArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BitArray* __tmp0 = (global::BitArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -237,7 +237,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBitArrayValue Create()
             {
                 global::BitArrayValue* __unmanagedReturnValue;
-                global::BitArrayValue* __tmp0 = (global::BitArrayValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BitArrayValue* __tmp0 = (global::BitArrayValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -258,7 +258,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBitArrayValue Create(global::Autodesk.Max.IBitArray b)
             {
                 global::BitArrayValue* __unmanagedReturnValue;
-                global::BitArrayValue* __tmp0 = (global::BitArrayValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BitArrayValue* __tmp0 = (global::BitArrayValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -279,7 +279,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBitArrayValue Create(int count)
             {
                 global::BitArrayValue* __unmanagedReturnValue;
-                global::BitArrayValue* __tmp0 = (global::BitArrayValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BitArrayValue* __tmp0 = (global::BitArrayValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -304,7 +304,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBitmapInfo Create()
             {
                 global::BitmapInfo* __unmanagedReturnValue;
-                global::BitmapInfo* __tmp0 = (global::BitmapInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BitmapInfo* __tmp0 = (global::BitmapInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -325,7 +325,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBitmapInfo Create(string n)
             {
                 global::BitmapInfo* __unmanagedReturnValue;
-                global::BitmapInfo* __tmp0 = (global::BitmapInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BitmapInfo* __tmp0 = (global::BitmapInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -346,7 +346,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBitmapInfo Create(global::Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset)
             {
                 global::BitmapInfo* __unmanagedReturnValue;
-                global::BitmapInfo* __tmp0 = (global::BitmapInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BitmapInfo* __tmp0 = (global::BitmapInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -367,7 +367,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBitmapInfo Create(global::Autodesk.Max.IBitmapInfo bi)
             {
                 global::BitmapInfo* __unmanagedReturnValue;
-                global::BitmapInfo* __tmp0 = (global::BitmapInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BitmapInfo* __tmp0 = (global::BitmapInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -392,7 +392,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBox2D Create()
             {
                 global::Box2D* __unmanagedReturnValue;
-                global::Box2D* __tmp0 = (global::Box2D*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Box2D* __tmp0 = (global::Box2D*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -417,7 +417,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBox3 Create(global::Autodesk.Max.IPoint3 p, global::Autodesk.Max.IPoint3 q)
             {
                 global::Box3* __unmanagedReturnValue;
-                global::Box3* __tmp0 = (global::Box3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Box3* __tmp0 = (global::Box3*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -442,7 +442,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBox3Value Create()
             {
                 global::Box3Value* __unmanagedReturnValue;
-                global::Box3Value* __tmp0 = (global::Box3Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Box3Value* __tmp0 = (global::Box3Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -463,7 +463,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBox3Value Create(global::Autodesk.Max.IBox3 box)
             {
                 global::Box3Value* __unmanagedReturnValue;
-                global::Box3Value* __tmp0 = (global::Box3Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Box3Value* __tmp0 = (global::Box3Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -484,7 +484,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBox3Value Create(global::Autodesk.Max.IPoint3 pmin, global::Autodesk.Max.IPoint3 pmax)
             {
                 global::Box3Value* __unmanagedReturnValue;
-                global::Box3Value* __tmp0 = (global::Box3Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Box3Value* __tmp0 = (global::Box3Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -505,7 +505,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBox3Value Create(global::Autodesk.Max.IValue pmin, global::Autodesk.Max.IValue pmax)
             {
                 global::Box3Value* __unmanagedReturnValue;
-                global::Box3Value* __tmp0 = (global::Box3Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Box3Value* __tmp0 = (global::Box3Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -542,7 +542,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBoxGizmoObject Create()
             {
                 global::BoxGizmoObject* __unmanagedReturnValue;
-                global::BoxGizmoObject* __tmp0 = (global::BoxGizmoObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BoxGizmoObject* __tmp0 = (global::BoxGizmoObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -571,7 +571,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBoxLineProc Create()
             {
                 global::BoxLineProc* __unmanagedReturnValue;
-                global::BoxLineProc* __tmp0 = (global::BoxLineProc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BoxLineProc* __tmp0 = (global::BoxLineProc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -592,7 +592,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IBoxLineProc Create(global::Autodesk.Max.IMatrix3 m)
             {
                 global::BoxLineProc* __unmanagedReturnValue;
-                global::BoxLineProc* __tmp0 = (global::BoxLineProc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::BoxLineProc* __tmp0 = (global::BoxLineProc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -617,7 +617,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICIRCLE Create()
             {
                 global::CIRCLE* __unmanagedReturnValue;
-                global::CIRCLE* __tmp0 = (global::CIRCLE*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CIRCLE* __tmp0 = (global::CIRCLE*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -642,7 +642,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICUIFrameMsgHandler Create()
             {
                 global::CUIFrameMsgHandler* __unmanagedReturnValue;
-                global::CUIFrameMsgHandler* __tmp0 = (global::CUIFrameMsgHandler*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CUIFrameMsgHandler* __tmp0 = (global::CUIFrameMsgHandler*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -667,7 +667,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICUIPosData Create()
             {
                 global::CUIPosData* __unmanagedReturnValue;
-                global::CUIPosData* __tmp0 = (global::CUIPosData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CUIPosData* __tmp0 = (global::CUIPosData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -692,7 +692,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICacheClass Create()
             {
                 global::CacheClass* __unmanagedReturnValue;
-                global::CacheClass* __tmp0 = (global::CacheClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CacheClass* __tmp0 = (global::CacheClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -717,7 +717,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICallContext Create()
             {
                 global::CallContext* __unmanagedReturnValue;
-                global::CallContext* __tmp0 = (global::CallContext*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::CallContext* __tmp0 = (global::CallContext*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -738,7 +738,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICallContext Create(global::Autodesk.Max.ICallContext previous)
             {
                 global::CallContext* __unmanagedReturnValue;
-                global::CallContext* __tmp0 = (global::CallContext*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::CallContext* __tmp0 = (global::CallContext*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -763,7 +763,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICallbackScript Create(string iscript, global::Autodesk.Max.IValue iid, short iflags)
             {
                 global::CallbackScript* __unmanagedReturnValue;
-                global::CallbackScript* __tmp0 = (global::CallbackScript*)Module1.CRTOP_operator_new__dpv((ulong)32);
+                global::CallbackScript* __tmp0 = (global::CallbackScript*)Module1.CRTOP_operator_new__dpv(32);
                 {
                     bool __noThrow = false;
                     try {
@@ -784,7 +784,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICallbackScript Create(global::Autodesk.Max.IValue function, string iscript, global::Autodesk.Max.IValue iid, short iflags)
             {
                 global::CallbackScript* __unmanagedReturnValue;
-                global::CallbackScript* __tmp0 = (global::CallbackScript*)Module1.CRTOP_operator_new__dpv((ulong)32);
+                global::CallbackScript* __tmp0 = (global::CallbackScript*)Module1.CRTOP_operator_new__dpv(32);
                 {
                     bool __noThrow = false;
                     try {
@@ -809,7 +809,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICamera Create()
             {
                 global::Camera* __unmanagedReturnValue;
-                global::Camera* __tmp0 = (global::Camera*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Camera* __tmp0 = (global::Camera*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -834,7 +834,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICapFace Create(int a, int b, int c, uint f)
             {
                 global::CapFace* __unmanagedReturnValue;
-                global::CapFace* __tmp0 = (global::CapFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CapFace* __tmp0 = (global::CapFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -859,7 +859,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICapPatch Create(int va, int vab, int vba, int vb, int vbc, int vcb, int vc, int vca, int vac, int i1, int i2, int i3)
             {
                 global::CapPatch* __unmanagedReturnValue;
-                global::CapPatch* __tmp0 = (global::CapPatch*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CapPatch* __tmp0 = (global::CapPatch*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -880,7 +880,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICapPatch Create(int va, int vab, int vba, int vb, int vbc, int vcb, int vc, int vcd, int vdc, int vd, int vda, int vad, int i1, int i2, int i3, int i4)
             {
                 global::CapPatch* __unmanagedReturnValue;
-                global::CapPatch* __tmp0 = (global::CapPatch*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CapPatch* __tmp0 = (global::CapPatch*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -905,7 +905,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICapVert Create()
             {
                 global::CapVert* __unmanagedReturnValue;
-                global::CapVert* __tmp0 = (global::CapVert*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CapVert* __tmp0 = (global::CapVert*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -932,7 +932,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.CatAPI.IHIKDefinition Create()
                 {
                     global::CatAPI.HIKDefinition* __unmanagedReturnValue;
-                    global::CatAPI.HIKDefinition* __tmp0 = (global::CatAPI.HIKDefinition*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::CatAPI.HIKDefinition* __tmp0 = (global::CatAPI.HIKDefinition*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -958,7 +958,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IChangeFGObject Create()
             {
                 global::ChangeFGObject* __unmanagedReturnValue;
-                global::ChangeFGObject* __tmp0 = (global::ChangeFGObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ChangeFGObject* __tmp0 = (global::ChangeFGObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -979,7 +979,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IChangeFGObject Create(global::Autodesk.Max.IReferenceTarget o)
             {
                 global::ChangeFGObject* __unmanagedReturnValue;
-                global::ChangeFGObject* __tmp0 = (global::ChangeFGObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ChangeFGObject* __tmp0 = (global::ChangeFGObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1004,7 +1004,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IClassDescReplaced Create()
             {
                 global::ClassDescReplaced* __unmanagedReturnValue;
-                global::ClassDescReplaced* __tmp0 = (global::ClassDescReplaced*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ClassDescReplaced* __tmp0 = (global::ClassDescReplaced*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1029,7 +1029,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IClassEntry Create()
             {
                 global::ClassEntry* __unmanagedReturnValue;
-                global::ClassEntry* __tmp0 = (global::ClassEntry*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ClassEntry* __tmp0 = (global::ClassEntry*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1050,7 +1050,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IClassEntry Create(global::Autodesk.Max.IClassEntry ce)
             {
                 global::ClassEntry* __unmanagedReturnValue;
-                global::ClassEntry* __tmp0 = (global::ClassEntry*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ClassEntry* __tmp0 = (global::ClassEntry*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1071,7 +1071,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IClassEntry Create(global::Autodesk.Max.IClassDesc cld, int dllN, int index, bool load)
             {
                 global::ClassEntry* __unmanagedReturnValue;
-                global::ClassEntry* __tmp0 = (global::ClassEntry*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ClassEntry* __tmp0 = (global::ClassEntry*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1096,7 +1096,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IClass_ID Create()
             {
                 global::Class_ID* __unmanagedReturnValue;
-                global::Class_ID* __tmp0 = (global::Class_ID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Class_ID* __tmp0 = (global::Class_ID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1117,7 +1117,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IClass_ID Create(global::Autodesk.Max.IClass_ID cid)
             {
                 global::Class_ID* __unmanagedReturnValue;
-                global::Class_ID* __tmp0 = (global::Class_ID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Class_ID* __tmp0 = (global::Class_ID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1138,7 +1138,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IClass_ID Create(uint aa, uint bb)
             {
                 global::Class_ID* __unmanagedReturnValue;
-                global::Class_ID* __tmp0 = (global::Class_ID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Class_ID* __tmp0 = (global::Class_ID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1163,7 +1163,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IClearAnimFlagEnumProc Create(uint f)
             {
                 global::ClearAnimFlagEnumProc* __unmanagedReturnValue;
-                global::ClearAnimFlagEnumProc* __tmp0 = (global::ClearAnimFlagEnumProc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ClearAnimFlagEnumProc* __tmp0 = (global::ClearAnimFlagEnumProc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1188,7 +1188,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IClientInfo Create()
             {
                 global::ClientInfo* __unmanagedReturnValue;
-                global::ClientInfo* __tmp0 = (global::ClientInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ClientInfo* __tmp0 = (global::ClientInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1229,7 +1229,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor Create(float R, float G, float B)
             {
                 global::Color* __unmanagedReturnValue;
-                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1250,7 +1250,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor Create(double R, double G, double B)
             {
                 global::Color* __unmanagedReturnValue;
-                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1271,7 +1271,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor Create(int R, int G, int B)
             {
                 global::Color* __unmanagedReturnValue;
-                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1292,7 +1292,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor Create(global::Autodesk.Max.IColor param0)
             {
                 global::Color* __unmanagedReturnValue;
-                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1313,7 +1313,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor Create(global::Autodesk.Max.IPoint3 p)
             {
                 global::Color* __unmanagedReturnValue;
-                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1334,7 +1334,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor Create(float[] af)
             {
                 global::Color* __unmanagedReturnValue;
-                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1355,7 +1355,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor Create(global::Autodesk.Max.IRealPixel rp)
             {
                 global::Color* __unmanagedReturnValue;
-                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1376,7 +1376,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor Create(global::Autodesk.Max.IBMM_Color_fl c)
             {
                 global::Color* __unmanagedReturnValue;
-                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color* __tmp0 = (global::Color*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1405,7 +1405,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor24 Create(byte vr, byte vg, byte vb)
             {
                 global::Color24* __unmanagedReturnValue;
-                global::Color24* __tmp0 = (global::Color24*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color24* __tmp0 = (global::Color24*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1430,7 +1430,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor48 Create(ushort vr, ushort vg, ushort vb)
             {
                 global::Color48* __unmanagedReturnValue;
-                global::Color48* __tmp0 = (global::Color48*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color48* __tmp0 = (global::Color48*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1455,7 +1455,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IColor64 Create(ushort vr, ushort vg, ushort vb, ushort va)
             {
                 global::Color64* __unmanagedReturnValue;
-                global::Color64* __tmp0 = (global::Color64*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Color64* __tmp0 = (global::Color64*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1480,7 +1480,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICombustionJob Create()
             {
                 global::CombustionJob* __unmanagedReturnValue;
-                global::CombustionJob* __tmp0 = (global::CombustionJob*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CombustionJob* __tmp0 = (global::CombustionJob*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1505,7 +1505,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICompileError Create(string d, string i, string l, string f)
             {
                 global::CompileError* __unmanagedReturnValue;
-                global::CompileError* __tmp0 = (global::CompileError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CompileError* __tmp0 = (global::CompileError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1526,7 +1526,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICompileError Create()
             {
                 global::CompileError* __unmanagedReturnValue;
-                global::CompileError* __tmp0 = (global::CompileError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CompileError* __tmp0 = (global::CompileError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1551,7 +1551,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IConfigurationBlock Create()
             {
                 global::ConfigurationBlock* __unmanagedReturnValue;
-                global::ConfigurationBlock* __tmp0 = (global::ConfigurationBlock*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ConfigurationBlock* __tmp0 = (global::ConfigurationBlock*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1576,7 +1576,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IConstraintInOut Create()
             {
                 global::ConstraintInOut* __unmanagedReturnValue;
-                global::ConstraintInOut* __tmp0 = (global::ConstraintInOut*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ConstraintInOut* __tmp0 = (global::ConstraintInOut*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1601,7 +1601,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IConversionError Create(global::Autodesk.Max.IValue v, string t)
             {
                 global::ConversionError* __unmanagedReturnValue;
-                global::ConversionError* __tmp0 = (global::ConversionError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ConversionError* __tmp0 = (global::ConversionError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1626,7 +1626,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICreateInstanceCallParam Create(global::System.IntPtr i, global::Autodesk.Max.IClassDesc cd)
             {
                 global::CreateInstanceCallParam* __unmanagedReturnValue;
-                global::CreateInstanceCallParam* __tmp0 = (global::CreateInstanceCallParam*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CreateInstanceCallParam* __tmp0 = (global::CreateInstanceCallParam*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1651,7 +1651,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICtrlHitLog Create()
             {
                 global::CtrlHitLog* __unmanagedReturnValue;
-                global::CtrlHitLog* __tmp0 = (global::CtrlHitLog*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CtrlHitLog* __tmp0 = (global::CtrlHitLog*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1676,7 +1676,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICtrlHitRecord Create()
             {
                 global::CtrlHitRecord* __unmanagedReturnValue;
-                global::CtrlHitRecord* __tmp0 = (global::CtrlHitRecord*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CtrlHitRecord* __tmp0 = (global::CtrlHitRecord*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1697,7 +1697,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICtrlHitRecord Create(global::Autodesk.Max.ICtrlHitRecord nxt, global::Autodesk.Max.IINode nr, uint d, uint inf, uint extra)
             {
                 global::CtrlHitRecord* __unmanagedReturnValue;
-                global::CtrlHitRecord* __tmp0 = (global::CtrlHitRecord*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CtrlHitRecord* __tmp0 = (global::CtrlHitRecord*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1722,7 +1722,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ICylGizmoObject Create()
             {
                 global::CylGizmoObject* __unmanagedReturnValue;
-                global::CylGizmoObject* __tmp0 = (global::CylGizmoObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::CylGizmoObject* __tmp0 = (global::CylGizmoObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1751,7 +1751,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDBox2 Create(global::Autodesk.Max.IDPoint2 p, global::Autodesk.Max.IDPoint2 q)
             {
                 global::DBox2* __unmanagedReturnValue;
-                global::DBox2* __tmp0 = (global::DBox2*)Module1.CRTOP_operator_new__dpv((ulong)32);
+                global::DBox2* __tmp0 = (global::DBox2*)Module1.CRTOP_operator_new__dpv(32);
                 {
                     bool __noThrow = false;
                     try {
@@ -1776,7 +1776,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDMatrix3 Create()
             {
                 global::DMatrix3* __unmanagedReturnValue;
-                global::DMatrix3* __tmp0 = (global::DMatrix3*)Module1.CRTOP_operator_new__dpv((ulong)104);
+                global::DMatrix3* __tmp0 = (global::DMatrix3*)Module1.CRTOP_operator_new__dpv(104);
                 {
                     bool __noThrow = false;
                     try {
@@ -1797,7 +1797,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDMatrix3 Create(bool init)
             {
                 global::DMatrix3* __unmanagedReturnValue;
-                global::DMatrix3* __tmp0 = (global::DMatrix3*)Module1.CRTOP_operator_new__dpv((ulong)104);
+                global::DMatrix3* __tmp0 = (global::DMatrix3*)Module1.CRTOP_operator_new__dpv(104);
                 {
                     bool __noThrow = false;
                     try {
@@ -1822,7 +1822,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDOFParams Create()
             {
                 global::DOFParams* __unmanagedReturnValue;
-                global::DOFParams* __tmp0 = (global::DOFParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DOFParams* __tmp0 = (global::DOFParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1847,7 +1847,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDPoint2 Create()
             {
                 global::DPoint2* __unmanagedReturnValue;
-                global::DPoint2* __tmp0 = (global::DPoint2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DPoint2* __tmp0 = (global::DPoint2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1868,7 +1868,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDPoint2 Create(double X, double Y)
             {
                 global::DPoint2* __unmanagedReturnValue;
-                global::DPoint2* __tmp0 = (global::DPoint2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DPoint2* __tmp0 = (global::DPoint2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1889,7 +1889,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDPoint2 Create(global::Autodesk.Max.IDPoint2 a)
             {
                 global::DPoint2* __unmanagedReturnValue;
-                global::DPoint2* __tmp0 = (global::DPoint2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DPoint2* __tmp0 = (global::DPoint2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1910,7 +1910,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDPoint2 Create(global::Autodesk.Max.IPoint2 a)
             {
                 global::DPoint2* __unmanagedReturnValue;
-                global::DPoint2* __tmp0 = (global::DPoint2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DPoint2* __tmp0 = (global::DPoint2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1931,7 +1931,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDPoint2 Create(double[] af)
             {
                 global::DPoint2* __unmanagedReturnValue;
-                global::DPoint2* __tmp0 = (global::DPoint2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DPoint2* __tmp0 = (global::DPoint2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1977,7 +1977,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDPoint3 Create()
             {
                 global::DPoint3* __unmanagedReturnValue;
-                global::DPoint3* __tmp0 = (global::DPoint3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DPoint3* __tmp0 = (global::DPoint3*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1998,7 +1998,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDPoint3 Create(double X, double Y, double Z)
             {
                 global::DPoint3* __unmanagedReturnValue;
-                global::DPoint3* __tmp0 = (global::DPoint3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DPoint3* __tmp0 = (global::DPoint3*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2019,7 +2019,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDPoint3 Create(global::Autodesk.Max.IDPoint3 a)
             {
                 global::DPoint3* __unmanagedReturnValue;
-                global::DPoint3* __tmp0 = (global::DPoint3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DPoint3* __tmp0 = (global::DPoint3*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2040,7 +2040,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDPoint3 Create(global::Autodesk.Max.IPoint3 a)
             {
                 global::DPoint3* __unmanagedReturnValue;
-                global::DPoint3* __tmp0 = (global::DPoint3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DPoint3* __tmp0 = (global::DPoint3*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2061,7 +2061,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDPoint3 Create(double[] af)
             {
                 global::DPoint3* __unmanagedReturnValue;
-                global::DPoint3* __tmp0 = (global::DPoint3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DPoint3* __tmp0 = (global::DPoint3*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2114,7 +2114,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDRay Create()
             {
                 global::DRay* __unmanagedReturnValue;
-                global::DRay* __tmp0 = (global::DRay*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DRay* __tmp0 = (global::DRay*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2139,7 +2139,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDRay2 Create()
             {
                 global::DRay2* __unmanagedReturnValue;
-                global::DRay2* __tmp0 = (global::DRay2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DRay2* __tmp0 = (global::DRay2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2164,7 +2164,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDWORDTab Create()
             {
                 global::DWORDTab* __unmanagedReturnValue;
-                global::DWORDTab* __tmp0 = (global::DWORDTab*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DWORDTab* __tmp0 = (global::DWORDTab*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2189,7 +2189,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDX9VSConstant Create()
             {
                 global::DX9VSConstant* __unmanagedReturnValue;
-                global::DX9VSConstant* __tmp0 = (global::DX9VSConstant*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DX9VSConstant* __tmp0 = (global::DX9VSConstant*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2214,7 +2214,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDebuggerRuntimeError Create(string d1)
             {
                 global::DebuggerRuntimeError* __unmanagedReturnValue;
-                global::DebuggerRuntimeError* __tmp0 = (global::DebuggerRuntimeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DebuggerRuntimeError* __tmp0 = (global::DebuggerRuntimeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2235,7 +2235,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDebuggerRuntimeError Create(string d1, string d2)
             {
                 global::DebuggerRuntimeError* __unmanagedReturnValue;
-                global::DebuggerRuntimeError* __tmp0 = (global::DebuggerRuntimeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DebuggerRuntimeError* __tmp0 = (global::DebuggerRuntimeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2256,7 +2256,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDebuggerRuntimeError Create(string d1, global::Autodesk.Max.IValue ii)
             {
                 global::DebuggerRuntimeError* __unmanagedReturnValue;
-                global::DebuggerRuntimeError* __tmp0 = (global::DebuggerRuntimeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DebuggerRuntimeError* __tmp0 = (global::DebuggerRuntimeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2277,7 +2277,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDebuggerRuntimeError Create(string d1, string d2, global::Autodesk.Max.IValue ii)
             {
                 global::DebuggerRuntimeError* __unmanagedReturnValue;
-                global::DebuggerRuntimeError* __tmp0 = (global::DebuggerRuntimeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DebuggerRuntimeError* __tmp0 = (global::DebuggerRuntimeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2298,7 +2298,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDebuggerRuntimeError Create(global::Autodesk.Max.IValue ii)
             {
                 global::DebuggerRuntimeError* __unmanagedReturnValue;
-                global::DebuggerRuntimeError* __tmp0 = (global::DebuggerRuntimeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DebuggerRuntimeError* __tmp0 = (global::DebuggerRuntimeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2323,7 +2323,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDefaultLight Create()
             {
                 global::DefaultLight* __unmanagedReturnValue;
-                global::DefaultLight* __tmp0 = (global::DefaultLight*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DefaultLight* __tmp0 = (global::DefaultLight*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2348,7 +2348,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDelayedMatrix3 Create()
             {
                 global::DelayedMatrix3* __unmanagedReturnValue;
-                global::DelayedMatrix3* __tmp0 = (global::DelayedMatrix3*)Module1.CRTOP_operator_new__dpv((ulong)112);
+                global::DelayedMatrix3* __tmp0 = (global::DelayedMatrix3*)Module1.CRTOP_operator_new__dpv(112);
                 {
                     bool __noThrow = false;
                     try {
@@ -2375,7 +2375,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.DelayedMatrix3.IDelayedOp Create()
                 {
                     global::DelayedMatrix3.DelayedOp* __unmanagedReturnValue;
-                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -2396,7 +2396,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.DelayedMatrix3.IDelayedOp Create(global::Autodesk.Max.IPoint3 p)
                 {
                     global::DelayedMatrix3.DelayedOp* __unmanagedReturnValue;
-                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -2417,7 +2417,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.DelayedMatrix3.IDelayedOp Create(global::Autodesk.Max.IQuat q)
                 {
                     global::DelayedMatrix3.DelayedOp* __unmanagedReturnValue;
-                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -2438,7 +2438,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.DelayedMatrix3.IDelayedOp Create(float x)
                 {
                     global::DelayedMatrix3.DelayedOp* __unmanagedReturnValue;
-                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -2459,7 +2459,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.DelayedMatrix3.IDelayedOp Create(int param0, float y)
                 {
                     global::DelayedMatrix3.DelayedOp* __unmanagedReturnValue;
-                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -2480,7 +2480,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.DelayedMatrix3.IDelayedOp Create(int param0, int param1, float z)
                 {
                     global::DelayedMatrix3.DelayedOp* __unmanagedReturnValue;
-                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::DelayedMatrix3.DelayedOp* __tmp0 = (global::DelayedMatrix3.DelayedOp*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -2506,7 +2506,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDelayedNodeMat Create(global::Autodesk.Max.IINode n, int t0)
             {
                 global::DelayedNodeMat* __unmanagedReturnValue;
-                global::DelayedNodeMat* __tmp0 = (global::DelayedNodeMat*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DelayedNodeMat* __tmp0 = (global::DelayedNodeMat*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2527,7 +2527,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDelayedNodeMat Create(global::Autodesk.Max.IDelayedNodeMat src)
             {
                 global::DelayedNodeMat* __unmanagedReturnValue;
-                global::DelayedNodeMat* __tmp0 = (global::DelayedNodeMat*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DelayedNodeMat* __tmp0 = (global::DelayedNodeMat*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2552,7 +2552,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDeleteGizmoRestore Create(global::Autodesk.Max.ISpecialFX a, global::Autodesk.Max.IINode n, int i)
             {
                 global::DeleteGizmoRestore* __unmanagedReturnValue;
-                global::DeleteGizmoRestore* __tmp0 = (global::DeleteGizmoRestore*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DeleteGizmoRestore* __tmp0 = (global::DeleteGizmoRestore*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2577,7 +2577,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDeletedRestore Create()
             {
                 global::DeletedRestore* __unmanagedReturnValue;
-                global::DeletedRestore* __tmp0 = (global::DeletedRestore*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DeletedRestore* __tmp0 = (global::DeletedRestore*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2598,7 +2598,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDeletedRestore Create(global::Autodesk.Max.IReferenceMaker an)
             {
                 global::DeletedRestore* __unmanagedReturnValue;
-                global::DeletedRestore* __tmp0 = (global::DeletedRestore*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DeletedRestore* __tmp0 = (global::DeletedRestore*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2623,7 +2623,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDependentIterator Create(global::Autodesk.Max.IReferenceTarget rtarg)
             {
                 global::DependentIterator* __unmanagedReturnValue;
-                global::DependentIterator* __tmp0 = (global::DependentIterator*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DependentIterator* __tmp0 = (global::DependentIterator*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2648,7 +2648,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDeviceRect Create()
             {
                 global::DeviceRect* __unmanagedReturnValue;
-                global::DeviceRect* __tmp0 = (global::DeviceRect*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DeviceRect* __tmp0 = (global::DeviceRect*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2673,7 +2673,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDialogItemSizeData Create(global::System.IntPtr h, uint f)
             {
                 global::DialogItemSizeData* __unmanagedReturnValue;
-                global::DialogItemSizeData* __tmp0 = (global::DialogItemSizeData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DialogItemSizeData* __tmp0 = (global::DialogItemSizeData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2698,7 +2698,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDialogResizer Create()
             {
                 global::DialogResizer* __unmanagedReturnValue;
-                global::DialogResizer* __tmp0 = (global::DialogResizer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DialogResizer* __tmp0 = (global::DialogResizer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2731,7 +2731,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDispInfo Create()
             {
                 global::DispInfo* __unmanagedReturnValue;
-                global::DispInfo* __tmp0 = (global::DispInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DispInfo* __tmp0 = (global::DispInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2764,7 +2764,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDrawLineProc Create()
             {
                 global::DrawLineProc* __unmanagedReturnValue;
-                global::DrawLineProc* __tmp0 = (global::DrawLineProc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DrawLineProc* __tmp0 = (global::DrawLineProc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2785,7 +2785,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDrawLineProc Create(global::Autodesk.Max.IGraphicsWindow g)
             {
                 global::DrawLineProc* __unmanagedReturnValue;
-                global::DrawLineProc* __tmp0 = (global::DrawLineProc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DrawLineProc* __tmp0 = (global::DrawLineProc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2818,7 +2818,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDummyObject Create()
             {
                 global::DummyObject* __unmanagedReturnValue;
-                global::DummyObject* __tmp0 = (global::DummyObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DummyObject* __tmp0 = (global::DummyObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2847,7 +2847,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDumpValueData Create()
             {
                 global::DumpValueData* __unmanagedReturnValue;
-                global::DumpValueData* __tmp0 = (global::DumpValueData*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::DumpValueData* __tmp0 = (global::DumpValueData*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -2880,7 +2880,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IDynamicMenu Create(global::Autodesk.Max.IDynamicMenuCallback pCallback)
             {
                 global::DynamicMenu* __unmanagedReturnValue;
-                global::DynamicMenu* __tmp0 = (global::DynamicMenu*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::DynamicMenu* __tmp0 = (global::DynamicMenu*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2905,7 +2905,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEaseCurveAnimProp Create()
             {
                 global::EaseCurveAnimProp* __unmanagedReturnValue;
-                global::EaseCurveAnimProp* __tmp0 = (global::EaseCurveAnimProp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EaseCurveAnimProp* __tmp0 = (global::EaseCurveAnimProp*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2930,7 +2930,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEaseCurveList Create()
             {
                 global::EaseCurveList* __unmanagedReturnValue;
-                global::EaseCurveList* __tmp0 = (global::EaseCurveList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EaseCurveList* __tmp0 = (global::EaseCurveList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2955,7 +2955,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEdge Create(ushort fl, uint v0, uint v1, uint f0, uint f1)
             {
                 global::Edge* __unmanagedReturnValue;
-                global::Edge* __tmp0 = (global::Edge*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Edge* __tmp0 = (global::Edge*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2980,7 +2980,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEdgeBondage Create()
             {
                 global::EdgeBondage* __unmanagedReturnValue;
-                global::EdgeBondage* __tmp0 = (global::EdgeBondage*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EdgeBondage* __tmp0 = (global::EdgeBondage*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3005,7 +3005,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEdgeClusterList Create(global::Autodesk.Max.IMesh mesh, global::Autodesk.Max.IBitArray esel, global::Autodesk.Max.IAdjEdgeList adj)
             {
                 global::EdgeClusterList* __unmanagedReturnValue;
-                global::EdgeClusterList* __tmp0 = (global::EdgeClusterList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EdgeClusterList* __tmp0 = (global::EdgeClusterList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3030,7 +3030,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEdgeSelectionValue Create(global::Autodesk.Max.IMAXWrapper own, byte stype, int indx)
             {
                 global::EdgeSelectionValue* __unmanagedReturnValue;
-                global::EdgeSelectionValue* __tmp0 = (global::EdgeSelectionValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EdgeSelectionValue* __tmp0 = (global::EdgeSelectionValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3055,7 +3055,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEdgeSelectionValueClass Create(string name)
             {
                 global::EdgeSelectionValueClass* __unmanagedReturnValue;
-                global::EdgeSelectionValueClass* __tmp0 = (global::EdgeSelectionValueClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EdgeSelectionValueClass* __tmp0 = (global::EdgeSelectionValueClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3080,7 +3080,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEditFileResult Create()
             {
                 global::EditFileResult* __unmanagedReturnValue;
-                global::EditFileResult* __tmp0 = (global::EditFileResult*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::EditFileResult* __tmp0 = (global::EditFileResult*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -3105,7 +3105,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEditSSMode Create(global::Autodesk.Max.IEditSSCB e, global::Autodesk.Max.IReferenceTarget rt, global::Autodesk.Max.IIObjParam i)
             {
                 global::EditSSMode* __unmanagedReturnValue;
-                global::EditSSMode* __tmp0 = (global::EditSSMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EditSSMode* __tmp0 = (global::EditSSMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3130,7 +3130,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEditorStyleDef Create()
             {
                 global::EditorStyleDef* __unmanagedReturnValue;
-                global::EditorStyleDef* __tmp0 = (global::EditorStyleDef*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EditorStyleDef* __tmp0 = (global::EditorStyleDef*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3166,7 +3166,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEulerAnglesValue Create(float ax, float ay, float az)
             {
                 global::EulerAnglesValue* __unmanagedReturnValue;
-                global::EulerAnglesValue* __tmp0 = (global::EulerAnglesValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EulerAnglesValue* __tmp0 = (global::EulerAnglesValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3187,7 +3187,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEulerAnglesValue Create(global::Autodesk.Max.IQuat param0)
             {
                 global::EulerAnglesValue* __unmanagedReturnValue;
-                global::EulerAnglesValue* __tmp0 = (global::EulerAnglesValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EulerAnglesValue* __tmp0 = (global::EulerAnglesValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3208,7 +3208,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEulerAnglesValue Create(global::Autodesk.Max.IMatrix3 param0)
             {
                 global::EulerAnglesValue* __unmanagedReturnValue;
-                global::EulerAnglesValue* __tmp0 = (global::EulerAnglesValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EulerAnglesValue* __tmp0 = (global::EulerAnglesValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3229,7 +3229,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IEulerAnglesValue Create(global::Autodesk.Max.IAngAxis param0)
             {
                 global::EulerAnglesValue* __unmanagedReturnValue;
-                global::EulerAnglesValue* __tmp0 = (global::EulerAnglesValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::EulerAnglesValue* __tmp0 = (global::EulerAnglesValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3254,7 +3254,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IExclList Create()
             {
                 global::ExclList* __unmanagedReturnValue;
-                global::ExclList* __tmp0 = (global::ExclList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ExclList* __tmp0 = (global::ExclList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3279,7 +3279,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IExpInterface Create()
             {
                 global::ExpInterface* __unmanagedReturnValue;
-                global::ExpInterface* __tmp0 = (global::ExpInterface*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ExpInterface* __tmp0 = (global::ExpInterface*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3304,7 +3304,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IExposureMaterialControlDesc Create(global::Autodesk.Max.IClassDesc cd, int idsDescrString, int idsNoExposureString, int idsInvertSelfIllumString, int idsInvertReflectString, int idsInvertRefractString)
             {
                 global::ExposureMaterialControlDesc* __unmanagedReturnValue;
-                global::ExposureMaterialControlDesc* __tmp0 = (global::ExposureMaterialControlDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ExposureMaterialControlDesc* __tmp0 = (global::ExposureMaterialControlDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3329,7 +3329,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IExpr Create()
             {
                 global::Expr* __unmanagedReturnValue;
-                global::Expr* __tmp0 = (global::Expr*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Expr* __tmp0 = (global::Expr*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3354,7 +3354,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IExprVar Create()
             {
                 global::ExprVar* __unmanagedReturnValue;
-                global::ExprVar* __tmp0 = (global::ExprVar*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ExprVar* __tmp0 = (global::ExprVar*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3379,7 +3379,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IExtrudeData Create()
             {
                 global::ExtrudeData* __unmanagedReturnValue;
-                global::ExtrudeData* __tmp0 = (global::ExtrudeData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ExtrudeData* __tmp0 = (global::ExtrudeData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3404,7 +3404,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFBox2 Create()
             {
                 global::FBox2* __unmanagedReturnValue;
-                global::FBox2* __tmp0 = (global::FBox2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FBox2* __tmp0 = (global::FBox2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3429,7 +3429,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFLT_FilterList Create()
             {
                 global::FLT_FilterList* __unmanagedReturnValue;
-                global::FLT_FilterList* __tmp0 = (global::FLT_FilterList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FLT_FilterList* __tmp0 = (global::FLT_FilterList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3454,7 +3454,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPActionDef Create()
             {
                 global::FPActionDef* __unmanagedReturnValue;
-                global::FPActionDef* __tmp0 = (global::FPActionDef*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPActionDef* __tmp0 = (global::FPActionDef*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3479,7 +3479,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPEnum Create()
             {
                 global::FPEnum* __unmanagedReturnValue;
-                global::FPEnum* __tmp0 = (global::FPEnum*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPEnum* __tmp0 = (global::FPEnum*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3506,7 +3506,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.FPEnum.Ienum_code Create()
                 {
                     global::FPEnum.enum_code* __unmanagedReturnValue;
-                    global::FPEnum.enum_code* __tmp0 = (global::FPEnum.enum_code*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::FPEnum.enum_code* __tmp0 = (global::FPEnum.enum_code*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -3532,7 +3532,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPFunctionDef Create()
             {
                 global::FPFunctionDef* __unmanagedReturnValue;
-                global::FPFunctionDef* __tmp0 = (global::FPFunctionDef*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPFunctionDef* __tmp0 = (global::FPFunctionDef*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3568,7 +3568,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPInterfaceDesc Create()
             {
                 global::FPInterfaceDesc* __unmanagedReturnValue;
-                global::FPInterfaceDesc* __tmp0 = (global::FPInterfaceDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPInterfaceDesc* __tmp0 = (global::FPInterfaceDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3589,7 +3589,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPInterfaceDesc Create(global::Autodesk.Max.IInterface_ID id, string int_name, global::System.IntPtr descr, global::Autodesk.Max.IClassDesc cd, uint flag, params object[] param5)
             {
                 global::FPInterfaceDesc* __unmanagedReturnValue;
-                global::FPInterfaceDesc* __tmp0 = (global::FPInterfaceDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPInterfaceDesc* __tmp0 = (global::FPInterfaceDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3618,7 +3618,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPInterfaceValueClass Create(string name)
             {
                 global::FPInterfaceValueClass* __unmanagedReturnValue;
-                global::FPInterfaceValueClass* __tmp0 = (global::FPInterfaceValueClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPInterfaceValueClass* __tmp0 = (global::FPInterfaceValueClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3651,7 +3651,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPMixinInterfaceValueClass Create(string name)
             {
                 global::FPMixinInterfaceValueClass* __unmanagedReturnValue;
-                global::FPMixinInterfaceValueClass* __tmp0 = (global::FPMixinInterfaceValueClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPMixinInterfaceValueClass* __tmp0 = (global::FPMixinInterfaceValueClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3676,7 +3676,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPParamDef Create()
             {
                 global::FPParamDef* __unmanagedReturnValue;
-                global::FPParamDef* __tmp0 = (global::FPParamDef*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPParamDef* __tmp0 = (global::FPParamDef*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3701,7 +3701,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPParamOptions Create()
             {
                 global::FPParamOptions* __unmanagedReturnValue;
-                global::FPParamOptions* __tmp0 = (global::FPParamOptions*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPParamOptions* __tmp0 = (global::FPParamOptions*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3726,7 +3726,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPParams Create()
             {
                 global::FPParams* __unmanagedReturnValue;
-                global::FPParams* __tmp0 = (global::FPParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPParams* __tmp0 = (global::FPParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3747,7 +3747,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPParams Create(int count, params object[] param1)
             {
                 global::FPParams* __unmanagedReturnValue;
-                global::FPParams* __tmp0 = (global::FPParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPParams* __tmp0 = (global::FPParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3772,7 +3772,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPPropDef Create()
             {
                 global::FPPropDef* __unmanagedReturnValue;
-                global::FPPropDef* __tmp0 = (global::FPPropDef*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPPropDef* __tmp0 = (global::FPPropDef*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3797,7 +3797,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPStaticInterface Create()
             {
                 global::FPStaticInterface* __unmanagedReturnValue;
-                global::FPStaticInterface* __tmp0 = (global::FPStaticInterface*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPStaticInterface* __tmp0 = (global::FPStaticInterface*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3822,7 +3822,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPStaticMethodInterfaceValueClass Create(string name)
             {
                 global::FPStaticMethodInterfaceValueClass* __unmanagedReturnValue;
-                global::FPStaticMethodInterfaceValueClass* __tmp0 = (global::FPStaticMethodInterfaceValueClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPStaticMethodInterfaceValueClass* __tmp0 = (global::FPStaticMethodInterfaceValueClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3847,7 +3847,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPValue Create()
             {
                 global::FPValue* __unmanagedReturnValue;
-                global::FPValue* __tmp0 = (global::FPValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPValue* __tmp0 = (global::FPValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3868,7 +3868,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPValue Create(global::Autodesk.Max.IFPValue from)
             {
                 global::FPValue* __unmanagedReturnValue;
-                global::FPValue* __tmp0 = (global::FPValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPValue* __tmp0 = (global::FPValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3889,7 +3889,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFPValue Create(int type, params object[] param1)
             {
                 global::FPValue* __unmanagedReturnValue;
-                global::FPValue* __tmp0 = (global::FPValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FPValue* __tmp0 = (global::FPValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3914,7 +3914,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFace Create()
             {
                 global::Face* __unmanagedReturnValue;
-                global::Face* __tmp0 = (global::Face*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Face* __tmp0 = (global::Face*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3939,7 +3939,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceChange Create()
             {
                 global::FaceChange* __unmanagedReturnValue;
-                global::FaceChange* __tmp0 = (global::FaceChange*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceChange* __tmp0 = (global::FaceChange*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3960,7 +3960,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceChange Create(uint ff, uint fl, uint v)
             {
                 global::FaceChange* __unmanagedReturnValue;
-                global::FaceChange* __tmp0 = (global::FaceChange*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceChange* __tmp0 = (global::FaceChange*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3985,7 +3985,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceClusterList Create(global::Autodesk.Max.IMesh mesh, global::Autodesk.Max.IAdjFaceList adj, float angle, bool useSel)
             {
                 global::FaceClusterList* __unmanagedReturnValue;
-                global::FaceClusterList* __tmp0 = (global::FaceClusterList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceClusterList* __tmp0 = (global::FaceClusterList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4006,7 +4006,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceClusterList Create(global::Autodesk.Max.IBitArray fsel, global::Autodesk.Max.IAdjFaceList adj)
             {
                 global::FaceClusterList* __unmanagedReturnValue;
-                global::FaceClusterList* __tmp0 = (global::FaceClusterList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceClusterList* __tmp0 = (global::FaceClusterList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4031,7 +4031,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceCreate Create(uint f, global::Autodesk.Max.IFace fc)
             {
                 global::FaceCreate* __unmanagedReturnValue;
-                global::FaceCreate* __tmp0 = (global::FaceCreate*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceCreate* __tmp0 = (global::FaceCreate*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4052,7 +4052,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceCreate Create(global::Autodesk.Max.IFace fc)
             {
                 global::FaceCreate* __unmanagedReturnValue;
-                global::FaceCreate* __tmp0 = (global::FaceCreate*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceCreate* __tmp0 = (global::FaceCreate*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4073,7 +4073,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceCreate Create(uint f)
             {
                 global::FaceCreate* __unmanagedReturnValue;
-                global::FaceCreate* __tmp0 = (global::FaceCreate*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceCreate* __tmp0 = (global::FaceCreate*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4094,7 +4094,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceCreate Create()
             {
                 global::FaceCreate* __unmanagedReturnValue;
-                global::FaceCreate* __tmp0 = (global::FaceCreate*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceCreate* __tmp0 = (global::FaceCreate*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4115,7 +4115,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceCreate Create(global::Autodesk.Max.IFaceCreate fc)
             {
                 global::FaceCreate* __unmanagedReturnValue;
-                global::FaceCreate* __tmp0 = (global::FaceCreate*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceCreate* __tmp0 = (global::FaceCreate*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4140,7 +4140,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceDataFromPatch Create()
             {
                 global::FaceDataFromPatch* __unmanagedReturnValue;
-                global::FaceDataFromPatch* __tmp0 = (global::FaceDataFromPatch*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceDataFromPatch* __tmp0 = (global::FaceDataFromPatch*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4165,7 +4165,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceElementList Create(global::Autodesk.Max.IMesh mesh, global::Autodesk.Max.IAdjFaceList af)
             {
                 global::FaceElementList* __unmanagedReturnValue;
-                global::FaceElementList* __tmp0 = (global::FaceElementList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceElementList* __tmp0 = (global::FaceElementList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4190,7 +4190,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceEx Create()
             {
                 global::FaceEx* __unmanagedReturnValue;
-                global::FaceEx* __tmp0 = (global::FaceEx*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceEx* __tmp0 = (global::FaceEx*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4215,7 +4215,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceRemap Create()
             {
                 global::FaceRemap* __unmanagedReturnValue;
-                global::FaceRemap* __tmp0 = (global::FaceRemap*)Module1.CRTOP_operator_new__dpv((ulong)20);
+                global::FaceRemap* __tmp0 = (global::FaceRemap*)Module1.CRTOP_operator_new__dpv(20);
                 {
                     bool __noThrow = false;
                     try {
@@ -4240,7 +4240,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceSelectionValue Create(global::Autodesk.Max.IMAXWrapper own, byte stype, int indx)
             {
                 global::FaceSelectionValue* __unmanagedReturnValue;
-                global::FaceSelectionValue* __tmp0 = (global::FaceSelectionValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceSelectionValue* __tmp0 = (global::FaceSelectionValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4265,7 +4265,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceSelectionValueClass Create(string name)
             {
                 global::FaceSelectionValueClass* __unmanagedReturnValue;
-                global::FaceSelectionValueClass* __tmp0 = (global::FaceSelectionValueClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceSelectionValueClass* __tmp0 = (global::FaceSelectionValueClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4290,7 +4290,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceSmooth Create()
             {
                 global::FaceSmooth* __unmanagedReturnValue;
-                global::FaceSmooth* __tmp0 = (global::FaceSmooth*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceSmooth* __tmp0 = (global::FaceSmooth*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4311,7 +4311,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFaceSmooth Create(uint ff, uint mk, uint vl)
             {
                 global::FaceSmooth* __unmanagedReturnValue;
-                global::FaceSmooth* __tmp0 = (global::FaceSmooth*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FaceSmooth* __tmp0 = (global::FaceSmooth*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4367,7 +4367,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFileStream Create()
             {
                 global::FileStream* __unmanagedReturnValue;
-                global::FileStream* __tmp0 = (global::FileStream*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FileStream* __tmp0 = (global::FileStream*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4392,7 +4392,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFilterList Create()
             {
                 global::FilterList* __unmanagedReturnValue;
-                global::FilterList* __tmp0 = (global::FilterList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FilterList* __tmp0 = (global::FilterList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4417,7 +4417,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFilterManager Create(global::Autodesk.Max.IFLTInterface i)
             {
                 global::FilterManager* __unmanagedReturnValue;
-                global::FilterManager* __tmp0 = (global::FilterManager*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FilterManager* __tmp0 = (global::FilterManager*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4438,7 +4438,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFilterManager Create(global::Autodesk.Max.IFLTInterface i, string name)
             {
                 global::FilterManager* __unmanagedReturnValue;
-                global::FilterManager* __tmp0 = (global::FilterManager*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FilterManager* __tmp0 = (global::FilterManager*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4463,7 +4463,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFlectForces Create()
             {
                 global::FlectForces* __unmanagedReturnValue;
-                global::FlectForces* __tmp0 = (global::FlectForces*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FlectForces* __tmp0 = (global::FlectForces*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4488,7 +4488,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFloat Create(float init_val)
             {
                 global::Float* __unmanagedReturnValue;
-                global::Float* __tmp0 = (global::Float*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Float* __tmp0 = (global::Float*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4513,7 +4513,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFlyOffData Create()
             {
                 global::FlyOffData* __unmanagedReturnValue;
-                global::FlyOffData* __tmp0 = (global::FlyOffData*)Module1.CRTOP_operator_new__dpv((ulong)32);
+                global::FlyOffData* __tmp0 = (global::FlyOffData*)Module1.CRTOP_operator_new__dpv(32);
                 {
                     bool __noThrow = false;
                     try {
@@ -4538,7 +4538,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFrameRendParams Create()
             {
                 global::FrameRendParams* __unmanagedReturnValue;
-                global::FrameRendParams* __tmp0 = (global::FrameRendParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FrameRendParams* __tmp0 = (global::FrameRendParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4563,7 +4563,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IFunctionClass Create(string name)
             {
                 global::FunctionClass* __unmanagedReturnValue;
-                global::FunctionClass* __tmp0 = (global::FunctionClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::FunctionClass* __tmp0 = (global::FunctionClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4588,7 +4588,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGBufData Create()
             {
                 global::GBufData* __unmanagedReturnValue;
-                global::GBufData* __tmp0 = (global::GBufData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GBufData* __tmp0 = (global::GBufData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4615,7 +4615,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.GFX_MESH.IHWIndex16Bit Create(uint indicesPerElement)
                 {
                     global::GFX_MESH.HWIndex16Bit* __unmanagedReturnValue;
-                    global::GFX_MESH.HWIndex16Bit* __tmp0 = (global::GFX_MESH.HWIndex16Bit*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::GFX_MESH.HWIndex16Bit* __tmp0 = (global::GFX_MESH.HWIndex16Bit*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4643,7 +4643,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.GFX_MESH.IHWIndex32Bit Create(uint indicesPerElement)
                 {
                     global::GFX_MESH.HWIndex32Bit* __unmanagedReturnValue;
-                    global::GFX_MESH.HWIndex32Bit* __tmp0 = (global::GFX_MESH.HWIndex32Bit*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::GFX_MESH.HWIndex32Bit* __tmp0 = (global::GFX_MESH.HWIndex32Bit*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4671,7 +4671,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.GFX_MESH.IHWIndexBuffer Create(uint count, uint indicesPerPrimitive, bool use16Bit)
                 {
                     global::GFX_MESH.HWIndexBuffer* __unmanagedReturnValue;
-                    global::GFX_MESH.HWIndexBuffer* __tmp0 = (global::GFX_MESH.HWIndexBuffer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::GFX_MESH.HWIndexBuffer* __tmp0 = (global::GFX_MESH.HWIndexBuffer*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4699,7 +4699,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.GFX_MESH.IHWTupleMesh Create(uint vertexType)
                 {
                     global::GFX_MESH.HWTupleMesh* __unmanagedReturnValue;
-                    global::GFX_MESH.HWTupleMesh* __tmp0 = (global::GFX_MESH.HWTupleMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::GFX_MESH.HWTupleMesh* __tmp0 = (global::GFX_MESH.HWTupleMesh*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4727,7 +4727,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.GFX_MESH.IHWTupleMeshContainer Create()
                 {
                     global::GFX_MESH.HWTupleMeshContainer* __unmanagedReturnValue;
-                    global::GFX_MESH.HWTupleMeshContainer* __tmp0 = (global::GFX_MESH.HWTupleMeshContainer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::GFX_MESH.HWTupleMeshContainer* __tmp0 = (global::GFX_MESH.HWTupleMeshContainer*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4755,7 +4755,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.GFX_MESH.IHWVertex Create(uint vType)
                 {
                     global::GFX_MESH.HWVertex* __unmanagedReturnValue;
-                    global::GFX_MESH.HWVertex* __tmp0 = (global::GFX_MESH.HWVertex*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::GFX_MESH.HWVertex* __tmp0 = (global::GFX_MESH.HWVertex*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4776,7 +4776,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.GFX_MESH.IHWVertex Create()
                 {
                     global::GFX_MESH.HWVertex* __unmanagedReturnValue;
-                    global::GFX_MESH.HWVertex* __tmp0 = (global::GFX_MESH.HWVertex*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::GFX_MESH.HWVertex* __tmp0 = (global::GFX_MESH.HWVertex*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4804,7 +4804,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.GFX_MESH.IHWVertexBuffer Create(uint vType)
                 {
                     global::GFX_MESH.HWVertexBuffer* __unmanagedReturnValue;
-                    global::GFX_MESH.HWVertexBuffer* __tmp0 = (global::GFX_MESH.HWVertexBuffer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::GFX_MESH.HWVertexBuffer* __tmp0 = (global::GFX_MESH.HWVertexBuffer*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4832,7 +4832,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.GFX_MESH.IMeshVertex Create()
                 {
                     global::GFX_MESH.MeshVertex* __unmanagedReturnValue;
-                    global::GFX_MESH.MeshVertex* __tmp0 = (global::GFX_MESH.MeshVertex*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::GFX_MESH.MeshVertex* __tmp0 = (global::GFX_MESH.MeshVertex*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4858,7 +4858,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGUPList Create()
             {
                 global::GUPList* __unmanagedReturnValue;
-                global::GUPList* __tmp0 = (global::GUPList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GUPList* __tmp0 = (global::GUPList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4883,7 +4883,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGUPManager Create(global::Autodesk.Max.IGUPInterface i)
             {
                 global::GUPManager* __unmanagedReturnValue;
-                global::GUPManager* __tmp0 = (global::GUPManager*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GUPManager* __tmp0 = (global::GUPManager*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4908,7 +4908,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGWFace Create()
             {
                 global::GWFace* __unmanagedReturnValue;
-                global::GWFace* __tmp0 = (global::GWFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GWFace* __tmp0 = (global::GWFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4945,7 +4945,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGartarixTrueBlockEnumerator Create(ref global::Autodesk.Max.IGartarixTrueBlock trueBlocks)
             {
                 global::GartarixTrueBlockEnumerator* __unmanagedReturnValue;
-                global::GartarixTrueBlockEnumerator* __tmp0 = (global::GartarixTrueBlockEnumerator*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GartarixTrueBlockEnumerator* __tmp0 = (global::GartarixTrueBlockEnumerator*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4970,7 +4970,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGartarixTrueEnumerator Create(ref global::System.IntPtr iterIndices)
             {
                 global::GartarixTrueEnumerator* __unmanagedReturnValue;
-                global::GartarixTrueEnumerator* __tmp0 = (global::GartarixTrueEnumerator*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GartarixTrueEnumerator* __tmp0 = (global::GartarixTrueEnumerator*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4995,7 +4995,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGenEdge Create()
             {
                 global::GenEdge* __unmanagedReturnValue;
-                global::GenEdge* __tmp0 = (global::GenEdge*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GenEdge* __tmp0 = (global::GenEdge*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5020,7 +5020,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGenFace Create()
             {
                 global::GenFace* __unmanagedReturnValue;
-                global::GenFace* __tmp0 = (global::GenFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GenFace* __tmp0 = (global::GenFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5045,7 +5045,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGenSubObjType Create(string nm, string pFilePrefix, int idx)
             {
                 global::GenSubObjType* __unmanagedReturnValue;
-                global::GenSubObjType* __tmp0 = (global::GenSubObjType*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GenSubObjType* __tmp0 = (global::GenSubObjType*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5066,7 +5066,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGenSubObjType Create(int idx)
             {
                 global::GenSubObjType* __unmanagedReturnValue;
-                global::GenSubObjType* __tmp0 = (global::GenSubObjType*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GenSubObjType* __tmp0 = (global::GenSubObjType*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5091,7 +5091,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGenTri Create()
             {
                 global::GenTri* __unmanagedReturnValue;
-                global::GenTri* __tmp0 = (global::GenTri*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GenTri* __tmp0 = (global::GenTri*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5116,7 +5116,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGenTriPoints Create()
             {
                 global::GenTriPoints* __unmanagedReturnValue;
-                global::GenTriPoints* __tmp0 = (global::GenTriPoints*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GenTriPoints* __tmp0 = (global::GenTriPoints*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5141,7 +5141,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGeneric Create()
             {
                 global::Generic* __unmanagedReturnValue;
-                global::Generic* __tmp0 = (global::Generic*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Generic* __tmp0 = (global::Generic*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5162,7 +5162,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGeneric Create(string name)
             {
                 global::Generic* __unmanagedReturnValue;
-                global::Generic* __tmp0 = (global::Generic*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Generic* __tmp0 = (global::Generic*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5187,7 +5187,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGenericClass Create(string name)
             {
                 global::GenericClass* __unmanagedReturnValue;
-                global::GenericClass* __tmp0 = (global::GenericClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GenericClass* __tmp0 = (global::GenericClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5212,7 +5212,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGenericHierarchy Create()
             {
                 global::GenericHierarchy* __unmanagedReturnValue;
-                global::GenericHierarchy* __tmp0 = (global::GenericHierarchy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GenericHierarchy* __tmp0 = (global::GenericHierarchy*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5237,7 +5237,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGenericNamedSelSetList Create()
             {
                 global::GenericNamedSelSetList* __unmanagedReturnValue;
-                global::GenericNamedSelSetList* __tmp0 = (global::GenericNamedSelSetList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GenericNamedSelSetList* __tmp0 = (global::GenericNamedSelSetList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5262,7 +5262,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGetBoundBoxRequestData Create()
             {
                 global::GetBoundBoxRequestData* __unmanagedReturnValue;
-                global::GetBoundBoxRequestData* __tmp0 = (global::GetBoundBoxRequestData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GetBoundBoxRequestData* __tmp0 = (global::GetBoundBoxRequestData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5287,7 +5287,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGetParamDim Create(int i)
             {
                 global::GetParamDim* __unmanagedReturnValue;
-                global::GetParamDim* __tmp0 = (global::GetParamDim*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GetParamDim* __tmp0 = (global::GetParamDim*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5312,7 +5312,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGetParamName Create(string n, int i)
             {
                 global::GetParamName* __unmanagedReturnValue;
-                global::GetParamName* __tmp0 = (global::GetParamName*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GetParamName* __tmp0 = (global::GetParamName*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5337,7 +5337,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGetParticleDataRequest Create()
             {
                 global::GetParticleDataRequest* __unmanagedReturnValue;
-                global::GetParticleDataRequest* __tmp0 = (global::GetParticleDataRequest*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GetParticleDataRequest* __tmp0 = (global::GetParticleDataRequest*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5362,7 +5362,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGetSubObjectRequestData Create()
             {
                 global::GetSubObjectRequestData* __unmanagedReturnValue;
-                global::GetSubObjectRequestData* __tmp0 = (global::GetSubObjectRequestData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GetSubObjectRequestData* __tmp0 = (global::GetSubObjectRequestData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5387,7 +5387,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGetTimeDataRequest Create()
             {
                 global::GetTimeDataRequest* __unmanagedReturnValue;
-                global::GetTimeDataRequest* __tmp0 = (global::GetTimeDataRequest*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GetTimeDataRequest* __tmp0 = (global::GetTimeDataRequest*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5412,7 +5412,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGfxPickResult Create()
             {
                 global::GfxPickResult* __unmanagedReturnValue;
-                global::GfxPickResult* __tmp0 = (global::GfxPickResult*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                global::GfxPickResult* __tmp0 = (global::GfxPickResult*)Module1.CRTOP_operator_new__dpv(12);
                 {
                     bool __noThrow = false;
                     try {
@@ -5437,7 +5437,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IGizmoShape Create()
             {
                 global::GizmoShape* __unmanagedReturnValue;
-                global::GizmoShape* __tmp0 = (global::GizmoShape*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::GizmoShape* __tmp0 = (global::GizmoShape*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5462,7 +5462,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHSERVER Create()
             {
                 global::HSERVER* __unmanagedReturnValue;
-                global::HSERVER* __tmp0 = (global::HSERVER*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HSERVER* __tmp0 = (global::HSERVER*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5487,7 +5487,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHashTable Create()
             {
                 global::HashTable* __unmanagedReturnValue;
-                global::HashTable* __tmp0 = (global::HashTable*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HashTable* __tmp0 = (global::HashTable*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5508,7 +5508,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHashTable Create(uint primary_size)
             {
                 global::HashTable* __unmanagedReturnValue;
-                global::HashTable* __tmp0 = (global::HashTable*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HashTable* __tmp0 = (global::HashTable*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5533,7 +5533,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHierarchyEntry Create()
             {
                 global::HierarchyEntry* __unmanagedReturnValue;
-                global::HierarchyEntry* __tmp0 = (global::HierarchyEntry*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HierarchyEntry* __tmp0 = (global::HierarchyEntry*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5554,7 +5554,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHierarchyEntry Create(int d, global::Autodesk.Max.IHierarchyEntry p, global::Autodesk.Max.IHierarchyEntry s)
             {
                 global::HierarchyEntry* __unmanagedReturnValue;
-                global::HierarchyEntry* __tmp0 = (global::HierarchyEntry*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HierarchyEntry* __tmp0 = (global::HierarchyEntry*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5579,7 +5579,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitByNameDlgCallback Create()
             {
                 global::HitByNameDlgCallback* __unmanagedReturnValue;
-                global::HitByNameDlgCallback* __tmp0 = (global::HitByNameDlgCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitByNameDlgCallback* __tmp0 = (global::HitByNameDlgCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5604,7 +5604,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitData Create()
             {
                 global::HitData* __unmanagedReturnValue;
-                global::HitData* __tmp0 = (global::HitData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitData* __tmp0 = (global::HitData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5629,7 +5629,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitListWrapper Create()
             {
                 global::HitListWrapper* __unmanagedReturnValue;
-                global::HitListWrapper* __tmp0 = (global::HitListWrapper*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitListWrapper* __tmp0 = (global::HitListWrapper*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5654,7 +5654,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitLog Create()
             {
                 global::HitLog* __unmanagedReturnValue;
-                global::HitLog* __tmp0 = (global::HitLog*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitLog* __tmp0 = (global::HitLog*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5679,7 +5679,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitMesh Create()
             {
                 global::HitMesh* __unmanagedReturnValue;
-                global::HitMesh* __tmp0 = (global::HitMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitMesh* __tmp0 = (global::HitMesh*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5700,7 +5700,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitMesh Create(global::Autodesk.Max.IHitMesh h)
             {
                 global::HitMesh* __unmanagedReturnValue;
-                global::HitMesh* __tmp0 = (global::HitMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitMesh* __tmp0 = (global::HitMesh*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5721,7 +5721,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitMesh Create(int n)
             {
                 global::HitMesh* __unmanagedReturnValue;
-                global::HitMesh* __tmp0 = (global::HitMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitMesh* __tmp0 = (global::HitMesh*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5746,7 +5746,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitRecord Create()
             {
                 global::HitRecord* __unmanagedReturnValue;
-                global::HitRecord* __tmp0 = (global::HitRecord*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitRecord* __tmp0 = (global::HitRecord*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5767,7 +5767,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitRecord Create(global::Autodesk.Max.IINode nr, global::Autodesk.Max.IModContext mc, uint d, uint inf, global::Autodesk.Max.IHitData hitdat)
             {
                 global::HitRecord* __unmanagedReturnValue;
-                global::HitRecord* __tmp0 = (global::HitRecord*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitRecord* __tmp0 = (global::HitRecord*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5788,7 +5788,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitRecord Create(global::Autodesk.Max.IHitRecord n, global::Autodesk.Max.IINode nr, global::Autodesk.Max.IModContext mc, uint d, uint inf, global::Autodesk.Max.IHitData hitdat)
             {
                 global::HitRecord* __unmanagedReturnValue;
-                global::HitRecord* __tmp0 = (global::HitRecord*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitRecord* __tmp0 = (global::HitRecord*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5813,7 +5813,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitRegion Create()
             {
                 global::HitRegion* __unmanagedReturnValue;
-                global::HitRegion* __tmp0 = (global::HitRegion*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitRegion* __tmp0 = (global::HitRegion*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5838,7 +5838,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHitTestRequestData Create()
             {
                 global::HitTestRequestData* __unmanagedReturnValue;
-                global::HitTestRequestData* __tmp0 = (global::HitTestRequestData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HitTestRequestData* __tmp0 = (global::HitTestRequestData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5863,7 +5863,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHold Create()
             {
                 global::Hold* __unmanagedReturnValue;
-                global::Hold* __tmp0 = (global::Hold*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Hold* __tmp0 = (global::Hold*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5888,7 +5888,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IHookPoint Create()
             {
                 global::HookPoint* __unmanagedReturnValue;
-                global::HookPoint* __tmp0 = (global::HookPoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::HookPoint* __tmp0 = (global::HookPoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5934,7 +5934,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IAssignVertexColors.IOptions Create()
                 {
                     global::IAssignVertexColors.Options* __unmanagedReturnValue;
-                    global::IAssignVertexColors.Options* __tmp0 = (global::IAssignVertexColors.Options*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IAssignVertexColors.Options* __tmp0 = (global::IAssignVertexColors.Options*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -5962,7 +5962,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IAssignVertexColors_R7.IOptions2 Create()
                 {
                     global::IAssignVertexColors_R7.Options2* __unmanagedReturnValue;
-                    global::IAssignVertexColors_R7.Options2* __tmp0 = (global::IAssignVertexColors_R7.Options2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IAssignVertexColors_R7.Options2* __tmp0 = (global::IAssignVertexColors_R7.Options2*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -5990,7 +5990,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IBaseGrip.IComboLabel Create()
                 {
                     global::IBaseGrip.ComboLabel* __unmanagedReturnValue;
-                    global::IBaseGrip.ComboLabel* __tmp0 = (global::IBaseGrip.ComboLabel*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IBaseGrip.ComboLabel* __tmp0 = (global::IBaseGrip.ComboLabel*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -6018,7 +6018,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IBaseGrip.IGripValue Create()
                 {
                     global::IBaseGrip.GripValue* __unmanagedReturnValue;
-                    global::IBaseGrip.GripValue* __tmp0 = (global::IBaseGrip.GripValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IBaseGrip.GripValue* __tmp0 = (global::IBaseGrip.GripValue*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -6044,7 +6044,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBezFloatKey Create()
             {
                 global::IBezFloatKey* __unmanagedReturnValue;
-                global::IBezFloatKey* __tmp0 = (global::IBezFloatKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBezFloatKey* __tmp0 = (global::IBezFloatKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -6069,7 +6069,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBezPoint2Key Create()
             {
                 global::IBezPoint2Key* __unmanagedReturnValue;
-                global::IBezPoint2Key* __tmp0 = (global::IBezPoint2Key*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBezPoint2Key* __tmp0 = (global::IBezPoint2Key*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -6094,7 +6094,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBezPoint3Key Create()
             {
                 global::IBezPoint3Key* __unmanagedReturnValue;
-                global::IBezPoint3Key* __tmp0 = (global::IBezPoint3Key*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBezPoint3Key* __tmp0 = (global::IBezPoint3Key*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -6119,7 +6119,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBezPoint4Key Create()
             {
                 global::IBezPoint4Key* __unmanagedReturnValue;
-                global::IBezPoint4Key* __tmp0 = (global::IBezPoint4Key*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBezPoint4Key* __tmp0 = (global::IBezPoint4Key*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {

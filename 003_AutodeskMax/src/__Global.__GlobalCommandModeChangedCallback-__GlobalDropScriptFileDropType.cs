@@ -444,7 +444,7 @@ namespace Autodesk.Max
                         {
                             // The managed bool is passed to native code as an int, 1 for true and
                             // 0 for false, e.g. true becomes 1.
-                            global::DefaultRemapDir* targetPtr1 = global::Module1.bjvv(__constructorTargetPtr, (int)(use_A_WORK2_flag ? 1 : 0));
+                            global::DefaultRemapDir* targetPtr1 = global::Module1.bjvv(__constructorTargetPtr, (use_A_WORK2_flag ? 1 : 0));
                             targetPtr = targetPtr1;
                             __constructorSuccess = true;
                         }

@@ -32,7 +32,7 @@ namespace Autodesk.Max
                     // callers must check the result. The wrapper is built with false, the same as
                     // Marshal uses for handles that come from elsewhere, and unlike Create, which
                     // passes true.
-                    if (__result0 != null) __result1 = new Autodesk.Max.Wrappers.IDataObject((global::IDataObject*) __result0, false);
+                    if (__result0 != null) __result1 = new Autodesk.Max.Wrappers.IDataObject(__result0, false);
                     else __result1 = null;
                     return __result1;
                 }

@@ -61,7 +61,7 @@ namespace Autodesk.Max
                     // finished object is never freed here.
                     if (!_constructed)
                     {
-                        global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), (void*)_obj);
+                        global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), _obj);
                     }
                 }
                 // Passing true marks the wrapper as owning this freshly created native object,
@@ -162,7 +162,7 @@ namespace Autodesk.Max
                 {
                     if (!_constructed)
                     {
-                        global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), (void*)_obj);
+                        global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), _obj);
                     }
                 }
                 // The caller receives an owning wrapper, even when _ret is null because allocation
@@ -243,7 +243,7 @@ namespace Autodesk.Max
                 {
                     if (!_constructed)
                     {
-                        global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), (void*)_obj);
+                        global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), _obj);
                     }
                 }
                 // Owning wrapper over the new FrameRange, or over null if allocation failed.
@@ -418,7 +418,7 @@ namespace Autodesk.Max
             /// The native boolean result is cast to bool; the same ParamType2 mapping rule applies
             /// as in Intern above.
             /// </summary>
-            public override bool IsPointerBasedType(ParamType2 type) => (bool)global::Module1.bjur((global::ParamType2)type);
+            public override bool IsPointerBasedType(ParamType2 type) => global::Module1.bjur((global::ParamType2)type);
 
             public override unsafe IFPValue Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPValue((global::FPValue*)handle.ToPointer(), false);
         }

@@ -224,7 +224,7 @@ namespace Autodesk.Max
                 // own copy rather than a reference to the caller's matrix. The resulting wrapper
                 // is created with true, so it owns the new native GMatrix, unlike the wrappers
                 // returned by Marshal.
-                return new Autodesk.Max.Wrappers.GMatrix(Module1.new_GMatrix_0(*((Wrappers.Matrix3)((IImplementable)param0).Implementation).@unmanaged()), true);
+                return new Autodesk.Max.Wrappers.GMatrix(Module1.new_GMatrix_0(*((Wrappers.Matrix3)param0.Implementation).@unmanaged()), true);
             }
 
             public unsafe override IGMatrix Create()

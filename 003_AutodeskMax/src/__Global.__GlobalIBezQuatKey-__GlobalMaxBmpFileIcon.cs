@@ -7,7 +7,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBezQuatKey Create()
             {
                 global::IBezQuatKey* __unmanagedReturnValue;
-                global::IBezQuatKey* __tmp0 = (global::IBezQuatKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBezQuatKey* __tmp0 = (global::IBezQuatKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -32,7 +32,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBezScaleKey Create()
             {
                 global::IBezScaleKey* __unmanagedReturnValue;
-                global::IBezScaleKey* __tmp0 = (global::IBezScaleKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBezScaleKey* __tmp0 = (global::IBezScaleKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -57,7 +57,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBipedBodyKey Create()
             {
                 global::IBipedBodyKey* __unmanagedReturnValue;
-                global::IBipedBodyKey* __tmp0 = (global::IBipedBodyKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBipedBodyKey* __tmp0 = (global::IBipedBodyKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -82,7 +82,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBipedExport Create()
             {
                 global::IBipedExport* __unmanagedReturnValue;
-                global::IBipedExport* __tmp0 = (global::IBipedExport*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBipedExport* __tmp0 = (global::IBipedExport*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -107,7 +107,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBipedFSKey Create()
             {
                 global::IBipedFSKey* __unmanagedReturnValue;
-                global::IBipedFSKey* __tmp0 = (global::IBipedFSKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBipedFSKey* __tmp0 = (global::IBipedFSKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -132,7 +132,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBipedHeadKey Create()
             {
                 global::IBipedHeadKey* __unmanagedReturnValue;
-                global::IBipedHeadKey* __tmp0 = (global::IBipedHeadKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBipedHeadKey* __tmp0 = (global::IBipedHeadKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -157,7 +157,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBipedHorzKey Create()
             {
                 global::IBipedHorzKey* __unmanagedReturnValue;
-                global::IBipedHorzKey* __tmp0 = (global::IBipedHorzKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBipedHorzKey* __tmp0 = (global::IBipedHorzKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -182,7 +182,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBipedKey Create()
             {
                 global::IBipedKey* __unmanagedReturnValue;
-                global::IBipedKey* __tmp0 = (global::IBipedKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBipedKey* __tmp0 = (global::IBipedKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -207,7 +207,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBipedPropKey Create()
             {
                 global::IBipedPropKey* __unmanagedReturnValue;
-                global::IBipedPropKey* __tmp0 = (global::IBipedPropKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBipedPropKey* __tmp0 = (global::IBipedPropKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -232,7 +232,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBipedTurnKey Create()
             {
                 global::IBipedTurnKey* __unmanagedReturnValue;
-                global::IBipedTurnKey* __tmp0 = (global::IBipedTurnKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBipedTurnKey* __tmp0 = (global::IBipedTurnKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -257,7 +257,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBipedVertKey Create()
             {
                 global::IBipedVertKey* __unmanagedReturnValue;
-                global::IBipedVertKey* __tmp0 = (global::IBipedVertKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBipedVertKey* __tmp0 = (global::IBipedVertKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -282,7 +282,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIBoolFloatKey Create()
             {
                 global::IBoolFloatKey* __unmanagedReturnValue;
-                global::IBoolFloatKey* __tmp0 = (global::IBoolFloatKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IBoolFloatKey* __tmp0 = (global::IBoolFloatKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -307,7 +307,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IICUIFrameDestructorPolicy Create()
             {
                 global::ICUIFrameDestructorPolicy* __unmanagedReturnValue;
-                global::ICUIFrameDestructorPolicy* __tmp0 = (global::ICUIFrameDestructorPolicy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ICUIFrameDestructorPolicy* __tmp0 = (global::ICUIFrameDestructorPolicy*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -336,7 +336,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIChkMtlAPI Create()
             {
                 global::IChkMtlAPI* __unmanagedReturnValue;
-                global::IChkMtlAPI* __tmp0 = (global::IChkMtlAPI*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IChkMtlAPI* __tmp0 = (global::IChkMtlAPI*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -369,7 +369,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIColorSwatchRenamer Create()
             {
                 global::IColorSwatchRenamer* __unmanagedReturnValue;
-                global::IColorSwatchRenamer* __tmp0 = (global::IColorSwatchRenamer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IColorSwatchRenamer* __tmp0 = (global::IColorSwatchRenamer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -468,7 +468,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams Create()
                 {
                     global::IDaylightControlledLightSystem.DaylightSimulationParams* __unmanagedReturnValue;
-                    global::IDaylightControlledLightSystem.DaylightSimulationParams* __tmp0 = (global::IDaylightControlledLightSystem.DaylightSimulationParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IDaylightControlledLightSystem.DaylightSimulationParams* __tmp0 = (global::IDaylightControlledLightSystem.DaylightSimulationParams*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -494,7 +494,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIDelegate Create()
             {
                 global::IDelegate* __unmanagedReturnValue;
-                global::IDelegate* __tmp0 = (global::IDelegate*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IDelegate* __tmp0 = (global::IDelegate*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -519,7 +519,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIGameBezierKey Create()
             {
                 global::IGameBezierKey* __unmanagedReturnValue;
-                global::IGameBezierKey* __tmp0 = (global::IGameBezierKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IGameBezierKey* __tmp0 = (global::IGameBezierKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -544,7 +544,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIGameKey Create()
             {
                 global::IGameKey* __unmanagedReturnValue;
-                global::IGameKey* __tmp0 = (global::IGameKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IGameKey* __tmp0 = (global::IGameKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -569,7 +569,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIGameLinearKey Create()
             {
                 global::IGameLinearKey* __unmanagedReturnValue;
-                global::IGameLinearKey* __tmp0 = (global::IGameLinearKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IGameLinearKey* __tmp0 = (global::IGameLinearKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -594,7 +594,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIGameSampleKey Create()
             {
                 global::IGameSampleKey* __unmanagedReturnValue;
-                global::IGameSampleKey* __tmp0 = (global::IGameSampleKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IGameSampleKey* __tmp0 = (global::IGameSampleKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -619,7 +619,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIGameTCBKey Create()
             {
                 global::IGameTCBKey* __unmanagedReturnValue;
-                global::IGameTCBKey* __tmp0 = (global::IGameTCBKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IGameTCBKey* __tmp0 = (global::IGameTCBKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -646,7 +646,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IGeometryChecker.IOutputVal Create()
                 {
                     global::IGeometryChecker.OutputVal* __unmanagedReturnValue;
-                    global::IGeometryChecker.OutputVal* __tmp0 = (global::IGeometryChecker.OutputVal*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IGeometryChecker.OutputVal* __tmp0 = (global::IGeometryChecker.OutputVal*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -672,7 +672,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIHardwareMNMesh Create()
             {
                 global::IHardwareMNMesh* __unmanagedReturnValue;
-                global::IHardwareMNMesh* __tmp0 = (global::IHardwareMNMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IHardwareMNMesh* __tmp0 = (global::IHardwareMNMesh*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -697,7 +697,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIHardwareMesh Create()
             {
                 global::IHardwareMesh* __unmanagedReturnValue;
-                global::IHardwareMesh* __tmp0 = (global::IHardwareMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IHardwareMesh* __tmp0 = (global::IHardwareMesh*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -722,7 +722,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIIRenderMgrSelector Create()
             {
                 global::IIRenderMgrSelector* __unmanagedReturnValue;
-                global::IIRenderMgrSelector* __tmp0 = (global::IIRenderMgrSelector*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IIRenderMgrSelector* __tmp0 = (global::IIRenderMgrSelector*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -749,7 +749,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IKSys.IIIKGoal Create()
                 {
                     global::IKSys.IIKGoal* __unmanagedReturnValue;
-                    global::IKSys.IIKGoal* __tmp0 = (global::IKSys.IIKGoal*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IKSys.IIKGoal* __tmp0 = (global::IKSys.IIKGoal*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -777,7 +777,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IKSys.IIterJoint Create(global::Autodesk.Max.IKSys.ILinkChain lc)
                 {
                     global::IKSys.IterJoint* __unmanagedReturnValue;
-                    global::IKSys.IterJoint* __tmp0 = (global::IKSys.IterJoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IKSys.IterJoint* __tmp0 = (global::IKSys.IterJoint*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -807,7 +807,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.IKSys.IterJoint.IJointAxes Create()
                     {
                         global::IKSys.IterJoint.JointAxes* __unmanagedReturnValue;
-                        global::IKSys.IterJoint.JointAxes* __tmp0 = (global::IKSys.IterJoint.JointAxes*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::IKSys.IterJoint.JointAxes* __tmp0 = (global::IKSys.IterJoint.JointAxes*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -836,7 +836,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IKSys.ILink Create()
                 {
                     global::IKSys.Link* __unmanagedReturnValue;
-                    global::IKSys.Link* __tmp0 = (global::IKSys.Link*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IKSys.Link* __tmp0 = (global::IKSys.Link*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -864,7 +864,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IKSys.ILinkChain Create()
                 {
                     global::IKSys.LinkChain* __unmanagedReturnValue;
-                    global::IKSys.LinkChain* __tmp0 = (global::IKSys.LinkChain*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IKSys.LinkChain* __tmp0 = (global::IKSys.LinkChain*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -885,7 +885,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IKSys.ILinkChain Create(uint lc)
                 {
                     global::IKSys.LinkChain* __unmanagedReturnValue;
-                    global::IKSys.LinkChain* __tmp0 = (global::IKSys.LinkChain*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IKSys.LinkChain* __tmp0 = (global::IKSys.LinkChain*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -911,7 +911,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIKey Create()
             {
                 global::IKey* __unmanagedReturnValue;
-                global::IKey* __tmp0 = (global::IKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IKey* __tmp0 = (global::IKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -938,7 +938,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.ILightingUnits.ILightDispInfo Create()
                 {
                     global::ILightingUnits.LightDispInfo* __unmanagedReturnValue;
-                    global::ILightingUnits.LightDispInfo* __tmp0 = (global::ILightingUnits.LightDispInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::ILightingUnits.LightDispInfo* __tmp0 = (global::ILightingUnits.LightDispInfo*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -964,7 +964,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IILinFloatKey Create()
             {
                 global::ILinFloatKey* __unmanagedReturnValue;
-                global::ILinFloatKey* __tmp0 = (global::ILinFloatKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ILinFloatKey* __tmp0 = (global::ILinFloatKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -989,7 +989,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IILinPoint3Key Create()
             {
                 global::ILinPoint3Key* __unmanagedReturnValue;
-                global::ILinPoint3Key* __tmp0 = (global::ILinPoint3Key*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ILinPoint3Key* __tmp0 = (global::ILinPoint3Key*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1014,7 +1014,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IILinRotKey Create()
             {
                 global::ILinRotKey* __unmanagedReturnValue;
-                global::ILinRotKey* __tmp0 = (global::ILinRotKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ILinRotKey* __tmp0 = (global::ILinRotKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1039,7 +1039,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IILinScaleKey Create()
             {
                 global::ILinScaleKey* __unmanagedReturnValue;
-                global::ILinScaleKey* __tmp0 = (global::ILinScaleKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ILinScaleKey* __tmp0 = (global::ILinScaleKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1064,7 +1064,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IINodeEventCallback Create()
             {
                 global::INodeEventCallback* __unmanagedReturnValue;
-                global::INodeEventCallback* __tmp0 = (global::INodeEventCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::INodeEventCallback* __tmp0 = (global::INodeEventCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1089,7 +1089,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IINodeTab Create()
             {
                 global::INodeTab* __unmanagedReturnValue;
-                global::INodeTab* __tmp0 = (global::INodeTab*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::INodeTab* __tmp0 = (global::INodeTab*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1125,7 +1125,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIObject Create()
             {
                 global::IObject* __unmanagedReturnValue;
-                global::IObject* __tmp0 = (global::IObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IObject* __tmp0 = (global::IObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1150,7 +1150,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIObjectValueClass Create(string name)
             {
                 global::IObjectValueClass* __unmanagedReturnValue;
-                global::IObjectValueClass* __tmp0 = (global::IObjectValueClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IObjectValueClass* __tmp0 = (global::IObjectValueClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1175,7 +1175,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIOurBipExport Create()
             {
                 global::IOurBipExport* __unmanagedReturnValue;
-                global::IOurBipExport* __tmp0 = (global::IOurBipExport*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IOurBipExport* __tmp0 = (global::IOurBipExport*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1200,7 +1200,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPFActionExt Create()
             {
                 global::IPFActionExt* __unmanagedReturnValue;
-                global::IPFActionExt* __tmp0 = (global::IPFActionExt*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPFActionExt* __tmp0 = (global::IPFActionExt*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1225,7 +1225,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPFViewportExtension2 Create()
             {
                 global::IPFViewportExtension2* __unmanagedReturnValue;
-                global::IPFViewportExtension2* __tmp0 = (global::IPFViewportExtension2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPFViewportExtension2* __tmp0 = (global::IPFViewportExtension2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1258,7 +1258,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPViewItemCreator Create()
             {
                 global::IPViewItemCreator* __unmanagedReturnValue;
-                global::IPViewItemCreator* __tmp0 = (global::IPViewItemCreator*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPViewItemCreator* __tmp0 = (global::IPViewItemCreator*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1295,7 +1295,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIParamArray Create()
             {
                 global::IParamArray* __unmanagedReturnValue;
-                global::IParamArray* __tmp0 = (global::IParamArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IParamArray* __tmp0 = (global::IParamArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1320,7 +1320,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIParticleGroupExt Create()
             {
                 global::IParticleGroupExt* __unmanagedReturnValue;
-                global::IParticleGroupExt* __tmp0 = (global::IParticleGroupExt*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IParticleGroupExt* __tmp0 = (global::IParticleGroupExt*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1347,7 +1347,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IPerezAllWeather.IPerezParams Create()
                 {
                     global::IPerezAllWeather.PerezParams* __unmanagedReturnValue;
-                    global::IPerezAllWeather.PerezParams* __tmp0 = (global::IPerezAllWeather.PerezParams*)Module1.CRTOP_operator_new__dpv((ulong)20);
+                    global::IPerezAllWeather.PerezParams* __tmp0 = (global::IPerezAllWeather.PerezParams*)Module1.CRTOP_operator_new__dpv(20);
                     {
                         bool __noThrow = false;
                         try {
@@ -1373,7 +1373,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPoint2 Create()
             {
                 global::IPoint2* __unmanagedReturnValue;
-                global::IPoint2* __tmp0 = (global::IPoint2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPoint2* __tmp0 = (global::IPoint2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1394,7 +1394,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPoint2 Create(int X, int Y)
             {
                 global::IPoint2* __unmanagedReturnValue;
-                global::IPoint2* __tmp0 = (global::IPoint2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPoint2* __tmp0 = (global::IPoint2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1415,7 +1415,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPoint2 Create(global::Autodesk.Max.IIPoint2 a)
             {
                 global::IPoint2* __unmanagedReturnValue;
-                global::IPoint2* __tmp0 = (global::IPoint2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPoint2* __tmp0 = (global::IPoint2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1436,7 +1436,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPoint2 Create(int[] af)
             {
                 global::IPoint2* __unmanagedReturnValue;
-                global::IPoint2* __tmp0 = (global::IPoint2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPoint2* __tmp0 = (global::IPoint2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1461,7 +1461,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPoint3 Create()
             {
                 global::IPoint3* __unmanagedReturnValue;
-                global::IPoint3* __tmp0 = (global::IPoint3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPoint3* __tmp0 = (global::IPoint3*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1482,7 +1482,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPoint3 Create(int X, int Y, int Z)
             {
                 global::IPoint3* __unmanagedReturnValue;
-                global::IPoint3* __tmp0 = (global::IPoint3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPoint3* __tmp0 = (global::IPoint3*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1503,7 +1503,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPoint3 Create(global::Autodesk.Max.IIPoint3 a)
             {
                 global::IPoint3* __unmanagedReturnValue;
-                global::IPoint3* __tmp0 = (global::IPoint3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPoint3* __tmp0 = (global::IPoint3*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1524,7 +1524,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIPoint3 Create(int[] ai)
             {
                 global::IPoint3* __unmanagedReturnValue;
-                global::IPoint3* __tmp0 = (global::IPoint3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IPoint3* __tmp0 = (global::IPoint3*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1551,7 +1551,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IProjectionRenderHandler.IProjectionResult Create()
                 {
                     global::IProjectionRenderHandler.ProjectionResult* __unmanagedReturnValue;
-                    global::IProjectionRenderHandler.ProjectionResult* __tmp0 = (global::IProjectionRenderHandler.ProjectionResult*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IProjectionRenderHandler.ProjectionResult* __tmp0 = (global::IProjectionRenderHandler.ProjectionResult*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -1577,7 +1577,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIRayTexmap Create()
             {
                 global::IRayTexmap* __unmanagedReturnValue;
-                global::IRayTexmap* __tmp0 = (global::IRayTexmap*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IRayTexmap* __tmp0 = (global::IRayTexmap*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1602,7 +1602,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIReshading Create()
             {
                 global::IReshading* __unmanagedReturnValue;
-                global::IReshading* __tmp0 = (global::IReshading*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IReshading* __tmp0 = (global::IReshading*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1627,7 +1627,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIRollupCallback Create()
             {
                 global::IRollupCallback* __unmanagedReturnValue;
-                global::IRollupCallback* __tmp0 = (global::IRollupCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IRollupCallback* __tmp0 = (global::IRollupCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1660,7 +1660,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IISceneEventCallback Create()
             {
                 global::ISceneEventCallback* __unmanagedReturnValue;
-                global::ISceneEventCallback* __tmp0 = (global::ISceneEventCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ISceneEventCallback* __tmp0 = (global::ISceneEventCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1685,7 +1685,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IISect Create()
             {
                 global::ISect* __unmanagedReturnValue;
-                global::ISect* __tmp0 = (global::ISect*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ISect* __tmp0 = (global::ISect*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1710,7 +1710,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IISectList Create()
             {
                 global::ISectList* __unmanagedReturnValue;
-                global::ISectList* __tmp0 = (global::ISectList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ISectList* __tmp0 = (global::ISectList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1735,7 +1735,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IISetIKKeyProp Create()
             {
                 global::ISetIKKeyProp* __unmanagedReturnValue;
-                global::ISetIKKeyProp* __tmp0 = (global::ISetIKKeyProp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ISetIKKeyProp* __tmp0 = (global::ISetIKKeyProp*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1760,7 +1760,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIShapeRectRenderParams Create(global::Autodesk.Max.IShapeObject so)
             {
                 global::IShapeRectRenderParams* __unmanagedReturnValue;
-                global::IShapeRectRenderParams* __tmp0 = (global::IShapeRectRenderParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IShapeRectRenderParams* __tmp0 = (global::IShapeRectRenderParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1801,7 +1801,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IITCBFloatKey Create()
             {
                 global::ITCBFloatKey* __unmanagedReturnValue;
-                global::ITCBFloatKey* __tmp0 = (global::ITCBFloatKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ITCBFloatKey* __tmp0 = (global::ITCBFloatKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1826,7 +1826,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IITCBKey Create()
             {
                 global::ITCBKey* __unmanagedReturnValue;
-                global::ITCBKey* __tmp0 = (global::ITCBKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ITCBKey* __tmp0 = (global::ITCBKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1851,7 +1851,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IITCBPoint3Key Create()
             {
                 global::ITCBPoint3Key* __unmanagedReturnValue;
-                global::ITCBPoint3Key* __tmp0 = (global::ITCBPoint3Key*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ITCBPoint3Key* __tmp0 = (global::ITCBPoint3Key*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1876,7 +1876,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IITCBPoint4Key Create()
             {
                 global::ITCBPoint4Key* __unmanagedReturnValue;
-                global::ITCBPoint4Key* __tmp0 = (global::ITCBPoint4Key*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ITCBPoint4Key* __tmp0 = (global::ITCBPoint4Key*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1901,7 +1901,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IITCBRotKey Create()
             {
                 global::ITCBRotKey* __unmanagedReturnValue;
-                global::ITCBRotKey* __tmp0 = (global::ITCBRotKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ITCBRotKey* __tmp0 = (global::ITCBRotKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1926,7 +1926,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IITCBScaleKey Create()
             {
                 global::ITCBScaleKey* __unmanagedReturnValue;
-                global::ITCBScaleKey* __tmp0 = (global::ITCBScaleKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ITCBScaleKey* __tmp0 = (global::ITCBScaleKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1951,7 +1951,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IITabDialogFilter Create()
             {
                 global::ITabDialogFilter* __unmanagedReturnValue;
-                global::ITabDialogFilter* __tmp0 = (global::ITabDialogFilter*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ITabDialogFilter* __tmp0 = (global::ITabDialogFilter*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1984,7 +1984,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IITabDialogObject Create()
             {
                 global::ITabDialogObject* __unmanagedReturnValue;
-                global::ITabDialogObject* __tmp0 = (global::ITabDialogObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ITabDialogObject* __tmp0 = (global::ITabDialogObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2009,7 +2009,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IITabDialogProc Create()
             {
                 global::ITabDialogProc* __unmanagedReturnValue;
-                global::ITabDialogProc* __tmp0 = (global::ITabDialogProc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ITabDialogProc* __tmp0 = (global::ITabDialogProc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2034,7 +2034,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IITabPageProc Create()
             {
                 global::ITabPageProc* __unmanagedReturnValue;
-                global::ITabPageProc* __tmp0 = (global::ITabPageProc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ITabPageProc* __tmp0 = (global::ITabPageProc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2059,7 +2059,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIValidityTokenImp Create()
             {
                 global::IValidityTokenImp* __unmanagedReturnValue;
-                global::IValidityTokenImp* __tmp0 = (global::IValidityTokenImp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IValidityTokenImp* __tmp0 = (global::IValidityTokenImp*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2094,7 +2094,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.IVertexPaint.IFaceColor Create()
                 {
                     global::IVertexPaint.FaceColor* __unmanagedReturnValue;
-                    global::IVertexPaint.FaceColor* __tmp0 = (global::IVertexPaint.FaceColor*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::IVertexPaint.FaceColor* __tmp0 = (global::IVertexPaint.FaceColor*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -2120,7 +2120,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIVisualMSCallback Create()
             {
                 global::IVisualMSCallback* __unmanagedReturnValue;
-                global::IVisualMSCallback* __tmp0 = (global::IVisualMSCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IVisualMSCallback* __tmp0 = (global::IVisualMSCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2145,7 +2145,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIdentityTM Create()
             {
                 global::IdentityTM* __unmanagedReturnValue;
-                global::IdentityTM* __tmp0 = (global::IdentityTM*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IdentityTM* __tmp0 = (global::IdentityTM*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2170,7 +2170,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIllumParams Create(int nUserOut, string pUserNames)
             {
                 global::IllumParams* __unmanagedReturnValue;
-                global::IllumParams* __tmp0 = (global::IllumParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IllumParams* __tmp0 = (global::IllumParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2195,7 +2195,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIlluminateComponents Create()
             {
                 global::IlluminateComponents* __unmanagedReturnValue;
-                global::IlluminateComponents* __tmp0 = (global::IlluminateComponents*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IlluminateComponents* __tmp0 = (global::IlluminateComponents*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2220,7 +2220,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IImageFilterInfo Create()
             {
                 global::ImageFilterInfo* __unmanagedReturnValue;
-                global::ImageFilterInfo* __tmp0 = (global::ImageFilterInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ImageFilterInfo* __tmp0 = (global::ImageFilterInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2245,7 +2245,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IIncompatibleTypes Create(global::Autodesk.Max.IValue v1, global::Autodesk.Max.IValue v2)
             {
                 global::IncompatibleTypes* __unmanagedReturnValue;
-                global::IncompatibleTypes* __tmp0 = (global::IncompatibleTypes*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::IncompatibleTypes* __tmp0 = (global::IncompatibleTypes*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2270,7 +2270,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInitJointData Create()
             {
                 global::InitJointData* __unmanagedReturnValue;
-                global::InitJointData* __tmp0 = (global::InitJointData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::InitJointData* __tmp0 = (global::InitJointData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2295,7 +2295,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInst Create()
             {
                 global::Inst* __unmanagedReturnValue;
-                global::Inst* __tmp0 = (global::Inst*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Inst* __tmp0 = (global::Inst*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2334,7 +2334,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.Interface.ISuspendSceneRedrawGuard Create()
                 {
                     global::Interface.SuspendSceneRedrawGuard* __unmanagedReturnValue;
-                    global::Interface.SuspendSceneRedrawGuard* __tmp0 = (global::Interface.SuspendSceneRedrawGuard*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::Interface.SuspendSceneRedrawGuard* __tmp0 = (global::Interface.SuspendSceneRedrawGuard*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -2519,7 +2519,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInterfaceFunctionClass Create(string name)
             {
                 global::InterfaceFunctionClass* __unmanagedReturnValue;
-                global::InterfaceFunctionClass* __tmp0 = (global::InterfaceFunctionClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::InterfaceFunctionClass* __tmp0 = (global::InterfaceFunctionClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2552,7 +2552,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInterfaceNotifyCallback Create()
             {
                 global::InterfaceNotifyCallback* __unmanagedReturnValue;
-                global::InterfaceNotifyCallback* __tmp0 = (global::InterfaceNotifyCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::InterfaceNotifyCallback* __tmp0 = (global::InterfaceNotifyCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2577,7 +2577,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInterfaceServer Create()
             {
                 global::InterfaceServer* __unmanagedReturnValue;
-                global::InterfaceServer* __tmp0 = (global::InterfaceServer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::InterfaceServer* __tmp0 = (global::InterfaceServer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2602,7 +2602,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInterface_ID Create()
             {
                 global::Interface_ID* __unmanagedReturnValue;
-                global::Interface_ID* __tmp0 = (global::Interface_ID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Interface_ID* __tmp0 = (global::Interface_ID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2623,7 +2623,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInterface_ID Create(global::Autodesk.Max.IInterface_ID iid)
             {
                 global::Interface_ID* __unmanagedReturnValue;
-                global::Interface_ID* __tmp0 = (global::Interface_ID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Interface_ID* __tmp0 = (global::Interface_ID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2644,7 +2644,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInterface_ID Create(uint aa, uint bb)
             {
                 global::Interface_ID* __unmanagedReturnValue;
-                global::Interface_ID* __tmp0 = (global::Interface_ID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Interface_ID* __tmp0 = (global::Interface_ID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2669,7 +2669,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInterpCtrlUI Create(global::System.IntPtr h, global::Autodesk.Max.IIObjParam i, global::Autodesk.Max.IControl c)
             {
                 global::InterpCtrlUI* __unmanagedReturnValue;
-                global::InterpCtrlUI* __tmp0 = (global::InterpCtrlUI*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::InterpCtrlUI* __tmp0 = (global::InterpCtrlUI*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2694,7 +2694,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInterpKeyInfo Create()
             {
                 global::InterpKeyInfo* __unmanagedReturnValue;
-                global::InterpKeyInfo* __tmp0 = (global::InterpKeyInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::InterpKeyInfo* __tmp0 = (global::InterpKeyInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2719,7 +2719,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IInterval Create()
             {
                 global::Interval* __unmanagedReturnValue;
-                global::Interval* __tmp0 = (global::Interval*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Interval* __tmp0 = (global::Interval*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2744,7 +2744,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IItemID Create()
             {
                 global::ItemID* __unmanagedReturnValue;
-                global::ItemID* __tmp0 = (global::ItemID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ItemID* __tmp0 = (global::ItemID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2769,7 +2769,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJOBFRAMES Create()
             {
                 global::JOBFRAMES* __unmanagedReturnValue;
-                global::JOBFRAMES* __tmp0 = (global::JOBFRAMES*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JOBFRAMES* __tmp0 = (global::JOBFRAMES*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2794,7 +2794,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJPLimitsRestore Create(global::Autodesk.Max.IJointParams j)
             {
                 global::JPLimitsRestore* __unmanagedReturnValue;
-                global::JPLimitsRestore* __tmp0 = (global::JPLimitsRestore*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JPLimitsRestore* __tmp0 = (global::JPLimitsRestore*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2819,7 +2819,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJob Create()
             {
                 global::Job* __unmanagedReturnValue;
-                global::Job* __tmp0 = (global::Job*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Job* __tmp0 = (global::Job*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2844,7 +2844,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJobList Create()
             {
                 global::JobList* __unmanagedReturnValue;
-                global::JobList* __tmp0 = (global::JobList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JobList* __tmp0 = (global::JobList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2869,7 +2869,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJobRenderElement Create()
             {
                 global::JobRenderElement* __unmanagedReturnValue;
-                global::JobRenderElement* __tmp0 = (global::JobRenderElement*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JobRenderElement* __tmp0 = (global::JobRenderElement*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2894,7 +2894,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJobServer Create()
             {
                 global::JobServer* __unmanagedReturnValue;
-                global::JobServer* __tmp0 = (global::JobServer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JobServer* __tmp0 = (global::JobServer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2919,7 +2919,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJobText Create()
             {
                 global::JobText* __unmanagedReturnValue;
-                global::JobText* __tmp0 = (global::JobText*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JobText* __tmp0 = (global::JobText*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2944,7 +2944,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJointDlgData Create(global::Autodesk.Max.IInterpCtrlUI ui, global::Autodesk.Max.IJointParams jp)
             {
                 global::JointDlgData* __unmanagedReturnValue;
-                global::JointDlgData* __tmp0 = (global::JointDlgData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JointDlgData* __tmp0 = (global::JointDlgData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2969,7 +2969,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJointParams Create(uint type, int dofs, float s)
             {
                 global::JointParams* __unmanagedReturnValue;
-                global::JointParams* __tmp0 = (global::JointParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JointParams* __tmp0 = (global::JointParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2990,7 +2990,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJointParams Create(global::Autodesk.Max.IJointParams j)
             {
                 global::JointParams* __unmanagedReturnValue;
-                global::JointParams* __tmp0 = (global::JointParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JointParams* __tmp0 = (global::JointParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3015,7 +3015,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJointParams2 Create(uint type, int dofs, float s)
             {
                 global::JointParams2* __unmanagedReturnValue;
-                global::JointParams2* __tmp0 = (global::JointParams2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JointParams2* __tmp0 = (global::JointParams2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3036,7 +3036,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJointParams2 Create(global::Autodesk.Max.IJointParams2 j)
             {
                 global::JointParams2* __unmanagedReturnValue;
-                global::JointParams2* __tmp0 = (global::JointParams2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JointParams2* __tmp0 = (global::JointParams2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3057,7 +3057,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IJointParams2 Create(global::Autodesk.Max.IJointParams j)
             {
                 global::JointParams2* __unmanagedReturnValue;
-                global::JointParams2* __tmp0 = (global::JointParams2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::JointParams2* __tmp0 = (global::JointParams2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3082,7 +3082,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ILayerParentChange Create()
             {
                 global::LayerParentChange* __unmanagedReturnValue;
-                global::LayerParentChange* __tmp0 = (global::LayerParentChange*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::LayerParentChange* __tmp0 = (global::LayerParentChange*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3107,7 +3107,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ILight Create()
             {
                 global::Light* __unmanagedReturnValue;
-                global::Light* __tmp0 = (global::Light*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Light* __tmp0 = (global::Light*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3132,7 +3132,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ILightDesc Create()
             {
                 global::LightDesc* __unmanagedReturnValue;
-                global::LightDesc* __tmp0 = (global::LightDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::LightDesc* __tmp0 = (global::LightDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3157,7 +3157,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ILightingUnits.ILightDispInfo Create()
             {
                 global::ILightingUnits.LightDispInfo* __unmanagedReturnValue;
-                global::ILightingUnits.LightDispInfo* __tmp0 = (global::ILightingUnits.LightDispInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ILightingUnits.LightDispInfo* __tmp0 = (global::ILightingUnits.LightDispInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3190,7 +3190,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ILineBuffer Create()
             {
                 global::LineBuffer* __unmanagedReturnValue;
-                global::LineBuffer* __tmp0 = (global::LineBuffer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::LineBuffer* __tmp0 = (global::LineBuffer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3215,7 +3215,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ILinearShape Create()
             {
                 global::LinearShape* __unmanagedReturnValue;
-                global::LinearShape* __tmp0 = (global::LinearShape*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::LinearShape* __tmp0 = (global::LinearShape*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3248,7 +3248,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IListenerMessageData Create(global::System.UIntPtr wp, global::System.IntPtr lp, global::System.IntPtr me)
             {
                 global::ListenerMessageData* __unmanagedReturnValue;
-                global::ListenerMessageData* __tmp0 = (global::ListenerMessageData*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::ListenerMessageData* __tmp0 = (global::ListenerMessageData*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -3273,7 +3273,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ILoadSubAnimInfo Create()
             {
                 global::LoadSubAnimInfo* __unmanagedReturnValue;
-                global::LoadSubAnimInfo* __tmp0 = (global::LoadSubAnimInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::LoadSubAnimInfo* __tmp0 = (global::LoadSubAnimInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3298,7 +3298,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ILogLUV24Pixel Create()
             {
                 global::LogLUV24Pixel* __unmanagedReturnValue;
-                global::LogLUV24Pixel* __tmp0 = (global::LogLUV24Pixel*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::LogLUV24Pixel* __tmp0 = (global::LogLUV24Pixel*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3323,7 +3323,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ILogLUV32Pixel Create()
             {
                 global::LogLUV32Pixel* __unmanagedReturnValue;
-                global::LogLUV32Pixel* __tmp0 = (global::LogLUV32Pixel*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::LogLUV32Pixel* __tmp0 = (global::LogLUV32Pixel*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3348,7 +3348,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXBitMapClass Create(string name)
             {
                 global::MAXBitMapClass* __unmanagedReturnValue;
-                global::MAXBitMapClass* __tmp0 = (global::MAXBitMapClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXBitMapClass* __tmp0 = (global::MAXBitMapClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3385,7 +3385,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXControlClass Create(string name)
             {
                 global::MAXControlClass* __unmanagedReturnValue;
-                global::MAXControlClass* __tmp0 = (global::MAXControlClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXControlClass* __tmp0 = (global::MAXControlClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3410,7 +3410,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXException Create(string msg, int code)
             {
                 global::MAXException* __unmanagedReturnValue;
-                global::MAXException* __tmp0 = (global::MAXException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXException* __tmp0 = (global::MAXException*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3435,7 +3435,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXKey Create(global::Autodesk.Max.IControl icont, int ikey, global::Autodesk.Max.IParamDimension dim)
             {
                 global::MAXKey* __unmanagedReturnValue;
-                global::MAXKey* __tmp0 = (global::MAXKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXKey* __tmp0 = (global::MAXKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3456,7 +3456,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXKey Create(global::Autodesk.Max.IControl icont, int ikey)
             {
                 global::MAXKey* __unmanagedReturnValue;
-                global::MAXKey* __tmp0 = (global::MAXKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXKey* __tmp0 = (global::MAXKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3481,7 +3481,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXKeyArray Create(global::Autodesk.Max.IControl icont, global::Autodesk.Max.IParamDimension idim)
             {
                 global::MAXKeyArray* __unmanagedReturnValue;
-                global::MAXKeyArray* __tmp0 = (global::MAXKeyArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXKeyArray* __tmp0 = (global::MAXKeyArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3506,7 +3506,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXKeyArrayClass Create(string name)
             {
                 global::MAXKeyArrayClass* __unmanagedReturnValue;
-                global::MAXKeyArrayClass* __tmp0 = (global::MAXKeyArrayClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXKeyArrayClass* __tmp0 = (global::MAXKeyArrayClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3531,7 +3531,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXKeyClass Create(string name)
             {
                 global::MAXKeyClass* __unmanagedReturnValue;
-                global::MAXKeyClass* __tmp0 = (global::MAXKeyClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXKeyClass* __tmp0 = (global::MAXKeyClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3556,7 +3556,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXMaterialClass Create(string name)
             {
                 global::MAXMaterialClass* __unmanagedReturnValue;
-                global::MAXMaterialClass* __tmp0 = (global::MAXMaterialClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXMaterialClass* __tmp0 = (global::MAXMaterialClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3589,7 +3589,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXMaterialLibraryClass Create(string name)
             {
                 global::MAXMaterialLibraryClass* __unmanagedReturnValue;
-                global::MAXMaterialLibraryClass* __tmp0 = (global::MAXMaterialLibraryClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXMaterialLibraryClass* __tmp0 = (global::MAXMaterialLibraryClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3614,7 +3614,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXMeditMaterialsClass Create(string name)
             {
                 global::MAXMeditMaterialsClass* __unmanagedReturnValue;
-                global::MAXMeditMaterialsClass* __tmp0 = (global::MAXMeditMaterialsClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXMeditMaterialsClass* __tmp0 = (global::MAXMeditMaterialsClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3639,7 +3639,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXModifier Create(global::Autodesk.Max.IModifier imod)
             {
                 global::MAXModifier* __unmanagedReturnValue;
-                global::MAXModifier* __tmp0 = (global::MAXModifier*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXModifier* __tmp0 = (global::MAXModifier*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3664,7 +3664,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXModifierArray Create(global::Autodesk.Max.IINode node)
             {
                 global::MAXModifierArray* __unmanagedReturnValue;
-                global::MAXModifierArray* __tmp0 = (global::MAXModifierArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXModifierArray* __tmp0 = (global::MAXModifierArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3685,7 +3685,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXModifierArray Create(global::Autodesk.Max.IMAXNode node)
             {
                 global::MAXModifierArray* __unmanagedReturnValue;
-                global::MAXModifierArray* __tmp0 = (global::MAXModifierArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXModifierArray* __tmp0 = (global::MAXModifierArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3710,7 +3710,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXModifierArrayClass Create(string name)
             {
                 global::MAXModifierArrayClass* __unmanagedReturnValue;
-                global::MAXModifierArrayClass* __tmp0 = (global::MAXModifierArrayClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXModifierArrayClass* __tmp0 = (global::MAXModifierArrayClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3735,7 +3735,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXModifierClass Create(string name)
             {
                 global::MAXModifierClass* __unmanagedReturnValue;
-                global::MAXModifierClass* __tmp0 = (global::MAXModifierClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXModifierClass* __tmp0 = (global::MAXModifierClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3760,7 +3760,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXMtlBaseClass Create(string name)
             {
                 global::MAXMtlBaseClass* __unmanagedReturnValue;
-                global::MAXMtlBaseClass* __tmp0 = (global::MAXMtlBaseClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXMtlBaseClass* __tmp0 = (global::MAXMtlBaseClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3785,7 +3785,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXMultiMaterialClass Create(string name)
             {
                 global::MAXMultiMaterialClass* __unmanagedReturnValue;
-                global::MAXMultiMaterialClass* __tmp0 = (global::MAXMultiMaterialClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXMultiMaterialClass* __tmp0 = (global::MAXMultiMaterialClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3810,7 +3810,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXNamedSetArrayClass Create(string name)
             {
                 global::MAXNamedSetArrayClass* __unmanagedReturnValue;
-                global::MAXNamedSetArrayClass* __tmp0 = (global::MAXNamedSetArrayClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXNamedSetArrayClass* __tmp0 = (global::MAXNamedSetArrayClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3835,7 +3835,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXNamedSetClass Create(string name)
             {
                 global::MAXNamedSetClass* __unmanagedReturnValue;
-                global::MAXNamedSetClass* __tmp0 = (global::MAXNamedSetClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXNamedSetClass* __tmp0 = (global::MAXNamedSetClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3864,7 +3864,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXNode Create(global::Autodesk.Max.IINode init_node)
             {
                 global::MAXNode* __unmanagedReturnValue;
-                global::MAXNode* __tmp0 = (global::MAXNode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXNode* __tmp0 = (global::MAXNode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3889,7 +3889,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXNodeChildrenArray Create(global::Autodesk.Max.IINode parent)
             {
                 global::MAXNodeChildrenArray* __unmanagedReturnValue;
-                global::MAXNodeChildrenArray* __tmp0 = (global::MAXNodeChildrenArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXNodeChildrenArray* __tmp0 = (global::MAXNodeChildrenArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3910,7 +3910,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXNodeChildrenArray Create(global::Autodesk.Max.IMAXNode parent)
             {
                 global::MAXNodeChildrenArray* __unmanagedReturnValue;
-                global::MAXNodeChildrenArray* __tmp0 = (global::MAXNodeChildrenArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXNodeChildrenArray* __tmp0 = (global::MAXNodeChildrenArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3935,7 +3935,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXNodeChildrenArrayClass Create(string name)
             {
                 global::MAXNodeChildrenArrayClass* __unmanagedReturnValue;
-                global::MAXNodeChildrenArrayClass* __tmp0 = (global::MAXNodeChildrenArrayClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXNodeChildrenArrayClass* __tmp0 = (global::MAXNodeChildrenArrayClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3960,7 +3960,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXNodeClass Create(string name)
             {
                 global::MAXNodeClass* __unmanagedReturnValue;
-                global::MAXNodeClass* __tmp0 = (global::MAXNodeClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXNodeClass* __tmp0 = (global::MAXNodeClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3985,7 +3985,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXObject Create(global::Autodesk.Max.IObject o)
             {
                 global::MAXObject* __unmanagedReturnValue;
-                global::MAXObject* __tmp0 = (global::MAXObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXObject* __tmp0 = (global::MAXObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4010,7 +4010,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXObjectClass Create(string name)
             {
                 global::MAXObjectClass* __unmanagedReturnValue;
-                global::MAXObjectClass* __tmp0 = (global::MAXObjectClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXObjectClass* __tmp0 = (global::MAXObjectClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4043,7 +4043,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXPB2ArrayParamClass Create(string name)
             {
                 global::MAXPB2ArrayParamClass* __unmanagedReturnValue;
-                global::MAXPB2ArrayParamClass* __tmp0 = (global::MAXPB2ArrayParamClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXPB2ArrayParamClass* __tmp0 = (global::MAXPB2ArrayParamClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4080,7 +4080,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXScriptException Create()
             {
                 global::MAXScriptException* __unmanagedReturnValue;
-                global::MAXScriptException* __tmp0 = (global::MAXScriptException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXScriptException* __tmp0 = (global::MAXScriptException*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4105,7 +4105,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXScriptFunctionClass Create(string name)
             {
                 global::MAXScriptFunctionClass* __unmanagedReturnValue;
-                global::MAXScriptFunctionClass* __tmp0 = (global::MAXScriptFunctionClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXScriptFunctionClass* __tmp0 = (global::MAXScriptFunctionClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4130,7 +4130,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXScriptRuntimeErrorException Create()
             {
                 global::MAXScriptRuntimeErrorException* __unmanagedReturnValue;
-                global::MAXScriptRuntimeErrorException* __tmp0 = (global::MAXScriptRuntimeErrorException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXScriptRuntimeErrorException* __tmp0 = (global::MAXScriptRuntimeErrorException*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4151,7 +4151,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXScriptRuntimeErrorException Create(bool doStackCapture)
             {
                 global::MAXScriptRuntimeErrorException* __unmanagedReturnValue;
-                global::MAXScriptRuntimeErrorException* __tmp0 = (global::MAXScriptRuntimeErrorException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXScriptRuntimeErrorException* __tmp0 = (global::MAXScriptRuntimeErrorException*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4176,7 +4176,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXScript_TLS Create()
             {
                 global::MAXScript_TLS* __unmanagedReturnValue;
-                global::MAXScript_TLS* __tmp0 = (global::MAXScript_TLS*)Module1.CRTOP_operator_new__dpv((ulong)392);
+                global::MAXScript_TLS* __tmp0 = (global::MAXScript_TLS*)Module1.CRTOP_operator_new__dpv(392);
                 {
                     bool __noThrow = false;
                     try {
@@ -4201,7 +4201,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXSuperClass Create(string cname, global::Autodesk.Max.SClass_ID sid, global::Autodesk.Max.IValue superClass, global::Autodesk.Max.GlobalDelegates.Delegate24 maker, params object[] param4)
             {
                 global::MAXSuperClass* __unmanagedReturnValue;
-                global::MAXSuperClass* __tmp0 = (global::MAXSuperClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXSuperClass* __tmp0 = (global::MAXSuperClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4226,7 +4226,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXTextureClass Create(string name)
             {
                 global::MAXTextureClass* __unmanagedReturnValue;
-                global::MAXTextureClass* __tmp0 = (global::MAXTextureClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXTextureClass* __tmp0 = (global::MAXTextureClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4263,7 +4263,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMAXWrapperClass Create(string name)
             {
                 global::MAXWrapperClass* __unmanagedReturnValue;
-                global::MAXWrapperClass* __tmp0 = (global::MAXWrapperClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MAXWrapperClass* __tmp0 = (global::MAXWrapperClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4288,7 +4288,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMEdge Create()
             {
                 global::MEdge* __unmanagedReturnValue;
-                global::MEdge* __tmp0 = (global::MEdge*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MEdge* __tmp0 = (global::MEdge*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4313,7 +4313,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNChamferData Create()
             {
                 global::MNChamferData* __unmanagedReturnValue;
-                global::MNChamferData* __tmp0 = (global::MNChamferData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNChamferData* __tmp0 = (global::MNChamferData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4334,7 +4334,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNChamferData Create(global::Autodesk.Max.IMNMesh m)
             {
                 global::MNChamferData* __unmanagedReturnValue;
-                global::MNChamferData* __tmp0 = (global::MNChamferData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNChamferData* __tmp0 = (global::MNChamferData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4359,7 +4359,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNChamferData10 Create(global::Autodesk.Max.IMNChamferData in_data)
             {
                 global::MNChamferData10* __unmanagedReturnValue;
-                global::MNChamferData10* __tmp0 = (global::MNChamferData10*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNChamferData10* __tmp0 = (global::MNChamferData10*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4384,7 +4384,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNDiagonalHitData Create(int face, int diagonal)
             {
                 global::MNDiagonalHitData* __unmanagedReturnValue;
-                global::MNDiagonalHitData* __tmp0 = (global::MNDiagonalHitData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNDiagonalHitData* __tmp0 = (global::MNDiagonalHitData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4409,7 +4409,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNEdge Create()
             {
                 global::MNEdge* __unmanagedReturnValue;
-                global::MNEdge* __tmp0 = (global::MNEdge*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNEdge* __tmp0 = (global::MNEdge*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4430,7 +4430,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNEdge Create(int vv1, int vv2, int fc)
             {
                 global::MNEdge* __unmanagedReturnValue;
-                global::MNEdge* __tmp0 = (global::MNEdge*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNEdge* __tmp0 = (global::MNEdge*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4455,7 +4455,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNEdgeClusters Create(global::Autodesk.Max.IMNMesh mesh, uint clusterFlags)
             {
                 global::MNEdgeClusters* __unmanagedReturnValue;
-                global::MNEdgeClusters* __tmp0 = (global::MNEdgeClusters*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNEdgeClusters* __tmp0 = (global::MNEdgeClusters*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4480,7 +4480,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNFace Create()
             {
                 global::MNFace* __unmanagedReturnValue;
-                global::MNFace* __tmp0 = (global::MNFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNFace* __tmp0 = (global::MNFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4501,7 +4501,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNFace Create(int d)
             {
                 global::MNFace* __unmanagedReturnValue;
-                global::MNFace* __tmp0 = (global::MNFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNFace* __tmp0 = (global::MNFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4522,7 +4522,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNFace Create(global::Autodesk.Max.IMNFace from)
             {
                 global::MNFace* __unmanagedReturnValue;
-                global::MNFace* __tmp0 = (global::MNFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNFace* __tmp0 = (global::MNFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4547,7 +4547,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNFaceClusters Create(global::Autodesk.Max.IMNMesh mesh, uint clusterFlags)
             {
                 global::MNFaceClusters* __unmanagedReturnValue;
-                global::MNFaceClusters* __tmp0 = (global::MNFaceClusters*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNFaceClusters* __tmp0 = (global::MNFaceClusters*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4568,7 +4568,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNFaceClusters Create(global::Autodesk.Max.IMNMesh mesh, float angle, uint clusterFlags)
             {
                 global::MNFaceClusters* __unmanagedReturnValue;
-                global::MNFaceClusters* __tmp0 = (global::MNFaceClusters*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNFaceClusters* __tmp0 = (global::MNFaceClusters*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4593,7 +4593,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNFaceElement Create(global::Autodesk.Max.IMNMesh mesh)
             {
                 global::MNFaceElement* __unmanagedReturnValue;
-                global::MNFaceElement* __tmp0 = (global::MNFaceElement*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNFaceElement* __tmp0 = (global::MNFaceElement*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4618,7 +4618,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNMap Create()
             {
                 global::MNMap* __unmanagedReturnValue;
-                global::MNMap* __tmp0 = (global::MNMap*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNMap* __tmp0 = (global::MNMap*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4643,7 +4643,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNMapFace Create()
             {
                 global::MNMapFace* __unmanagedReturnValue;
-                global::MNMapFace* __tmp0 = (global::MNMapFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNMapFace* __tmp0 = (global::MNMapFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4664,7 +4664,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNMapFace Create(int d)
             {
                 global::MNMapFace* __unmanagedReturnValue;
-                global::MNMapFace* __tmp0 = (global::MNMapFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNMapFace* __tmp0 = (global::MNMapFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4689,7 +4689,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNMapPreserveData Create()
             {
                 global::MNMapPreserveData* __unmanagedReturnValue;
-                global::MNMapPreserveData* __tmp0 = (global::MNMapPreserveData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNMapPreserveData* __tmp0 = (global::MNMapPreserveData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4714,7 +4714,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNMesh Create()
             {
                 global::MNMesh* __unmanagedReturnValue;
-                global::MNMesh* __tmp0 = (global::MNMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNMesh* __tmp0 = (global::MNMesh*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4735,7 +4735,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNMesh Create(global::Autodesk.Max.IMesh from)
             {
                 global::MNMesh* __unmanagedReturnValue;
-                global::MNMesh* __tmp0 = (global::MNMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNMesh* __tmp0 = (global::MNMesh*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4756,7 +4756,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNMesh Create(global::Autodesk.Max.IMNMesh from)
             {
                 global::MNMesh* __unmanagedReturnValue;
-                global::MNMesh* __tmp0 = (global::MNMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNMesh* __tmp0 = (global::MNMesh*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4781,7 +4781,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNMeshBorder Create()
             {
                 global::MNMeshBorder* __unmanagedReturnValue;
-                global::MNMeshBorder* __tmp0 = (global::MNMeshBorder*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNMeshBorder* __tmp0 = (global::MNMeshBorder*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4806,7 +4806,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNMeshSelectionConverter Create()
             {
                 global::MNMeshSelectionConverter* __unmanagedReturnValue;
-                global::MNMeshSelectionConverter* __tmp0 = (global::MNMeshSelectionConverter*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNMeshSelectionConverter* __tmp0 = (global::MNMeshSelectionConverter*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4831,7 +4831,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNMeshUtilities Create(global::Autodesk.Max.IMNMesh mesh)
             {
                 global::MNMeshUtilities* __unmanagedReturnValue;
-                global::MNMeshUtilities* __tmp0 = (global::MNMeshUtilities*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNMeshUtilities* __tmp0 = (global::MNMeshUtilities*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4856,7 +4856,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNNormalFace Create()
             {
                 global::MNNormalFace* __unmanagedReturnValue;
-                global::MNNormalFace* __tmp0 = (global::MNNormalFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNNormalFace* __tmp0 = (global::MNNormalFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4877,7 +4877,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNNormalFace Create(int degree)
             {
                 global::MNNormalFace* __unmanagedReturnValue;
-                global::MNNormalFace* __tmp0 = (global::MNNormalFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNNormalFace* __tmp0 = (global::MNNormalFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4902,7 +4902,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNNormalSpec Create()
             {
                 global::MNNormalSpec* __unmanagedReturnValue;
-                global::MNNormalSpec* __tmp0 = (global::MNNormalSpec*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNNormalSpec* __tmp0 = (global::MNNormalSpec*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4927,7 +4927,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNQuadChamferExtendedParameters Create(float amount, float minAmount, float maxAmount, int segments, float tension, float depth, float insetAmount, int insetSegments, float insetOffset, float miterEndBias, uint optionFlags, global::Autodesk.Max.MNDisp.MN_QCHAM_TYPE resultType, uint flag, int version, float radiusBias, float absWeightScale)
             {
                 global::MNQuadChamferExtendedParameters* __unmanagedReturnValue;
-                global::MNQuadChamferExtendedParameters* __tmp0 = (global::MNQuadChamferExtendedParameters*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNQuadChamferExtendedParameters* __tmp0 = (global::MNQuadChamferExtendedParameters*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4948,7 +4948,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNQuadChamferExtendedParameters Create(global::Autodesk.Max.IMNQuadChamferParameters baseParams, float radiusBias, float absWeightScale)
             {
                 global::MNQuadChamferExtendedParameters* __unmanagedReturnValue;
-                global::MNQuadChamferExtendedParameters* __tmp0 = (global::MNQuadChamferExtendedParameters*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNQuadChamferExtendedParameters* __tmp0 = (global::MNQuadChamferExtendedParameters*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4969,7 +4969,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNQuadChamferExtendedParameters Create(global::Autodesk.Max.IMNQuadChamferParameters baseParams)
             {
                 global::MNQuadChamferExtendedParameters* __unmanagedReturnValue;
-                global::MNQuadChamferExtendedParameters* __tmp0 = (global::MNQuadChamferExtendedParameters*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNQuadChamferExtendedParameters* __tmp0 = (global::MNQuadChamferExtendedParameters*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4994,7 +4994,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNQuadChamferParameters Create(float amount, int segments, float tension, global::Autodesk.Max.MNDisp.MN_QCHAM_TYPE resultType, uint flag)
             {
                 global::MNQuadChamferParameters* __unmanagedReturnValue;
-                global::MNQuadChamferParameters* __tmp0 = (global::MNQuadChamferParameters*)Module1.CRTOP_operator_new__dpv((ulong)56);
+                global::MNQuadChamferParameters* __tmp0 = (global::MNQuadChamferParameters*)Module1.CRTOP_operator_new__dpv(56);
                 {
                     bool __noThrow = false;
                     try {
@@ -5015,7 +5015,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNQuadChamferParameters Create(float amount, int segments, float tension, uint optionFlags, global::Autodesk.Max.MNDisp.MN_QCHAM_TYPE resultType, uint flag, int version)
             {
                 global::MNQuadChamferParameters* __unmanagedReturnValue;
-                global::MNQuadChamferParameters* __tmp0 = (global::MNQuadChamferParameters*)Module1.CRTOP_operator_new__dpv((ulong)56);
+                global::MNQuadChamferParameters* __tmp0 = (global::MNQuadChamferParameters*)Module1.CRTOP_operator_new__dpv(56);
                 {
                     bool __noThrow = false;
                     try {
@@ -5036,7 +5036,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNQuadChamferParameters Create(float amount, float minAmount, float maxAmount, int segments, float tension, float depth, float insetAmount, int insetSegments, float insetOffset, float miterEndBias, uint optionFlags, global::Autodesk.Max.MNDisp.MN_QCHAM_TYPE resultType, uint flag, int version)
             {
                 global::MNQuadChamferParameters* __unmanagedReturnValue;
-                global::MNQuadChamferParameters* __tmp0 = (global::MNQuadChamferParameters*)Module1.CRTOP_operator_new__dpv((ulong)56);
+                global::MNQuadChamferParameters* __tmp0 = (global::MNQuadChamferParameters*)Module1.CRTOP_operator_new__dpv(56);
                 {
                     bool __noThrow = false;
                     try {
@@ -5061,7 +5061,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNQuadVertexChamferParameters Create(uint flag, uint optionFlags, global::Autodesk.Max.MNDisp.MN_QCHAM_TYPE resultType, int segments, float amount, float depth, float absWeightScale, float angleFactorVertex)
             {
                 global::MNQuadVertexChamferParameters* __unmanagedReturnValue;
-                global::MNQuadVertexChamferParameters* __tmp0 = (global::MNQuadVertexChamferParameters*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNQuadVertexChamferParameters* __tmp0 = (global::MNQuadVertexChamferParameters*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5086,7 +5086,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNTempData Create()
             {
                 global::MNTempData* __unmanagedReturnValue;
-                global::MNTempData* __tmp0 = (global::MNTempData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNTempData* __tmp0 = (global::MNTempData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5107,7 +5107,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNTempData Create(global::Autodesk.Max.IMNMesh m)
             {
                 global::MNTempData* __unmanagedReturnValue;
-                global::MNTempData* __tmp0 = (global::MNTempData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNTempData* __tmp0 = (global::MNTempData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5132,7 +5132,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMNVert Create()
             {
                 global::MNVert* __unmanagedReturnValue;
-                global::MNVert* __tmp0 = (global::MNVert*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MNVert* __tmp0 = (global::MNVert*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5157,7 +5157,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMSCustAttrib Create(global::Autodesk.Max.IMSCustAttribDef pc, bool loading)
             {
                 global::MSCustAttrib* __unmanagedReturnValue;
-                global::MSCustAttrib* __tmp0 = (global::MSCustAttrib*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MSCustAttrib* __tmp0 = (global::MSCustAttrib*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5182,7 +5182,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMSCustAttribDefClass Create(string name)
             {
                 global::MSCustAttribDefClass* __unmanagedReturnValue;
-                global::MSCustAttribDefClass* __tmp0 = (global::MSCustAttribDefClass*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::MSCustAttribDefClass* __tmp0 = (global::MSCustAttribDefClass*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -5207,7 +5207,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMSInterval Create(global::Autodesk.Max.IInterval i)
             {
                 global::MSInterval* __unmanagedReturnValue;
-                global::MSInterval* __tmp0 = (global::MSInterval*)Module1.CRTOP_operator_new__dpv((ulong)48);
+                global::MSInterval* __tmp0 = (global::MSInterval*)Module1.CRTOP_operator_new__dpv(48);
                 {
                     bool __noThrow = false;
                     try {
@@ -5228,7 +5228,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMSInterval Create(int s, int e)
             {
                 global::MSInterval* __unmanagedReturnValue;
-                global::MSInterval* __tmp0 = (global::MSInterval*)Module1.CRTOP_operator_new__dpv((ulong)48);
+                global::MSInterval* __tmp0 = (global::MSInterval*)Module1.CRTOP_operator_new__dpv(48);
                 {
                     bool __noThrow = false;
                     try {
@@ -5253,7 +5253,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMSPluginClassClass Create(string name)
             {
                 global::MSPluginClassClass* __unmanagedReturnValue;
-                global::MSPluginClassClass* __tmp0 = (global::MSPluginClassClass*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::MSPluginClassClass* __tmp0 = (global::MSPluginClassClass*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -5298,7 +5298,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMXSDictionaryValue Create(global::Autodesk.Max.MXSDictionaryValue.key_type keyType)
             {
                 global::MXSDictionaryValue* __unmanagedReturnValue;
-                global::MXSDictionaryValue* __tmp0 = (global::MXSDictionaryValue*)Module1.CRTOP_operator_new__dpv((ulong)56);
+                global::MXSDictionaryValue* __tmp0 = (global::MXSDictionaryValue*)Module1.CRTOP_operator_new__dpv(56);
                 {
                     bool __noThrow = false;
                     try {
@@ -5327,7 +5327,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMXS_Editor_Interface Create()
             {
                 global::MXS_Editor_Interface* __unmanagedReturnValue;
-                global::MXS_Editor_Interface* __tmp0 = (global::MXS_Editor_Interface*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::MXS_Editor_Interface* __tmp0 = (global::MXS_Editor_Interface*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5352,7 +5352,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMXS_Exit_ValueLocal_Scope Create(bool validateFrame, global::Autodesk.Max.IMAXScript_TLS tls)
             {
                 global::MXS_Exit_ValueLocal_Scope* __unmanagedReturnValue;
-                global::MXS_Exit_ValueLocal_Scope* __tmp0 = (global::MXS_Exit_ValueLocal_Scope*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::MXS_Exit_ValueLocal_Scope* __tmp0 = (global::MXS_Exit_ValueLocal_Scope*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5373,7 +5373,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMXS_Exit_ValueLocal_Scope Create(global::Autodesk.Max.IMAXScript_TLS tls)
             {
                 global::MXS_Exit_ValueLocal_Scope* __unmanagedReturnValue;
-                global::MXS_Exit_ValueLocal_Scope* __tmp0 = (global::MXS_Exit_ValueLocal_Scope*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::MXS_Exit_ValueLocal_Scope* __tmp0 = (global::MXS_Exit_ValueLocal_Scope*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5398,7 +5398,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMZPExtraction Create(string zip_name, string extracted_name)
             {
                 global::MZPExtraction* __unmanagedReturnValue;
-                global::MZPExtraction* __tmp0 = (global::MZPExtraction*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::MZPExtraction* __tmp0 = (global::MZPExtraction*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5423,7 +5423,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMacroButtonData Create()
             {
                 global::MacroButtonData* __unmanagedReturnValue;
-                global::MacroButtonData* __tmp0 = (global::MacroButtonData*)Module1.CRTOP_operator_new__dpv((ulong)72);
+                global::MacroButtonData* __tmp0 = (global::MacroButtonData*)Module1.CRTOP_operator_new__dpv(72);
                 {
                     bool __noThrow = false;
                     try {
@@ -5444,7 +5444,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMacroButtonData Create(int tID, int cID, string lbl, string tp, int imID, string imName)
             {
                 global::MacroButtonData* __unmanagedReturnValue;
-                global::MacroButtonData* __tmp0 = (global::MacroButtonData*)Module1.CRTOP_operator_new__dpv((ulong)72);
+                global::MacroButtonData* __tmp0 = (global::MacroButtonData*)Module1.CRTOP_operator_new__dpv(72);
                 {
                     bool __noThrow = false;
                     try {
@@ -5465,7 +5465,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMacroButtonData Create(int msID, string lbl, string tp, int imID, string imName)
             {
                 global::MacroButtonData* __unmanagedReturnValue;
-                global::MacroButtonData* __tmp0 = (global::MacroButtonData*)Module1.CRTOP_operator_new__dpv((ulong)72);
+                global::MacroButtonData* __tmp0 = (global::MacroButtonData*)Module1.CRTOP_operator_new__dpv(72);
                 {
                     bool __noThrow = false;
                     try {
@@ -5492,7 +5492,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.MacroRecorder.IMacroRecorderDisable Create()
                 {
                     global::MacroRecorder.MacroRecorderDisable* __unmanagedReturnValue;
-                    global::MacroRecorder.MacroRecorderDisable* __tmp0 = (global::MacroRecorder.MacroRecorderDisable*)Module1.CRTOP_operator_new__dpv((ulong)1);
+                    global::MacroRecorder.MacroRecorderDisable* __tmp0 = (global::MacroRecorder.MacroRecorderDisable*)Module1.CRTOP_operator_new__dpv(1);
                     {
                         bool __noThrow = false;
                         try {
@@ -5518,7 +5518,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IManagerInfo Create()
             {
                 global::ManagerInfo* __unmanagedReturnValue;
-                global::ManagerInfo* __tmp0 = (global::ManagerInfo*)Module1.CRTOP_operator_new__dpv((ulong)2144);
+                global::ManagerInfo* __tmp0 = (global::ManagerInfo*)Module1.CRTOP_operator_new__dpv(2144);
                 {
                     bool __noThrow = false;
                     try {
@@ -5543,7 +5543,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IManipHitData Create(global::Autodesk.Max.IManipulator pManip)
             {
                 global::ManipHitData* __unmanagedReturnValue;
-                global::ManipHitData* __tmp0 = (global::ManipHitData*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::ManipHitData* __tmp0 = (global::ManipHitData*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -5564,7 +5564,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IManipHitData Create()
             {
                 global::ManipHitData* __unmanagedReturnValue;
-                global::ManipHitData* __tmp0 = (global::ManipHitData*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::ManipHitData* __tmp0 = (global::ManipHitData*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -5589,7 +5589,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IManipulatorGizmo Create()
             {
                 global::ManipulatorGizmo* __unmanagedReturnValue;
-                global::ManipulatorGizmo* __tmp0 = (global::ManipulatorGizmo*)Module1.CRTOP_operator_new__dpv((ulong)104);
+                global::ManipulatorGizmo* __tmp0 = (global::ManipulatorGizmo*)Module1.CRTOP_operator_new__dpv(104);
                 {
                     bool __noThrow = false;
                     try {
@@ -5610,7 +5610,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IManipulatorGizmo Create(global::Autodesk.Max.IPolyShape pShape, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor)
             {
                 global::ManipulatorGizmo* __unmanagedReturnValue;
-                global::ManipulatorGizmo* __tmp0 = (global::ManipulatorGizmo*)Module1.CRTOP_operator_new__dpv((ulong)104);
+                global::ManipulatorGizmo* __tmp0 = (global::ManipulatorGizmo*)Module1.CRTOP_operator_new__dpv(104);
                 {
                     bool __noThrow = false;
                     try {
@@ -5631,7 +5631,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IManipulatorGizmo Create(global::Autodesk.Max.IMesh pMesh, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor)
             {
                 global::ManipulatorGizmo* __unmanagedReturnValue;
-                global::ManipulatorGizmo* __tmp0 = (global::ManipulatorGizmo*)Module1.CRTOP_operator_new__dpv((ulong)104);
+                global::ManipulatorGizmo* __tmp0 = (global::ManipulatorGizmo*)Module1.CRTOP_operator_new__dpv(104);
                 {
                     bool __noThrow = false;
                     try {
@@ -5652,7 +5652,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IManipulatorGizmo Create(global::Autodesk.Max.MarkerType markerType, global::Autodesk.Max.IPoint3 position, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor)
             {
                 global::ManipulatorGizmo* __unmanagedReturnValue;
-                global::ManipulatorGizmo* __tmp0 = (global::ManipulatorGizmo*)Module1.CRTOP_operator_new__dpv((ulong)104);
+                global::ManipulatorGizmo* __tmp0 = (global::ManipulatorGizmo*)Module1.CRTOP_operator_new__dpv(104);
                 {
                     bool __noThrow = false;
                     try {
@@ -5673,7 +5673,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IManipulatorGizmo Create(string pText, global::Autodesk.Max.IPoint3 position, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor)
             {
                 global::ManipulatorGizmo* __unmanagedReturnValue;
-                global::ManipulatorGizmo* __tmp0 = (global::ManipulatorGizmo*)Module1.CRTOP_operator_new__dpv((ulong)104);
+                global::ManipulatorGizmo* __tmp0 = (global::ManipulatorGizmo*)Module1.CRTOP_operator_new__dpv(104);
                 {
                     bool __noThrow = false;
                     try {
@@ -5698,7 +5698,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMapBitArray Create()
             {
                 global::MapBitArray* __unmanagedReturnValue;
-                global::MapBitArray* __tmp0 = (global::MapBitArray*)Module1.CRTOP_operator_new__dpv((ulong)40);
+                global::MapBitArray* __tmp0 = (global::MapBitArray*)Module1.CRTOP_operator_new__dpv(40);
                 {
                     bool __noThrow = false;
                     try {
@@ -5719,7 +5719,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMapBitArray Create(bool defaultValue)
             {
                 global::MapBitArray* __unmanagedReturnValue;
-                global::MapBitArray* __tmp0 = (global::MapBitArray*)Module1.CRTOP_operator_new__dpv((ulong)40);
+                global::MapBitArray* __tmp0 = (global::MapBitArray*)Module1.CRTOP_operator_new__dpv(40);
                 {
                     bool __noThrow = false;
                     try {
@@ -5740,7 +5740,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMapBitArray Create(bool textureDefault, bool colorDefault)
             {
                 global::MapBitArray* __unmanagedReturnValue;
-                global::MapBitArray* __tmp0 = (global::MapBitArray*)Module1.CRTOP_operator_new__dpv((ulong)40);
+                global::MapBitArray* __tmp0 = (global::MapBitArray*)Module1.CRTOP_operator_new__dpv(40);
                 {
                     bool __noThrow = false;
                     try {
@@ -5765,7 +5765,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMapDelta Create()
             {
                 global::MapDelta* __unmanagedReturnValue;
-                global::MapDelta* __tmp0 = (global::MapDelta*)Module1.CRTOP_operator_new__dpv((ulong)72);
+                global::MapDelta* __tmp0 = (global::MapDelta*)Module1.CRTOP_operator_new__dpv(72);
                 {
                     bool __noThrow = false;
                     try {
@@ -5790,7 +5790,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMappedGenericClass Create(string name)
             {
                 global::MappedGenericClass* __unmanagedReturnValue;
-                global::MappedGenericClass* __tmp0 = (global::MappedGenericClass*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::MappedGenericClass* __tmp0 = (global::MappedGenericClass*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -5815,7 +5815,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMappedPrimitive Create(string name, global::Autodesk.Max.GlobalDelegates.Delegate20 fn)
             {
                 global::MappedPrimitive* __unmanagedReturnValue;
-                global::MappedPrimitive* __tmp0 = (global::MappedPrimitive*)Module1.CRTOP_operator_new__dpv((ulong)72);
+                global::MappedPrimitive* __tmp0 = (global::MappedPrimitive*)Module1.CRTOP_operator_new__dpv(72);
                 {
                     bool __noThrow = false;
                     try {
@@ -5836,7 +5836,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMappedPrimitive Create(string name, global::Autodesk.Max.GlobalDelegates.Delegate20 fn, short init_flags)
             {
                 global::MappedPrimitive* __unmanagedReturnValue;
-                global::MappedPrimitive* __tmp0 = (global::MappedPrimitive*)Module1.CRTOP_operator_new__dpv((ulong)72);
+                global::MappedPrimitive* __tmp0 = (global::MappedPrimitive*)Module1.CRTOP_operator_new__dpv(72);
                 {
                     bool __noThrow = false;
                     try {
@@ -5861,7 +5861,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMappedPrimitiveClass Create(string name)
             {
                 global::MappedPrimitiveClass* __unmanagedReturnValue;
-                global::MappedPrimitiveClass* __tmp0 = (global::MappedPrimitiveClass*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::MappedPrimitiveClass* __tmp0 = (global::MappedPrimitiveClass*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -5898,7 +5898,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaterial Create()
             {
                 global::Material* __unmanagedReturnValue;
-                global::Material* __tmp0 = (global::Material*)Module1.CRTOP_operator_new__dpv((ulong)120);
+                global::Material* __tmp0 = (global::Material*)Module1.CRTOP_operator_new__dpv(120);
                 {
                     bool __noThrow = false;
                     try {
@@ -5919,7 +5919,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaterial Create(global::Autodesk.Max.IMaterial from)
             {
                 global::Material* __unmanagedReturnValue;
-                global::Material* __tmp0 = (global::Material*)Module1.CRTOP_operator_new__dpv((ulong)120);
+                global::Material* __tmp0 = (global::Material*)Module1.CRTOP_operator_new__dpv(120);
                 {
                     bool __noThrow = false;
                     try {
@@ -5944,7 +5944,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3 Create()
             {
                 global::Matrix3* __unmanagedReturnValue;
-                global::Matrix3* __tmp0 = (global::Matrix3*)Module1.CRTOP_operator_new__dpv((ulong)52);
+                global::Matrix3* __tmp0 = (global::Matrix3*)Module1.CRTOP_operator_new__dpv(52);
                 {
                     bool __noThrow = false;
                     try {
@@ -5976,7 +5976,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3Indirect Create()
             {
                 global::Matrix3Indirect* __unmanagedReturnValue;
-                global::Matrix3Indirect* __tmp0 = (global::Matrix3Indirect*)Module1.CRTOP_operator_new__dpv((ulong)64);
+                global::Matrix3Indirect* __tmp0 = (global::Matrix3Indirect*)Module1.CRTOP_operator_new__dpv(64);
                 {
                     bool __noThrow = false;
                     try {
@@ -5997,7 +5997,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3Indirect Create(global::Autodesk.Max.IMatrix3 m)
             {
                 global::Matrix3Indirect* __unmanagedReturnValue;
-                global::Matrix3Indirect* __tmp0 = (global::Matrix3Indirect*)Module1.CRTOP_operator_new__dpv((ulong)64);
+                global::Matrix3Indirect* __tmp0 = (global::Matrix3Indirect*)Module1.CRTOP_operator_new__dpv(64);
                 {
                     bool __noThrow = false;
                     try {
@@ -6022,7 +6022,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3Stack Create()
             {
                 global::Matrix3Stack* __unmanagedReturnValue;
-                global::Matrix3Stack* __tmp0 = (global::Matrix3Stack*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::Matrix3Stack* __tmp0 = (global::Matrix3Stack*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -6043,7 +6043,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3Stack Create(int depth)
             {
                 global::Matrix3Stack* __unmanagedReturnValue;
-                global::Matrix3Stack* __tmp0 = (global::Matrix3Stack*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::Matrix3Stack* __tmp0 = (global::Matrix3Stack*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -6068,7 +6068,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3Value Create(int i)
             {
                 global::Matrix3Value* __unmanagedReturnValue;
-                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -6089,7 +6089,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3Value Create(global::Autodesk.Max.IMatrix3 im)
             {
                 global::Matrix3Value* __unmanagedReturnValue;
-                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -6110,7 +6110,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3Value Create(global::Autodesk.Max.IQuat q)
             {
                 global::Matrix3Value* __unmanagedReturnValue;
-                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -6131,7 +6131,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3Value Create(global::Autodesk.Max.IAngAxis aa)
             {
                 global::Matrix3Value* __unmanagedReturnValue;
-                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -6152,7 +6152,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3Value Create(nint angles)
             {
                 global::Matrix3Value* __unmanagedReturnValue;
-                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -6173,7 +6173,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMatrix3Value Create(global::Autodesk.Max.IPoint3 row0, global::Autodesk.Max.IPoint3 row1, global::Autodesk.Max.IPoint3 row2, global::Autodesk.Max.IPoint3 row3)
             {
                 global::Matrix3Value* __unmanagedReturnValue;
-                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::Matrix3Value* __tmp0 = (global::Matrix3Value*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -6198,7 +6198,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxBmpFileIcon Create(string pFilePrefix, int index)
             {
                 global::MaxBmpFileIcon* __unmanagedReturnValue;
-                global::MaxBmpFileIcon* __tmp0 = (global::MaxBmpFileIcon*)Module1.CRTOP_operator_new__dpv((ulong)32);
+                global::MaxBmpFileIcon* __tmp0 = (global::MaxBmpFileIcon*)Module1.CRTOP_operator_new__dpv(32);
                 {
                     bool __noThrow = false;
                     try {
@@ -6219,7 +6219,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxBmpFileIcon Create(string iconName)
             {
                 global::MaxBmpFileIcon* __unmanagedReturnValue;
-                global::MaxBmpFileIcon* __tmp0 = (global::MaxBmpFileIcon*)Module1.CRTOP_operator_new__dpv((ulong)32);
+                global::MaxBmpFileIcon* __tmp0 = (global::MaxBmpFileIcon*)Module1.CRTOP_operator_new__dpv(32);
                 {
                     bool __noThrow = false;
                     try {
@@ -6240,7 +6240,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxBmpFileIcon Create(global::Autodesk.Max.SClass_ID sid, global::Autodesk.Max.IClass_ID cid)
             {
                 global::MaxBmpFileIcon* __unmanagedReturnValue;
-                global::MaxBmpFileIcon* __tmp0 = (global::MaxBmpFileIcon*)Module1.CRTOP_operator_new__dpv((ulong)32);
+                global::MaxBmpFileIcon* __tmp0 = (global::MaxBmpFileIcon*)Module1.CRTOP_operator_new__dpv(32);
                 {
                     bool __noThrow = false;
                     try {

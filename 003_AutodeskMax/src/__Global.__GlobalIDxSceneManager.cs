@@ -27,7 +27,7 @@ namespace Autodesk.Max
 					var res = global::Module1.bkhu();
 					// A null native result maps to null instead of a wrapper around a null
 					// pointer.
-					return res != null ? new global::Autodesk.Max.Wrappers.IDxSceneManager(res, false) : (global::Autodesk.Max.Wrappers.IDxSceneManager)null;
+					return res != null ? new global::Autodesk.Max.Wrappers.IDxSceneManager(res, false) : null;
 				}
 			}
 

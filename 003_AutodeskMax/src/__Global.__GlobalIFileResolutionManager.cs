@@ -27,7 +27,7 @@ namespace Autodesk.Max
 					var res = global::Module1.bkht();
 					// Returns null when the native instance is missing, rather than wrapping a
 					// null pointer.
-					return res != null ? new global::Autodesk.Max.Wrappers.IFileResolutionManager(res, false) : (global::Autodesk.Max.Wrappers.IFileResolutionManager)null;
+					return res != null ? new global::Autodesk.Max.Wrappers.IFileResolutionManager(res, false) : null;
 				}
 			}
 

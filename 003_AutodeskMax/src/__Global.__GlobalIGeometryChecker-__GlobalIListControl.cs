@@ -365,7 +365,7 @@ namespace Autodesk.Max
                 var __result0 = (global::IIndirectRefTargContainer*) Autodesk.Max.Wrappers.IIndirectRefTargContainer.__CreateInstance(__ret);
                 // The null check here is why CreateInstance can return null while Marshal always
                 // returns a wrapper.
-                return __result0 == null ? null : new Autodesk.Max.Wrappers.IIndirectRefTargContainer((global::IIndirectRefTargContainer*) __result0);
+                return __result0 == null ? null : new Autodesk.Max.Wrappers.IIndirectRefTargContainer(__result0);
             }
             public override unsafe Autodesk.Max.IIIndirectRefTargContainer Marshal(IntPtr handle)
             {
@@ -775,7 +775,7 @@ namespace Autodesk.Max
                 var __result0 = (global::ILimitControl*) global::ILimitControl.GetBaseLimitInterface(Autodesk.Max.Wrappers.Animatable.__ConvertToUnmanaged(anim), new IntPtr(&__ret));
                 // The wrapper is built from the pointer the native call returned, not from the
                 // address of the local buffer.
-                return __result0 == null ? null : new Autodesk.Max.Wrappers.ILimitControl((global::ILimitControl*) __result0);
+                return __result0 == null ? null : new Autodesk.Max.Wrappers.ILimitControl(__result0);
             }
             public override unsafe Autodesk.Max.IILimitControl Marshal(IntPtr handle)
             {

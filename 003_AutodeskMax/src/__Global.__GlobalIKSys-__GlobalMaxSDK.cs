@@ -510,7 +510,7 @@ namespace Autodesk.Max
                 {
                     unsafe
                     {
-                        return (System.IntPtr)(void*)global::Module1.bkcq();
+                        return (System.IntPtr)global::Module1.bkcq();
                     }
                 }
             }
@@ -528,7 +528,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void GetTriangles(int deg, System.IntPtr diag, Autodesk.Max.ITab<int> tri)
             {
-                global::Module1.bkco(deg, (int*)diag.ToPointer(), ((Autodesk.Max.Wrappers.hf)((Autodesk.Max.IImplementable)tri).Implementation).@unmanaged());
+                global::Module1.bkco(deg, (int*)diag.ToPointer(), ((Autodesk.Max.Wrappers.hf)tri.Implementation).@unmanaged());
             }
             /// <summary>
             /// This returns the factor from Module1.bkcn for the given monitor, narrowed from
@@ -610,7 +610,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override int RemoveAnnotatedNameFromControl(System.IntPtr hWnd)
             {
-                return (int)global::Module1.bkcj((global::HWND__*)hWnd.ToPointer());
+                return global::Module1.bkcj((global::HWND__*)hWnd.ToPointer());
             }
             /// <summary>
             /// The dialog handle is passed through as a raw window pointer without any check.
@@ -626,7 +626,7 @@ namespace Autodesk.Max
             {
                 get
                 {
-                    return (int)global::Module1.bkce();
+                    return global::Module1.bkce();
                 }
             }
             /// <summary>

@@ -103,7 +103,7 @@ namespace Autodesk.Max {
 			/// it.
 			/// </summary>
 			public override unsafe IClassDesc ActionClass(int index) {
-				ClassDesc* __resultCasted__ = Module1.bkif(((int)(index)));
+				ClassDesc* __resultCasted__ = Module1.bkif(((index)));
 				return (__resultCasted__ != null) ? new Wrappers.ClassDesc(__resultCasted__, false) : default ;
 			}
 
@@ -113,7 +113,7 @@ namespace Autodesk.Max {
 			/// string, not null.
 			/// </summary>
 			public override unsafe string ActionName(int index) {
-				return new string(Module1.bkie(((int)(index))));
+				return new string(Module1.bkie(((index))));
 			}
 
 			/// <summary>
@@ -130,7 +130,7 @@ namespace Autodesk.Max {
 			/// As with ActionClass, a null native pointer is returned as null.
 			/// </summary>
 			public override unsafe IClassDesc PViewItemClass(int index) {
-				ClassDesc* __resultCasted__ = Module1.bkic(((int)(index)));
+				ClassDesc* __resultCasted__ = Module1.bkic(((index)));
 				return (__resultCasted__ != null) ? new Wrappers.ClassDesc(__resultCasted__, false) : default ;
 			}
 
@@ -139,7 +139,7 @@ namespace Autodesk.Max {
 			/// an empty string.
 			/// </summary>
 			public override unsafe string PViewItemName(int index) {
-				return new string(Module1.bkib(((int)(index))));
+				return new string(Module1.bkib(((index))));
 			}
 
 			public override unsafe IIPViewManager Marshal(IntPtr handle) => new Wrappers.IPViewManager((IPViewManager*)((handle)).ToPointer(), false);
@@ -343,7 +343,7 @@ namespace Autodesk.Max {
 				// Create is the only method here that passes true to the wrapper constructor;
 				// every Marshal and getter passes false. The object comes from this call rather
 				// than from an existing handle, so keep the flag distinct from the Marshal path.
-				return new Wrappers.IRollupWindowDestructorPolicy((IRollupWindowDestructorPolicy*)Module1.bjlo(((ulong)(1ul))), true);
+				return new Wrappers.IRollupWindowDestructorPolicy((IRollupWindowDestructorPolicy*)Module1.bjlo(((1ul))), true);
 			}
 
 			public override unsafe IIRollupWindowDestructorPolicy Marshal(IntPtr handle) => new Wrappers.IRollupWindowDestructorPolicy((IRollupWindowDestructorPolicy*)((handle)).ToPointer(), false);

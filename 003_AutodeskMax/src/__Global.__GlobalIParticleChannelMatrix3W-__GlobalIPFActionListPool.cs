@@ -722,21 +722,21 @@ namespace Autodesk.Max
 				// The managed node is converted to its native INode pointer before the query.
 				// These three checks are separate native calls, so one node may satisfy more than
 				// one of them.
-				return global::Module1.bkik((global::INode*)global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(action));
+				return global::Module1.bkik(global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(action));
 			}
 			
 			[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 			public unsafe override bool IsOperator(IINode action)
 			{
 				// Same conversion and return marshalling as IsAction, routed to Module1.bkij.
-				return global::Module1.bkij((global::INode*)global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(action));
+				return global::Module1.bkij(global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(action));
 			}
 			
 			[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 			public unsafe override bool IsTest(IINode action)
 			{
 				// Same conversion and return marshalling as IsAction, routed to Module1.bkii.
-				return global::Module1.bkii((global::INode*)global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(action));
+				return global::Module1.bkii(global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(action));
 			}
 			
 			/// <summary>

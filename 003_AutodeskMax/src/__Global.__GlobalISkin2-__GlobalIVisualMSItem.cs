@@ -229,7 +229,7 @@ namespace Autodesk.Max {
         // A window with nothing stored in its user-data slot reads back zero. That case returns
         // null instead of a wrapper around a null pointer, so callers must test the result before
         // use.
-        return (((System.IntPtr)result__) != System.IntPtr.Zero) ? new Autodesk.Max.Wrappers.ITabbedDialog( (global::ITabbedDialog*)result__  , false) : null;
+        return (((System.IntPtr)result__) != System.IntPtr.Zero) ? new Autodesk.Max.Wrappers.ITabbedDialog( result__  , false) : null;
       }
       public override unsafe IITabbedDialog Marshal( System.IntPtr handle ) {
         // Unlike GetPointer, this wraps the given handle without checking for zero, so a zero

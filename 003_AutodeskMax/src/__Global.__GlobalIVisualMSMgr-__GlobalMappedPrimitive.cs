@@ -582,7 +582,7 @@ namespace Autodesk.Max
                 // Reserves a 96-byte native block for the retarget data. The block is initialized
                 // only if the allocation succeeded, and the pointer returned by the initializer
                 // replaces the raw allocation.
-                global::LoadSaveRetargetData * __tmp = (global::LoadSaveRetargetData *) global::Module1.bjlo((ulong) 96);
+                global::LoadSaveRetargetData * __tmp = (global::LoadSaveRetargetData *) global::Module1.bjlo(96);
                 if (__tmp != null)
                     __tmp = global::Module1.awvp(__tmp);
 
@@ -744,7 +744,7 @@ namespace Autodesk.Max
                     // Allocates 1 byte of native memory and, only when the allocation is non-null,
                     // runs the native initializer on it. The initializer may return a different
                     // pointer, so the reassigned value is the one that gets wrapped.
-                    global::MacroEntry.DisableCompileGuard * __tmp = (global::MacroEntry.DisableCompileGuard *) global::Module1.bjlo((ulong) 1);
+                    global::MacroEntry.DisableCompileGuard * __tmp = (global::MacroEntry.DisableCompileGuard *) global::Module1.bjlo(1);
                     if (__tmp != null)
                         __tmp = global::Module1.bkgv(__tmp);
 
@@ -820,10 +820,10 @@ namespace Autodesk.Max
                     // Allocates 1 byte of native memory for the guard, so the guard's whole state
                     // is a single byte. A null result is not checked here; it is passed straight
                     // into the wrapper with ownership set to true.
-                    global::MacroRecorder.MacroRecorderDisable * __tmp = (global::MacroRecorder.MacroRecorderDisable *) global::Module1.bjlo((ulong) 1);
+                    global::MacroRecorder.MacroRecorderDisable * __tmp = (global::MacroRecorder.MacroRecorderDisable *) global::Module1.bjlo(1);
                     if (__tmp != null)
                     {
-                        *(sbyte *) __tmp = (sbyte) 0;
+                        *(sbyte *) __tmp = 0;
                         // The state byte is zeroed before the optional disable call, so the guard
                         // always starts from a known value. When disableNow is false, the guard is
                         // returned in that zeroed state and nothing else is called on it.

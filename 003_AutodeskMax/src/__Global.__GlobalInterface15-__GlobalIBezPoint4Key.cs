@@ -280,7 +280,7 @@ namespace Autodesk.Max
             {
                 // The native Interval is placement-constructed into this 8-byte block, so the
                 // block size has to match the native layout; s and e become its start and end.
-                var __0_1 = (Interval*)Module1.bjlo((ulong)8);
+                var __0_1 = (Interval*)Module1.bjlo(8);
                 bool __noUnwind = false;
                 Interval* __retVal;
                 try
@@ -308,7 +308,7 @@ namespace Autodesk.Max
                     // here.
                     if (!__noUnwind)
                     {
-                        Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Module1.biuj), (void*)__0_1);
+                        Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Module1.biuj), __0_1);
                     }
                 }
                 // The wrapper is created with ownership set to true because this method allocated

@@ -7,7 +7,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxJob Create()
             {
                 global::MaxJob* __unmanagedReturnValue;
-                global::MaxJob* __tmp0 = (global::MaxJob*)Module1.CRTOP_operator_new__dpv((ulong)428);
+                global::MaxJob* __tmp0 = (global::MaxJob*)Module1.CRTOP_operator_new__dpv(428);
                 {
                     bool __noThrow = false;
                     try {
@@ -32,7 +32,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxJobRenderElements Create()
             {
                 global::MaxJobRenderElements* __unmanagedReturnValue;
-                global::MaxJobRenderElements* __tmp0 = (global::MaxJobRenderElements*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MaxJobRenderElements* __tmp0 = (global::MaxJobRenderElements*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -57,7 +57,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxLocaleHandler Create(int category, string localeSetting)
             {
                 global::MaxLocaleHandler* __unmanagedReturnValue;
-                global::MaxLocaleHandler* __tmp0 = (global::MaxLocaleHandler*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::MaxLocaleHandler* __tmp0 = (global::MaxLocaleHandler*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -82,7 +82,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxMixerManager Create()
             {
                 global::MaxMixerManager* __unmanagedReturnValue;
-                global::MaxMixerManager* __tmp0 = (global::MaxMixerManager*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MaxMixerManager* __tmp0 = (global::MaxMixerManager*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -107,7 +107,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxNetCallBack Create()
             {
                 global::MaxNetCallBack* __unmanagedReturnValue;
-                global::MaxNetCallBack* __tmp0 = (global::MaxNetCallBack*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MaxNetCallBack* __tmp0 = (global::MaxNetCallBack*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -132,7 +132,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxNetEngine Create()
             {
                 global::MaxNetEngine* __unmanagedReturnValue;
-                global::MaxNetEngine* __tmp0 = (global::MaxNetEngine*)Module1.CRTOP_operator_new__dpv((ulong)2072);
+                global::MaxNetEngine* __tmp0 = (global::MaxNetEngine*)Module1.CRTOP_operator_new__dpv(2072);
                 {
                     bool __noThrow = false;
                     try {
@@ -157,7 +157,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxNetFile Create()
             {
                 global::MaxNetFile* __unmanagedReturnValue;
-                global::MaxNetFile* __tmp0 = (global::MaxNetFile*)Module1.CRTOP_operator_new__dpv((ulong)2072);
+                global::MaxNetFile* __tmp0 = (global::MaxNetFile*)Module1.CRTOP_operator_new__dpv(2072);
                 {
                     bool __noThrow = false;
                     try {
@@ -182,7 +182,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMaxNetJob Create()
             {
                 global::MaxNetJob* __unmanagedReturnValue;
-                global::MaxNetJob* __tmp0 = (global::MaxNetJob*)Module1.CRTOP_operator_new__dpv((ulong)2072);
+                global::MaxNetJob* __tmp0 = (global::MaxNetJob*)Module1.CRTOP_operator_new__dpv(2072);
                 {
                     bool __noThrow = false;
                     try {
@@ -279,7 +279,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.AssetManagement.IAssetId Create()
                     {
                         global::MaxSDK.AssetManagement.AssetId* __unmanagedReturnValue;
-                        global::MaxSDK.AssetManagement.AssetId* __tmp0 = (global::MaxSDK.AssetManagement.AssetId*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.AssetManagement.AssetId* __tmp0 = (global::MaxSDK.AssetManagement.AssetId*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -310,7 +310,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.AssetManagement.IAssetUser Create()
                     {
                         global::MaxSDK.AssetManagement.AssetUser* __unmanagedReturnValue;
-                        global::MaxSDK.AssetManagement.AssetUser* __tmp0 = (global::MaxSDK.AssetManagement.AssetUser*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.AssetManagement.AssetUser* __tmp0 = (global::MaxSDK.AssetManagement.AssetUser*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -331,7 +331,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.AssetManagement.IAssetUser Create(global::Autodesk.Max.MaxSDK.AssetManagement.IAssetId assetId)
                     {
                         global::MaxSDK.AssetManagement.AssetUser* __unmanagedReturnValue;
-                        global::MaxSDK.AssetManagement.AssetUser* __tmp0 = (global::MaxSDK.AssetManagement.AssetUser*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.AssetManagement.AssetUser* __tmp0 = (global::MaxSDK.AssetManagement.AssetUser*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -352,7 +352,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.AssetManagement.IAssetUser Create(global::Autodesk.Max.MaxSDK.AssetManagement.IAssetUser assetU)
                     {
                         global::MaxSDK.AssetManagement.AssetUser* __unmanagedReturnValue;
-                        global::MaxSDK.AssetManagement.AssetUser* __tmp0 = (global::MaxSDK.AssetManagement.AssetUser*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.AssetManagement.AssetUser* __tmp0 = (global::MaxSDK.AssetManagement.AssetUser*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -413,7 +413,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.ChannelData.IIInputData Create(global::Autodesk.Max.MaxSDK.ChannelData.InputDataType type, nint data)
                     {
                         global::MaxSDK.ChannelData.IInputData* __unmanagedReturnValue;
-                        global::MaxSDK.ChannelData.IInputData* __tmp0 = (global::MaxSDK.ChannelData.IInputData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.ChannelData.IInputData* __tmp0 = (global::MaxSDK.ChannelData.IInputData*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -434,7 +434,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.ChannelData.IIInputData Create()
                     {
                         global::MaxSDK.ChannelData.IInputData* __unmanagedReturnValue;
-                        global::MaxSDK.ChannelData.IInputData* __tmp0 = (global::MaxSDK.ChannelData.IInputData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.ChannelData.IInputData* __tmp0 = (global::MaxSDK.ChannelData.IInputData*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -465,7 +465,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.ChannelData.IIOutputData Create()
                     {
                         global::MaxSDK.ChannelData.IOutputData* __unmanagedReturnValue;
-                        global::MaxSDK.ChannelData.IOutputData* __tmp0 = (global::MaxSDK.ChannelData.IOutputData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.ChannelData.IOutputData* __tmp0 = (global::MaxSDK.ChannelData.IOutputData*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -486,7 +486,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.ChannelData.IIOutputData Create(global::Autodesk.Max.MaxSDK.ChannelData.OutputDataType type, nint data)
                     {
                         global::MaxSDK.ChannelData.IOutputData* __unmanagedReturnValue;
-                        global::MaxSDK.ChannelData.IOutputData* __tmp0 = (global::MaxSDK.ChannelData.IOutputData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.ChannelData.IOutputData* __tmp0 = (global::MaxSDK.ChannelData.IOutputData*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -540,7 +540,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader Create()
                     {
                         global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader* __unmanagedReturnValue;
-                        global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader* __tmp0 = (global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                        global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader* __tmp0 = (global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader*)Module1.CRTOP_operator_new__dpv(12);
                         {
                             bool __noThrow = false;
                             try {
@@ -601,7 +601,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence Create(uint i, double w)
                         {
                             global::MaxSDK.GeomBind.ISparseVertexWeights.Influence* __unmanagedReturnValue;
-                            global::MaxSDK.GeomBind.ISparseVertexWeights.Influence* __tmp0 = (global::MaxSDK.GeomBind.ISparseVertexWeights.Influence*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                            global::MaxSDK.GeomBind.ISparseVertexWeights.Influence* __tmp0 = (global::MaxSDK.GeomBind.ISparseVertexWeights.Influence*)Module1.CRTOP_operator_new__dpv(16);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -798,7 +798,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IAutoRestoreRenderNodeMaterial Create(global::Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle node, global::Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle newSolidMeshMaterial)
                     {
                         global::MaxSDK.Graphics.AutoRestoreRenderNodeMaterial* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.AutoRestoreRenderNodeMaterial* __tmp0 = (global::MaxSDK.Graphics.AutoRestoreRenderNodeMaterial*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.AutoRestoreRenderNodeMaterial* __tmp0 = (global::MaxSDK.Graphics.AutoRestoreRenderNodeMaterial*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -829,7 +829,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IAutoRestoreWorldMatrix Create(global::Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer render)
                     {
                         global::MaxSDK.Graphics.AutoRestoreWorldMatrix* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.AutoRestoreWorldMatrix* __tmp0 = (global::MaxSDK.Graphics.AutoRestoreWorldMatrix*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.AutoRestoreWorldMatrix* __tmp0 = (global::MaxSDK.Graphics.AutoRestoreWorldMatrix*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -860,7 +860,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle Create()
                     {
                         global::MaxSDK.Graphics.BaseMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.BaseMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.BaseMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.BaseMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.BaseMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -881,7 +881,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle from)
                     {
                         global::MaxSDK.Graphics.BaseMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.BaseMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.BaseMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.BaseMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.BaseMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -912,7 +912,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle Create()
                     {
                         global::MaxSDK.Graphics.BaseRasterHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.BaseRasterHandle* __tmp0 = (global::MaxSDK.Graphics.BaseRasterHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.BaseRasterHandle* __tmp0 = (global::MaxSDK.Graphics.BaseRasterHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -933,7 +933,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle from)
                     {
                         global::MaxSDK.Graphics.BaseRasterHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.BaseRasterHandle* __tmp0 = (global::MaxSDK.Graphics.BaseRasterHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.BaseRasterHandle* __tmp0 = (global::MaxSDK.Graphics.BaseRasterHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -971,7 +971,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle Create()
                     {
                         global::MaxSDK.Graphics.CustomRenderItemHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.CustomRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.CustomRenderItemHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.CustomRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.CustomRenderItemHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -992,7 +992,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle Create(global::Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle from)
                     {
                         global::MaxSDK.Graphics.CustomRenderItemHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.CustomRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.CustomRenderItemHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.CustomRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.CustomRenderItemHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1023,7 +1023,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle Create()
                     {
                         global::MaxSDK.Graphics.CustomRenderStageHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.CustomRenderStageHandle* __tmp0 = (global::MaxSDK.Graphics.CustomRenderStageHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.CustomRenderStageHandle* __tmp0 = (global::MaxSDK.Graphics.CustomRenderStageHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1044,7 +1044,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle Create(global::Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle from)
                     {
                         global::MaxSDK.Graphics.CustomRenderStageHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.CustomRenderStageHandle* __tmp0 = (global::MaxSDK.Graphics.CustomRenderStageHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.CustomRenderStageHandle* __tmp0 = (global::MaxSDK.Graphics.CustomRenderStageHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1075,7 +1075,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IDeviceCaps Create()
                     {
                         global::MaxSDK.Graphics.DeviceCaps* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.DeviceCaps* __tmp0 = (global::MaxSDK.Graphics.DeviceCaps*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.DeviceCaps* __tmp0 = (global::MaxSDK.Graphics.DeviceCaps*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1106,7 +1106,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IEffectHandle Create()
                     {
                         global::MaxSDK.Graphics.EffectHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.EffectHandle* __tmp0 = (global::MaxSDK.Graphics.EffectHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.EffectHandle* __tmp0 = (global::MaxSDK.Graphics.EffectHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1127,7 +1127,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IEffectHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IEffectHandle from)
                     {
                         global::MaxSDK.Graphics.EffectHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.EffectHandle* __tmp0 = (global::MaxSDK.Graphics.EffectHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.EffectHandle* __tmp0 = (global::MaxSDK.Graphics.EffectHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1158,7 +1158,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle Create()
                     {
                         global::MaxSDK.Graphics.EffectInstanceHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.EffectInstanceHandle* __tmp0 = (global::MaxSDK.Graphics.EffectInstanceHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.EffectInstanceHandle* __tmp0 = (global::MaxSDK.Graphics.EffectInstanceHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1179,7 +1179,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle from)
                     {
                         global::MaxSDK.Graphics.EffectInstanceHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.EffectInstanceHandle* __tmp0 = (global::MaxSDK.Graphics.EffectInstanceHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.EffectInstanceHandle* __tmp0 = (global::MaxSDK.Graphics.EffectInstanceHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1210,7 +1210,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IEvaluationContext Create()
                     {
                         global::MaxSDK.Graphics.EvaluationContext* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.EvaluationContext* __tmp0 = (global::MaxSDK.Graphics.EvaluationContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.EvaluationContext* __tmp0 = (global::MaxSDK.Graphics.EvaluationContext*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1241,7 +1241,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IFragmentGraph Create()
                     {
                         global::MaxSDK.Graphics.FragmentGraph* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.FragmentGraph* __tmp0 = (global::MaxSDK.Graphics.FragmentGraph*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.FragmentGraph* __tmp0 = (global::MaxSDK.Graphics.FragmentGraph*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1272,7 +1272,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IFragmentMessageParameter Create()
                     {
                         global::MaxSDK.Graphics.FragmentMessageParameter* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.FragmentMessageParameter* __tmp0 = (global::MaxSDK.Graphics.FragmentMessageParameter*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.FragmentMessageParameter* __tmp0 = (global::MaxSDK.Graphics.FragmentMessageParameter*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1303,7 +1303,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext Create()
                     {
                         global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* __tmp0 = (global::MaxSDK.Graphics.GenerateMeshRenderItemsContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* __tmp0 = (global::MaxSDK.Graphics.GenerateMeshRenderItemsContext*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1334,7 +1334,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle Create()
                     {
                         global::MaxSDK.Graphics.GeometryRenderItemHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.GeometryRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.GeometryRenderItemHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.GeometryRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.GeometryRenderItemHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1355,7 +1355,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle from)
                     {
                         global::MaxSDK.Graphics.GeometryRenderItemHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.GeometryRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.GeometryRenderItemHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.GeometryRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.GeometryRenderItemHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1386,7 +1386,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle Create()
                     {
                         global::MaxSDK.Graphics.HLSLMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.HLSLMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.HLSLMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.HLSLMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.HLSLMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1407,7 +1407,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle from)
                     {
                         global::MaxSDK.Graphics.HLSLMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.HLSLMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.HLSLMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.HLSLMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.HLSLMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1440,7 +1440,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.IParameterDesc Create()
                         {
                             global::MaxSDK.Graphics.HLSLMaterialHandle.ParameterDesc* __unmanagedReturnValue;
-                            global::MaxSDK.Graphics.HLSLMaterialHandle.ParameterDesc* __tmp0 = (global::MaxSDK.Graphics.HLSLMaterialHandle.ParameterDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                            global::MaxSDK.Graphics.HLSLMaterialHandle.ParameterDesc* __tmp0 = (global::MaxSDK.Graphics.HLSLMaterialHandle.ParameterDesc*)Module1.CRTOP_operator_new__dpv(8);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -1472,7 +1472,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.IIDisposable Create()
                     {
                         global::MaxSDK.Graphics.IDisposable* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.IDisposable* __tmp0 = (global::MaxSDK.Graphics.IDisposable*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.IDisposable* __tmp0 = (global::MaxSDK.Graphics.IDisposable*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1520,7 +1520,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.IImmediateFragment Create()
                     {
                         global::MaxSDK.Graphics.ImmediateFragment* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.ImmediateFragment* __tmp0 = (global::MaxSDK.Graphics.ImmediateFragment*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.ImmediateFragment* __tmp0 = (global::MaxSDK.Graphics.ImmediateFragment*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1541,7 +1541,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.IImmediateFragment Create(global::Autodesk.Max.IImmediateFragment from)
                     {
                         global::MaxSDK.Graphics.ImmediateFragment* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.ImmediateFragment* __tmp0 = (global::MaxSDK.Graphics.ImmediateFragment*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.ImmediateFragment* __tmp0 = (global::MaxSDK.Graphics.ImmediateFragment*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1572,7 +1572,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.IImmediateRenderItemHandle Create()
                     {
                         global::MaxSDK.Graphics.ImmediateRenderItemHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.ImmediateRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.ImmediateRenderItemHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.ImmediateRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.ImmediateRenderItemHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1593,7 +1593,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.IImmediateRenderItemHandle Create(global::Autodesk.Max.IImmediateRenderItemHandle from)
                     {
                         global::MaxSDK.Graphics.ImmediateRenderItemHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.ImmediateRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.ImmediateRenderItemHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.ImmediateRenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.ImmediateRenderItemHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1624,7 +1624,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.IIndexBufferHandle Create()
                     {
                         global::MaxSDK.Graphics.IndexBufferHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.IndexBufferHandle* __tmp0 = (global::MaxSDK.Graphics.IndexBufferHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.IndexBufferHandle* __tmp0 = (global::MaxSDK.Graphics.IndexBufferHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1645,7 +1645,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.IIndexBufferHandle Create(global::Autodesk.Max.IIndexBufferHandle from)
                     {
                         global::MaxSDK.Graphics.IndexBufferHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.IndexBufferHandle* __tmp0 = (global::MaxSDK.Graphics.IndexBufferHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.IndexBufferHandle* __tmp0 = (global::MaxSDK.Graphics.IndexBufferHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1676,7 +1676,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ILockedRect Create()
                     {
                         global::MaxSDK.Graphics.LockedRect* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.LockedRect* __tmp0 = (global::MaxSDK.Graphics.LockedRect*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.LockedRect* __tmp0 = (global::MaxSDK.Graphics.LockedRect*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1707,7 +1707,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams Create()
                     {
                         global::MaxSDK.Graphics.MaterialRequiredStreams* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.MaterialRequiredStreams* __tmp0 = (global::MaxSDK.Graphics.MaterialRequiredStreams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.MaterialRequiredStreams* __tmp0 = (global::MaxSDK.Graphics.MaterialRequiredStreams*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1728,7 +1728,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams Create(global::Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams from)
                     {
                         global::MaxSDK.Graphics.MaterialRequiredStreams* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.MaterialRequiredStreams* __tmp0 = (global::MaxSDK.Graphics.MaterialRequiredStreams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.MaterialRequiredStreams* __tmp0 = (global::MaxSDK.Graphics.MaterialRequiredStreams*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1766,7 +1766,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle Create()
                     {
                         global::MaxSDK.Graphics.MemoryTargetHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.MemoryTargetHandle* __tmp0 = (global::MaxSDK.Graphics.MemoryTargetHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.MemoryTargetHandle* __tmp0 = (global::MaxSDK.Graphics.MemoryTargetHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1787,7 +1787,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle from)
                     {
                         global::MaxSDK.Graphics.MemoryTargetHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.MemoryTargetHandle* __tmp0 = (global::MaxSDK.Graphics.MemoryTargetHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.MemoryTargetHandle* __tmp0 = (global::MaxSDK.Graphics.MemoryTargetHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1825,7 +1825,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IPresentableTargetHandle Create()
                     {
                         global::MaxSDK.Graphics.PresentableTargetHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.PresentableTargetHandle* __tmp0 = (global::MaxSDK.Graphics.PresentableTargetHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.PresentableTargetHandle* __tmp0 = (global::MaxSDK.Graphics.PresentableTargetHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1856,7 +1856,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IQueryHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IQueryHandle from)
                     {
                         global::MaxSDK.Graphics.QueryHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.QueryHandle* __tmp0 = (global::MaxSDK.Graphics.QueryHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.QueryHandle* __tmp0 = (global::MaxSDK.Graphics.QueryHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1877,7 +1877,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IQueryHandle Create()
                     {
                         global::MaxSDK.Graphics.QueryHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.QueryHandle* __tmp0 = (global::MaxSDK.Graphics.QueryHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.QueryHandle* __tmp0 = (global::MaxSDK.Graphics.QueryHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1908,7 +1908,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IQuery_Data_SO_Statistics Create()
                     {
                         global::MaxSDK.Graphics.Query_Data_SO_Statistics* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.Query_Data_SO_Statistics* __tmp0 = (global::MaxSDK.Graphics.Query_Data_SO_Statistics*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                        global::MaxSDK.Graphics.Query_Data_SO_Statistics* __tmp0 = (global::MaxSDK.Graphics.Query_Data_SO_Statistics*)Module1.CRTOP_operator_new__dpv(16);
                         {
                             bool __noThrow = false;
                             try {
@@ -1939,7 +1939,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRasterizerState Create()
                     {
                         global::MaxSDK.Graphics.RasterizerState* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RasterizerState* __tmp0 = (global::MaxSDK.Graphics.RasterizerState*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RasterizerState* __tmp0 = (global::MaxSDK.Graphics.RasterizerState*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -1970,7 +1970,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRectangleSize Create()
                     {
                         global::MaxSDK.Graphics.RectangleSize* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RectangleSize* __tmp0 = (global::MaxSDK.Graphics.RectangleSize*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                        global::MaxSDK.Graphics.RectangleSize* __tmp0 = (global::MaxSDK.Graphics.RectangleSize*)Module1.CRTOP_operator_new__dpv(16);
                         {
                             bool __noThrow = false;
                             try {
@@ -2001,7 +2001,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle Create()
                     {
                         global::MaxSDK.Graphics.RenderItemHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2022,7 +2022,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle from)
                     {
                         global::MaxSDK.Graphics.RenderItemHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderItemHandle* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2053,7 +2053,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray Create()
                     {
                         global::MaxSDK.Graphics.RenderItemHandleArray* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderItemHandleArray* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandleArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderItemHandleArray* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandleArray*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2074,7 +2074,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray Create(global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray from)
                     {
                         global::MaxSDK.Graphics.RenderItemHandleArray* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderItemHandleArray* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandleArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderItemHandleArray* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandleArray*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2105,7 +2105,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator Create()
                     {
                         global::MaxSDK.Graphics.RenderItemHandleDecorator* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderItemHandleDecorator* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandleDecorator*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderItemHandleDecorator* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandleDecorator*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2126,7 +2126,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator Create(global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator from)
                     {
                         global::MaxSDK.Graphics.RenderItemHandleDecorator* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderItemHandleDecorator* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandleDecorator*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderItemHandleDecorator* __tmp0 = (global::MaxSDK.Graphics.RenderItemHandleDecorator*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2157,7 +2157,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle Create()
                     {
                         global::MaxSDK.Graphics.RenderNodeHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderNodeHandle* __tmp0 = (global::MaxSDK.Graphics.RenderNodeHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderNodeHandle* __tmp0 = (global::MaxSDK.Graphics.RenderNodeHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2178,7 +2178,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle from)
                     {
                         global::MaxSDK.Graphics.RenderNodeHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderNodeHandle* __tmp0 = (global::MaxSDK.Graphics.RenderNodeHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderNodeHandle* __tmp0 = (global::MaxSDK.Graphics.RenderNodeHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2209,7 +2209,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator Create(global::Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator rhs)
                     {
                         global::MaxSDK.Graphics.RenderNodeIterator* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderNodeIterator* __tmp0 = (global::MaxSDK.Graphics.RenderNodeIterator*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderNodeIterator* __tmp0 = (global::MaxSDK.Graphics.RenderNodeIterator*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2240,7 +2240,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderRegion Create(bool bScalingBeforeClipping, global::Autodesk.Max.IPoint2 scale, global::Autodesk.Max.IFBox2 rect, global::Autodesk.Max.IPoint2 offset)
                     {
                         global::MaxSDK.Graphics.RenderRegion* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderRegion* __tmp0 = (global::MaxSDK.Graphics.RenderRegion*)Module1.CRTOP_operator_new__dpv((ulong)36);
+                        global::MaxSDK.Graphics.RenderRegion* __tmp0 = (global::MaxSDK.Graphics.RenderRegion*)Module1.CRTOP_operator_new__dpv(36);
                         {
                             bool __noThrow = false;
                             try {
@@ -2271,7 +2271,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle Create()
                     {
                         global::MaxSDK.Graphics.RenderWorldHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderWorldHandle* __tmp0 = (global::MaxSDK.Graphics.RenderWorldHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderWorldHandle* __tmp0 = (global::MaxSDK.Graphics.RenderWorldHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2292,7 +2292,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle from)
                     {
                         global::MaxSDK.Graphics.RenderWorldHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.RenderWorldHandle* __tmp0 = (global::MaxSDK.Graphics.RenderWorldHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.RenderWorldHandle* __tmp0 = (global::MaxSDK.Graphics.RenderWorldHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2330,7 +2330,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ISimpleRenderGeometry Create()
                     {
                         global::MaxSDK.Graphics.SimpleRenderGeometry* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.SimpleRenderGeometry* __tmp0 = (global::MaxSDK.Graphics.SimpleRenderGeometry*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.SimpleRenderGeometry* __tmp0 = (global::MaxSDK.Graphics.SimpleRenderGeometry*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2361,7 +2361,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ISmartHandle Create(global::Autodesk.Max.MaxSDK.Graphics.ISmartHandle param0)
                     {
                         global::MaxSDK.Graphics.SmartHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.SmartHandle* __tmp0 = (global::MaxSDK.Graphics.SmartHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.SmartHandle* __tmp0 = (global::MaxSDK.Graphics.SmartHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2392,7 +2392,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle Create()
                     {
                         global::MaxSDK.Graphics.SolidColorMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.SolidColorMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.SolidColorMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.SolidColorMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.SolidColorMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2413,7 +2413,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle Create(global::Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle from)
                     {
                         global::MaxSDK.Graphics.SolidColorMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.SolidColorMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.SolidColorMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.SolidColorMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.SolidColorMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2444,7 +2444,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IStandardMaterialHandle Create()
                     {
                         global::MaxSDK.Graphics.StandardMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.StandardMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.StandardMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.StandardMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.StandardMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2465,7 +2465,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IStandardMaterialHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IStandardMaterialHandle from)
                     {
                         global::MaxSDK.Graphics.StandardMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.StandardMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.StandardMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.StandardMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.StandardMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2496,7 +2496,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITargetHandle Create()
                     {
                         global::MaxSDK.Graphics.TargetHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.TargetHandle* __tmp0 = (global::MaxSDK.Graphics.TargetHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.TargetHandle* __tmp0 = (global::MaxSDK.Graphics.TargetHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2517,7 +2517,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITargetHandle Create(global::Autodesk.Max.MaxSDK.Graphics.ITargetHandle from)
                     {
                         global::MaxSDK.Graphics.TargetHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.TargetHandle* __tmp0 = (global::MaxSDK.Graphics.TargetHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.TargetHandle* __tmp0 = (global::MaxSDK.Graphics.TargetHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2555,7 +2555,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITextureCoordStream Create()
                     {
                         global::MaxSDK.Graphics.TextureCoordStream* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.TextureCoordStream* __tmp0 = (global::MaxSDK.Graphics.TextureCoordStream*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.TextureCoordStream* __tmp0 = (global::MaxSDK.Graphics.TextureCoordStream*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2586,7 +2586,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle Create()
                     {
                         global::MaxSDK.Graphics.TextureHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.TextureHandle* __tmp0 = (global::MaxSDK.Graphics.TextureHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.TextureHandle* __tmp0 = (global::MaxSDK.Graphics.TextureHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2607,7 +2607,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle Create(global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle from)
                     {
                         global::MaxSDK.Graphics.TextureHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.TextureHandle* __tmp0 = (global::MaxSDK.Graphics.TextureHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.TextureHandle* __tmp0 = (global::MaxSDK.Graphics.TextureHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2652,7 +2652,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle Create()
                     {
                         global::MaxSDK.Graphics.TextureMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.TextureMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.TextureMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.TextureMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.TextureMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2673,7 +2673,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle Create(global::Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle from)
                     {
                         global::MaxSDK.Graphics.TextureMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.TextureMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.TextureMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.TextureMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.TextureMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2704,7 +2704,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext Create()
                     {
                         global::MaxSDK.Graphics.UpdateDisplayContext* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.UpdateDisplayContext* __tmp0 = (global::MaxSDK.Graphics.UpdateDisplayContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.UpdateDisplayContext* __tmp0 = (global::MaxSDK.Graphics.UpdateDisplayContext*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2735,7 +2735,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext Create()
                     {
                         global::MaxSDK.Graphics.UpdateNodeContext* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.UpdateNodeContext* __tmp0 = (global::MaxSDK.Graphics.UpdateNodeContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.UpdateNodeContext* __tmp0 = (global::MaxSDK.Graphics.UpdateNodeContext*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2766,7 +2766,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IUpdateViewContext Create()
                     {
                         global::MaxSDK.Graphics.UpdateViewContext* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.UpdateViewContext* __tmp0 = (global::MaxSDK.Graphics.UpdateViewContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.UpdateViewContext* __tmp0 = (global::MaxSDK.Graphics.UpdateViewContext*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2799,7 +2799,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.Graphics.Utilities.IMarkerRenderItem Create()
                         {
                             global::MaxSDK.Graphics.Utilities.MarkerRenderItem* __unmanagedReturnValue;
-                            global::MaxSDK.Graphics.Utilities.MarkerRenderItem* __tmp0 = (global::MaxSDK.Graphics.Utilities.MarkerRenderItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                            global::MaxSDK.Graphics.Utilities.MarkerRenderItem* __tmp0 = (global::MaxSDK.Graphics.Utilities.MarkerRenderItem*)Module1.CRTOP_operator_new__dpv(8);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -2833,7 +2833,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeRenderItem Create(global::Autodesk.Max.IMesh pMesh, bool fixedSize, bool copyMesh)
                         {
                             global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* __unmanagedReturnValue;
-                            global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* __tmp0 = (global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                            global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* __tmp0 = (global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem*)Module1.CRTOP_operator_new__dpv(8);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -2867,7 +2867,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineRenderItem Create()
                         {
                             global::MaxSDK.Graphics.Utilities.SplineRenderItem* __unmanagedReturnValue;
-                            global::MaxSDK.Graphics.Utilities.SplineRenderItem* __tmp0 = (global::MaxSDK.Graphics.Utilities.SplineRenderItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                            global::MaxSDK.Graphics.Utilities.SplineRenderItem* __tmp0 = (global::MaxSDK.Graphics.Utilities.SplineRenderItem*)Module1.CRTOP_operator_new__dpv(8);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -2899,7 +2899,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IVariable Create(string str)
                     {
                         global::MaxSDK.Graphics.Variable* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.Variable* __tmp0 = (global::MaxSDK.Graphics.Variable*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                        global::MaxSDK.Graphics.Variable* __tmp0 = (global::MaxSDK.Graphics.Variable*)Module1.CRTOP_operator_new__dpv(16);
                         {
                             bool __noThrow = false;
                             try {
@@ -2930,7 +2930,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle Create()
                     {
                         global::MaxSDK.Graphics.VertexBufferHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.VertexBufferHandle* __tmp0 = (global::MaxSDK.Graphics.VertexBufferHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.VertexBufferHandle* __tmp0 = (global::MaxSDK.Graphics.VertexBufferHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2951,7 +2951,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle from)
                     {
                         global::MaxSDK.Graphics.VertexBufferHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.VertexBufferHandle* __tmp0 = (global::MaxSDK.Graphics.VertexBufferHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.VertexBufferHandle* __tmp0 = (global::MaxSDK.Graphics.VertexBufferHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -2982,7 +2982,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IVertexColorMaterialHandle Create()
                     {
                         global::MaxSDK.Graphics.VertexColorMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.VertexColorMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.VertexColorMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.VertexColorMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.VertexColorMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3003,7 +3003,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IVertexColorMaterialHandle Create(global::Autodesk.Max.MaxSDK.Graphics.IVertexColorMaterialHandle from)
                     {
                         global::MaxSDK.Graphics.VertexColorMaterialHandle* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.VertexColorMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.VertexColorMaterialHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.VertexColorMaterialHandle* __tmp0 = (global::MaxSDK.Graphics.VertexColorMaterialHandle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3034,7 +3034,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.IViewParameter Create()
                     {
                         global::MaxSDK.Graphics.ViewParameter* __unmanagedReturnValue;
-                        global::MaxSDK.Graphics.ViewParameter* __tmp0 = (global::MaxSDK.Graphics.ViewParameter*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Graphics.ViewParameter* __tmp0 = (global::MaxSDK.Graphics.ViewParameter*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3063,7 +3063,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.MaxSDK.IHoldBegin Create(string message)
                 {
                     global::MaxSDK.HoldBegin* __unmanagedReturnValue;
-                    global::MaxSDK.HoldBegin* __tmp0 = (global::MaxSDK.HoldBegin*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                    global::MaxSDK.HoldBegin* __tmp0 = (global::MaxSDK.HoldBegin*)Module1.CRTOP_operator_new__dpv(16);
                     {
                         bool __noThrow = false;
                         try {
@@ -3093,7 +3093,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.IHairModifier.IShadingParameters Create()
                     {
                         global::MaxSDK.IHairModifier.ShadingParameters* __unmanagedReturnValue;
-                        global::MaxSDK.IHairModifier.ShadingParameters* __tmp0 = (global::MaxSDK.IHairModifier.ShadingParameters*)Module1.CRTOP_operator_new__dpv((ulong)48);
+                        global::MaxSDK.IHairModifier.ShadingParameters* __tmp0 = (global::MaxSDK.IHairModifier.ShadingParameters*)Module1.CRTOP_operator_new__dpv(48);
                         {
                             bool __noThrow = false;
                             try {
@@ -3152,7 +3152,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.IPhysicalCameraToneOperator.IParameters Create()
                     {
                         global::MaxSDK.IPhysicalCameraToneOperator.Parameters* __unmanagedReturnValue;
-                        global::MaxSDK.IPhysicalCameraToneOperator.Parameters* __tmp0 = (global::MaxSDK.IPhysicalCameraToneOperator.Parameters*)Module1.CRTOP_operator_new__dpv((ulong)48);
+                        global::MaxSDK.IPhysicalCameraToneOperator.Parameters* __tmp0 = (global::MaxSDK.IPhysicalCameraToneOperator.Parameters*)Module1.CRTOP_operator_new__dpv(48);
                         {
                             bool __noThrow = false;
                             try {
@@ -3181,7 +3181,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.MaxSDK.IIPhysicalCamera_BitmapApertureSampler Create(global::Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IIApertureBitmapAccess aperture_bitmap_access, float center_bias, bool bitmap_affects_exposure)
                 {
                     global::MaxSDK.IPhysicalCamera_BitmapApertureSampler* __unmanagedReturnValue;
-                    global::MaxSDK.IPhysicalCamera_BitmapApertureSampler* __tmp0 = (global::MaxSDK.IPhysicalCamera_BitmapApertureSampler*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::MaxSDK.IPhysicalCamera_BitmapApertureSampler* __tmp0 = (global::MaxSDK.IPhysicalCamera_BitmapApertureSampler*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -3211,7 +3211,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Create(float r, float g, float b)
                     {
                         global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.RGBValue* __unmanagedReturnValue;
-                        global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.RGBValue* __tmp0 = (global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.RGBValue*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                        global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.RGBValue* __tmp0 = (global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.RGBValue*)Module1.CRTOP_operator_new__dpv(12);
                         {
                             bool __noThrow = false;
                             try {
@@ -3256,7 +3256,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData Create()
                     {
                         global::MaxSDK.NotificationAPI.ParamBlockData* __unmanagedReturnValue;
-                        global::MaxSDK.NotificationAPI.ParamBlockData* __tmp0 = (global::MaxSDK.NotificationAPI.ParamBlockData*)Module1.CRTOP_operator_new__dpv((ulong)104);
+                        global::MaxSDK.NotificationAPI.ParamBlockData* __tmp0 = (global::MaxSDK.NotificationAPI.ParamBlockData*)Module1.CRTOP_operator_new__dpv(104);
                         {
                             bool __noThrow = false;
                             try {
@@ -3289,7 +3289,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex Create()
                         {
                             global::MaxSDK.NotificationAPI.ParamBlockData.ContainerTypeAndIndex* __unmanagedReturnValue;
-                            global::MaxSDK.NotificationAPI.ParamBlockData.ContainerTypeAndIndex* __tmp0 = (global::MaxSDK.NotificationAPI.ParamBlockData.ContainerTypeAndIndex*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                            global::MaxSDK.NotificationAPI.ParamBlockData.ContainerTypeAndIndex* __tmp0 = (global::MaxSDK.NotificationAPI.ParamBlockData.ContainerTypeAndIndex*)Module1.CRTOP_operator_new__dpv(8);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -3340,7 +3340,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.OSL.INodeProperties Create()
                     {
                         global::MaxSDK.OSL.NodeProperties* __unmanagedReturnValue;
-                        global::MaxSDK.OSL.NodeProperties* __tmp0 = (global::MaxSDK.OSL.NodeProperties*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.OSL.NodeProperties* __tmp0 = (global::MaxSDK.OSL.NodeProperties*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3371,7 +3371,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.ParticleFlow.ISlateModelWrapper Create()
                     {
                         global::MaxSDK.ParticleFlow.SlateModelWrapper* __unmanagedReturnValue;
-                        global::MaxSDK.ParticleFlow.SlateModelWrapper* __tmp0 = (global::MaxSDK.ParticleFlow.SlateModelWrapper*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.ParticleFlow.SlateModelWrapper* __tmp0 = (global::MaxSDK.ParticleFlow.SlateModelWrapper*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3392,7 +3392,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.ParticleFlow.ISlateModelWrapper Create(global::Autodesk.Max.MaxSDK.ParticleFlow.ISlateModelWrapper slateModelWrapper)
                     {
                         global::MaxSDK.ParticleFlow.SlateModelWrapper* __unmanagedReturnValue;
-                        global::MaxSDK.ParticleFlow.SlateModelWrapper* __tmp0 = (global::MaxSDK.ParticleFlow.SlateModelWrapper*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.ParticleFlow.SlateModelWrapper* __tmp0 = (global::MaxSDK.ParticleFlow.SlateModelWrapper*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3423,7 +3423,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.PerformanceTools.ITimer Create()
                     {
                         global::MaxSDK.PerformanceTools.Timer* __unmanagedReturnValue;
-                        global::MaxSDK.PerformanceTools.Timer* __tmp0 = (global::MaxSDK.PerformanceTools.Timer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.PerformanceTools.Timer* __tmp0 = (global::MaxSDK.PerformanceTools.Timer*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3454,7 +3454,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.PointCloud.IDoublePoint3 Create()
                     {
                         global::MaxSDK.PointCloud.DoublePoint3* __unmanagedReturnValue;
-                        global::MaxSDK.PointCloud.DoublePoint3* __tmp0 = (global::MaxSDK.PointCloud.DoublePoint3*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.PointCloud.DoublePoint3* __tmp0 = (global::MaxSDK.PointCloud.DoublePoint3*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3485,7 +3485,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.PointCloud.IPointCloudVertex Create()
                     {
                         global::MaxSDK.PointCloud.PointCloudVertex* __unmanagedReturnValue;
-                        global::MaxSDK.PointCloud.PointCloudVertex* __tmp0 = (global::MaxSDK.PointCloud.PointCloudVertex*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.PointCloud.PointCloudVertex* __tmp0 = (global::MaxSDK.PointCloud.PointCloudVertex*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3516,7 +3516,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.PointCloud.IUBytePoint4 Create()
                     {
                         global::MaxSDK.PointCloud.UBytePoint4* __unmanagedReturnValue;
-                        global::MaxSDK.PointCloud.UBytePoint4* __tmp0 = (global::MaxSDK.PointCloud.UBytePoint4*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.PointCloud.UBytePoint4* __tmp0 = (global::MaxSDK.PointCloud.UBytePoint4*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3564,7 +3564,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Populate.IIPopulateIdleArea Create()
                     {
                         global::MaxSDK.Populate.IPopulateIdleArea* __unmanagedReturnValue;
-                        global::MaxSDK.Populate.IPopulateIdleArea* __tmp0 = (global::MaxSDK.Populate.IPopulateIdleArea*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Populate.IPopulateIdleArea* __tmp0 = (global::MaxSDK.Populate.IPopulateIdleArea*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3595,7 +3595,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.RenderingAPI.IIRenderSession Create()
                     {
                         global::MaxSDK.RenderingAPI.IRenderSession* __unmanagedReturnValue;
-                        global::MaxSDK.RenderingAPI.IRenderSession* __tmp0 = (global::MaxSDK.RenderingAPI.IRenderSession*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.RenderingAPI.IRenderSession* __tmp0 = (global::MaxSDK.RenderingAPI.IRenderSession*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3628,7 +3628,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.INamedTimerGuard Create(string timer_name, global::Autodesk.Max.MaxSDK.RenderingAPI.IIRenderingProcess rendering_process, bool pause)
                         {
                             global::MaxSDK.RenderingAPI.IRenderingProcess.NamedTimerGuard* __unmanagedReturnValue;
-                            global::MaxSDK.RenderingAPI.IRenderingProcess.NamedTimerGuard* __tmp0 = (global::MaxSDK.RenderingAPI.IRenderingProcess.NamedTimerGuard*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                            global::MaxSDK.RenderingAPI.IRenderingProcess.NamedTimerGuard* __tmp0 = (global::MaxSDK.RenderingAPI.IRenderingProcess.NamedTimerGuard*)Module1.CRTOP_operator_new__dpv(8);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -3660,7 +3660,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings Create()
                     {
                         global::MaxSDK.RenderingAPI.MotionBlurSettings* __unmanagedReturnValue;
-                        global::MaxSDK.RenderingAPI.MotionBlurSettings* __tmp0 = (global::MaxSDK.RenderingAPI.MotionBlurSettings*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.RenderingAPI.MotionBlurSettings* __tmp0 = (global::MaxSDK.RenderingAPI.MotionBlurSettings*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3681,7 +3681,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings Create(int duration, int offset)
                     {
                         global::MaxSDK.RenderingAPI.MotionBlurSettings* __unmanagedReturnValue;
-                        global::MaxSDK.RenderingAPI.MotionBlurSettings* __tmp0 = (global::MaxSDK.RenderingAPI.MotionBlurSettings*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.RenderingAPI.MotionBlurSettings* __tmp0 = (global::MaxSDK.RenderingAPI.MotionBlurSettings*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3712,7 +3712,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.RenderingAPI.ITranslatorStatistics Create()
                     {
                         global::MaxSDK.RenderingAPI.TranslatorStatistics* __unmanagedReturnValue;
-                        global::MaxSDK.RenderingAPI.TranslatorStatistics* __tmp0 = (global::MaxSDK.RenderingAPI.TranslatorStatistics*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                        global::MaxSDK.RenderingAPI.TranslatorStatistics* __tmp0 = (global::MaxSDK.RenderingAPI.TranslatorStatistics*)Module1.CRTOP_operator_new__dpv(24);
                         {
                             bool __noThrow = false;
                             try {
@@ -3741,7 +3741,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.MaxSDK.ISingleWeakRefMaker Create(global::Autodesk.Max.IReferenceTarget refTarg)
                 {
                     global::MaxSDK.SingleWeakRefMaker* __unmanagedReturnValue;
-                    global::MaxSDK.SingleWeakRefMaker* __tmp0 = (global::MaxSDK.SingleWeakRefMaker*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::MaxSDK.SingleWeakRefMaker* __tmp0 = (global::MaxSDK.SingleWeakRefMaker*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -3766,7 +3766,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.MaxSDK.ISingleWeakRefMaker Create()
                 {
                     global::MaxSDK.SingleWeakRefMaker* __unmanagedReturnValue;
-                    global::MaxSDK.SingleWeakRefMaker* __tmp0 = (global::MaxSDK.SingleWeakRefMaker*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::MaxSDK.SingleWeakRefMaker* __tmp0 = (global::MaxSDK.SingleWeakRefMaker*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -3796,7 +3796,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.SkinEngine.ICBoneDataClass Create()
                     {
                         global::MaxSDK.SkinEngine.CBoneDataClass* __unmanagedReturnValue;
-                        global::MaxSDK.SkinEngine.CBoneDataClass* __tmp0 = (global::MaxSDK.SkinEngine.CBoneDataClass*)Module1.CRTOP_operator_new__dpv((ulong)164);
+                        global::MaxSDK.SkinEngine.CBoneDataClass* __tmp0 = (global::MaxSDK.SkinEngine.CBoneDataClass*)Module1.CRTOP_operator_new__dpv(164);
                         {
                             bool __noThrow = false;
                             try {
@@ -3827,7 +3827,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.SkinEngine.ICSkinEngine Create()
                     {
                         global::MaxSDK.SkinEngine.CSkinEngine* __unmanagedReturnValue;
-                        global::MaxSDK.SkinEngine.CSkinEngine* __tmp0 = (global::MaxSDK.SkinEngine.CSkinEngine*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.SkinEngine.CSkinEngine* __tmp0 = (global::MaxSDK.SkinEngine.CSkinEngine*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -3858,7 +3858,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass Create()
                     {
                         global::MaxSDK.SkinEngine.PointDataClass* __unmanagedReturnValue;
-                        global::MaxSDK.SkinEngine.PointDataClass* __tmp0 = (global::MaxSDK.SkinEngine.PointDataClass*)Module1.CRTOP_operator_new__dpv((ulong)128);
+                        global::MaxSDK.SkinEngine.PointDataClass* __tmp0 = (global::MaxSDK.SkinEngine.PointDataClass*)Module1.CRTOP_operator_new__dpv(128);
                         {
                             bool __noThrow = false;
                             try {
@@ -3907,7 +3907,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.ThreadingDebuggingTools.IWorkerThreadSet Create(uint threadID)
                     {
                         global::MaxSDK.ThreadingDebuggingTools.WorkerThreadSet* __unmanagedReturnValue;
-                        global::MaxSDK.ThreadingDebuggingTools.WorkerThreadSet* __tmp0 = (global::MaxSDK.ThreadingDebuggingTools.WorkerThreadSet*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.ThreadingDebuggingTools.WorkerThreadSet* __tmp0 = (global::MaxSDK.ThreadingDebuggingTools.WorkerThreadSet*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4034,7 +4034,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IChar Create(string param0)
                     {
                         global::MaxSDK.Util.Char* __unmanagedReturnValue;
-                        global::MaxSDK.Util.Char* __tmp0 = (global::MaxSDK.Util.Char*)Module1.CRTOP_operator_new__dpv((ulong)4);
+                        global::MaxSDK.Util.Char* __tmp0 = (global::MaxSDK.Util.Char*)Module1.CRTOP_operator_new__dpv(4);
                         {
                             bool __noThrow = false;
                             try {
@@ -4055,7 +4055,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IChar Create(uint code_page, string param1)
                     {
                         global::MaxSDK.Util.Char* __unmanagedReturnValue;
-                        global::MaxSDK.Util.Char* __tmp0 = (global::MaxSDK.Util.Char*)Module1.CRTOP_operator_new__dpv((ulong)4);
+                        global::MaxSDK.Util.Char* __tmp0 = (global::MaxSDK.Util.Char*)Module1.CRTOP_operator_new__dpv(4);
                         {
                             bool __noThrow = false;
                             try {
@@ -4144,7 +4144,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.Util.DebugHelpers.ITHREADNAME_INFO Create(string pcszThreadName, uint dwID)
                         {
                             global::MaxSDK.Util.DebugHelpers.THREADNAME_INFO* __unmanagedReturnValue;
-                            global::MaxSDK.Util.DebugHelpers.THREADNAME_INFO* __tmp0 = (global::MaxSDK.Util.DebugHelpers.THREADNAME_INFO*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                            global::MaxSDK.Util.DebugHelpers.THREADNAME_INFO* __tmp0 = (global::MaxSDK.Util.DebugHelpers.THREADNAME_INFO*)Module1.CRTOP_operator_new__dpv(24);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -4176,7 +4176,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IException Create(string message)
                     {
                         global::MaxSDK.Util.Exception* __unmanagedReturnValue;
-                        global::MaxSDK.Util.Exception* __tmp0 = (global::MaxSDK.Util.Exception*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.Exception* __tmp0 = (global::MaxSDK.Util.Exception*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4197,7 +4197,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IException Create(global::Autodesk.Max.MaxSDK.Util.IException param0)
                     {
                         global::MaxSDK.Util.Exception* __unmanagedReturnValue;
-                        global::MaxSDK.Util.Exception* __tmp0 = (global::MaxSDK.Util.Exception*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.Exception* __tmp0 = (global::MaxSDK.Util.Exception*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4228,7 +4228,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IFileMutexObject Create(string lpFileName, uint timeOut)
                     {
                         global::MaxSDK.Util.FileMutexObject* __unmanagedReturnValue;
-                        global::MaxSDK.Util.FileMutexObject* __tmp0 = (global::MaxSDK.Util.FileMutexObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.FileMutexObject* __tmp0 = (global::MaxSDK.Util.FileMutexObject*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4307,7 +4307,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IMaxStringCastCP Create()
                     {
                         global::MaxSDK.Util.MaxStringCastCP* __unmanagedReturnValue;
-                        global::MaxSDK.Util.MaxStringCastCP* __tmp0 = (global::MaxSDK.Util.MaxStringCastCP*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.MaxStringCastCP* __tmp0 = (global::MaxSDK.Util.MaxStringCastCP*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4328,7 +4328,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IMaxStringCastCP Create(global::Autodesk.Max.MaxSDK.Util.IMaxString string_, string w)
                     {
                         global::MaxSDK.Util.MaxStringCastCP* __unmanagedReturnValue;
-                        global::MaxSDK.Util.MaxStringCastCP* __tmp0 = (global::MaxSDK.Util.MaxStringCastCP*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.MaxStringCastCP* __tmp0 = (global::MaxSDK.Util.MaxStringCastCP*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4359,7 +4359,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IMaxStringCastUTF8 Create()
                     {
                         global::MaxSDK.Util.MaxStringCastUTF8* __unmanagedReturnValue;
-                        global::MaxSDK.Util.MaxStringCastUTF8* __tmp0 = (global::MaxSDK.Util.MaxStringCastUTF8*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.MaxStringCastUTF8* __tmp0 = (global::MaxSDK.Util.MaxStringCastUTF8*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4380,7 +4380,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IMaxStringCastUTF8 Create(global::Autodesk.Max.MaxSDK.Util.IMaxString string_, string w)
                     {
                         global::MaxSDK.Util.MaxStringCastUTF8* __unmanagedReturnValue;
-                        global::MaxSDK.Util.MaxStringCastUTF8* __tmp0 = (global::MaxSDK.Util.MaxStringCastUTF8*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.MaxStringCastUTF8* __tmp0 = (global::MaxSDK.Util.MaxStringCastUTF8*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4411,7 +4411,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.INullDereferenceException Create(string message)
                     {
                         global::MaxSDK.Util.NullDereferenceException* __unmanagedReturnValue;
-                        global::MaxSDK.Util.NullDereferenceException* __tmp0 = (global::MaxSDK.Util.NullDereferenceException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.NullDereferenceException* __tmp0 = (global::MaxSDK.Util.NullDereferenceException*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4442,7 +4442,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IOutOfRangeException Create(string message)
                     {
                         global::MaxSDK.Util.OutOfRangeException* __unmanagedReturnValue;
-                        global::MaxSDK.Util.OutOfRangeException* __tmp0 = (global::MaxSDK.Util.OutOfRangeException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.OutOfRangeException* __tmp0 = (global::MaxSDK.Util.OutOfRangeException*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4473,7 +4473,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IPath Create(string pathString)
                     {
                         global::MaxSDK.Util.Path* __unmanagedReturnValue;
-                        global::MaxSDK.Util.Path* __tmp0 = (global::MaxSDK.Util.Path*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.Path* __tmp0 = (global::MaxSDK.Util.Path*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4504,7 +4504,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IProcessData3dsMax Create()
                     {
                         global::MaxSDK.Util.ProcessData3dsMax* __unmanagedReturnValue;
-                        global::MaxSDK.Util.ProcessData3dsMax* __tmp0 = (global::MaxSDK.Util.ProcessData3dsMax*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                        global::MaxSDK.Util.ProcessData3dsMax* __tmp0 = (global::MaxSDK.Util.ProcessData3dsMax*)Module1.CRTOP_operator_new__dpv(16);
                         {
                             bool __noThrow = false;
                             try {
@@ -4535,7 +4535,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IRunTimeException Create(string message)
                     {
                         global::MaxSDK.Util.RunTimeException* __unmanagedReturnValue;
-                        global::MaxSDK.Util.RunTimeException* __tmp0 = (global::MaxSDK.Util.RunTimeException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.RunTimeException* __tmp0 = (global::MaxSDK.Util.RunTimeException*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4566,7 +4566,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IScopedTrace Create(string function_name)
                     {
                         global::MaxSDK.Util.ScopedTrace* __unmanagedReturnValue;
-                        global::MaxSDK.Util.ScopedTrace* __tmp0 = (global::MaxSDK.Util.ScopedTrace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.ScopedTrace* __tmp0 = (global::MaxSDK.Util.ScopedTrace*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4587,7 +4587,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.IScopedTrace Create(string function_name, string extra_message)
                     {
                         global::MaxSDK.Util.ScopedTrace* __unmanagedReturnValue;
-                        global::MaxSDK.Util.ScopedTrace* __tmp0 = (global::MaxSDK.Util.ScopedTrace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.ScopedTrace* __tmp0 = (global::MaxSDK.Util.ScopedTrace*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4618,7 +4618,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException Create(string message)
                     {
                         global::MaxSDK.Util.TabOutOfRangeException* __unmanagedReturnValue;
-                        global::MaxSDK.Util.TabOutOfRangeException* __tmp0 = (global::MaxSDK.Util.TabOutOfRangeException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::MaxSDK.Util.TabOutOfRangeException* __tmp0 = (global::MaxSDK.Util.TabOutOfRangeException*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4665,7 +4665,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.Util.TextFile.IReader Create()
                         {
                             global::MaxSDK.Util.TextFile.Reader* __unmanagedReturnValue;
-                            global::MaxSDK.Util.TextFile.Reader* __tmp0 = (global::MaxSDK.Util.TextFile.Reader*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                            global::MaxSDK.Util.TextFile.Reader* __tmp0 = (global::MaxSDK.Util.TextFile.Reader*)Module1.CRTOP_operator_new__dpv(8);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -4699,7 +4699,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.Util.TextFile.IReaderWriter Create()
                         {
                             global::MaxSDK.Util.TextFile.ReaderWriter* __unmanagedReturnValue;
-                            global::MaxSDK.Util.TextFile.ReaderWriter* __tmp0 = (global::MaxSDK.Util.TextFile.ReaderWriter*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                            global::MaxSDK.Util.TextFile.ReaderWriter* __tmp0 = (global::MaxSDK.Util.TextFile.ReaderWriter*)Module1.CRTOP_operator_new__dpv(8);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -4733,7 +4733,7 @@ namespace Autodesk.Max
                         public override unsafe global::Autodesk.Max.MaxSDK.Util.TextFile.IWriter Create()
                         {
                             global::MaxSDK.Util.TextFile.Writer* __unmanagedReturnValue;
-                            global::MaxSDK.Util.TextFile.Writer* __tmp0 = (global::MaxSDK.Util.TextFile.Writer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                            global::MaxSDK.Util.TextFile.Writer* __tmp0 = (global::MaxSDK.Util.TextFile.Writer*)Module1.CRTOP_operator_new__dpv(8);
                             {
                                 bool __noThrow = false;
                                 try {
@@ -4763,7 +4763,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.MaxSDK.IVertexNormal Create()
                 {
                     global::MaxSDK.VertexNormal* __unmanagedReturnValue;
-                    global::MaxSDK.VertexNormal* __tmp0 = (global::MaxSDK.VertexNormal*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::MaxSDK.VertexNormal* __tmp0 = (global::MaxSDK.VertexNormal*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4784,7 +4784,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.MaxSDK.IVertexNormal Create(global::Autodesk.Max.IPoint3 n, uint s)
                 {
                     global::MaxSDK.VertexNormal* __unmanagedReturnValue;
-                    global::MaxSDK.VertexNormal* __tmp0 = (global::MaxSDK.VertexNormal*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::MaxSDK.VertexNormal* __tmp0 = (global::MaxSDK.VertexNormal*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4805,7 +4805,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.MaxSDK.IVertexNormal Create(global::Autodesk.Max.MaxSDK.IVertexNormal copyVNormal)
                 {
                     global::MaxSDK.VertexNormal* __unmanagedReturnValue;
-                    global::MaxSDK.VertexNormal* __tmp0 = (global::MaxSDK.VertexNormal*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::MaxSDK.VertexNormal* __tmp0 = (global::MaxSDK.VertexNormal*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4833,7 +4833,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.MaxSDK.IWindowsMessageFilter Create()
                 {
                     global::MaxSDK.WindowsMessageFilter* __unmanagedReturnValue;
-                    global::MaxSDK.WindowsMessageFilter* __tmp0 = (global::MaxSDK.WindowsMessageFilter*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::MaxSDK.WindowsMessageFilter* __tmp0 = (global::MaxSDK.WindowsMessageFilter*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4859,7 +4859,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMenuEvent Create()
             {
                 global::MenuEvent* __unmanagedReturnValue;
-                global::MenuEvent* __tmp0 = (global::MenuEvent*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MenuEvent* __tmp0 = (global::MenuEvent*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4884,7 +4884,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMesh Create()
             {
                 global::Mesh* __unmanagedReturnValue;
-                global::Mesh* __tmp0 = (global::Mesh*)Module1.CRTOP_operator_new__dpv((ulong)680);
+                global::Mesh* __tmp0 = (global::Mesh*)Module1.CRTOP_operator_new__dpv(680);
                 {
                     bool __noThrow = false;
                     try {
@@ -4905,7 +4905,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMesh Create(global::Autodesk.Max.IMesh fromMesh)
             {
                 global::Mesh* __unmanagedReturnValue;
-                global::Mesh* __tmp0 = (global::Mesh*)Module1.CRTOP_operator_new__dpv((ulong)680);
+                global::Mesh* __tmp0 = (global::Mesh*)Module1.CRTOP_operator_new__dpv(680);
                 {
                     bool __noThrow = false;
                     try {
@@ -4930,7 +4930,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshAccess Create(global::Autodesk.Max.IMesh somemesh)
             {
                 global::MeshAccess* __unmanagedReturnValue;
-                global::MeshAccess* __tmp0 = (global::MeshAccess*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::MeshAccess* __tmp0 = (global::MeshAccess*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4951,7 +4951,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshAccess Create(global::Autodesk.Max.IMNMesh somemesh)
             {
                 global::MeshAccess* __unmanagedReturnValue;
-                global::MeshAccess* __tmp0 = (global::MeshAccess*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::MeshAccess* __tmp0 = (global::MeshAccess*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4976,7 +4976,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshCapInfo Create()
             {
                 global::MeshCapInfo* __unmanagedReturnValue;
-                global::MeshCapInfo* __tmp0 = (global::MeshCapInfo*)Module1.CRTOP_operator_new__dpv((ulong)80);
+                global::MeshCapInfo* __tmp0 = (global::MeshCapInfo*)Module1.CRTOP_operator_new__dpv(80);
                 {
                     bool __noThrow = false;
                     try {
@@ -5001,7 +5001,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshCapPoly Create()
             {
                 global::MeshCapPoly* __unmanagedReturnValue;
-                global::MeshCapPoly* __tmp0 = (global::MeshCapPoly*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::MeshCapPoly* __tmp0 = (global::MeshCapPoly*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5026,7 +5026,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshCapVert Create(int t, int p, int i, int nv)
             {
                 global::MeshCapVert* __unmanagedReturnValue;
-                global::MeshCapVert* __tmp0 = (global::MeshCapVert*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::MeshCapVert* __tmp0 = (global::MeshCapVert*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5051,7 +5051,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshCapper Create(global::Autodesk.Max.IPolyShape shape)
             {
                 global::MeshCapper* __unmanagedReturnValue;
-                global::MeshCapper* __tmp0 = (global::MeshCapper*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::MeshCapper* __tmp0 = (global::MeshCapper*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5076,7 +5076,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshChamferData Create()
             {
                 global::MeshChamferData* __unmanagedReturnValue;
-                global::MeshChamferData* __tmp0 = (global::MeshChamferData*)Module1.CRTOP_operator_new__dpv((ulong)72);
+                global::MeshChamferData* __tmp0 = (global::MeshChamferData*)Module1.CRTOP_operator_new__dpv(72);
                 {
                     bool __noThrow = false;
                     try {
@@ -5097,7 +5097,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshChamferData Create(global::Autodesk.Max.IMesh m)
             {
                 global::MeshChamferData* __unmanagedReturnValue;
-                global::MeshChamferData* __tmp0 = (global::MeshChamferData*)Module1.CRTOP_operator_new__dpv((ulong)72);
+                global::MeshChamferData* __tmp0 = (global::MeshChamferData*)Module1.CRTOP_operator_new__dpv(72);
                 {
                     bool __noThrow = false;
                     try {
@@ -5122,7 +5122,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshData Create()
             {
                 global::MeshData* __unmanagedReturnValue;
-                global::MeshData* __tmp0 = (global::MeshData*)Module1.CRTOP_operator_new__dpv((ulong)256);
+                global::MeshData* __tmp0 = (global::MeshData*)Module1.CRTOP_operator_new__dpv(256);
                 {
                     bool __noThrow = false;
                     try {
@@ -5147,7 +5147,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshDelta Create()
             {
                 global::MeshDelta* __unmanagedReturnValue;
-                global::MeshDelta* __tmp0 = (global::MeshDelta*)Module1.CRTOP_operator_new__dpv((ulong)456);
+                global::MeshDelta* __tmp0 = (global::MeshDelta*)Module1.CRTOP_operator_new__dpv(456);
                 {
                     bool __noThrow = false;
                     try {
@@ -5168,7 +5168,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshDelta Create(global::Autodesk.Max.IMesh m)
             {
                 global::MeshDelta* __unmanagedReturnValue;
-                global::MeshDelta* __tmp0 = (global::MeshDelta*)Module1.CRTOP_operator_new__dpv((ulong)456);
+                global::MeshDelta* __tmp0 = (global::MeshDelta*)Module1.CRTOP_operator_new__dpv(456);
                 {
                     bool __noThrow = false;
                     try {
@@ -5193,7 +5193,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshFaceData Create()
             {
                 global::MeshFaceData* __unmanagedReturnValue;
-                global::MeshFaceData* __tmp0 = (global::MeshFaceData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MeshFaceData* __tmp0 = (global::MeshFaceData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5218,7 +5218,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshMap Create()
             {
                 global::MeshMap* __unmanagedReturnValue;
-                global::MeshMap* __tmp0 = (global::MeshMap*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MeshMap* __tmp0 = (global::MeshMap*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5243,7 +5243,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshNamedSelClip Create(ref string n)
             {
                 global::MeshNamedSelClip* __unmanagedReturnValue;
-                global::MeshNamedSelClip* __tmp0 = (global::MeshNamedSelClip*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MeshNamedSelClip* __tmp0 = (global::MeshNamedSelClip*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5268,7 +5268,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshNormalFace Create()
             {
                 global::MeshNormalFace* __unmanagedReturnValue;
-                global::MeshNormalFace* __tmp0 = (global::MeshNormalFace*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MeshNormalFace* __tmp0 = (global::MeshNormalFace*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5293,7 +5293,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshNormalSpec Create()
             {
                 global::MeshNormalSpec* __unmanagedReturnValue;
-                global::MeshNormalSpec* __tmp0 = (global::MeshNormalSpec*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MeshNormalSpec* __tmp0 = (global::MeshNormalSpec*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5318,7 +5318,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshSelectionConverter Create()
             {
                 global::MeshSelectionConverter* __unmanagedReturnValue;
-                global::MeshSelectionConverter* __tmp0 = (global::MeshSelectionConverter*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MeshSelectionConverter* __tmp0 = (global::MeshSelectionConverter*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5343,7 +5343,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshSubHitRec Create(uint dist, int index)
             {
                 global::MeshSubHitRec* __unmanagedReturnValue;
-                global::MeshSubHitRec* __tmp0 = (global::MeshSubHitRec*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                global::MeshSubHitRec* __tmp0 = (global::MeshSubHitRec*)Module1.CRTOP_operator_new__dpv(12);
                 {
                     bool __noThrow = false;
                     try {
@@ -5364,7 +5364,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshSubHitRec Create(uint dist, int index, global::Autodesk.Max.IMeshSubHitRec next)
             {
                 global::MeshSubHitRec* __unmanagedReturnValue;
-                global::MeshSubHitRec* __tmp0 = (global::MeshSubHitRec*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                global::MeshSubHitRec* __tmp0 = (global::MeshSubHitRec*)Module1.CRTOP_operator_new__dpv(12);
                 {
                     bool __noThrow = false;
                     try {
@@ -5389,7 +5389,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshTempData Create()
             {
                 global::MeshTempData* __unmanagedReturnValue;
-                global::MeshTempData* __tmp0 = (global::MeshTempData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MeshTempData* __tmp0 = (global::MeshTempData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5410,7 +5410,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMeshTempData Create(global::Autodesk.Max.IMesh m)
             {
                 global::MeshTempData* __unmanagedReturnValue;
-                global::MeshTempData* __tmp0 = (global::MeshTempData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MeshTempData* __tmp0 = (global::MeshTempData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5435,7 +5435,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IModContext Create()
             {
                 global::ModContext* __unmanagedReturnValue;
-                global::ModContext* __tmp0 = (global::ModContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ModContext* __tmp0 = (global::ModContext*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5456,7 +5456,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IModContext Create(global::Autodesk.Max.IModContext mc)
             {
                 global::ModContext* __unmanagedReturnValue;
-                global::ModContext* __tmp0 = (global::ModContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ModContext* __tmp0 = (global::ModContext*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5477,7 +5477,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IModContext Create(global::Autodesk.Max.IMatrix3 tm, global::Autodesk.Max.IBox3 box, global::Autodesk.Max.ILocalModData localData)
             {
                 global::ModContext* __unmanagedReturnValue;
-                global::ModContext* __tmp0 = (global::ModContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ModContext* __tmp0 = (global::ModContext*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5502,7 +5502,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IModContextList Create()
             {
                 global::ModContextList* __unmanagedReturnValue;
-                global::ModContextList* __tmp0 = (global::ModContextList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ModContextList* __tmp0 = (global::ModContextList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5527,7 +5527,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMotionTrackerClass Create(string name)
             {
                 global::MotionTrackerClass* __unmanagedReturnValue;
-                global::MotionTrackerClass* __tmp0 = (global::MotionTrackerClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MotionTrackerClass* __tmp0 = (global::MotionTrackerClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5552,7 +5552,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMouseCallBack Create()
             {
                 global::MouseCallBack* __unmanagedReturnValue;
-                global::MouseCallBack* __tmp0 = (global::MouseCallBack*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MouseCallBack* __tmp0 = (global::MouseCallBack*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5577,7 +5577,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMouseManager Create()
             {
                 global::MouseManager* __unmanagedReturnValue;
-                global::MouseManager* __tmp0 = (global::MouseManager*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MouseManager* __tmp0 = (global::MouseManager*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {

@@ -36,13 +36,13 @@ namespace Autodesk.Max
                     /// The wrapper is given the native pointer as it is, so the two stay tied
                     /// together for the wrapper's lifetime.
                     /// </summary>
-                    public override unsafe Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy Create() { return (Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy)Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnknownDestructorPolicy.__Create(global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy.__Create()); }
+                    public override unsafe Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy Create() { return Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnknownDestructorPolicy.__Create(global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy.__Create()); }
                     /// <summary>
                     /// Casts the raw handle straight to a native pointer without checking its type.
                     /// The caller must pass an address that really points to this native type,
                     /// because a wrong or freed handle is only noticed when the wrapper is used.
                     /// </summary>
-                    public override unsafe Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy Marshal(System.IntPtr handle) { return (Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy)Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnknownDestructorPolicy.__Create((global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy*)handle); }
+                    public override unsafe Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy Marshal(System.IntPtr handle) { return Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnknownDestructorPolicy.__Create((global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy*)handle); }
                 }
                 #endregion
                 #region Class Scope CustomFileStreamAPI::CustomFileStreamHeader
@@ -53,7 +53,7 @@ namespace Autodesk.Max
                     /// handle the native side already owns. The unchecked pointer cast applies just
                     /// as it does for the policy type.
                     /// </summary>
-                    public override unsafe Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader Marshal(System.IntPtr handle) { return (Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader)Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.CustomFileStreamHeader.__Create((global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader*)handle); }
+                    public override unsafe Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader Marshal(System.IntPtr handle) { return Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.CustomFileStreamHeader.__Create((global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader*)handle); }
                 }
                 #endregion
             }
@@ -82,7 +82,7 @@ namespace Autodesk.Max
                 #region Class Scope CUI::IMouseConfigManager
                 public class __GlobalIMouseConfigManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager
                 {
-                    public override unsafe Autodesk.Max.MaxSDK.CUI.IIMouseConfigManager Marshal(System.IntPtr handle) { return (Autodesk.Max.MaxSDK.CUI.IIMouseConfigManager)Autodesk.Max.MaxSDK.CUI.Wrappers.IMouseConfigManager.__Create((global::MaxSDK.CUI.IMouseConfigManager*)handle); }
+                    public override unsafe Autodesk.Max.MaxSDK.CUI.IIMouseConfigManager Marshal(System.IntPtr handle) { return Autodesk.Max.MaxSDK.CUI.Wrappers.IMouseConfigManager.__Create((global::MaxSDK.CUI.IMouseConfigManager*)handle); }
                 }
                 #endregion
             }
@@ -122,7 +122,7 @@ namespace Autodesk.Max
                     /// not give back the same object. A null native result comes back as null.
                     /// </summary>
                     public override unsafe Autodesk.Max.MaxSDK.GeomBind.IIContext Create { get { var __result0 = global::Module1.bkbv(); return __result0 != null ? new Autodesk.Max.MaxSDK.GeomBind.Wrappers.IContext(__result0) : null; } }
-                    public override unsafe Autodesk.Max.MaxSDK.GeomBind.IIContext Marshal(System.IntPtr handle) { return (Autodesk.Max.MaxSDK.GeomBind.IIContext)Autodesk.Max.MaxSDK.GeomBind.Wrappers.IContext.__Create((global::MaxSDK.GeomBind.IContext*)handle); }
+                    public override unsafe Autodesk.Max.MaxSDK.GeomBind.IIContext Marshal(System.IntPtr handle) { return Autodesk.Max.MaxSDK.GeomBind.Wrappers.IContext.__Create((global::MaxSDK.GeomBind.IContext*)handle); }
                 }
                 #endregion
                 #region Class Scope GeomBind::IMesh
@@ -133,7 +133,7 @@ namespace Autodesk.Max
                     /// mesh, so reading it just to inspect it still creates one.
                     /// </summary>
                     public override unsafe Autodesk.Max.MaxSDK.GeomBind.IIMesh Create { get { var __result0 = global::Module1.bkbt(); return __result0 != null ? new Autodesk.Max.MaxSDK.GeomBind.Wrappers.IMesh(__result0) : null; } }
-                    public override unsafe Autodesk.Max.MaxSDK.GeomBind.IIMesh Marshal(System.IntPtr handle) { return (Autodesk.Max.MaxSDK.GeomBind.IIMesh)Autodesk.Max.MaxSDK.GeomBind.Wrappers.IMesh.__Create((global::MaxSDK.GeomBind.IMesh*)handle); }
+                    public override unsafe Autodesk.Max.MaxSDK.GeomBind.IIMesh Marshal(System.IntPtr handle) { return Autodesk.Max.MaxSDK.GeomBind.Wrappers.IMesh.__Create((global::MaxSDK.GeomBind.IMesh*)handle); }
                 }
                 #endregion
                 #region Class Scope GeomBind::IProgress
@@ -145,7 +145,7 @@ namespace Autodesk.Max
                     /// Progress objects can only be wrapped from handles supplied by the native
                     /// side, because this helper offers no Create.
                     /// </summary>
-                    public override unsafe Autodesk.Max.MaxSDK.GeomBind.IIProgress Marshal(System.IntPtr handle) { return (Autodesk.Max.MaxSDK.GeomBind.IIProgress)Autodesk.Max.MaxSDK.GeomBind.Wrappers.IProgress.__Create((global::MaxSDK.GeomBind.IProgress*)handle); }
+                    public override unsafe Autodesk.Max.MaxSDK.GeomBind.IIProgress Marshal(System.IntPtr handle) { return Autodesk.Max.MaxSDK.GeomBind.Wrappers.IProgress.__Create((global::MaxSDK.GeomBind.IProgress*)handle); }
                 }
                 #endregion
                 #region Class Scope GeomBind::ISparseVertexWeights
@@ -156,7 +156,7 @@ namespace Autodesk.Max
                     /// same way as the other caches.
                     /// </summary>
                     public static IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence instanceInfluence;
-                    public override unsafe Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights Marshal(System.IntPtr handle) { return (Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights)Autodesk.Max.MaxSDK.GeomBind.Wrappers.ISparseVertexWeights.__Create((global::MaxSDK.GeomBind.ISparseVertexWeights*)handle); }
+                    public override unsafe Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights Marshal(System.IntPtr handle) { return Autodesk.Max.MaxSDK.GeomBind.Wrappers.ISparseVertexWeights.__Create((global::MaxSDK.GeomBind.ISparseVertexWeights*)handle); }
                     public override IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence Influence { get { return instanceInfluence == null ? instanceInfluence = new __GlobalInfluence() : instanceInfluence; } }
                     #region Class Scope GeomBind::ISparseVertexWeights::Influence
                     public partial class __GlobalInfluence : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence
@@ -166,7 +166,7 @@ namespace Autodesk.Max
                         /// handle has to point at a native Influence, and no check is made that it
                         /// does.
                         /// </summary>
-                        public override unsafe Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence Marshal(System.IntPtr handle) { return (Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence)Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers.Influence.__Create((global::MaxSDK.GeomBind.ISparseVertexWeights.Influence*)handle); }
+                        public override unsafe Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence Marshal(System.IntPtr handle) { return Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers.Influence.__Create((global::MaxSDK.GeomBind.ISparseVertexWeights.Influence*)handle); }
                     }
                     #endregion
                 }
@@ -179,7 +179,7 @@ namespace Autodesk.Max
                     /// hierarchy, and a null native result becomes null.
                     /// </summary>
                     public override unsafe Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy Create { get { var __result0 = global::Module1.bkbr(); return __result0 != null ? new Autodesk.Max.MaxSDK.GeomBind.Wrappers.ITransformHierarchy(__result0) : null; } }
-                    public override unsafe Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy Marshal(System.IntPtr handle) { return (Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy)Autodesk.Max.MaxSDK.GeomBind.Wrappers.ITransformHierarchy.__Create((global::MaxSDK.GeomBind.ITransformHierarchy*)handle); }
+                    public override unsafe Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy Marshal(System.IntPtr handle) { return Autodesk.Max.MaxSDK.GeomBind.Wrappers.ITransformHierarchy.__Create((global::MaxSDK.GeomBind.ITransformHierarchy*)handle); }
                 }
                 #endregion
             }
@@ -313,12 +313,12 @@ namespace Autodesk.Max
                 /// native side would wrap around to a very large stride instead of raising an
                 /// error.
                 /// </summary>
-                public override uint GetVertexStride(Autodesk.Max.MaxSDK.Graphics.VertexFieldType type) { return (uint)global::Module1.bkbn(type); }
+                public override uint GetVertexStride(Autodesk.Max.MaxSDK.Graphics.VertexFieldType type) { return global::Module1.bkbn(type); }
                 /// <summary>
                 /// Has the same unchecked cast to uint as GetVertexStride, applied here to index
                 /// sizes.
                 /// </summary>
-                public override uint GetIndexStride(Autodesk.Max.MaxSDK.Graphics.IndexType type) { return (uint)global::Module1.bkbm(type); }
+                public override uint GetIndexStride(Autodesk.Max.MaxSDK.Graphics.IndexType type) { return global::Module1.bkbm(type); }
                 #region Class Scope Graphics::IDisplayManager
                 /// <summary>
                 /// The native display manager is fetched again and wrapped anew on every read, and
@@ -352,11 +352,11 @@ namespace Autodesk.Max
                 /// Only the value's type changes here, through an unchecked cast. Any reordering of
                 /// the colour channels is done by the native routine.
                 /// </summary>
-                public override uint GetDeviceCompatibleARGBColor(System.UInt32 color) { return (System.UInt32)global::Module1.bkbi(color); }
+                public override uint GetDeviceCompatibleARGBColor(System.UInt32 color) { return global::Module1.bkbi(color); }
                 /// <summary>
                 /// The pixel size from the native side is cast to uint without checking its range.
                 /// </summary>
-                public override uint GetTargetFormatPixelSize(Autodesk.Max.MaxSDK.Graphics.TargetFormat format) { return (uint)global::Module1.bkbh(format); }
+                public override uint GetTargetFormatPixelSize(Autodesk.Max.MaxSDK.Graphics.TargetFormat format) { return global::Module1.bkbh(format); }
 
 
                 /// <summary>

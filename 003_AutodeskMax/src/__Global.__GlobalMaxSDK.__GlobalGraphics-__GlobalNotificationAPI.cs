@@ -127,7 +127,7 @@ namespace Autodesk.Max
                     {
                         get
                         {
-                            return ((System.UInt32) global::NativeMethods.VariableNetStringCount());
+                            return (global::NativeMethods.VariableNetStringCount());
                         }
                     }
                     
@@ -264,7 +264,7 @@ namespace Autodesk.Max
                                     // The source is converted to its native pointer only after the
                                     // allocation succeeds, so a failed conversion still reaches
                                     // the catch and frees the allocation.
-                                    global::MaxSDK.Graphics.MaterialRequiredStreamElement* _from = (global::MaxSDK.Graphics.MaterialRequiredStreamElement*)Autodesk.Max.MaxSDK.Graphics.Wrappers.MaterialRequiredStreamElement.__ConvertToUnmanaged(from);
+                                    global::MaxSDK.Graphics.MaterialRequiredStreamElement* _from = Autodesk.Max.MaxSDK.Graphics.Wrappers.MaterialRequiredStreamElement.__ConvertToUnmanaged(from);
                                     __retVal = global::NativeMethods.ConstructMaterialRequiredStreamElement(_materialRequiredStreamElement_inst, _from);
                                 }
                             }
@@ -341,7 +341,7 @@ namespace Autodesk.Max
                                 {
                                     // The conversion sits inside the try, so if it throws, the
                                     // 36-byte block is freed before the exception propagates.
-                                    global::MaxSDK.Graphics.RenderRegion* _from = (global::MaxSDK.Graphics.RenderRegion*)Autodesk.Max.MaxSDK.Graphics.Wrappers.RenderRegion.__ConvertToUnmanaged(from);
+                                    global::MaxSDK.Graphics.RenderRegion* _from = Autodesk.Max.MaxSDK.Graphics.Wrappers.RenderRegion.__ConvertToUnmanaged(from);
                                     __retVal = global::NativeMethods.ConstructRenderRegion(_renderRegion_inst, _from);
                                 }
                             }

@@ -152,7 +152,7 @@ namespace Autodesk.Max
 								// elements, from the source into the new memory; both size
 								// arguments must match the allocation size above or the copy
 								// overruns or truncates.
-								global::Module1.bams((void*) memory, 64UL, (void*) fromUnmanaged, 64UL);
+								global::Module1.bams(memory, 64UL, fromUnmanaged, 64UL);
 								instance = memory;
 							}
 							constructed = true;
@@ -162,7 +162,7 @@ namespace Autodesk.Max
 							// Runs only when the try block was left by an exception before the
 							// flag was set, so the raw 64-byte block is released instead of
 							// leaking; on normal exit ownership passes to the wrapper below.
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						// Passing true gives the wrapper ownership of the native block, so
 						// releasing the wrapper frees the memory allocated above.
@@ -257,7 +257,7 @@ namespace Autodesk.Max
 						{
 							// If construction throws, the block is released through the native
 							// unwind routine so no half-built description leaks.
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.MeshElementDescription(instance, true);
 						return __result0;
@@ -281,7 +281,7 @@ namespace Autodesk.Max
 						}
 						finally
 						{
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.MeshElementDescription(instance, true);
 						return __result0;
@@ -304,7 +304,7 @@ namespace Autodesk.Max
 						}
 						finally
 						{
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.MeshElementDescription(instance, true);
 						return __result0;
@@ -566,7 +566,7 @@ namespace Autodesk.Max
 					#region Marshal
 					public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle Marshal(IntPtr handle)
 					{
-						return (global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle)new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.TextureHandle((global::MaxSDK.Graphics.TextureHandle*)handle.ToPointer(), false);
+						return new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.TextureHandle((global::MaxSDK.Graphics.TextureHandle*)handle.ToPointer(), false);
 					}
 					#endregion
 					
@@ -680,7 +680,7 @@ namespace Autodesk.Max
 						{
 							// Frees the raw block only when construction did not complete, keeping
 							// the owned wrapper below the sole owner on success.
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.Variable(instance, true);
 						return __result0;
@@ -692,7 +692,7 @@ namespace Autodesk.Max
 					{
 						// A null reference object is passed on as a null native pointer instead of
 						// being converted, so construction with no object is allowed.
-						var refObject = (object) pRefObject != null ? Autodesk.Max.MaxSDK.Graphics.Wrappers.IRefObject.__ConvertToUnmanaged((IIRefObject)pRefObject) : (global::MaxSDK.Graphics.IRefObject*) null;
+						var refObject = pRefObject != null ? Autodesk.Max.MaxSDK.Graphics.Wrappers.IRefObject.__ConvertToUnmanaged((IIRefObject)pRefObject) : (global::MaxSDK.Graphics.IRefObject*) null;
 						// The reference object is converted before allocating, so a failure in
 						// conversion cannot leave an allocated block without an owner.
 						var memory = (global::MaxSDK.Graphics.Variable*) global::Module1.bjlo(16UL);
@@ -705,7 +705,7 @@ namespace Autodesk.Max
 						}
 						finally
 						{
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.Variable(instance, true);
 						return __result0;
@@ -730,7 +730,7 @@ namespace Autodesk.Max
 						}
 						finally
 						{
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.Variable(instance, true);
 						return __result0;
@@ -754,7 +754,7 @@ namespace Autodesk.Max
 						}
 						finally
 						{
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.Variable(instance, true);
 						return __result0;
@@ -778,7 +778,7 @@ namespace Autodesk.Max
 						}
 						finally
 						{
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.Variable(instance, true);
 						return __result0;
@@ -798,7 +798,7 @@ namespace Autodesk.Max
 						}
 						finally
 						{
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.Variable(instance, true);
 						return __result0;
@@ -818,7 +818,7 @@ namespace Autodesk.Max
 						}
 						finally
 						{
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.Variable(instance, true);
 						return __result0;
@@ -838,7 +838,7 @@ namespace Autodesk.Max
 						}
 						finally
 						{
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.Variable(instance, true);
 						return __result0;
@@ -862,7 +862,7 @@ namespace Autodesk.Max
 						}
 						finally
 						{
-							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, (void*) memory);
+							if (!constructed) global::Module1.___CxxCallUnwindDelDtor(&global::Module1.biuj, memory);
 						}
 						var __result0 = new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.Variable(instance, true);
 						return __result0;

@@ -228,7 +228,7 @@ namespace Autodesk.Max
                                     // Releases only the raw block, because construction did not
                                     // finish and there is no object to destroy. The wrapper is
                                     // never created, so nothing else will free this memory.
-                                    global::Module1.NativeDelete((void*)memory);
+                                    global::Module1.NativeDelete(memory);
                                 }
                                 // Rethrows the original exception so the caller sees the
                                 // constructor's failure and not a null key.
@@ -334,7 +334,7 @@ namespace Autodesk.Max
                                     // a source key throws. This follows the same allocate,
                                     // construct, or free on failure order as the other Create
                                     // methods.
-                                    global::Module1.NativeDelete((void*)memory);
+                                    global::Module1.NativeDelete(memory);
                                 }
                                 throw;
                             }
@@ -361,7 +361,7 @@ namespace Autodesk.Max
                             {
                                 if (memory != null)
                                 {
-                                    global::Module1.NativeDelete((void*)memory);
+                                    global::Module1.NativeDelete(memory);
                                 }
                                 throw;
                             }
@@ -442,7 +442,7 @@ namespace Autodesk.Max
                                 {
                                     // Construction failed, so only the raw allocation is released
                                     // and the exception continues upward.
-                                    global::Module1.NativeDelete((void*)memory);
+                                    global::Module1.NativeDelete(memory);
                                 }
                                 throw;
                             }
@@ -467,7 +467,7 @@ namespace Autodesk.Max
                             {
                                 if (memory != null)
                                 {
-                                    global::Module1.NativeDelete((void*)memory);
+                                    global::Module1.NativeDelete(memory);
                                 }
                                 throw;
                             }

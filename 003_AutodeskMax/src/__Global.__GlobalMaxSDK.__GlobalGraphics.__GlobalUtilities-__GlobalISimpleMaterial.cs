@@ -51,7 +51,7 @@ namespace Autodesk.Max
                     {
                         // Asks Module1.bjlo for 4 bytes of storage. The result goes to alwj only
                         // if it is nonzero; a zero result is passed on to the wrapper unchanged.
-                        System.IntPtr intPtr = new System.IntPtr(global::Module1.bjlo((ulong)4));
+                        System.IntPtr intPtr = new System.IntPtr(global::Module1.bjlo(4));
                         // This flag is set only once alwj has returned. It tells the finally block
                         // whether the storage still has to be released.
                         bool flag = false;

@@ -521,7 +521,7 @@ namespace Autodesk.Max
             {
               // This size must stay equal to the size passed to delete below; changing one without
               // the other breaks the sized free.
-              global::MaxSDK.RenderingAPI.MotionTransforms* __MotionTransforms_0 = (global::MaxSDK.RenderingAPI.MotionTransforms*)global::Module1.@new((ulong)112);
+              global::MaxSDK.RenderingAPI.MotionTransforms* __MotionTransforms_0 = (global::MaxSDK.RenderingAPI.MotionTransforms*)global::Module1.@new(112);
               global::MaxSDK.RenderingAPI.MotionTransforms* __result;
               bool __valid0 = false;
               try

@@ -7,7 +7,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMouseToolClass Create(string name)
             {
                 global::MouseToolClass* __unmanagedReturnValue;
-                global::MouseToolClass* __tmp0 = (global::MouseToolClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MouseToolClass* __tmp0 = (global::MouseToolClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -32,7 +32,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMoveCtrlApparatus Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
                 global::MoveCtrlApparatus* __unmanagedReturnValue;
-                global::MoveCtrlApparatus* __tmp0 = (global::MoveCtrlApparatus*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MoveCtrlApparatus* __tmp0 = (global::MoveCtrlApparatus*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -57,7 +57,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMoveCtrlApparatusCMode Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
                 global::MoveCtrlApparatusCMode* __unmanagedReturnValue;
-                global::MoveCtrlApparatusCMode* __tmp0 = (global::MoveCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MoveCtrlApparatusCMode* __tmp0 = (global::MoveCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -82,7 +82,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMoveModBox Create(global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
                 global::MoveModBox* __unmanagedReturnValue;
-                global::MoveModBox* __tmp0 = (global::MoveModBox*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MoveModBox* __tmp0 = (global::MoveModBox*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -107,7 +107,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMoveModBoxCMode Create(global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
                 global::MoveModBoxCMode* __unmanagedReturnValue;
-                global::MoveModBoxCMode* __tmp0 = (global::MoveModBoxCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MoveModBoxCMode* __tmp0 = (global::MoveModBoxCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -132,7 +132,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMoveTransformer Create(global::Autodesk.Max.IIObjParam i, bool so)
             {
                 global::MoveTransformer* __unmanagedReturnValue;
-                global::MoveTransformer* __tmp0 = (global::MoveTransformer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MoveTransformer* __tmp0 = (global::MoveTransformer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -157,7 +157,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMsgFromMax Create()
             {
                 global::MsgFromMax* __unmanagedReturnValue;
-                global::MsgFromMax* __tmp0 = (global::MsgFromMax*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MsgFromMax* __tmp0 = (global::MsgFromMax*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -182,7 +182,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMsgFromSrv Create()
             {
                 global::MsgFromSrv* __unmanagedReturnValue;
-                global::MsgFromSrv* __tmp0 = (global::MsgFromSrv*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MsgFromSrv* __tmp0 = (global::MsgFromSrv*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -207,7 +207,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMtlBaseLib Create()
             {
                 global::MtlBaseLib* __unmanagedReturnValue;
-                global::MtlBaseLib* __tmp0 = (global::MtlBaseLib*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MtlBaseLib* __tmp0 = (global::MtlBaseLib*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -236,7 +236,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMtlBaseList Create()
             {
                 global::MtlBaseList* __unmanagedReturnValue;
-                global::MtlBaseList* __tmp0 = (global::MtlBaseList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MtlBaseList* __tmp0 = (global::MtlBaseList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -261,7 +261,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMtlDADMgr Create(global::Autodesk.Max.IParamDlg d)
             {
                 global::MtlDADMgr* __unmanagedReturnValue;
-                global::MtlDADMgr* __tmp0 = (global::MtlDADMgr*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MtlDADMgr* __tmp0 = (global::MtlDADMgr*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -286,7 +286,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMtlLib Create()
             {
                 global::MtlLib* __unmanagedReturnValue;
-                global::MtlLib* __tmp0 = (global::MtlLib*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MtlLib* __tmp0 = (global::MtlLib*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -315,7 +315,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMtlList Create()
             {
                 global::MtlList* __unmanagedReturnValue;
-                global::MtlList* __tmp0 = (global::MtlList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MtlList* __tmp0 = (global::MtlList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -340,7 +340,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMultCurveAnimProp Create()
             {
                 global::MultCurveAnimProp* __unmanagedReturnValue;
-                global::MultCurveAnimProp* __tmp0 = (global::MultCurveAnimProp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MultCurveAnimProp* __tmp0 = (global::MultCurveAnimProp*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -365,7 +365,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IMultCurveList Create()
             {
                 global::MultCurveList* __unmanagedReturnValue;
-                global::MultCurveList* __tmp0 = (global::MultCurveList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::MultCurveList* __tmp0 = (global::MultCurveList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -390,7 +390,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSBlendCurve Create()
             {
                 global::NURBSBlendCurve* __unmanagedReturnValue;
-                global::NURBSBlendCurve* __tmp0 = (global::NURBSBlendCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSBlendCurve* __tmp0 = (global::NURBSBlendCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -415,7 +415,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSCVCurve Create()
             {
                 global::NURBSCVCurve* __unmanagedReturnValue;
-                global::NURBSCVCurve* __tmp0 = (global::NURBSCVCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSCVCurve* __tmp0 = (global::NURBSCVCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -440,7 +440,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSChamferCurve Create()
             {
                 global::NURBSChamferCurve* __unmanagedReturnValue;
-                global::NURBSChamferCurve* __tmp0 = (global::NURBSChamferCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSChamferCurve* __tmp0 = (global::NURBSChamferCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -465,7 +465,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSControlVertex Create()
             {
                 global::NURBSControlVertex* __unmanagedReturnValue;
-                global::NURBSControlVertex* __tmp0 = (global::NURBSControlVertex*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSControlVertex* __tmp0 = (global::NURBSControlVertex*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -490,7 +490,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSCurve Create()
             {
                 global::NURBSCurve* __unmanagedReturnValue;
-                global::NURBSCurve* __tmp0 = (global::NURBSCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSCurve* __tmp0 = (global::NURBSCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -515,7 +515,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSCurveConstPoint Create()
             {
                 global::NURBSCurveConstPoint* __unmanagedReturnValue;
-                global::NURBSCurveConstPoint* __tmp0 = (global::NURBSCurveConstPoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSCurveConstPoint* __tmp0 = (global::NURBSCurveConstPoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -540,7 +540,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSCurveCurveIntersectionPoint Create()
             {
                 global::NURBSCurveCurveIntersectionPoint* __unmanagedReturnValue;
-                global::NURBSCurveCurveIntersectionPoint* __tmp0 = (global::NURBSCurveCurveIntersectionPoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSCurveCurveIntersectionPoint* __tmp0 = (global::NURBSCurveCurveIntersectionPoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -565,7 +565,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSCurveOnSurface Create()
             {
                 global::NURBSCurveOnSurface* __unmanagedReturnValue;
-                global::NURBSCurveOnSurface* __tmp0 = (global::NURBSCurveOnSurface*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSCurveOnSurface* __tmp0 = (global::NURBSCurveOnSurface*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -590,7 +590,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSCurveSurfaceIntersectionPoint Create()
             {
                 global::NURBSCurveSurfaceIntersectionPoint* __unmanagedReturnValue;
-                global::NURBSCurveSurfaceIntersectionPoint* __tmp0 = (global::NURBSCurveSurfaceIntersectionPoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSCurveSurfaceIntersectionPoint* __tmp0 = (global::NURBSCurveSurfaceIntersectionPoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -615,7 +615,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSDisplay Create()
             {
                 global::NURBSDisplay* __unmanagedReturnValue;
-                global::NURBSDisplay* __tmp0 = (global::NURBSDisplay*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSDisplay* __tmp0 = (global::NURBSDisplay*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -640,7 +640,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSFilletCurve Create()
             {
                 global::NURBSFilletCurve* __unmanagedReturnValue;
-                global::NURBSFilletCurve* __tmp0 = (global::NURBSFilletCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSFilletCurve* __tmp0 = (global::NURBSFilletCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -665,7 +665,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSFuseCurveCV Create()
             {
                 global::NURBSFuseCurveCV* __unmanagedReturnValue;
-                global::NURBSFuseCurveCV* __tmp0 = (global::NURBSFuseCurveCV*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSFuseCurveCV* __tmp0 = (global::NURBSFuseCurveCV*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -690,7 +690,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSFuseSurfaceCV Create()
             {
                 global::NURBSFuseSurfaceCV* __unmanagedReturnValue;
-                global::NURBSFuseSurfaceCV* __tmp0 = (global::NURBSFuseSurfaceCV*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSFuseSurfaceCV* __tmp0 = (global::NURBSFuseSurfaceCV*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -715,7 +715,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSIndependentPoint Create()
             {
                 global::NURBSIndependentPoint* __unmanagedReturnValue;
-                global::NURBSIndependentPoint* __tmp0 = (global::NURBSIndependentPoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSIndependentPoint* __tmp0 = (global::NURBSIndependentPoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -740,7 +740,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSIsoCurve Create()
             {
                 global::NURBSIsoCurve* __unmanagedReturnValue;
-                global::NURBSIsoCurve* __tmp0 = (global::NURBSIsoCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSIsoCurve* __tmp0 = (global::NURBSIsoCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -765,7 +765,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSMirrorCurve Create()
             {
                 global::NURBSMirrorCurve* __unmanagedReturnValue;
-                global::NURBSMirrorCurve* __tmp0 = (global::NURBSMirrorCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSMirrorCurve* __tmp0 = (global::NURBSMirrorCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -790,7 +790,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSObject Create()
             {
                 global::NURBSObject* __unmanagedReturnValue;
-                global::NURBSObject* __tmp0 = (global::NURBSObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSObject* __tmp0 = (global::NURBSObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -815,7 +815,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSOffsetCurve Create()
             {
                 global::NURBSOffsetCurve* __unmanagedReturnValue;
-                global::NURBSOffsetCurve* __tmp0 = (global::NURBSOffsetCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSOffsetCurve* __tmp0 = (global::NURBSOffsetCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -840,7 +840,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSPoint Create()
             {
                 global::NURBSPoint* __unmanagedReturnValue;
-                global::NURBSPoint* __tmp0 = (global::NURBSPoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSPoint* __tmp0 = (global::NURBSPoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -865,7 +865,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSPointConstPoint Create()
             {
                 global::NURBSPointConstPoint* __unmanagedReturnValue;
-                global::NURBSPointConstPoint* __tmp0 = (global::NURBSPointConstPoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSPointConstPoint* __tmp0 = (global::NURBSPointConstPoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -890,7 +890,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSPointCurve Create()
             {
                 global::NURBSPointCurve* __unmanagedReturnValue;
-                global::NURBSPointCurve* __tmp0 = (global::NURBSPointCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSPointCurve* __tmp0 = (global::NURBSPointCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -915,7 +915,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSPointCurveOnSurface Create()
             {
                 global::NURBSPointCurveOnSurface* __unmanagedReturnValue;
-                global::NURBSPointCurveOnSurface* __tmp0 = (global::NURBSPointCurveOnSurface*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSPointCurveOnSurface* __tmp0 = (global::NURBSPointCurveOnSurface*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -940,7 +940,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSProceeduralCurve Create(global::Autodesk.Max.GlobalDelegates.Delegate10 param, global::Autodesk.Max.GlobalDelegates.Delegate11 eval, global::Autodesk.Max.GlobalDelegates.Delegate12 tan, global::Autodesk.Max.GlobalDelegates.Delegate13 arclen)
             {
                 global::NURBSProceeduralCurve* __unmanagedReturnValue;
-                global::NURBSProceeduralCurve* __tmp0 = (global::NURBSProceeduralCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSProceeduralCurve* __tmp0 = (global::NURBSProceeduralCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -965,7 +965,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSProceeduralSurface Create(global::Autodesk.Max.GlobalDelegates.Delegate7 param, global::Autodesk.Max.GlobalDelegates.Delegate8 eval, global::Autodesk.Max.GlobalDelegates.Delegate9 tan, global::Autodesk.Max.GlobalDelegates.Delegate8 mixed)
             {
                 global::NURBSProceeduralSurface* __unmanagedReturnValue;
-                global::NURBSProceeduralSurface* __tmp0 = (global::NURBSProceeduralSurface*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSProceeduralSurface* __tmp0 = (global::NURBSProceeduralSurface*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -990,7 +990,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSProjectNormalCurve Create()
             {
                 global::NURBSProjectNormalCurve* __unmanagedReturnValue;
-                global::NURBSProjectNormalCurve* __tmp0 = (global::NURBSProjectNormalCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSProjectNormalCurve* __tmp0 = (global::NURBSProjectNormalCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1015,7 +1015,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSProjectVectorCurve Create()
             {
                 global::NURBSProjectVectorCurve* __unmanagedReturnValue;
-                global::NURBSProjectVectorCurve* __tmp0 = (global::NURBSProjectVectorCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSProjectVectorCurve* __tmp0 = (global::NURBSProjectVectorCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1040,7 +1040,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSSet Create()
             {
                 global::NURBSSet* __unmanagedReturnValue;
-                global::NURBSSet* __tmp0 = (global::NURBSSet*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSSet* __tmp0 = (global::NURBSSet*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1065,7 +1065,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSSurfConstPoint Create()
             {
                 global::NURBSSurfConstPoint* __unmanagedReturnValue;
-                global::NURBSSurfConstPoint* __tmp0 = (global::NURBSSurfConstPoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSSurfConstPoint* __tmp0 = (global::NURBSSurfConstPoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1090,7 +1090,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSSurfSurfIntersectionCurve Create()
             {
                 global::NURBSSurfSurfIntersectionCurve* __unmanagedReturnValue;
-                global::NURBSSurfSurfIntersectionCurve* __tmp0 = (global::NURBSSurfSurfIntersectionCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSSurfSurfIntersectionCurve* __tmp0 = (global::NURBSSurfSurfIntersectionCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1115,7 +1115,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSSurfaceEdgeCurve Create()
             {
                 global::NURBSSurfaceEdgeCurve* __unmanagedReturnValue;
-                global::NURBSSurfaceEdgeCurve* __tmp0 = (global::NURBSSurfaceEdgeCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSSurfaceEdgeCurve* __tmp0 = (global::NURBSSurfaceEdgeCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1140,7 +1140,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSSurfaceNormalCurve Create()
             {
                 global::NURBSSurfaceNormalCurve* __unmanagedReturnValue;
-                global::NURBSSurfaceNormalCurve* __tmp0 = (global::NURBSSurfaceNormalCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSSurfaceNormalCurve* __tmp0 = (global::NURBSSurfaceNormalCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1165,7 +1165,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSTexturePoint Create()
             {
                 global::NURBSTexturePoint* __unmanagedReturnValue;
-                global::NURBSTexturePoint* __tmp0 = (global::NURBSTexturePoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSTexturePoint* __tmp0 = (global::NURBSTexturePoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1190,7 +1190,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSTextureSurface Create()
             {
                 global::NURBSTextureSurface* __unmanagedReturnValue;
-                global::NURBSTextureSurface* __tmp0 = (global::NURBSTextureSurface*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSTextureSurface* __tmp0 = (global::NURBSTextureSurface*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1211,7 +1211,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSTextureSurface Create(global::Autodesk.Max.INURBSTextureSurface tsurf)
             {
                 global::NURBSTextureSurface* __unmanagedReturnValue;
-                global::NURBSTextureSurface* __tmp0 = (global::NURBSTextureSurface*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSTextureSurface* __tmp0 = (global::NURBSTextureSurface*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1236,7 +1236,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSTrimPoint Create(double parameter, global::Autodesk.Max.NURBSTrimDirection direction)
             {
                 global::NURBSTrimPoint* __unmanagedReturnValue;
-                global::NURBSTrimPoint* __tmp0 = (global::NURBSTrimPoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSTrimPoint* __tmp0 = (global::NURBSTrimPoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1261,7 +1261,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INURBSXFormCurve Create()
             {
                 global::NURBSXFormCurve* __unmanagedReturnValue;
-                global::NURBSXFormCurve* __tmp0 = (global::NURBSXFormCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NURBSXFormCurve* __tmp0 = (global::NURBSXFormCurve*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1286,7 +1286,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INUScaleCtrlApparatusCMode Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
                 global::NUScaleCtrlApparatusCMode* __unmanagedReturnValue;
-                global::NUScaleCtrlApparatusCMode* __tmp0 = (global::NUScaleCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NUScaleCtrlApparatusCMode* __tmp0 = (global::NUScaleCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1311,7 +1311,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INUScaleModBoxCMode Create(global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
                 global::NUScaleModBoxCMode* __unmanagedReturnValue;
-                global::NUScaleModBoxCMode* __tmp0 = (global::NUScaleModBoxCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NUScaleModBoxCMode* __tmp0 = (global::NUScaleModBoxCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1352,7 +1352,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INameChange Create()
             {
                 global::NameChange* __unmanagedReturnValue;
-                global::NameChange* __tmp0 = (global::NameChange*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NameChange* __tmp0 = (global::NameChange*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1377,7 +1377,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INameTab Create()
             {
                 global::NameTab* __unmanagedReturnValue;
-                global::NameTab* __tmp0 = (global::NameTab*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NameTab* __tmp0 = (global::NameTab*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1402,7 +1402,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INamedPolySelSetList Create()
             {
                 global::NamedPolySelSetList* __unmanagedReturnValue;
-                global::NamedPolySelSetList* __tmp0 = (global::NamedPolySelSetList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NamedPolySelSetList* __tmp0 = (global::NamedPolySelSetList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1427,7 +1427,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INamedSegSelSetList Create()
             {
                 global::NamedSegSelSetList* __unmanagedReturnValue;
-                global::NamedSegSelSetList* __tmp0 = (global::NamedSegSelSetList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NamedSegSelSetList* __tmp0 = (global::NamedSegSelSetList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1452,7 +1452,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INamedVertSelSetList Create()
             {
                 global::NamedVertSelSetList* __unmanagedReturnValue;
-                global::NamedVertSelSetList* __tmp0 = (global::NamedVertSelSetList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NamedVertSelSetList* __tmp0 = (global::NamedVertSelSetList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1477,7 +1477,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INetworkStatus Create()
             {
                 global::NetworkStatus* __unmanagedReturnValue;
-                global::NetworkStatus* __tmp0 = (global::NetworkStatus*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NetworkStatus* __tmp0 = (global::NetworkStatus*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1502,7 +1502,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INewCollectableLinkedListItem Create()
             {
                 global::NewCollectableLinkedListItem* __unmanagedReturnValue;
-                global::NewCollectableLinkedListItem* __tmp0 = (global::NewCollectableLinkedListItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NewCollectableLinkedListItem* __tmp0 = (global::NewCollectableLinkedListItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1523,7 +1523,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INewCollectableLinkedListItem Create(global::Autodesk.Max.ICollectable ptr, global::Autodesk.Max.INewCollectableLinkedListItem next)
             {
                 global::NewCollectableLinkedListItem* __unmanagedReturnValue;
-                global::NewCollectableLinkedListItem* __tmp0 = (global::NewCollectableLinkedListItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NewCollectableLinkedListItem* __tmp0 = (global::NewCollectableLinkedListItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1548,7 +1548,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INoMethodError Create(string fn, global::Autodesk.Max.IValue t)
             {
                 global::NoMethodError* __unmanagedReturnValue;
-                global::NoMethodError* __tmp0 = (global::NoMethodError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NoMethodError* __tmp0 = (global::NoMethodError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1573,7 +1573,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INodeAndAnims Create()
             {
                 global::NodeAndAnims* __unmanagedReturnValue;
-                global::NodeAndAnims* __tmp0 = (global::NodeAndAnims*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NodeAndAnims* __tmp0 = (global::NodeAndAnims*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1594,7 +1594,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INodeAndAnims Create(global::Autodesk.Max.INodeAndAnims param0)
             {
                 global::NodeAndAnims* __unmanagedReturnValue;
-                global::NodeAndAnims* __tmp0 = (global::NodeAndAnims*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NodeAndAnims* __tmp0 = (global::NodeAndAnims*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1627,7 +1627,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INodeGenericClass Create(string name)
             {
                 global::NodeGenericClass* __unmanagedReturnValue;
-                global::NodeGenericClass* __tmp0 = (global::NodeGenericClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NodeGenericClass* __tmp0 = (global::NodeGenericClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1652,7 +1652,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INodeTab Create()
             {
                 global::NodeTab* __unmanagedReturnValue;
-                global::NodeTab* __tmp0 = (global::NodeTab*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NodeTab* __tmp0 = (global::NodeTab*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1677,7 +1677,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INoteAnimProperty Create(global::Autodesk.Max.INoteTrack n)
             {
                 global::NoteAnimProperty* __unmanagedReturnValue;
-                global::NoteAnimProperty* __tmp0 = (global::NoteAnimProperty*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NoteAnimProperty* __tmp0 = (global::NoteAnimProperty*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1702,7 +1702,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INoteKey Create(int t, string n, uint f)
             {
                 global::NoteKey* __unmanagedReturnValue;
-                global::NoteKey* __tmp0 = (global::NoteKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NoteKey* __tmp0 = (global::NoteKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1723,7 +1723,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INoteKey Create(global::Autodesk.Max.INoteKey n)
             {
                 global::NoteKey* __unmanagedReturnValue;
-                global::NoteKey* __tmp0 = (global::NoteKey*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NoteKey* __tmp0 = (global::NoteKey*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1748,7 +1748,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INoteKeyClipObject Create(global::Autodesk.Max.IInterval iv)
             {
                 global::NoteKeyClipObject* __unmanagedReturnValue;
-                global::NoteKeyClipObject* __tmp0 = (global::NoteKeyClipObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NoteKeyClipObject* __tmp0 = (global::NoteKeyClipObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1773,7 +1773,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INoteKeyTab Create()
             {
                 global::NoteKeyTab* __unmanagedReturnValue;
-                global::NoteKeyTab* __tmp0 = (global::NoteKeyTab*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NoteKeyTab* __tmp0 = (global::NoteKeyTab*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1806,7 +1806,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INotifyCollapseEnumProc Create(bool preCollapse, global::Autodesk.Max.IINode n, global::Autodesk.Max.IObject collapsedObj)
             {
                 global::NotifyCollapseEnumProc* __unmanagedReturnValue;
-                global::NotifyCollapseEnumProc* __tmp0 = (global::NotifyCollapseEnumProc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NotifyCollapseEnumProc* __tmp0 = (global::NotifyCollapseEnumProc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1831,7 +1831,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INotifyCollapseMaintainCustAttribEnumProc Create(bool preCollapse, global::Autodesk.Max.IINode n, global::Autodesk.Max.IObject collapsedObj)
             {
                 global::NotifyCollapseMaintainCustAttribEnumProc* __unmanagedReturnValue;
-                global::NotifyCollapseMaintainCustAttribEnumProc* __tmp0 = (global::NotifyCollapseMaintainCustAttribEnumProc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NotifyCollapseMaintainCustAttribEnumProc* __tmp0 = (global::NotifyCollapseMaintainCustAttribEnumProc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1856,7 +1856,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INotifyCollapseMaintainCustAttribEnumProc2 Create(bool preCollapse, global::Autodesk.Max.IINode node, bool ignoreBaseObjectCAs, global::Autodesk.Max.IObject collapsedObj)
             {
                 global::NotifyCollapseMaintainCustAttribEnumProc2* __unmanagedReturnValue;
-                global::NotifyCollapseMaintainCustAttribEnumProc2* __tmp0 = (global::NotifyCollapseMaintainCustAttribEnumProc2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NotifyCollapseMaintainCustAttribEnumProc2* __tmp0 = (global::NotifyCollapseMaintainCustAttribEnumProc2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1881,7 +1881,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INotifyCustomAttribute Create(global::Autodesk.Max.IAnimatable owner, global::Autodesk.Max.IAnimatable custAttr)
             {
                 global::NotifyCustomAttribute* __unmanagedReturnValue;
-                global::NotifyCustomAttribute* __tmp0 = (global::NotifyCustomAttribute*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NotifyCustomAttribute* __tmp0 = (global::NotifyCustomAttribute*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1906,7 +1906,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INotifyFileProcessParam Create()
             {
                 global::NotifyFileProcessParam* __unmanagedReturnValue;
-                global::NotifyFileProcessParam* __tmp0 = (global::NotifyFileProcessParam*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NotifyFileProcessParam* __tmp0 = (global::NotifyFileProcessParam*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1931,7 +1931,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INotifyInfo Create()
             {
                 global::NotifyInfo* __unmanagedReturnValue;
-                global::NotifyInfo* __tmp0 = (global::NotifyInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NotifyInfo* __tmp0 = (global::NotifyInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1956,7 +1956,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INotifyPostMerge2Param Create()
             {
                 global::NotifyPostMerge2Param* __unmanagedReturnValue;
-                global::NotifyPostMerge2Param* __tmp0 = (global::NotifyPostMerge2Param*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NotifyPostMerge2Param* __tmp0 = (global::NotifyPostMerge2Param*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1981,7 +1981,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INotifyPostMerge3Param Create()
             {
                 global::NotifyPostMerge3Param* __unmanagedReturnValue;
-                global::NotifyPostMerge3Param* __tmp0 = (global::NotifyPostMerge3Param*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NotifyPostMerge3Param* __tmp0 = (global::NotifyPostMerge3Param*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2006,7 +2006,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INotifyPostOpenParam Create(global::Autodesk.Max.FileIOType fileIOType, uint fileSaveVersion, uint fileSaveAsVersion)
             {
                 global::NotifyPostOpenParam* __unmanagedReturnValue;
-                global::NotifyPostOpenParam* __tmp0 = (global::NotifyPostOpenParam*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NotifyPostOpenParam* __tmp0 = (global::NotifyPostOpenParam*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2031,7 +2031,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INotifyPreEval_FrameInfo Create()
             {
                 global::NotifyPreEval_FrameInfo* __unmanagedReturnValue;
-                global::NotifyPreEval_FrameInfo* __tmp0 = (global::NotifyPreEval_FrameInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NotifyPreEval_FrameInfo* __tmp0 = (global::NotifyPreEval_FrameInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2056,7 +2056,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.INumList Create()
             {
                 global::NumList* __unmanagedReturnValue;
-                global::NumList* __tmp0 = (global::NumList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::NumList* __tmp0 = (global::NumList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2081,7 +2081,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOLEMethodClass Create(string name)
             {
                 global::OLEMethodClass* __unmanagedReturnValue;
-                global::OLEMethodClass* __tmp0 = (global::OLEMethodClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OLEMethodClass* __tmp0 = (global::OLEMethodClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2106,7 +2106,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOLEObjectClass Create(string name)
             {
                 global::OLEObjectClass* __unmanagedReturnValue;
-                global::OLEObjectClass* __tmp0 = (global::OLEObjectClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OLEObjectClass* __tmp0 = (global::OLEObjectClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2131,7 +2131,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOSnapDecorator Create(global::Autodesk.Max.IOsnap pOsnap)
             {
                 global::OSnapDecorator* __unmanagedReturnValue;
-                global::OSnapDecorator* __tmp0 = (global::OSnapDecorator*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OSnapDecorator* __tmp0 = (global::OSnapDecorator*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2156,7 +2156,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IObjLightDesc Create(global::Autodesk.Max.IINode n)
             {
                 global::ObjLightDesc* __unmanagedReturnValue;
-                global::ObjLightDesc* __tmp0 = (global::ObjLightDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ObjLightDesc* __tmp0 = (global::ObjLightDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2181,7 +2181,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IObjectDefinitionChangeNotificationParam Create(global::Autodesk.Max.ObjectDefinitionChangeNotificationParam.ObjectDefinitionType type, global::System.IntPtr definition)
             {
                 global::ObjectDefinitionChangeNotificationParam* __unmanagedReturnValue;
-                global::ObjectDefinitionChangeNotificationParam* __tmp0 = (global::ObjectDefinitionChangeNotificationParam*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ObjectDefinitionChangeNotificationParam* __tmp0 = (global::ObjectDefinitionChangeNotificationParam*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2206,7 +2206,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IObjectState Create()
             {
                 global::ObjectState* __unmanagedReturnValue;
-                global::ObjectState* __tmp0 = (global::ObjectState*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ObjectState* __tmp0 = (global::ObjectState*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2227,7 +2227,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IObjectState Create(global::Autodesk.Max.IObject ob)
             {
                 global::ObjectState* __unmanagedReturnValue;
-                global::ObjectState* __tmp0 = (global::ObjectState*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ObjectState* __tmp0 = (global::ObjectState*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2248,7 +2248,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IObjectState Create(global::Autodesk.Max.IObjectState os)
             {
                 global::ObjectState* __unmanagedReturnValue;
-                global::ObjectState* __tmp0 = (global::ObjectState*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ObjectState* __tmp0 = (global::ObjectState*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2273,7 +2273,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IObjectWrapper Create()
             {
                 global::ObjectWrapper* __unmanagedReturnValue;
-                global::ObjectWrapper* __tmp0 = (global::ObjectWrapper*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ObjectWrapper* __tmp0 = (global::ObjectWrapper*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2298,7 +2298,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOpenBezFont Create()
             {
                 global::OpenBezFont* __unmanagedReturnValue;
-                global::OpenBezFont* __tmp0 = (global::OpenBezFont*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OpenBezFont* __tmp0 = (global::OpenBezFont*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2319,7 +2319,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOpenBezFont Create(int i, uint f, int h, global::Autodesk.Max.IBezFont l)
             {
                 global::OpenBezFont* __unmanagedReturnValue;
-                global::OpenBezFont* __tmp0 = (global::OpenBezFont*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OpenBezFont* __tmp0 = (global::OpenBezFont*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2344,7 +2344,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOperationDesc Create(string commandName)
             {
                 global::OperationDesc* __unmanagedReturnValue;
-                global::OperationDesc* __tmp0 = (global::OperationDesc*)Module1.CRTOP_operator_new__dpv((ulong)48);
+                global::OperationDesc* __tmp0 = (global::OperationDesc*)Module1.CRTOP_operator_new__dpv(48);
                 {
                     bool __noThrow = false;
                     try {
@@ -2365,7 +2365,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOperationDesc Create(int commandResId, string commandName, global::System.IntPtr moduleInst)
             {
                 global::OperationDesc* __unmanagedReturnValue;
-                global::OperationDesc* __tmp0 = (global::OperationDesc*)Module1.CRTOP_operator_new__dpv((ulong)48);
+                global::OperationDesc* __tmp0 = (global::OperationDesc*)Module1.CRTOP_operator_new__dpv(48);
                 {
                     bool __noThrow = false;
                     try {
@@ -2386,7 +2386,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOperationDesc Create(int commandResId, string commandName, global::System.IntPtr moduleInst, global::Autodesk.Max.IReferenceTarget refTarget)
             {
                 global::OperationDesc* __unmanagedReturnValue;
-                global::OperationDesc* __tmp0 = (global::OperationDesc*)Module1.CRTOP_operator_new__dpv((ulong)48);
+                global::OperationDesc* __tmp0 = (global::OperationDesc*)Module1.CRTOP_operator_new__dpv(48);
                 {
                     bool __noThrow = false;
                     try {
@@ -2407,7 +2407,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOperationDesc Create(int commandResId, string commandName, global::System.IntPtr moduleInst, global::Autodesk.Max.IClassDesc classDesc)
             {
                 global::OperationDesc* __unmanagedReturnValue;
-                global::OperationDesc* __tmp0 = (global::OperationDesc*)Module1.CRTOP_operator_new__dpv((ulong)48);
+                global::OperationDesc* __tmp0 = (global::OperationDesc*)Module1.CRTOP_operator_new__dpv(48);
                 {
                     bool __noThrow = false;
                     try {
@@ -2428,7 +2428,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOperationDesc Create(int commandResId, string commandName, global::System.IntPtr moduleInst, string commandDetails)
             {
                 global::OperationDesc* __unmanagedReturnValue;
-                global::OperationDesc* __tmp0 = (global::OperationDesc*)Module1.CRTOP_operator_new__dpv((ulong)48);
+                global::OperationDesc* __tmp0 = (global::OperationDesc*)Module1.CRTOP_operator_new__dpv(48);
                 {
                     bool __noThrow = false;
                     try {
@@ -2453,7 +2453,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOsnapHit Create(global::Autodesk.Max.IPoint3 p3, global::Autodesk.Max.IOsnap s, int sub, global::Autodesk.Max.IHitMesh m)
             {
                 global::OsnapHit* __unmanagedReturnValue;
-                global::OsnapHit* __tmp0 = (global::OsnapHit*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OsnapHit* __tmp0 = (global::OsnapHit*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2474,7 +2474,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOsnapHit Create(global::Autodesk.Max.IPoint3 pt)
             {
                 global::OsnapHit* __unmanagedReturnValue;
-                global::OsnapHit* __tmp0 = (global::OsnapHit*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OsnapHit* __tmp0 = (global::OsnapHit*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2495,7 +2495,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOsnapHit Create(global::Autodesk.Max.IOsnapHit h)
             {
                 global::OsnapHit* __unmanagedReturnValue;
-                global::OsnapHit* __tmp0 = (global::OsnapHit*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OsnapHit* __tmp0 = (global::OsnapHit*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2520,7 +2520,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOsnapMarker Create()
             {
                 global::OsnapMarker* __unmanagedReturnValue;
-                global::OsnapMarker* __tmp0 = (global::OsnapMarker*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OsnapMarker* __tmp0 = (global::OsnapMarker*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2541,7 +2541,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOsnapMarker Create(int n, global::Autodesk.Max.IIPoint3 ppt, global::System.IntPtr pes)
             {
                 global::OsnapMarker* __unmanagedReturnValue;
-                global::OsnapMarker* __tmp0 = (global::OsnapMarker*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OsnapMarker* __tmp0 = (global::OsnapMarker*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2562,7 +2562,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IOsnapMarker Create(global::Autodesk.Max.IOsnapMarker om)
             {
                 global::OsnapMarker* __unmanagedReturnValue;
-                global::OsnapMarker* __tmp0 = (global::OsnapMarker*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::OsnapMarker* __tmp0 = (global::OsnapMarker*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2587,7 +2587,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPB2Value Create()
             {
                 global::PB2Value* __unmanagedReturnValue;
-                global::PB2Value* __tmp0 = (global::PB2Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PB2Value* __tmp0 = (global::PB2Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2612,7 +2612,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPBAccessor Create()
             {
                 global::PBAccessor* __unmanagedReturnValue;
-                global::PBAccessor* __tmp0 = (global::PBAccessor*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PBAccessor* __tmp0 = (global::PBAccessor*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2637,7 +2637,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPBBitmap Create(global::Autodesk.Max.IBitmapInfo bi)
             {
                 global::PBBitmap* __unmanagedReturnValue;
-                global::PBBitmap* __tmp0 = (global::PBBitmap*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PBBitmap* __tmp0 = (global::PBBitmap*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2658,7 +2658,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPBBitmap Create()
             {
                 global::PBBitmap* __unmanagedReturnValue;
-                global::PBBitmap* __tmp0 = (global::PBBitmap*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PBBitmap* __tmp0 = (global::PBBitmap*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2683,7 +2683,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPBRescaleParamAccessor Create()
             {
                 global::PBRescaleParamAccessor* __unmanagedReturnValue;
-                global::PBRescaleParamAccessor* __tmp0 = (global::PBRescaleParamAccessor*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PBRescaleParamAccessor* __tmp0 = (global::PBRescaleParamAccessor*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2710,7 +2710,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.PF.ICreatedChannelLinker Create()
                 {
                     global::PF.CreatedChannelLinker* __unmanagedReturnValue;
-                    global::PF.CreatedChannelLinker* __tmp0 = (global::PF.CreatedChannelLinker*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::PF.CreatedChannelLinker* __tmp0 = (global::PF.CreatedChannelLinker*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -2736,7 +2736,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPFActiveActionDataRequest Create()
             {
                 global::PFActiveActionDataRequest* __unmanagedReturnValue;
-                global::PFActiveActionDataRequest* __tmp0 = (global::PFActiveActionDataRequest*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PFActiveActionDataRequest* __tmp0 = (global::PFActiveActionDataRequest*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2761,7 +2761,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPFHitData Create()
             {
                 global::PFHitData* __unmanagedReturnValue;
-                global::PFHitData* __tmp0 = (global::PFHitData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PFHitData* __tmp0 = (global::PFHitData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2782,7 +2782,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPFHitData Create(global::Autodesk.Max.IINode pgroup, global::Autodesk.Max.IINode alist)
             {
                 global::PFHitData* __unmanagedReturnValue;
-                global::PFHitData* __tmp0 = (global::PFHitData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PFHitData* __tmp0 = (global::PFHitData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2807,7 +2807,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamAlias Create()
             {
                 global::ParamAlias* __unmanagedReturnValue;
-                global::ParamAlias* __tmp0 = (global::ParamAlias*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamAlias* __tmp0 = (global::ParamAlias*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2832,7 +2832,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamBlock2PLCB Create(global::Autodesk.Max.IParamVersionDesc v, int cnt, global::Autodesk.Max.IParamBlockDesc2 pd, global::Autodesk.Max.IReferenceTarget t, int refNum)
             {
                 global::ParamBlock2PLCB* __unmanagedReturnValue;
-                global::ParamBlock2PLCB* __tmp0 = (global::ParamBlock2PLCB*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamBlock2PLCB* __tmp0 = (global::ParamBlock2PLCB*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2857,7 +2857,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamBlockDesc Create()
             {
                 global::ParamBlockDesc* __unmanagedReturnValue;
-                global::ParamBlockDesc* __tmp0 = (global::ParamBlockDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamBlockDesc* __tmp0 = (global::ParamBlockDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2882,7 +2882,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamBlockDesc2 Create(short ID, string int_name, global::System.IntPtr local_name, global::Autodesk.Max.IClassDesc2 cd, global::Autodesk.Max.ParamBlock2Flags flags, params object[] param5)
             {
                 global::ParamBlockDesc2* __unmanagedReturnValue;
-                global::ParamBlockDesc2* __tmp0 = (global::ParamBlockDesc2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamBlockDesc2* __tmp0 = (global::ParamBlockDesc2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2909,7 +2909,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.ParamBlockDesc2.Imap_spec Create()
                 {
                     global::ParamBlockDesc2.map_spec* __unmanagedReturnValue;
-                    global::ParamBlockDesc2.map_spec* __tmp0 = (global::ParamBlockDesc2.map_spec*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::ParamBlockDesc2.map_spec* __tmp0 = (global::ParamBlockDesc2.map_spec*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -2935,7 +2935,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamBlockDescID Create()
             {
                 global::ParamBlockDescID* __unmanagedReturnValue;
-                global::ParamBlockDescID* __tmp0 = (global::ParamBlockDescID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamBlockDescID* __tmp0 = (global::ParamBlockDescID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2956,7 +2956,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamBlockDescID Create(global::Autodesk.Max.ParamType type, global::Autodesk.Max.IUserType user, bool animatable, uint id)
             {
                 global::ParamBlockDescID* __unmanagedReturnValue;
-                global::ParamBlockDescID* __tmp0 = (global::ParamBlockDescID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamBlockDescID* __tmp0 = (global::ParamBlockDescID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2977,7 +2977,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamBlockDescID Create(global::Autodesk.Max.ParamType type, global::Autodesk.Max.IUserType user, bool animatable, uint id, short pb2_id)
             {
                 global::ParamBlockDescID* __unmanagedReturnValue;
-                global::ParamBlockDescID* __tmp0 = (global::ParamBlockDescID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamBlockDescID* __tmp0 = (global::ParamBlockDescID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3002,7 +3002,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamBlockPLCB Create(global::Autodesk.Max.IParamVersionDesc versions, int count, global::Autodesk.Max.IParamVersionDesc current, global::Autodesk.Max.IReferenceTarget target, int refNum)
             {
                 global::ParamBlockPLCB* __unmanagedReturnValue;
-                global::ParamBlockPLCB* __tmp0 = (global::ParamBlockPLCB*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamBlockPLCB* __tmp0 = (global::ParamBlockPLCB*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3027,7 +3027,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamDef Create()
             {
                 global::ParamDef* __unmanagedReturnValue;
-                global::ParamDef* __tmp0 = (global::ParamDef*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamDef* __tmp0 = (global::ParamDef*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3052,7 +3052,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamRef Create(short bid, short pid, int index)
             {
                 global::ParamRef* __unmanagedReturnValue;
-                global::ParamRef* __tmp0 = (global::ParamRef*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamRef* __tmp0 = (global::ParamRef*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3077,7 +3077,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamUIDesc Create(int index, global::Autodesk.Max.EditSpinnerType spinType, int idEdit, int idSpin, float lowLim, float highLim, float scale, global::Autodesk.Max.IParamDimension dim)
             {
                 global::ParamUIDesc* __unmanagedReturnValue;
-                global::ParamUIDesc* __tmp0 = (global::ParamUIDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamUIDesc* __tmp0 = (global::ParamUIDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3098,7 +3098,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamUIDesc Create(int index, global::Autodesk.Max.ControlType type, nint ctrlIDs, int count, nint vals)
             {
                 global::ParamUIDesc* __unmanagedReturnValue;
-                global::ParamUIDesc* __tmp0 = (global::ParamUIDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamUIDesc* __tmp0 = (global::ParamUIDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3119,7 +3119,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamUIDesc Create(int index, global::Autodesk.Max.ControlType type, int id)
             {
                 global::ParamUIDesc* __unmanagedReturnValue;
-                global::ParamUIDesc* __tmp0 = (global::ParamUIDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamUIDesc* __tmp0 = (global::ParamUIDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3140,7 +3140,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamUIDesc Create(int index, global::Autodesk.Max.EditSpinnerType spinType, int idEdit1, int idSpin1, int idEdit2, int idSpin2, int idEdit3, int idSpin3, float lowLim, float highLim, float scale, global::Autodesk.Max.IParamDimension dim)
             {
                 global::ParamUIDesc* __unmanagedReturnValue;
-                global::ParamUIDesc* __tmp0 = (global::ParamUIDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamUIDesc* __tmp0 = (global::ParamUIDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3165,7 +3165,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParamVersionDesc Create(global::Autodesk.Max.IParamBlockDescID d, int c, int v)
             {
                 global::ParamVersionDesc* __unmanagedReturnValue;
-                global::ParamVersionDesc* __tmp0 = (global::ParamVersionDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParamVersionDesc* __tmp0 = (global::ParamVersionDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3190,7 +3190,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParser Create()
             {
                 global::Parser* __unmanagedReturnValue;
-                global::Parser* __tmp0 = (global::Parser*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Parser* __tmp0 = (global::Parser*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3211,7 +3211,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParser Create(global::Autodesk.Max.ICharStream errout)
             {
                 global::Parser* __unmanagedReturnValue;
-                global::Parser* __tmp0 = (global::Parser*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Parser* __tmp0 = (global::Parser*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3232,7 +3232,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParser Create(global::Autodesk.Max.IHashTable scope)
             {
                 global::Parser* __unmanagedReturnValue;
-                global::Parser* __tmp0 = (global::Parser*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Parser* __tmp0 = (global::Parser*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3253,7 +3253,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParser Create(global::Autodesk.Max.ICharStream errout, global::Autodesk.Max.IHashTable scope)
             {
                 global::Parser* __unmanagedReturnValue;
-                global::Parser* __tmp0 = (global::Parser*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Parser* __tmp0 = (global::Parser*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3278,7 +3278,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParticleChannelMask Create()
             {
                 global::ParticleChannelMask* __unmanagedReturnValue;
-                global::ParticleChannelMask* __tmp0 = (global::ParticleChannelMask*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParticleChannelMask* __tmp0 = (global::ParticleChannelMask*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3299,7 +3299,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParticleChannelMask Create(global::Autodesk.Max.IParticleChannelMask param0)
             {
                 global::ParticleChannelMask* __unmanagedReturnValue;
-                global::ParticleChannelMask* __tmp0 = (global::ParticleChannelMask*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParticleChannelMask* __tmp0 = (global::ParticleChannelMask*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3320,7 +3320,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParticleChannelMask Create(uint readMask, uint writeMask)
             {
                 global::ParticleChannelMask* __unmanagedReturnValue;
-                global::ParticleChannelMask* __tmp0 = (global::ParticleChannelMask*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParticleChannelMask* __tmp0 = (global::ParticleChannelMask*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3345,7 +3345,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParticleID Create()
             {
                 global::ParticleID* __unmanagedReturnValue;
-                global::ParticleID* __tmp0 = (global::ParticleID*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParticleID* __tmp0 = (global::ParticleID*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3370,7 +3370,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IParticleSys Create()
             {
                 global::ParticleSys* __unmanagedReturnValue;
-                global::ParticleSys* __tmp0 = (global::ParticleSys*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ParticleSys* __tmp0 = (global::ParticleSys*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3395,7 +3395,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatch Create()
             {
                 global::Patch* __unmanagedReturnValue;
-                global::Patch* __tmp0 = (global::Patch*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Patch* __tmp0 = (global::Patch*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3416,7 +3416,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatch Create(int type)
             {
                 global::Patch* __unmanagedReturnValue;
-                global::Patch* __tmp0 = (global::Patch*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Patch* __tmp0 = (global::Patch*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3437,7 +3437,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatch Create(global::Autodesk.Max.IPatch fromPatch)
             {
                 global::Patch* __unmanagedReturnValue;
-                global::Patch* __tmp0 = (global::Patch*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Patch* __tmp0 = (global::Patch*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3462,7 +3462,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchCapInfo Create()
             {
                 global::PatchCapInfo* __unmanagedReturnValue;
-                global::PatchCapInfo* __tmp0 = (global::PatchCapInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchCapInfo* __tmp0 = (global::PatchCapInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3487,7 +3487,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchCapPoly Create()
             {
                 global::PatchCapPoly* __unmanagedReturnValue;
-                global::PatchCapPoly* __tmp0 = (global::PatchCapPoly*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchCapPoly* __tmp0 = (global::PatchCapPoly*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3512,7 +3512,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchCapVec Create(int t, int p, int i)
             {
                 global::PatchCapVec* __unmanagedReturnValue;
-                global::PatchCapVec* __tmp0 = (global::PatchCapVec*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                global::PatchCapVec* __tmp0 = (global::PatchCapVec*)Module1.CRTOP_operator_new__dpv(12);
                 {
                     bool __noThrow = false;
                     try {
@@ -3537,7 +3537,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchCapVert Create(int t, int p, int i)
             {
                 global::PatchCapVert* __unmanagedReturnValue;
-                global::PatchCapVert* __tmp0 = (global::PatchCapVert*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                global::PatchCapVert* __tmp0 = (global::PatchCapVert*)Module1.CRTOP_operator_new__dpv(12);
                 {
                     bool __noThrow = false;
                     try {
@@ -3562,7 +3562,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchCapper Create(global::Autodesk.Max.IBezierShape shape)
             {
                 global::PatchCapper* __unmanagedReturnValue;
-                global::PatchCapper* __tmp0 = (global::PatchCapper*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchCapper* __tmp0 = (global::PatchCapper*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3587,7 +3587,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchEdge Create()
             {
                 global::PatchEdge* __unmanagedReturnValue;
-                global::PatchEdge* __tmp0 = (global::PatchEdge*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchEdge* __tmp0 = (global::PatchEdge*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3608,7 +3608,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchEdge Create(global::Autodesk.Max.IPatchEdge from)
             {
                 global::PatchEdge* __unmanagedReturnValue;
-                global::PatchEdge* __tmp0 = (global::PatchEdge*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchEdge* __tmp0 = (global::PatchEdge*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3629,7 +3629,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchEdge Create(int v1, int vec12, int vec21, int v2, int p1, int p2, int aux1, int aux2)
             {
                 global::PatchEdge* __unmanagedReturnValue;
-                global::PatchEdge* __tmp0 = (global::PatchEdge*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchEdge* __tmp0 = (global::PatchEdge*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3654,7 +3654,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchHitData Create(global::Autodesk.Max.IPatchMesh patch, int index, int type)
             {
                 global::PatchHitData* __unmanagedReturnValue;
-                global::PatchHitData* __tmp0 = (global::PatchHitData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchHitData* __tmp0 = (global::PatchHitData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3679,7 +3679,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchMesh Create()
             {
                 global::PatchMesh* __unmanagedReturnValue;
-                global::PatchMesh* __tmp0 = (global::PatchMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchMesh* __tmp0 = (global::PatchMesh*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3700,7 +3700,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchMesh Create(global::Autodesk.Max.IPatchMesh fromPatch)
             {
                 global::PatchMesh* __unmanagedReturnValue;
-                global::PatchMesh* __tmp0 = (global::PatchMesh*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchMesh* __tmp0 = (global::PatchMesh*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3725,7 +3725,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchNamedSelClip Create(ref string n)
             {
                 global::PatchNamedSelClip* __unmanagedReturnValue;
-                global::PatchNamedSelClip* __tmp0 = (global::PatchNamedSelClip*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchNamedSelClip* __tmp0 = (global::PatchNamedSelClip*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3750,7 +3750,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchObject Create()
             {
                 global::PatchObject* __unmanagedReturnValue;
-                global::PatchObject* __tmp0 = (global::PatchObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchObject* __tmp0 = (global::PatchObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3779,7 +3779,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchSubHitRec Create(uint dist, global::Autodesk.Max.IPatchMesh patch, int index, int type, global::Autodesk.Max.IPatchSubHitRec next)
             {
                 global::PatchSubHitRec* __unmanagedReturnValue;
-                global::PatchSubHitRec* __tmp0 = (global::PatchSubHitRec*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchSubHitRec* __tmp0 = (global::PatchSubHitRec*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3804,7 +3804,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchVec Create()
             {
                 global::PatchVec* __unmanagedReturnValue;
-                global::PatchVec* __tmp0 = (global::PatchVec*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchVec* __tmp0 = (global::PatchVec*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3825,7 +3825,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchVec Create(global::Autodesk.Max.IPatchVec from)
             {
                 global::PatchVec* __unmanagedReturnValue;
-                global::PatchVec* __tmp0 = (global::PatchVec*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchVec* __tmp0 = (global::PatchVec*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3850,7 +3850,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchVert Create()
             {
                 global::PatchVert* __unmanagedReturnValue;
-                global::PatchVert* __tmp0 = (global::PatchVert*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchVert* __tmp0 = (global::PatchVert*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3871,7 +3871,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPatchVert Create(global::Autodesk.Max.IPatchVert from)
             {
                 global::PatchVert* __unmanagedReturnValue;
-                global::PatchVert* __tmp0 = (global::PatchVert*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PatchVert* __tmp0 = (global::PatchVert*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3896,7 +3896,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPerData Create()
             {
                 global::PerData* __unmanagedReturnValue;
-                global::PerData* __tmp0 = (global::PerData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PerData* __tmp0 = (global::PerData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3917,7 +3917,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPerData Create(int n, int tp)
             {
                 global::PerData* __unmanagedReturnValue;
-                global::PerData* __tmp0 = (global::PerData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PerData* __tmp0 = (global::PerData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3942,7 +3942,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPerformOut Create()
             {
                 global::PerformOut* __unmanagedReturnValue;
-                global::PerformOut* __tmp0 = (global::PerformOut*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PerformOut* __tmp0 = (global::PerformOut*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3967,7 +3967,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPlane Create(global::Autodesk.Max.IPoint3 normal, global::Autodesk.Max.IPoint3 point)
             {
                 global::Plane* __unmanagedReturnValue;
-                global::Plane* __tmp0 = (global::Plane*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Plane* __tmp0 = (global::Plane*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3988,7 +3988,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPlane Create()
             {
                 global::Plane* __unmanagedReturnValue;
-                global::Plane* __tmp0 = (global::Plane*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Plane* __tmp0 = (global::Plane*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4034,7 +4034,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPluginMethod Create(global::Autodesk.Max.IMSPlugin t, global::Autodesk.Max.IValue f)
             {
                 global::PluginMethod* __unmanagedReturnValue;
-                global::PluginMethod* __tmp0 = (global::PluginMethod*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PluginMethod* __tmp0 = (global::PluginMethod*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4059,7 +4059,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint2 Create(float[] af)
             {
                 global::Point2* __unmanagedReturnValue;
-                global::Point2* __tmp0 = (global::Point2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Point2* __tmp0 = (global::Point2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4084,7 +4084,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint2Value Create(global::Autodesk.Max.IPoint2 ipoint)
             {
                 global::Point2Value* __unmanagedReturnValue;
-                global::Point2Value* __tmp0 = (global::Point2Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Point2Value* __tmp0 = (global::Point2Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4105,7 +4105,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint2Value Create(global::System.Drawing.Point ipoint)
             {
                 global::Point2Value* __unmanagedReturnValue;
-                global::Point2Value* __tmp0 = (global::Point2Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Point2Value* __tmp0 = (global::Point2Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4126,7 +4126,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint2Value Create(float x, float y)
             {
                 global::Point2Value* __unmanagedReturnValue;
-                global::Point2Value* __tmp0 = (global::Point2Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Point2Value* __tmp0 = (global::Point2Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4147,7 +4147,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint2Value Create(global::Autodesk.Max.IValue x, global::Autodesk.Max.IValue y)
             {
                 global::Point2Value* __unmanagedReturnValue;
-                global::Point2Value* __tmp0 = (global::Point2Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Point2Value* __tmp0 = (global::Point2Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4172,7 +4172,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint3 Create()
             {
                 global::Point3* __unmanagedReturnValue;
-                global::Point3* __tmp0 = (global::Point3*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                global::Point3* __tmp0 = (global::Point3*)Module1.CRTOP_operator_new__dpv(12);
                 {
                     bool __noThrow = false;
                     try {
@@ -4193,7 +4193,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint3 Create(float[] af)
             {
                 global::Point3* __unmanagedReturnValue;
-                global::Point3* __tmp0 = (global::Point3*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                global::Point3* __tmp0 = (global::Point3*)Module1.CRTOP_operator_new__dpv(12);
                 {
                     bool __noThrow = false;
                     try {
@@ -4218,7 +4218,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint4 Create(global::Autodesk.Max.IPoint4 param0)
             {
                 global::Point4* __unmanagedReturnValue;
-                global::Point4* __tmp0 = (global::Point4*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::Point4* __tmp0 = (global::Point4*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4239,7 +4239,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint4 Create(float[] af)
             {
                 global::Point4* __unmanagedReturnValue;
-                global::Point4* __tmp0 = (global::Point4*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::Point4* __tmp0 = (global::Point4*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4264,7 +4264,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint4Value Create(global::Autodesk.Max.IPoint4 init_point)
             {
                 global::Point4Value* __unmanagedReturnValue;
-                global::Point4Value* __tmp0 = (global::Point4Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Point4Value* __tmp0 = (global::Point4Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4285,7 +4285,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint4Value Create(float x, float y, float z, float w)
             {
                 global::Point4Value* __unmanagedReturnValue;
-                global::Point4Value* __tmp0 = (global::Point4Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Point4Value* __tmp0 = (global::Point4Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4306,7 +4306,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPoint4Value Create(global::Autodesk.Max.IValue x, global::Autodesk.Max.IValue y, global::Autodesk.Max.IValue z, global::Autodesk.Max.IValue w)
             {
                 global::Point4Value* __unmanagedReturnValue;
-                global::Point4Value* __tmp0 = (global::Point4Value*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Point4Value* __tmp0 = (global::Point4Value*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4331,7 +4331,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPolyLine Create()
             {
                 global::PolyLine* __unmanagedReturnValue;
-                global::PolyLine* __tmp0 = (global::PolyLine*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PolyLine* __tmp0 = (global::PolyLine*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4352,7 +4352,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPolyLine Create(global::Autodesk.Max.IPolyLine from)
             {
                 global::PolyLine* __unmanagedReturnValue;
-                global::PolyLine* __tmp0 = (global::PolyLine*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PolyLine* __tmp0 = (global::PolyLine*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4377,7 +4377,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPolyObject Create()
             {
                 global::PolyObject* __unmanagedReturnValue;
-                global::PolyObject* __tmp0 = (global::PolyObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PolyObject* __tmp0 = (global::PolyObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4402,7 +4402,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPolyPt Create(global::Autodesk.Max.IPoint3 ip, uint f, int a, uint f2)
             {
                 global::PolyPt* __unmanagedReturnValue;
-                global::PolyPt* __tmp0 = (global::PolyPt*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::PolyPt* __tmp0 = (global::PolyPt*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -4427,7 +4427,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPolyShape Create()
             {
                 global::PolyShape* __unmanagedReturnValue;
-                global::PolyShape* __tmp0 = (global::PolyShape*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PolyShape* __tmp0 = (global::PolyShape*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4448,7 +4448,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPolyShape Create(global::Autodesk.Max.IPolyShape from)
             {
                 global::PolyShape* __unmanagedReturnValue;
-                global::PolyShape* __tmp0 = (global::PolyShape*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PolyShape* __tmp0 = (global::PolyShape*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4473,7 +4473,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPreviewParams Create()
             {
                 global::PreviewParams* __unmanagedReturnValue;
-                global::PreviewParams* __tmp0 = (global::PreviewParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PreviewParams* __tmp0 = (global::PreviewParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4498,7 +4498,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPrimitive Create(string name, global::Autodesk.Max.GlobalDelegates.Delegate20 fn, short init_flags)
             {
                 global::Primitive* __unmanagedReturnValue;
-                global::Primitive* __tmp0 = (global::Primitive*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Primitive* __tmp0 = (global::Primitive*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4519,7 +4519,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPrimitive Create(string name, string structure, global::Autodesk.Max.GlobalDelegates.Delegate20 fn, short init_flags)
             {
                 global::Primitive* __unmanagedReturnValue;
-                global::Primitive* __tmp0 = (global::Primitive*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Primitive* __tmp0 = (global::Primitive*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4544,7 +4544,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IPrimitiveClass Create(string name)
             {
                 global::PrimitiveClass* __unmanagedReturnValue;
-                global::PrimitiveClass* __tmp0 = (global::PrimitiveClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::PrimitiveClass* __tmp0 = (global::PrimitiveClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4569,7 +4569,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuat Create()
             {
                 global::Quat* __unmanagedReturnValue;
-                global::Quat* __tmp0 = (global::Quat*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::Quat* __tmp0 = (global::Quat*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4590,7 +4590,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuat Create(float X, float Y, float Z, float W)
             {
                 global::Quat* __unmanagedReturnValue;
-                global::Quat* __tmp0 = (global::Quat*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::Quat* __tmp0 = (global::Quat*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4611,7 +4611,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuat Create(double X, double Y, double Z, double W)
             {
                 global::Quat* __unmanagedReturnValue;
-                global::Quat* __tmp0 = (global::Quat*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::Quat* __tmp0 = (global::Quat*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4632,7 +4632,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuat Create(global::Autodesk.Max.IQuat a)
             {
                 global::Quat* __unmanagedReturnValue;
-                global::Quat* __tmp0 = (global::Quat*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::Quat* __tmp0 = (global::Quat*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4653,7 +4653,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuat Create(float[] af)
             {
                 global::Quat* __unmanagedReturnValue;
-                global::Quat* __tmp0 = (global::Quat*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::Quat* __tmp0 = (global::Quat*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4678,7 +4678,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuatValue Create(global::Autodesk.Max.IQuat init_quat)
             {
                 global::QuatValue* __unmanagedReturnValue;
-                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4699,7 +4699,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuatValue Create(float w, float x, float y, float z)
             {
                 global::QuatValue* __unmanagedReturnValue;
-                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4720,7 +4720,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuatValue Create(global::Autodesk.Max.IValue w, global::Autodesk.Max.IValue x, global::Autodesk.Max.IValue y, global::Autodesk.Max.IValue z)
             {
                 global::QuatValue* __unmanagedReturnValue;
-                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4741,7 +4741,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuatValue Create(global::Autodesk.Max.IValue val)
             {
                 global::QuatValue* __unmanagedReturnValue;
-                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4762,7 +4762,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuatValue Create(global::Autodesk.Max.IAngAxis aa)
             {
                 global::QuatValue* __unmanagedReturnValue;
-                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4783,7 +4783,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuatValue Create(global::System.IntPtr angles)
             {
                 global::QuatValue* __unmanagedReturnValue;
-                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4804,7 +4804,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IQuatValue Create(global::Autodesk.Max.IMatrix3 m)
             {
                 global::QuatValue* __unmanagedReturnValue;
-                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::QuatValue* __tmp0 = (global::QuatValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4829,7 +4829,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRCMData Create()
             {
                 global::RCMData* __unmanagedReturnValue;
-                global::RCMData* __tmp0 = (global::RCMData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RCMData* __tmp0 = (global::RCMData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4854,7 +4854,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRNormal Create()
             {
                 global::RNormal* __unmanagedReturnValue;
-                global::RNormal* __tmp0 = (global::RNormal*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RNormal* __tmp0 = (global::RNormal*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4879,7 +4879,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRVertex Create()
             {
                 global::RVertex* __unmanagedReturnValue;
-                global::RVertex* __tmp0 = (global::RVertex*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RVertex* __tmp0 = (global::RVertex*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4904,7 +4904,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRandObjLinker Create()
             {
                 global::RandObjLinker* __unmanagedReturnValue;
-                global::RandObjLinker* __tmp0 = (global::RandObjLinker*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RandObjLinker* __tmp0 = (global::RandObjLinker*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4929,7 +4929,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRay Create()
             {
                 global::Ray* __unmanagedReturnValue;
-                global::Ray* __tmp0 = (global::Ray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Ray* __tmp0 = (global::Ray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4950,7 +4950,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRay Create(global::Autodesk.Max.IPoint3 p_p, global::Autodesk.Max.IPoint3 p_dir)
             {
                 global::Ray* __unmanagedReturnValue;
-                global::Ray* __tmp0 = (global::Ray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Ray* __tmp0 = (global::Ray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4975,7 +4975,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRayValue Create(global::Autodesk.Max.IPoint3 init_origin, global::Autodesk.Max.IPoint3 init_dir)
             {
                 global::RayValue* __unmanagedReturnValue;
-                global::RayValue* __tmp0 = (global::RayValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RayValue* __tmp0 = (global::RayValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4996,7 +4996,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRayValue Create(global::Autodesk.Max.IRay init_ray)
             {
                 global::RayValue* __unmanagedReturnValue;
-                global::RayValue* __tmp0 = (global::RayValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RayValue* __tmp0 = (global::RayValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5021,7 +5021,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IReadonlyTextFileStream Create()
             {
                 global::ReadonlyTextFileStream* __unmanagedReturnValue;
-                global::ReadonlyTextFileStream* __tmp0 = (global::ReadonlyTextFileStream*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ReadonlyTextFileStream* __tmp0 = (global::ReadonlyTextFileStream*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5046,7 +5046,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IReadonlyTextFileStreamClass Create(string name)
             {
                 global::ReadonlyTextFileStreamClass* __unmanagedReturnValue;
-                global::ReadonlyTextFileStreamClass* __tmp0 = (global::ReadonlyTextFileStreamClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ReadonlyTextFileStreamClass* __tmp0 = (global::ReadonlyTextFileStreamClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5071,7 +5071,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRealPixel Create()
             {
                 global::RealPixel* __unmanagedReturnValue;
-                global::RealPixel* __tmp0 = (global::RealPixel*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RealPixel* __tmp0 = (global::RealPixel*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5096,7 +5096,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRefTarget Create()
             {
                 global::RefTarget* __unmanagedReturnValue;
-                global::RefTarget* __tmp0 = (global::RefTarget*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RefTarget* __tmp0 = (global::RefTarget*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5117,7 +5117,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRefTarget Create(global::Autodesk.Max.IReferenceTarget ref_, global::Autodesk.Max.IInterval valid)
             {
                 global::RefTarget* __unmanagedReturnValue;
-                global::RefTarget* __tmp0 = (global::RefTarget*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RefTarget* __tmp0 = (global::RefTarget*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5138,7 +5138,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRefTarget Create(global::Autodesk.Max.IRefTarget refTarget)
             {
                 global::RefTarget* __unmanagedReturnValue;
-                global::RefTarget* __tmp0 = (global::RefTarget*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RefTarget* __tmp0 = (global::RefTarget*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5165,7 +5165,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.ReferenceSaveManager.IPostSave Create()
                 {
                     global::ReferenceSaveManager.PostSave* __unmanagedReturnValue;
-                    global::ReferenceSaveManager.PostSave* __tmp0 = (global::ReferenceSaveManager.PostSave*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::ReferenceSaveManager.PostSave* __tmp0 = (global::ReferenceSaveManager.PostSave*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -5193,7 +5193,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.ReferenceSaveManager.IPreSave Create()
                 {
                     global::ReferenceSaveManager.PreSave* __unmanagedReturnValue;
-                    global::ReferenceSaveManager.PreSave* __tmp0 = (global::ReferenceSaveManager.PreSave*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::ReferenceSaveManager.PreSave* __tmp0 = (global::ReferenceSaveManager.PreSave*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -5219,7 +5219,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRendParams Create()
             {
                 global::RendParams* __unmanagedReturnValue;
-                global::RendParams* __tmp0 = (global::RendParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RendParams* __tmp0 = (global::RendParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5244,7 +5244,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRenderGlobalContext Create()
             {
                 global::RenderGlobalContext* __unmanagedReturnValue;
-                global::RenderGlobalContext* __tmp0 = (global::RenderGlobalContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RenderGlobalContext* __tmp0 = (global::RenderGlobalContext*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5269,7 +5269,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRenderPresetsContext Create(int version, global::Autodesk.Max.IBitArray categories)
             {
                 global::RenderPresetsContext* __unmanagedReturnValue;
-                global::RenderPresetsContext* __tmp0 = (global::RenderPresetsContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RenderPresetsContext* __tmp0 = (global::RenderPresetsContext*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5294,7 +5294,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IResourceMakerCallback Create()
             {
                 global::ResourceMakerCallback* __unmanagedReturnValue;
-                global::ResourceMakerCallback* __tmp0 = (global::ResourceMakerCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ResourceMakerCallback* __tmp0 = (global::ResourceMakerCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5319,7 +5319,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRightClickMenuManager Create()
             {
                 global::RightClickMenuManager* __unmanagedReturnValue;
-                global::RightClickMenuManager* __tmp0 = (global::RightClickMenuManager*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RightClickMenuManager* __tmp0 = (global::RightClickMenuManager*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5344,7 +5344,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRotateCtrlApparatus Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
                 global::RotateCtrlApparatus* __unmanagedReturnValue;
-                global::RotateCtrlApparatus* __tmp0 = (global::RotateCtrlApparatus*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RotateCtrlApparatus* __tmp0 = (global::RotateCtrlApparatus*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5369,7 +5369,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRotateCtrlApparatusCMode Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
                 global::RotateCtrlApparatusCMode* __unmanagedReturnValue;
-                global::RotateCtrlApparatusCMode* __tmp0 = (global::RotateCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RotateCtrlApparatusCMode* __tmp0 = (global::RotateCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5394,7 +5394,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRotateModBox Create(global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
                 global::RotateModBox* __unmanagedReturnValue;
-                global::RotateModBox* __tmp0 = (global::RotateModBox*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RotateModBox* __tmp0 = (global::RotateModBox*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5419,7 +5419,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRotateModBoxCMode Create(global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
                 global::RotateModBoxCMode* __unmanagedReturnValue;
-                global::RotateModBoxCMode* __tmp0 = (global::RotateModBoxCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RotateModBoxCMode* __tmp0 = (global::RotateModBoxCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5444,7 +5444,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRotateTransformer Create(global::Autodesk.Max.IIObjParam i, bool so)
             {
                 global::RotateTransformer* __unmanagedReturnValue;
-                global::RotateTransformer* __tmp0 = (global::RotateTransformer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RotateTransformer* __tmp0 = (global::RotateTransformer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5469,7 +5469,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRotationValue Create()
             {
                 global::RotationValue* __unmanagedReturnValue;
-                global::RotationValue* __tmp0 = (global::RotationValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RotationValue* __tmp0 = (global::RotationValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5490,7 +5490,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRotationValue Create(global::Autodesk.Max.IPoint3 a, global::Autodesk.Max.RotationValue.EulerType et)
             {
                 global::RotationValue* __unmanagedReturnValue;
-                global::RotationValue* __tmp0 = (global::RotationValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RotationValue* __tmp0 = (global::RotationValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5511,7 +5511,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRotationValue Create(global::Autodesk.Max.IQuat q)
             {
                 global::RotationValue* __unmanagedReturnValue;
-                global::RotationValue* __tmp0 = (global::RotationValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RotationValue* __tmp0 = (global::RotationValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5532,7 +5532,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRotationValue Create(global::Autodesk.Max.IRotationValue src)
             {
                 global::RotationValue* __unmanagedReturnValue;
-                global::RotationValue* __tmp0 = (global::RotationValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RotationValue* __tmp0 = (global::RotationValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5557,7 +5557,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRuntimeError Create(string d1)
             {
                 global::RuntimeError* __unmanagedReturnValue;
-                global::RuntimeError* __tmp0 = (global::RuntimeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RuntimeError* __tmp0 = (global::RuntimeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5578,7 +5578,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRuntimeError Create(string d1, string d2)
             {
                 global::RuntimeError* __unmanagedReturnValue;
-                global::RuntimeError* __tmp0 = (global::RuntimeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RuntimeError* __tmp0 = (global::RuntimeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5599,7 +5599,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRuntimeError Create(string d1, global::Autodesk.Max.IValue ii)
             {
                 global::RuntimeError* __unmanagedReturnValue;
-                global::RuntimeError* __tmp0 = (global::RuntimeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RuntimeError* __tmp0 = (global::RuntimeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5620,7 +5620,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRuntimeError Create(string d1, string d2, global::Autodesk.Max.IValue ii)
             {
                 global::RuntimeError* __unmanagedReturnValue;
-                global::RuntimeError* __tmp0 = (global::RuntimeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RuntimeError* __tmp0 = (global::RuntimeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5641,7 +5641,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IRuntimeError Create(global::Autodesk.Max.IValue ii)
             {
                 global::RuntimeError* __unmanagedReturnValue;
-                global::RuntimeError* __tmp0 = (global::RuntimeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::RuntimeError* __tmp0 = (global::RuntimeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5666,7 +5666,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISClassUIInfo Create()
             {
                 global::SClassUIInfo* __unmanagedReturnValue;
-                global::SClassUIInfo* __tmp0 = (global::SClassUIInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SClassUIInfo* __tmp0 = (global::SClassUIInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5691,7 +5691,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISSChamferTransformer Create(global::Autodesk.Max.IIObjParam i)
             {
                 global::SSChamferTransformer* __unmanagedReturnValue;
-                global::SSChamferTransformer* __tmp0 = (global::SSChamferTransformer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SSChamferTransformer* __tmp0 = (global::SSChamferTransformer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5716,7 +5716,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISSFilletTransformer Create(global::Autodesk.Max.IIObjParam i)
             {
                 global::SSFilletTransformer* __unmanagedReturnValue;
-                global::SSFilletTransformer* __tmp0 = (global::SSFilletTransformer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SSFilletTransformer* __tmp0 = (global::SSFilletTransformer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5741,7 +5741,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISSNamedSelSetList Create(int type, global::System.IntPtr ptr)
             {
                 global::SSNamedSelSetList* __unmanagedReturnValue;
-                global::SSNamedSelSetList* __tmp0 = (global::SSNamedSelSetList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SSNamedSelSetList* __tmp0 = (global::SSNamedSelSetList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5766,7 +5766,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISSOutlineTransformer Create(global::Autodesk.Max.IIObjParam i)
             {
                 global::SSOutlineTransformer* __unmanagedReturnValue;
-                global::SSOutlineTransformer* __tmp0 = (global::SSOutlineTransformer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SSOutlineTransformer* __tmp0 = (global::SSOutlineTransformer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5791,7 +5791,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISSParticle Create()
             {
                 global::SSParticle* __unmanagedReturnValue;
-                global::SSParticle* __tmp0 = (global::SSParticle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SSParticle* __tmp0 = (global::SSParticle*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5816,7 +5816,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISSParticleCache Create()
             {
                 global::SSParticleCache* __unmanagedReturnValue;
-                global::SSParticleCache* __tmp0 = (global::SSParticleCache*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SSParticleCache* __tmp0 = (global::SSParticleCache*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5841,7 +5841,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISSSegBreakTransformer Create(global::Autodesk.Max.IIObjParam i)
             {
                 global::SSSegBreakTransformer* __unmanagedReturnValue;
-                global::SSSegBreakTransformer* __tmp0 = (global::SSSegBreakTransformer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SSSegBreakTransformer* __tmp0 = (global::SSSegBreakTransformer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5866,7 +5866,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISSSpring Create()
             {
                 global::SSSpring* __unmanagedReturnValue;
-                global::SSSpring* __tmp0 = (global::SSSpring*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SSSpring* __tmp0 = (global::SSSpring*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5887,7 +5887,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISSSpring Create(global::Autodesk.Max.ISSConstraintPoint b, global::Autodesk.Max.IPoint3 l, float t, float d)
             {
                 global::SSSpring* __unmanagedReturnValue;
-                global::SSSpring* __tmp0 = (global::SSSpring*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SSSpring* __tmp0 = (global::SSSpring*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5912,7 +5912,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISafeArrayWrapper Create()
             {
                 global::SafeArrayWrapper* __unmanagedReturnValue;
-                global::SafeArrayWrapper* __tmp0 = (global::SafeArrayWrapper*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SafeArrayWrapper* __tmp0 = (global::SafeArrayWrapper*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5933,7 +5933,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISafeArrayWrapper Create(global::Autodesk.Max.IArray dataArray, int nDims)
             {
                 global::SafeArrayWrapper* __unmanagedReturnValue;
-                global::SafeArrayWrapper* __tmp0 = (global::SafeArrayWrapper*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SafeArrayWrapper* __tmp0 = (global::SafeArrayWrapper*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5954,7 +5954,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISafeArrayWrapper Create(global::Autodesk.Max.IArray dataArray, global::Autodesk.Max.IArray lBoundsArray, int nDims)
             {
                 global::SafeArrayWrapper* __unmanagedReturnValue;
-                global::SafeArrayWrapper* __tmp0 = (global::SafeArrayWrapper*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SafeArrayWrapper* __tmp0 = (global::SafeArrayWrapper*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5987,7 +5987,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISaveSubAnimInfo Create()
             {
                 global::SaveSubAnimInfo* __unmanagedReturnValue;
-                global::SaveSubAnimInfo* __tmp0 = (global::SaveSubAnimInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SaveSubAnimInfo* __tmp0 = (global::SaveSubAnimInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -6012,7 +6012,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScaleTransformer Create(global::Autodesk.Max.IIObjParam i)
             {
                 global::ScaleTransformer* __unmanagedReturnValue;
-                global::ScaleTransformer* __tmp0 = (global::ScaleTransformer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScaleTransformer* __tmp0 = (global::ScaleTransformer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -6037,7 +6037,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScaleValue Create()
             {
                 global::ScaleValue* __unmanagedReturnValue;
-                global::ScaleValue* __tmp0 = (global::ScaleValue*)Module1.CRTOP_operator_new__dpv((ulong)28);
+                global::ScaleValue* __tmp0 = (global::ScaleValue*)Module1.CRTOP_operator_new__dpv(28);
                 {
                     bool __noThrow = false;
                     try {
@@ -6058,7 +6058,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScaleValue Create(global::Autodesk.Max.IPoint3 as_, global::Autodesk.Max.IQuat aq)
             {
                 global::ScaleValue* __unmanagedReturnValue;
-                global::ScaleValue* __tmp0 = (global::ScaleValue*)Module1.CRTOP_operator_new__dpv((ulong)28);
+                global::ScaleValue* __tmp0 = (global::ScaleValue*)Module1.CRTOP_operator_new__dpv(28);
                 {
                     bool __noThrow = false;
                     try {

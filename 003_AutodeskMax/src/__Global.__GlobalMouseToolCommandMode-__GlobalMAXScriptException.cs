@@ -403,7 +403,7 @@ namespace Autodesk.Max
                         // On an exception from the constructor call, the memory from the earlier
                         // call goes to the unwind helper. The exception is then rethrown, so no
                         // half-built instance is ever wrapped.
-                        global::Module1.___CxxCallUnwindDelDtor((delegate*<void*,void>) &global::Module1.biuj, (void*) unmangedPointer_);
+                        global::Module1.___CxxCallUnwindDelDtor((delegate*<void*,void>) &global::Module1.biuj, unmangedPointer_);
                         throw;
                     }
                     // Passes true, unlike the Marshal methods in this file, which all pass false.
@@ -1126,7 +1126,7 @@ namespace Autodesk.Max
                             // If the constructor call throws, the pointer from the preceding call
                             // is passed to the unwind helper before the exception goes on. The
                             // same pointer is passed even when it is null.
-                            global::Module1.___CxxCallUnwindDelDtor((delegate*<void*,void>) &global::Module1.biuj, (void*) unmangedPointer_);
+                            global::Module1.___CxxCallUnwindDelDtor((delegate*<void*,void>) &global::Module1.biuj, unmangedPointer_);
                             // A bare throw rethrows the caught exception with its original stack
                             // trace. The caller sees the native failure, not a new exception from
                             // this method.

@@ -69,7 +69,7 @@ get {
 // wrapper around a null pointer. A new wrapper is created on every access, with ownership false,
 // so disposing one never frees the shared native object.
 global::OneClickCreateCallBack* r__ = global::Module1.bkef();
-return r__ == null ? (Autodesk.Max.Wrappers.OneClickCreateCallBack) null:new Autodesk.Max.Wrappers.OneClickCreateCallBack(r__, false);
+return r__ == null ? null:new Autodesk.Max.Wrappers.OneClickCreateCallBack(r__, false);
 }
 }
 public unsafe override IOneClickCreateCallBack Marshal(IntPtr handle) {
@@ -287,7 +287,7 @@ public override IGlobal.IGlobalParamBlockDesc2.IGlobalmap_spec map_spec {
 get {
 // The cast to object forces a reference comparison, so any equality operators defined on the
 // interface type do not take part in the check.
-if ((object) instancemap_spec == null) {
+if (instancemap_spec == null) {
 instancemap_spec = new __GlobalParamBlockDesc2.__Globalmap_spec();
 }
 return instancemap_spec;
@@ -367,7 +367,7 @@ public unsafe override int NumStandardParticleChannels {
 get {
 // The native count is returned as an unsigned value and cast to int here; if it exceeded
 // int.MaxValue it would wrap to a negative number.
-return (int) global::Module1.bkdx();
+return global::Module1.bkdx();
 }
 }
 public unsafe override IParticleChannelMask Null {

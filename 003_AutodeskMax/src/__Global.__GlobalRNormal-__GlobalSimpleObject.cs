@@ -715,7 +715,7 @@ namespace Autodesk.Max {
 					// Reads the value of a native static int through the address the SDK exports.
 					// It is read again on every access and never cached here, so it reflects
 					// whatever the native side holds now.
-					return *(int*)((int*)global::Autodesk.Max.Wrappers.ApiCalls.SimpleManipulatorKNoneSelected());
+					return *((int*)global::Autodesk.Max.Wrappers.ApiCalls.SimpleManipulatorKNoneSelected());
 				}
 			}
 
@@ -772,7 +772,7 @@ namespace Autodesk.Max {
 					// The exported symbol is a pointer to the static IObjParam pointer. It is
 					// dereferenced once to read the current value, which can be null, for example
 					// when no object is being edited.
-					var __ptr = *(global::IObjParam**)(((global::IObjParam**)global::Autodesk.Max.Wrappers.ApiCalls.SimpleModBaseIp()));
+					var __ptr = *(((global::IObjParam**)global::Autodesk.Max.Wrappers.ApiCalls.SimpleModBaseIp()));
 
 					// A null native pointer becomes a null reference rather than a wrapper over
 					// null, which is unlike the Create methods. Callers must check for null.
@@ -784,7 +784,7 @@ namespace Autodesk.Max {
 					}
 
 					else {
-						return (global::Autodesk.Max.Wrappers.IObjParam)null;
+						return null;
 					}
 
 				}

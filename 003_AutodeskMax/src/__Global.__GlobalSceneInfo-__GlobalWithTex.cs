@@ -7,7 +7,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISceneInfo Create()
             {
                 global::SceneInfo* __unmanagedReturnValue;
-                global::SceneInfo* __tmp0 = (global::SceneInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SceneInfo* __tmp0 = (global::SceneInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -32,7 +32,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISchedule Create()
             {
                 global::Schedule* __unmanagedReturnValue;
-                global::Schedule* __tmp0 = (global::Schedule*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Schedule* __tmp0 = (global::Schedule*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -57,7 +57,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScopedErrorTracebackDisable Create(bool doTraceBackDisable, global::Autodesk.Max.IMAXScript_TLS _tls)
             {
                 global::ScopedErrorTracebackDisable* __unmanagedReturnValue;
-                global::ScopedErrorTracebackDisable* __tmp0 = (global::ScopedErrorTracebackDisable*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScopedErrorTracebackDisable* __tmp0 = (global::ScopedErrorTracebackDisable*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -82,7 +82,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScopedMaxScriptEvaluationContext Create(bool initThreadLocals, global::Autodesk.Max.IMAXScript_TLS _tls)
             {
                 global::ScopedMaxScriptEvaluationContext* __unmanagedReturnValue;
-                global::ScopedMaxScriptEvaluationContext* __tmp0 = (global::ScopedMaxScriptEvaluationContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScopedMaxScriptEvaluationContext* __tmp0 = (global::ScopedMaxScriptEvaluationContext*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -107,7 +107,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScopedMaxScriptSEHandler Create()
             {
                 global::ScopedMaxScriptSEHandler* __unmanagedReturnValue;
-                global::ScopedMaxScriptSEHandler* __tmp0 = (global::ScopedMaxScriptSEHandler*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScopedMaxScriptSEHandler* __tmp0 = (global::ScopedMaxScriptSEHandler*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -132,7 +132,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScopedPushCallContext Create(global::Autodesk.Max.ICallContext c)
             {
                 global::ScopedPushCallContext* __unmanagedReturnValue;
-                global::ScopedPushCallContext* __tmp0 = (global::ScopedPushCallContext*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScopedPushCallContext* __tmp0 = (global::ScopedPushCallContext*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -157,7 +157,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScopedPushControl Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IMAXScript_TLS tls)
             {
                 global::ScopedPushControl* __unmanagedReturnValue;
-                global::ScopedPushControl* __tmp0 = (global::ScopedPushControl*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScopedPushControl* __tmp0 = (global::ScopedPushControl*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -182,7 +182,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScopedPushStruct Create(global::Autodesk.Max.IStruct _struct, global::Autodesk.Max.IMAXScript_TLS tls)
             {
                 global::ScopedPushStruct* __unmanagedReturnValue;
-                global::ScopedPushStruct* __tmp0 = (global::ScopedPushStruct*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScopedPushStruct* __tmp0 = (global::ScopedPushStruct*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -207,7 +207,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScopedSaveCurrentFrames Create(global::Autodesk.Max.IMAXScript_TLS tls)
             {
                 global::ScopedSaveCurrentFrames* __unmanagedReturnValue;
-                global::ScopedSaveCurrentFrames* __tmp0 = (global::ScopedSaveCurrentFrames*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScopedSaveCurrentFrames* __tmp0 = (global::ScopedSaveCurrentFrames*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -232,7 +232,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScopedValueTempArray Create(uint count, global::Autodesk.Max.IMAXScript_TLS tls)
             {
                 global::ScopedValueTempArray* __unmanagedReturnValue;
-                global::ScopedValueTempArray* __tmp0 = (global::ScopedValueTempArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScopedValueTempArray* __tmp0 = (global::ScopedValueTempArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -253,7 +253,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScopedValueTempArray Create(global::Autodesk.Max.IMAXScript_TLS tls)
             {
                 global::ScopedValueTempArray* __unmanagedReturnValue;
-                global::ScopedValueTempArray* __tmp0 = (global::ScopedValueTempArray*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScopedValueTempArray* __tmp0 = (global::ScopedValueTempArray*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -278,7 +278,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScript Create()
             {
                 global::Script* __unmanagedReturnValue;
-                global::Script* __tmp0 = (global::Script*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Script* __tmp0 = (global::Script*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -303,7 +303,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScriptEditor Create(string ititle)
             {
                 global::ScriptEditor* __unmanagedReturnValue;
-                global::ScriptEditor* __tmp0 = (global::ScriptEditor*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScriptEditor* __tmp0 = (global::ScriptEditor*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -328,7 +328,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IScriptItem Create()
             {
                 global::ScriptItem* __unmanagedReturnValue;
-                global::ScriptItem* __tmp0 = (global::ScriptItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ScriptItem* __tmp0 = (global::ScriptItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -353,7 +353,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISelectCtrlApparatus Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
                 global::SelectCtrlApparatus* __unmanagedReturnValue;
-                global::SelectCtrlApparatus* __tmp0 = (global::SelectCtrlApparatus*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SelectCtrlApparatus* __tmp0 = (global::SelectCtrlApparatus*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -378,7 +378,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISelectCtrlApparatusCMode Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
                 global::SelectCtrlApparatusCMode* __unmanagedReturnValue;
-                global::SelectCtrlApparatusCMode* __tmp0 = (global::SelectCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SelectCtrlApparatusCMode* __tmp0 = (global::SelectCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -403,7 +403,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISelectModBox Create(global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
                 global::SelectModBox* __unmanagedReturnValue;
-                global::SelectModBox* __tmp0 = (global::SelectModBox*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SelectModBox* __tmp0 = (global::SelectModBox*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -428,7 +428,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISelectModBoxCMode Create(global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
                 global::SelectModBoxCMode* __unmanagedReturnValue;
-                global::SelectModBoxCMode* __tmp0 = (global::SelectModBoxCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SelectModBoxCMode* __tmp0 = (global::SelectModBoxCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -453,7 +453,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISelectionIterator Create()
             {
                 global::SelectionIterator* __unmanagedReturnValue;
-                global::SelectionIterator* __tmp0 = (global::SelectionIterator*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SelectionIterator* __tmp0 = (global::SelectionIterator*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -478,7 +478,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IServerInfo Create()
             {
                 global::ServerInfo* __unmanagedReturnValue;
-                global::ServerInfo* __tmp0 = (global::ServerInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ServerInfo* __tmp0 = (global::ServerInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -503,7 +503,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IServerList Create()
             {
                 global::ServerList* __unmanagedReturnValue;
-                global::ServerList* __tmp0 = (global::ServerList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ServerList* __tmp0 = (global::ServerList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -528,7 +528,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISetClass Create(string name)
             {
                 global::SetClass* __unmanagedReturnValue;
-                global::SetClass* __tmp0 = (global::SetClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SetClass* __tmp0 = (global::SetClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -553,7 +553,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISetMorphTargetPacket Create(global::Autodesk.Max.IObject o, string n, global::Autodesk.Max.IMatrix3 m, bool fc)
             {
                 global::SetMorphTargetPacket* __unmanagedReturnValue;
-                global::SetMorphTargetPacket* __tmp0 = (global::SetMorphTargetPacket*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SetMorphTargetPacket* __tmp0 = (global::SetMorphTargetPacket*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -574,7 +574,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISetMorphTargetPacket Create(global::Autodesk.Max.IObject o, string n, bool fc)
             {
                 global::SetMorphTargetPacket* __unmanagedReturnValue;
-                global::SetMorphTargetPacket* __tmp0 = (global::SetMorphTargetPacket*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SetMorphTargetPacket* __tmp0 = (global::SetMorphTargetPacket*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -599,7 +599,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISetXFormPacket Create(global::Autodesk.Max.IPoint3 pt, global::Autodesk.Max.IMatrix3 par, global::Autodesk.Max.IMatrix3 a)
             {
                 global::SetXFormPacket* __unmanagedReturnValue;
-                global::SetXFormPacket* __tmp0 = (global::SetXFormPacket*)Module1.CRTOP_operator_new__dpv((ulong)156);
+                global::SetXFormPacket* __tmp0 = (global::SetXFormPacket*)Module1.CRTOP_operator_new__dpv(156);
                 {
                     bool __noThrow = false;
                     try {
@@ -620,7 +620,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISetXFormPacket Create(global::Autodesk.Max.IQuat qt, bool l, global::Autodesk.Max.IMatrix3 par, global::Autodesk.Max.IMatrix3 a)
             {
                 global::SetXFormPacket* __unmanagedReturnValue;
-                global::SetXFormPacket* __tmp0 = (global::SetXFormPacket*)Module1.CRTOP_operator_new__dpv((ulong)156);
+                global::SetXFormPacket* __tmp0 = (global::SetXFormPacket*)Module1.CRTOP_operator_new__dpv(156);
                 {
                     bool __noThrow = false;
                     try {
@@ -641,7 +641,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISetXFormPacket Create(global::Autodesk.Max.IAngAxis aA, bool l, global::Autodesk.Max.IMatrix3 par, global::Autodesk.Max.IMatrix3 a)
             {
                 global::SetXFormPacket* __unmanagedReturnValue;
-                global::SetXFormPacket* __tmp0 = (global::SetXFormPacket*)Module1.CRTOP_operator_new__dpv((ulong)156);
+                global::SetXFormPacket* __tmp0 = (global::SetXFormPacket*)Module1.CRTOP_operator_new__dpv(156);
                 {
                     bool __noThrow = false;
                     try {
@@ -662,7 +662,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISetXFormPacket Create(global::Autodesk.Max.IPoint3 pt, bool l, global::Autodesk.Max.IMatrix3 par, global::Autodesk.Max.IMatrix3 a)
             {
                 global::SetXFormPacket* __unmanagedReturnValue;
-                global::SetXFormPacket* __tmp0 = (global::SetXFormPacket*)Module1.CRTOP_operator_new__dpv((ulong)156);
+                global::SetXFormPacket* __tmp0 = (global::SetXFormPacket*)Module1.CRTOP_operator_new__dpv(156);
                 {
                     bool __noThrow = false;
                     try {
@@ -687,7 +687,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShadeOutput Create()
             {
                 global::ShadeOutput* __unmanagedReturnValue;
-                global::ShadeOutput* __tmp0 = (global::ShadeOutput*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShadeOutput* __tmp0 = (global::ShadeOutput*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -708,7 +708,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShadeOutput Create(int nEle)
             {
                 global::ShadeOutput* __unmanagedReturnValue;
-                global::ShadeOutput* __tmp0 = (global::ShadeOutput*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShadeOutput* __tmp0 = (global::ShadeOutput*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -733,7 +733,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeHierarchy Create()
             {
                 global::ShapeHierarchy* __unmanagedReturnValue;
-                global::ShapeHierarchy* __tmp0 = (global::ShapeHierarchy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeHierarchy* __tmp0 = (global::ShapeHierarchy*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -754,7 +754,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeHierarchy Create(int polys)
             {
                 global::ShapeHierarchy* __unmanagedReturnValue;
-                global::ShapeHierarchy* __tmp0 = (global::ShapeHierarchy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeHierarchy* __tmp0 = (global::ShapeHierarchy*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -779,7 +779,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeHitData Create(global::Autodesk.Max.IBezierShape shape, int poly, int index)
             {
                 global::ShapeHitData* __unmanagedReturnValue;
-                global::ShapeHitData* __tmp0 = (global::ShapeHitData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeHitData* __tmp0 = (global::ShapeHitData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -804,7 +804,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeNamedPolySelClip Create(ref string n)
             {
                 global::ShapeNamedPolySelClip* __unmanagedReturnValue;
-                global::ShapeNamedPolySelClip* __tmp0 = (global::ShapeNamedPolySelClip*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeNamedPolySelClip* __tmp0 = (global::ShapeNamedPolySelClip*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -829,7 +829,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeNamedSegSelClip Create(ref string n)
             {
                 global::ShapeNamedSegSelClip* __unmanagedReturnValue;
-                global::ShapeNamedSegSelClip* __tmp0 = (global::ShapeNamedSegSelClip*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeNamedSegSelClip* __tmp0 = (global::ShapeNamedSegSelClip*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -854,7 +854,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeNamedVertSelClip Create(ref string n)
             {
                 global::ShapeNamedVertSelClip* __unmanagedReturnValue;
-                global::ShapeNamedVertSelClip* __tmp0 = (global::ShapeNamedVertSelClip*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeNamedVertSelClip* __tmp0 = (global::ShapeNamedVertSelClip*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -879,7 +879,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapePSel Create()
             {
                 global::ShapePSel* __unmanagedReturnValue;
-                global::ShapePSel* __tmp0 = (global::ShapePSel*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapePSel* __tmp0 = (global::ShapePSel*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -900,7 +900,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapePSel Create(global::Autodesk.Max.IShapePSel from)
             {
                 global::ShapePSel* __unmanagedReturnValue;
-                global::ShapePSel* __tmp0 = (global::ShapePSel*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapePSel* __tmp0 = (global::ShapePSel*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -925,7 +925,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeSSel Create()
             {
                 global::ShapeSSel* __unmanagedReturnValue;
-                global::ShapeSSel* __tmp0 = (global::ShapeSSel*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeSSel* __tmp0 = (global::ShapeSSel*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -946,7 +946,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeSSel Create(global::Autodesk.Max.IShapeSSel from)
             {
                 global::ShapeSSel* __unmanagedReturnValue;
-                global::ShapeSSel* __tmp0 = (global::ShapeSSel*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeSSel* __tmp0 = (global::ShapeSSel*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -971,7 +971,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeSubHitRec Create(uint dist, global::Autodesk.Max.IBezierShape shape, int poly, int index, global::Autodesk.Max.IShapeSubHitRec next)
             {
                 global::ShapeSubHitRec* __unmanagedReturnValue;
-                global::ShapeSubHitRec* __tmp0 = (global::ShapeSubHitRec*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeSubHitRec* __tmp0 = (global::ShapeSubHitRec*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -996,7 +996,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeVSel Create()
             {
                 global::ShapeVSel* __unmanagedReturnValue;
-                global::ShapeVSel* __tmp0 = (global::ShapeVSel*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeVSel* __tmp0 = (global::ShapeVSel*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1017,7 +1017,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IShapeVSel Create(global::Autodesk.Max.IShapeVSel from)
             {
                 global::ShapeVSel* __unmanagedReturnValue;
-                global::ShapeVSel* __tmp0 = (global::ShapeVSel*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ShapeVSel* __tmp0 = (global::ShapeVSel*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1042,7 +1042,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISignalException Create()
             {
                 global::SignalException* __unmanagedReturnValue;
-                global::SignalException* __tmp0 = (global::SignalException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SignalException* __tmp0 = (global::SignalException*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1067,7 +1067,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISimpleManipHitData Create(int shapeIndex, global::Autodesk.Max.IManipulator pManip)
             {
                 global::SimpleManipHitData* __unmanagedReturnValue;
-                global::SimpleManipHitData* __tmp0 = (global::SimpleManipHitData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SimpleManipHitData* __tmp0 = (global::SimpleManipHitData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1088,7 +1088,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISimpleManipHitData Create()
             {
                 global::SimpleManipHitData* __unmanagedReturnValue;
-                global::SimpleManipHitData* __tmp0 = (global::SimpleManipHitData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SimpleManipHitData* __tmp0 = (global::SimpleManipHitData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1113,7 +1113,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISimpleOSMToWSMMod Create()
             {
                 global::SimpleOSMToWSMMod* __unmanagedReturnValue;
-                global::SimpleOSMToWSMMod* __tmp0 = (global::SimpleOSMToWSMMod*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SimpleOSMToWSMMod* __tmp0 = (global::SimpleOSMToWSMMod*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1134,7 +1134,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISimpleOSMToWSMMod Create(global::Autodesk.Max.IINode node)
             {
                 global::SimpleOSMToWSMMod* __unmanagedReturnValue;
-                global::SimpleOSMToWSMMod* __tmp0 = (global::SimpleOSMToWSMMod*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SimpleOSMToWSMMod* __tmp0 = (global::SimpleOSMToWSMMod*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1159,7 +1159,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISimpleOSMToWSMMod2 Create()
             {
                 global::SimpleOSMToWSMMod2* __unmanagedReturnValue;
-                global::SimpleOSMToWSMMod2* __tmp0 = (global::SimpleOSMToWSMMod2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SimpleOSMToWSMMod2* __tmp0 = (global::SimpleOSMToWSMMod2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1180,7 +1180,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISimpleOSMToWSMMod2 Create(global::Autodesk.Max.IINode node)
             {
                 global::SimpleOSMToWSMMod2* __unmanagedReturnValue;
-                global::SimpleOSMToWSMMod2* __tmp0 = (global::SimpleOSMToWSMMod2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SimpleOSMToWSMMod2* __tmp0 = (global::SimpleOSMToWSMMod2*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1205,7 +1205,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISimpleOSMToWSMObject Create()
             {
                 global::SimpleOSMToWSMObject* __unmanagedReturnValue;
-                global::SimpleOSMToWSMObject* __tmp0 = (global::SimpleOSMToWSMObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SimpleOSMToWSMObject* __tmp0 = (global::SimpleOSMToWSMObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1226,7 +1226,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISimpleOSMToWSMObject Create(global::Autodesk.Max.ISimpleModBase m)
             {
                 global::SimpleOSMToWSMObject* __unmanagedReturnValue;
-                global::SimpleOSMToWSMObject* __tmp0 = (global::SimpleOSMToWSMObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SimpleOSMToWSMObject* __tmp0 = (global::SimpleOSMToWSMObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1247,7 +1247,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISimpleOSMToWSMObject Create(global::Autodesk.Max.ISimpleMod m)
             {
                 global::SimpleOSMToWSMObject* __unmanagedReturnValue;
-                global::SimpleOSMToWSMObject* __tmp0 = (global::SimpleOSMToWSMObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SimpleOSMToWSMObject* __tmp0 = (global::SimpleOSMToWSMObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1296,7 +1296,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISimpleRandom Create(int seed)
             {
                 global::SimpleRandom* __unmanagedReturnValue;
-                global::SimpleRandom* __tmp0 = (global::SimpleRandom*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SimpleRandom* __tmp0 = (global::SimpleRandom*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1345,7 +1345,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISingleRefMaker Create(global::Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
             {
                 global::SingleRefMaker* __unmanagedReturnValue;
-                global::SingleRefMaker* __tmp0 = (global::SingleRefMaker*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SingleRefMaker* __tmp0 = (global::SingleRefMaker*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1366,7 +1366,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISingleRefMaker Create(global::Autodesk.Max.IReferenceTarget refTarg, global::Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
             {
                 global::SingleRefMaker* __unmanagedReturnValue;
-                global::SingleRefMaker* __tmp0 = (global::SingleRefMaker*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SingleRefMaker* __tmp0 = (global::SingleRefMaker*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1387,7 +1387,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISingleRefMaker Create()
             {
                 global::SingleRefMaker* __unmanagedReturnValue;
-                global::SingleRefMaker* __tmp0 = (global::SingleRefMaker*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SingleRefMaker* __tmp0 = (global::SingleRefMaker*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1412,7 +1412,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISlot Create()
             {
                 global::Slot* __unmanagedReturnValue;
-                global::Slot* __tmp0 = (global::Slot*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Slot* __tmp0 = (global::Slot*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1437,7 +1437,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISnapInfo Create()
             {
                 global::SnapInfo* __unmanagedReturnValue;
-                global::SnapInfo* __tmp0 = (global::SnapInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SnapInfo* __tmp0 = (global::SnapInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1462,7 +1462,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISnippet Create()
             {
                 global::Snippet* __unmanagedReturnValue;
-                global::Snippet* __tmp0 = (global::Snippet*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Snippet* __tmp0 = (global::Snippet*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1495,7 +1495,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISpaceArrayCallback Create()
             {
                 global::SpaceArrayCallback* __unmanagedReturnValue;
-                global::SpaceArrayCallback* __tmp0 = (global::SpaceArrayCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SpaceArrayCallback* __tmp0 = (global::SpaceArrayCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1516,7 +1516,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISpaceArrayCallback Create(global::Autodesk.Max.ISpaceArrayCallback other)
             {
                 global::SpaceArrayCallback* __unmanagedReturnValue;
-                global::SpaceArrayCallback* __tmp0 = (global::SpaceArrayCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SpaceArrayCallback* __tmp0 = (global::SpaceArrayCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1549,7 +1549,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISphereData Create()
             {
                 global::SphereData* __unmanagedReturnValue;
-                global::SphereData* __tmp0 = (global::SphereData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SphereData* __tmp0 = (global::SphereData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1574,7 +1574,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISphereGizmoObject Create()
             {
                 global::SphereGizmoObject* __unmanagedReturnValue;
-                global::SphereGizmoObject* __tmp0 = (global::SphereGizmoObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SphereGizmoObject* __tmp0 = (global::SphereGizmoObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1599,7 +1599,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISpline3D Create(int itype, int dtype, int ptype)
             {
                 global::Spline3D* __unmanagedReturnValue;
-                global::Spline3D* __tmp0 = (global::Spline3D*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Spline3D* __tmp0 = (global::Spline3D*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1620,7 +1620,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISpline3D Create(global::Autodesk.Max.ISpline3D fromSpline)
             {
                 global::Spline3D* __unmanagedReturnValue;
-                global::Spline3D* __tmp0 = (global::Spline3D*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Spline3D* __tmp0 = (global::Spline3D*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1645,7 +1645,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISplineKnot Create()
             {
                 global::SplineKnot* __unmanagedReturnValue;
-                global::SplineKnot* __tmp0 = (global::SplineKnot*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SplineKnot* __tmp0 = (global::SplineKnot*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1666,7 +1666,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISplineKnot Create(int k, int l, global::Autodesk.Max.IPoint3 p, global::Autodesk.Max.IPoint3 in_, global::Autodesk.Max.IPoint3 out_, int a1, int a2, int a3, int Ia1, int Ia2, int Ia3, int Oa1, int Oa2, int Oa3, uint f)
             {
                 global::SplineKnot* __unmanagedReturnValue;
-                global::SplineKnot* __tmp0 = (global::SplineKnot*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SplineKnot* __tmp0 = (global::SplineKnot*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1687,7 +1687,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISplineKnot Create(global::Autodesk.Max.ISplineKnotAssy k)
             {
                 global::SplineKnot* __unmanagedReturnValue;
-                global::SplineKnot* __tmp0 = (global::SplineKnot*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SplineKnot* __tmp0 = (global::SplineKnot*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1712,7 +1712,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISplineKnotAssy Create()
             {
                 global::SplineKnotAssy* __unmanagedReturnValue;
-                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1733,7 +1733,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISplineKnotAssy Create(int k, int l, global::Autodesk.Max.IPoint3 p, global::Autodesk.Max.IPoint3 in_, global::Autodesk.Max.IPoint3 out_, int a1, int a2, int a3, int Ia1, int Ia2, int Ia3, int Oa1, int Oa2, int Oa3, uint f)
             {
                 global::SplineKnotAssy* __unmanagedReturnValue;
-                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1754,7 +1754,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISplineKnotAssy Create(int k, int l, global::Autodesk.Max.ISplinePoint p, global::Autodesk.Max.ISplinePoint in_, global::Autodesk.Max.ISplinePoint out_, uint f)
             {
                 global::SplineKnotAssy* __unmanagedReturnValue;
-                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1775,7 +1775,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISplineKnotAssy Create(global::Autodesk.Max.ISplineKnot k)
             {
                 global::SplineKnotAssy* __unmanagedReturnValue;
-                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1800,7 +1800,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISplinePoint Create()
             {
                 global::SplinePoint* __unmanagedReturnValue;
-                global::SplinePoint* __tmp0 = (global::SplinePoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SplinePoint* __tmp0 = (global::SplinePoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1821,7 +1821,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISplinePoint Create(global::Autodesk.Max.IPoint3 p, int a1, int a2, int a3)
             {
                 global::SplinePoint* __unmanagedReturnValue;
-                global::SplinePoint* __tmp0 = (global::SplinePoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SplinePoint* __tmp0 = (global::SplinePoint*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1846,7 +1846,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISplineShape Create()
             {
                 global::SplineShape* __unmanagedReturnValue;
-                global::SplineShape* __tmp0 = (global::SplineShape*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SplineShape* __tmp0 = (global::SplineShape*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1871,7 +1871,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISpringClass Create()
             {
                 global::SpringClass* __unmanagedReturnValue;
-                global::SpringClass* __tmp0 = (global::SpringClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SpringClass* __tmp0 = (global::SpringClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1896,7 +1896,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISpringSys Create()
             {
                 global::SpringSys* __unmanagedReturnValue;
-                global::SpringSys* __tmp0 = (global::SpringSys*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SpringSys* __tmp0 = (global::SpringSys*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1917,7 +1917,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISpringSys Create(global::Autodesk.Max.ISpringSysClient c, int count)
             {
                 global::SpringSys* __unmanagedReturnValue;
-                global::SpringSys* __tmp0 = (global::SpringSys*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SpringSys* __tmp0 = (global::SpringSys*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1942,7 +1942,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISquashCtrlApparatusCMode Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
                 global::SquashCtrlApparatusCMode* __unmanagedReturnValue;
-                global::SquashCtrlApparatusCMode* __tmp0 = (global::SquashCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SquashCtrlApparatusCMode* __tmp0 = (global::SquashCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -1967,7 +1967,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISquashModBoxCMode Create(global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
                 global::SquashModBoxCMode* __unmanagedReturnValue;
-                global::SquashModBoxCMode* __tmp0 = (global::SquashModBoxCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SquashModBoxCMode* __tmp0 = (global::SquashModBoxCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2000,7 +2000,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IStatistics Create()
             {
                 global::Statistics* __unmanagedReturnValue;
-                global::Statistics* __tmp0 = (global::Statistics*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Statistics* __tmp0 = (global::Statistics*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2049,7 +2049,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IStdIKClipObject Create(global::Autodesk.Max.SClass_ID s, global::Autodesk.Max.IClass_ID c, global::Autodesk.Max.IJointParams j)
             {
                 global::StdIKClipObject* __unmanagedReturnValue;
-                global::StdIKClipObject* __tmp0 = (global::StdIKClipObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::StdIKClipObject* __tmp0 = (global::StdIKClipObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2090,7 +2090,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IStringStream Create()
             {
                 global::StringStream* __unmanagedReturnValue;
-                global::StringStream* __tmp0 = (global::StringStream*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::StringStream* __tmp0 = (global::StringStream*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2111,7 +2111,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IStringStream Create(string init_string)
             {
                 global::StringStream* __unmanagedReturnValue;
-                global::StringStream* __tmp0 = (global::StringStream*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::StringStream* __tmp0 = (global::StringStream*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2132,7 +2132,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IStringStream Create(int ilen)
             {
                 global::StringStream* __unmanagedReturnValue;
-                global::StringStream* __tmp0 = (global::StringStream*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::StringStream* __tmp0 = (global::StringStream*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2153,7 +2153,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IStringStream Create(global::Autodesk.Max.IValue init_string_value)
             {
                 global::StringStream* __unmanagedReturnValue;
-                global::StringStream* __tmp0 = (global::StringStream*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::StringStream* __tmp0 = (global::StringStream*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2178,7 +2178,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IStrip Create()
             {
                 global::Strip* __unmanagedReturnValue;
-                global::Strip* __tmp0 = (global::Strip*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Strip* __tmp0 = (global::Strip*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2203,7 +2203,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IStripData Create()
             {
                 global::StripData* __unmanagedReturnValue;
-                global::StripData* __tmp0 = (global::StripData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::StripData* __tmp0 = (global::StripData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2228,7 +2228,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IStructMethod Create(global::Autodesk.Max.IStruct t, global::Autodesk.Max.IValue f, global::Autodesk.Max.IStructDef d)
             {
                 global::StructMethod* __unmanagedReturnValue;
-                global::StructMethod* __tmp0 = (global::StructMethod*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::StructMethod* __tmp0 = (global::StructMethod*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2253,7 +2253,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISubControlSelectionProcessor Create(global::Autodesk.Max.ITransformCtrlApparatus tc, global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
                 global::SubControlSelectionProcessor* __unmanagedReturnValue;
-                global::SubControlSelectionProcessor* __tmp0 = (global::SubControlSelectionProcessor*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SubControlSelectionProcessor* __tmp0 = (global::SubControlSelectionProcessor*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2278,7 +2278,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISubModSelectionProcessor Create(global::Autodesk.Max.ITransformModBox mc, global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
                 global::SubModSelectionProcessor* __unmanagedReturnValue;
-                global::SubModSelectionProcessor* __tmp0 = (global::SubModSelectionProcessor*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SubModSelectionProcessor* __tmp0 = (global::SubModSelectionProcessor*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2303,7 +2303,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISubObjHitList Create()
             {
                 global::SubObjHitList* __unmanagedReturnValue;
-                global::SubObjHitList* __tmp0 = (global::SubObjHitList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SubObjHitList* __tmp0 = (global::SubObjHitList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2328,7 +2328,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISubPatchHitList Create()
             {
                 global::SubPatchHitList* __unmanagedReturnValue;
-                global::SubPatchHitList* __tmp0 = (global::SubPatchHitList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SubPatchHitList* __tmp0 = (global::SubPatchHitList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2353,7 +2353,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISubRendParams Create()
             {
                 global::SubRendParams* __unmanagedReturnValue;
-                global::SubRendParams* __tmp0 = (global::SubRendParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SubRendParams* __tmp0 = (global::SubRendParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2378,7 +2378,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISubShapeHitList Create()
             {
                 global::SubShapeHitList* __unmanagedReturnValue;
-                global::SubShapeHitList* __tmp0 = (global::SubShapeHitList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SubShapeHitList* __tmp0 = (global::SubShapeHitList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2403,7 +2403,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISurfTabEntry Create()
             {
                 global::SurfTabEntry* __unmanagedReturnValue;
-                global::SurfTabEntry* __tmp0 = (global::SurfTabEntry*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SurfTabEntry* __tmp0 = (global::SurfTabEntry*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2428,7 +2428,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISvGraphNodeReference Create()
             {
                 global::SvGraphNodeReference* __unmanagedReturnValue;
-                global::SvGraphNodeReference* __tmp0 = (global::SvGraphNodeReference*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SvGraphNodeReference* __tmp0 = (global::SvGraphNodeReference*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2453,7 +2453,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ISyntaxError Create(string w, string g, string l, string f)
             {
                 global::SyntaxError* __unmanagedReturnValue;
-                global::SyntaxError* __tmp0 = (global::SyntaxError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::SyntaxError* __tmp0 = (global::SyntaxError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2478,7 +2478,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITABDLG_NMHDR Create()
             {
                 global::TABDLG_NMHDR* __unmanagedReturnValue;
-                global::TABDLG_NMHDR* __tmp0 = (global::TABDLG_NMHDR*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TABDLG_NMHDR* __tmp0 = (global::TABDLG_NMHDR*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2503,7 +2503,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITCBGraphParams Create()
             {
                 global::TCBGraphParams* __unmanagedReturnValue;
-                global::TCBGraphParams* __tmp0 = (global::TCBGraphParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TCBGraphParams* __tmp0 = (global::TCBGraphParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2528,7 +2528,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITMComponentsArg Create()
             {
                 global::TMComponentsArg* __unmanagedReturnValue;
-                global::TMComponentsArg* __tmp0 = (global::TMComponentsArg*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TMComponentsArg* __tmp0 = (global::TMComponentsArg*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2549,7 +2549,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITMComponentsArg Create(global::Autodesk.Max.IPoint3 pos, global::Autodesk.Max.IInterval posInv, global::System.IntPtr rot, global::Autodesk.Max.IInterval rotInv, global::Autodesk.Max.IScaleValue scl, global::Autodesk.Max.IInterval sclInv)
             {
                 global::TMComponentsArg* __unmanagedReturnValue;
-                global::TMComponentsArg* __tmp0 = (global::TMComponentsArg*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TMComponentsArg* __tmp0 = (global::TMComponentsArg*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2574,7 +2574,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITVFace Create(uint a, uint b, uint c)
             {
                 global::TVFace* __unmanagedReturnValue;
-                global::TVFace* __tmp0 = (global::TVFace*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                global::TVFace* __tmp0 = (global::TVFace*)Module1.CRTOP_operator_new__dpv(12);
                 {
                     bool __noThrow = false;
                     try {
@@ -2611,7 +2611,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITabDialogPointer Create()
             {
                 global::TabDialogPointer* __unmanagedReturnValue;
-                global::TabDialogPointer* __tmp0 = (global::TabDialogPointer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TabDialogPointer* __tmp0 = (global::TabDialogPointer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2632,7 +2632,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITabDialogPointer Create(global::Autodesk.Max.IITabbedDialog dlg)
             {
                 global::TabDialogPointer* __unmanagedReturnValue;
-                global::TabDialogPointer* __tmp0 = (global::TabDialogPointer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TabDialogPointer* __tmp0 = (global::TabDialogPointer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2653,7 +2653,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITabDialogPointer Create(global::Autodesk.Max.ITabDialogPointer src)
             {
                 global::TabDialogPointer* __unmanagedReturnValue;
-                global::TabDialogPointer* __tmp0 = (global::TabDialogPointer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TabDialogPointer* __tmp0 = (global::TabDialogPointer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2674,7 +2674,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITabDialogPointer Create(global::System.IntPtr parent, global::System.IntPtr instance, string dlg, global::Autodesk.Max.IITabDialogProc mainProc, bool multiline, uint helpID, int tabID, global::Autodesk.Max.IClass_ID dialogID)
             {
                 global::TabDialogPointer* __unmanagedReturnValue;
-                global::TabDialogPointer* __tmp0 = (global::TabDialogPointer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TabDialogPointer* __tmp0 = (global::TabDialogPointer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2699,7 +2699,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITabHdr Create()
             {
                 global::TabHdr* __unmanagedReturnValue;
-                global::TabHdr* __tmp0 = (global::TabHdr*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TabHdr* __tmp0 = (global::TabHdr*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2724,7 +2724,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITabletCallback Create()
             {
                 global::TabletCallback* __unmanagedReturnValue;
-                global::TabletCallback* __tmp0 = (global::TabletCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TabletCallback* __tmp0 = (global::TabletCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2749,7 +2749,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITangentBasis Create()
             {
                 global::TangentBasis* __unmanagedReturnValue;
-                global::TangentBasis* __tmp0 = (global::TangentBasis*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TangentBasis* __tmp0 = (global::TangentBasis*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2774,7 +2774,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITempStore Create()
             {
                 global::TempStore* __unmanagedReturnValue;
-                global::TempStore* __tmp0 = (global::TempStore*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TempStore* __tmp0 = (global::TempStore*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2799,7 +2799,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITexDADMgr Create(global::Autodesk.Max.IParamDlg d)
             {
                 global::TexDADMgr* __unmanagedReturnValue;
-                global::TexDADMgr* __tmp0 = (global::TexDADMgr*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TexDADMgr* __tmp0 = (global::TexDADMgr*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2824,7 +2824,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITextBufferOutput Create()
             {
                 global::TextBufferOutput* __unmanagedReturnValue;
-                global::TextBufferOutput* __tmp0 = (global::TextBufferOutput*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TextBufferOutput* __tmp0 = (global::TextBufferOutput*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2849,7 +2849,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITextureInfo Create()
             {
                 global::TextureInfo* __unmanagedReturnValue;
-                global::TextureInfo* __tmp0 = (global::TextureInfo*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TextureInfo* __tmp0 = (global::TextureInfo*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2874,7 +2874,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IThunkClass Create(string name)
             {
                 global::ThunkClass* __unmanagedReturnValue;
-                global::ThunkClass* __tmp0 = (global::ThunkClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ThunkClass* __tmp0 = (global::ThunkClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2899,7 +2899,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolButtonItem Create(global::Autodesk.Max.ToolItemType t, int iOE, int iIE, int iOD, int iID, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori)
             {
                 global::ToolButtonItem* __unmanagedReturnValue;
-                global::ToolButtonItem* __tmp0 = (global::ToolButtonItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolButtonItem* __tmp0 = (global::ToolButtonItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2920,7 +2920,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolButtonItem Create(global::Autodesk.Max.ToolItemType t, global::Autodesk.Max.IMaxBmpFileIcon pIcon, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori)
             {
                 global::ToolButtonItem* __unmanagedReturnValue;
-                global::ToolButtonItem* __tmp0 = (global::ToolButtonItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolButtonItem* __tmp0 = (global::ToolButtonItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2941,7 +2941,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolButtonItem Create(global::Autodesk.Max.ToolItemType t, global::Autodesk.Max.IMaxBmpFileIcon pIcon, global::Autodesk.Max.IMaxBmpFileIcon pInIcon, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori)
             {
                 global::ToolButtonItem* __unmanagedReturnValue;
-                global::ToolButtonItem* __tmp0 = (global::ToolButtonItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolButtonItem* __tmp0 = (global::ToolButtonItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2962,7 +2962,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolButtonItem Create(global::Autodesk.Max.ToolItemType t, string iconName, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori)
             {
                 global::ToolButtonItem* __unmanagedReturnValue;
-                global::ToolButtonItem* __tmp0 = (global::ToolButtonItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolButtonItem* __tmp0 = (global::ToolButtonItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -2987,7 +2987,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolImageItem Create(int w, int h, int k, int id, int y, uint hID, int ori)
             {
                 global::ToolImageItem* __unmanagedReturnValue;
-                global::ToolImageItem* __tmp0 = (global::ToolImageItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolImageItem* __tmp0 = (global::ToolImageItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3008,7 +3008,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolImageItem Create(string iconName, int w, int h, int id, uint hID, int ori)
             {
                 global::ToolImageItem* __unmanagedReturnValue;
-                global::ToolImageItem* __tmp0 = (global::ToolImageItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolImageItem* __tmp0 = (global::ToolImageItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3033,7 +3033,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolItem Create()
             {
                 global::ToolItem* __unmanagedReturnValue;
-                global::ToolItem* __tmp0 = (global::ToolItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolItem* __tmp0 = (global::ToolItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3058,7 +3058,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolMacroItem Create(int wd, int ht, global::Autodesk.Max.IMacroButtonData data, int ori)
             {
                 global::ToolMacroItem* __unmanagedReturnValue;
-                global::ToolMacroItem* __tmp0 = (global::ToolMacroItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolMacroItem* __tmp0 = (global::ToolMacroItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3083,7 +3083,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolOtherItem Create(string cls, int w, int h, int id, global::System.UIntPtr style, int y, string wt, uint hID, int ori)
             {
                 global::ToolOtherItem* __unmanagedReturnValue;
-                global::ToolOtherItem* __tmp0 = (global::ToolOtherItem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolOtherItem* __tmp0 = (global::ToolOtherItem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3108,7 +3108,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolTab Create()
             {
                 global::ToolTab* __unmanagedReturnValue;
-                global::ToolTab* __tmp0 = (global::ToolTab*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolTab* __tmp0 = (global::ToolTab*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3133,7 +3133,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IToolTipExtender Create()
             {
                 global::ToolTipExtender* __unmanagedReturnValue;
-                global::ToolTipExtender* __tmp0 = (global::ToolTipExtender*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ToolTipExtender* __tmp0 = (global::ToolTipExtender*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3158,7 +3158,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITrackHitRecord Create(uint h, uint f)
             {
                 global::TrackHitRecord* __unmanagedReturnValue;
-                global::TrackHitRecord* __tmp0 = (global::TrackHitRecord*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TrackHitRecord* __tmp0 = (global::TrackHitRecord*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3183,7 +3183,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITrackViewPick Create()
             {
                 global::TrackViewPick* __unmanagedReturnValue;
-                global::TrackViewPick* __tmp0 = (global::TrackViewPick*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TrackViewPick* __tmp0 = (global::TrackViewPick*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3208,7 +3208,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITransformer Create(global::Autodesk.Max.IIObjParam i)
             {
                 global::Transformer* __unmanagedReturnValue;
-                global::Transformer* __tmp0 = (global::Transformer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Transformer* __tmp0 = (global::Transformer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3233,7 +3233,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITransition Create()
             {
                 global::Transition* __unmanagedReturnValue;
-                global::Transition* __tmp0 = (global::Transition*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::Transition* __tmp0 = (global::Transition*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3258,7 +3258,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITriObject Create()
             {
                 global::TriObject* __unmanagedReturnValue;
-                global::TriObject* __tmp0 = (global::TriObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TriObject* __tmp0 = (global::TriObject*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3283,7 +3283,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITriObjectNormalXTC Create()
             {
                 global::TriObjectNormalXTC* __unmanagedReturnValue;
-                global::TriObjectNormalXTC* __tmp0 = (global::TriObjectNormalXTC*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TriObjectNormalXTC* __tmp0 = (global::TriObjectNormalXTC*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3308,7 +3308,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITriStrip Create()
             {
                 global::TriStrip* __unmanagedReturnValue;
-                global::TriStrip* __tmp0 = (global::TriStrip*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TriStrip* __tmp0 = (global::TriStrip*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3333,7 +3333,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.ITypeError Create(string d, global::Autodesk.Max.IValue t, global::Autodesk.Max.IValueMetaClass c)
             {
                 global::TypeError* __unmanagedReturnValue;
-                global::TypeError* __tmp0 = (global::TypeError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::TypeError* __tmp0 = (global::TypeError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3358,7 +3358,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IURLTab Create()
             {
                 global::URLTab* __unmanagedReturnValue;
-                global::URLTab* __tmp0 = (global::URLTab*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::URLTab* __tmp0 = (global::URLTab*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3383,7 +3383,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUScaleCtrlApparatusCMode Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
                 global::UScaleCtrlApparatusCMode* __unmanagedReturnValue;
-                global::UScaleCtrlApparatusCMode* __tmp0 = (global::UScaleCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UScaleCtrlApparatusCMode* __tmp0 = (global::UScaleCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3408,7 +3408,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUScaleModBoxCMode Create(global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
                 global::UScaleModBoxCMode* __unmanagedReturnValue;
-                global::UScaleModBoxCMode* __tmp0 = (global::UScaleModBoxCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UScaleModBoxCMode* __tmp0 = (global::UScaleModBoxCMode*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3433,7 +3433,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUTF8Str Create(string cs)
             {
                 global::UTF8Str* __unmanagedReturnValue;
-                global::UTF8Str* __tmp0 = (global::UTF8Str*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UTF8Str* __tmp0 = (global::UTF8Str*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3478,7 +3478,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUVTangentVectors Create()
             {
                 global::UVTangentVectors* __unmanagedReturnValue;
-                global::UVTangentVectors* __tmp0 = (global::UVTangentVectors*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::UVTangentVectors* __tmp0 = (global::UVTangentVectors*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -3499,7 +3499,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUVTangentVectors Create(global::Autodesk.Max.IPoint3 u, global::Autodesk.Max.IPoint3 v)
             {
                 global::UVTangentVectors* __unmanagedReturnValue;
-                global::UVTangentVectors* __tmp0 = (global::UVTangentVectors*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::UVTangentVectors* __tmp0 = (global::UVTangentVectors*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -3524,7 +3524,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUVVertSet Create()
             {
                 global::UVVertSet* __unmanagedReturnValue;
-                global::UVVertSet* __tmp0 = (global::UVVertSet*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UVVertSet* __tmp0 = (global::UVVertSet*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3545,7 +3545,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUVVertSet Create(uint i, global::Autodesk.Max.IPoint3 p)
             {
                 global::UVVertSet* __unmanagedReturnValue;
-                global::UVVertSet* __tmp0 = (global::UVVertSet*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UVVertSet* __tmp0 = (global::UVVertSet*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3570,7 +3570,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUVWMapperDesc Create()
             {
                 global::UVWMapperDesc* __unmanagedReturnValue;
-                global::UVWMapperDesc* __tmp0 = (global::UVWMapperDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UVWMapperDesc* __tmp0 = (global::UVWMapperDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3591,7 +3591,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUVWMapperDesc Create(global::Autodesk.Max.IUVWMapperDesc m)
             {
                 global::UVWMapperDesc* __unmanagedReturnValue;
-                global::UVWMapperDesc* __tmp0 = (global::UVWMapperDesc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UVWMapperDesc* __tmp0 = (global::UVWMapperDesc*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3616,7 +3616,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUndoNotify Create(global::System.IntPtr hwnd)
             {
                 global::UndoNotify* __unmanagedReturnValue;
-                global::UndoNotify* __tmp0 = (global::UndoNotify*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UndoNotify* __tmp0 = (global::UndoNotify*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3641,7 +3641,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUnknownSystemException Create()
             {
                 global::UnknownSystemException* __unmanagedReturnValue;
-                global::UnknownSystemException* __tmp0 = (global::UnknownSystemException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UnknownSystemException* __tmp0 = (global::UnknownSystemException*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3662,7 +3662,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUnknownSystemException Create(int skipFirstNStackLevels, string info)
             {
                 global::UnknownSystemException* __unmanagedReturnValue;
-                global::UnknownSystemException* __tmp0 = (global::UnknownSystemException*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UnknownSystemException* __tmp0 = (global::UnknownSystemException*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3687,7 +3687,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUserCoord Create()
             {
                 global::UserCoord* __unmanagedReturnValue;
-                global::UserCoord* __tmp0 = (global::UserCoord*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UserCoord* __tmp0 = (global::UserCoord*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3712,7 +3712,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUserGeneric Create(global::Autodesk.Max.IValue n, global::Autodesk.Max.GlobalDelegates.Delegate20 f)
             {
                 global::UserGeneric* __unmanagedReturnValue;
-                global::UserGeneric* __tmp0 = (global::UserGeneric*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UserGeneric* __tmp0 = (global::UserGeneric*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3733,7 +3733,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUserGeneric Create(global::Autodesk.Max.IValue n, global::Autodesk.Max.GlobalDelegates.Delegate22 f)
             {
                 global::UserGeneric* __unmanagedReturnValue;
-                global::UserGeneric* __tmp0 = (global::UserGeneric*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UserGeneric* __tmp0 = (global::UserGeneric*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3758,7 +3758,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUserGenericValue Create(global::Autodesk.Max.IValue name, global::Autodesk.Max.IValue old_fn)
             {
                 global::UserGenericValue* __unmanagedReturnValue;
-                global::UserGenericValue* __tmp0 = (global::UserGenericValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UserGenericValue* __tmp0 = (global::UserGenericValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3783,7 +3783,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUserGenericValueClass Create(string name)
             {
                 global::UserGenericValueClass* __unmanagedReturnValue;
-                global::UserGenericValueClass* __tmp0 = (global::UserGenericValueClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UserGenericValueClass* __tmp0 = (global::UserGenericValueClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3808,7 +3808,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUserProp Create(global::Autodesk.Max.IValue p, global::Autodesk.Max.GlobalDelegates.Delegate20 g, global::Autodesk.Max.GlobalDelegates.Delegate20 s)
             {
                 global::UserProp* __unmanagedReturnValue;
-                global::UserProp* __tmp0 = (global::UserProp*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::UserProp* __tmp0 = (global::UserProp*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -3829,7 +3829,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUserProp Create(global::Autodesk.Max.IValue p, global::Autodesk.Max.GlobalDelegates.Delegate22 g, global::Autodesk.Max.GlobalDelegates.Delegate22 s)
             {
                 global::UserProp* __unmanagedReturnValue;
-                global::UserProp* __tmp0 = (global::UserProp*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::UserProp* __tmp0 = (global::UserProp*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -3854,7 +3854,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUserThrownError Create(string d1, global::Autodesk.Max.IValue ii, bool dbgBreak)
             {
                 global::UserThrownError* __unmanagedReturnValue;
-                global::UserThrownError* __tmp0 = (global::UserThrownError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UserThrownError* __tmp0 = (global::UserThrownError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3875,7 +3875,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IUserThrownError Create(string di, bool dbgBreak)
             {
                 global::UserThrownError* __unmanagedReturnValue;
-                global::UserThrownError* __tmp0 = (global::UserThrownError*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::UserThrownError* __tmp0 = (global::UserThrownError*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3919,7 +3919,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IVDataDelta Create()
             {
                 global::VDataDelta* __unmanagedReturnValue;
-                global::VDataDelta* __tmp0 = (global::VDataDelta*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::VDataDelta* __tmp0 = (global::VDataDelta*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3944,7 +3944,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IVEdge Create()
             {
                 global::VEdge* __unmanagedReturnValue;
-                global::VEdge* __tmp0 = (global::VEdge*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::VEdge* __tmp0 = (global::VEdge*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3969,7 +3969,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IValueHolderClass Create(string name)
             {
                 global::ValueHolderClass* __unmanagedReturnValue;
-                global::ValueHolderClass* __tmp0 = (global::ValueHolderClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ValueHolderClass* __tmp0 = (global::ValueHolderClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -3994,7 +3994,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IValueLoadCallback Create()
             {
                 global::ValueLoadCallback* __unmanagedReturnValue;
-                global::ValueLoadCallback* __tmp0 = (global::ValueLoadCallback*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ValueLoadCallback* __tmp0 = (global::ValueLoadCallback*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4019,7 +4019,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IValueLoadPLCB Create()
             {
                 global::ValueLoadPLCB* __unmanagedReturnValue;
-                global::ValueLoadPLCB* __tmp0 = (global::ValueLoadPLCB*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ValueLoadPLCB* __tmp0 = (global::ValueLoadPLCB*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4044,7 +4044,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IValueLoader Create()
             {
                 global::ValueLoader* __unmanagedReturnValue;
-                global::ValueLoader* __tmp0 = (global::ValueLoader*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ValueLoader* __tmp0 = (global::ValueLoader*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4069,7 +4069,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IVertMove Create()
             {
                 global::VertMove* __unmanagedReturnValue;
-                global::VertMove* __tmp0 = (global::VertMove*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::VertMove* __tmp0 = (global::VertMove*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4090,7 +4090,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IVertMove Create(uint i, global::Autodesk.Max.IPoint3 p)
             {
                 global::VertMove* __unmanagedReturnValue;
-                global::VertMove* __tmp0 = (global::VertMove*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::VertMove* __tmp0 = (global::VertMove*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4115,7 +4115,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IVertSelectionValue Create(global::Autodesk.Max.IMAXWrapper own, byte stype, int indx)
             {
                 global::VertSelectionValue* __unmanagedReturnValue;
-                global::VertSelectionValue* __tmp0 = (global::VertSelectionValue*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::VertSelectionValue* __tmp0 = (global::VertSelectionValue*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4140,7 +4140,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IVertSelectionValueClass Create(string name)
             {
                 global::VertSelectionValueClass* __unmanagedReturnValue;
-                global::VertSelectionValueClass* __tmp0 = (global::VertSelectionValueClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::VertSelectionValueClass* __tmp0 = (global::VertSelectionValueClass*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4165,7 +4165,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IVertexBuffer Create()
             {
                 global::VertexBuffer* __unmanagedReturnValue;
-                global::VertexBuffer* __tmp0 = (global::VertexBuffer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::VertexBuffer* __tmp0 = (global::VertexBuffer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4190,7 +4190,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IVertexNormalsControl Create()
             {
                 global::VertexNormalsControl* __unmanagedReturnValue;
-                global::VertexNormalsControl* __tmp0 = (global::VertexNormalsControl*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::VertexNormalsControl* __tmp0 = (global::VertexNormalsControl*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4215,7 +4215,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IVertexShaderCache Create()
             {
                 global::VertexShaderCache* __unmanagedReturnValue;
-                global::VertexShaderCache* __tmp0 = (global::VertexShaderCache*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::VertexShaderCache* __tmp0 = (global::VertexShaderCache*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4240,7 +4240,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IViewFile Create()
             {
                 global::ViewFile* __unmanagedReturnValue;
-                global::ViewFile* __tmp0 = (global::ViewFile*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ViewFile* __tmp0 = (global::ViewFile*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4265,7 +4265,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IViewParams Create()
             {
                 global::ViewParams* __unmanagedReturnValue;
-                global::ViewParams* __tmp0 = (global::ViewParams*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::ViewParams* __tmp0 = (global::ViewParams*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4290,7 +4290,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IWeekSchedule Create()
             {
                 global::WeekSchedule* __unmanagedReturnValue;
-                global::WeekSchedule* __tmp0 = (global::WeekSchedule*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::WeekSchedule* __tmp0 = (global::WeekSchedule*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4315,7 +4315,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IWireMeshData Create()
             {
                 global::WireMeshData* __unmanagedReturnValue;
-                global::WireMeshData* __tmp0 = (global::WireMeshData*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::WireMeshData* __tmp0 = (global::WireMeshData*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4340,7 +4340,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IXFormModes Create(global::Autodesk.Max.ICommandMode move_, global::Autodesk.Max.ICommandMode rotate_, global::Autodesk.Max.ICommandMode scale_, global::Autodesk.Max.ICommandMode uscale_, global::Autodesk.Max.ICommandMode squash_, global::Autodesk.Max.ICommandMode select_)
             {
                 global::XFormModes* __unmanagedReturnValue;
-                global::XFormModes* __tmp0 = (global::XFormModes*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::XFormModes* __tmp0 = (global::XFormModes*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4361,7 +4361,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IXFormModes Create()
             {
                 global::XFormModes* __unmanagedReturnValue;
-                global::XFormModes* __tmp0 = (global::XFormModes*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::XFormModes* __tmp0 = (global::XFormModes*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4386,7 +4386,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IXMLAnimTreeEntryList Create()
             {
                 global::XMLAnimTreeEntryList* __unmanagedReturnValue;
-                global::XMLAnimTreeEntryList* __tmp0 = (global::XMLAnimTreeEntryList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::XMLAnimTreeEntryList* __tmp0 = (global::XMLAnimTreeEntryList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4411,7 +4411,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IXTCContainer Create()
             {
                 global::XTCContainer* __unmanagedReturnValue;
-                global::XTCContainer* __tmp0 = (global::XTCContainer*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::XTCContainer* __tmp0 = (global::XTCContainer*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4436,7 +4436,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IbindShape Create()
             {
                 global::bindShape* __unmanagedReturnValue;
-                global::bindShape* __tmp0 = (global::bindShape*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::bindShape* __tmp0 = (global::bindShape*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4461,7 +4461,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Ibinding Create()
             {
                 global::binding* __unmanagedReturnValue;
-                global::binding* __tmp0 = (global::binding*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::binding* __tmp0 = (global::binding*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4486,7 +4486,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.IbmmHistoryList Create()
             {
                 global::bmmHistoryList* __unmanagedReturnValue;
-                global::bmmHistoryList* __tmp0 = (global::bmmHistoryList*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::bmmHistoryList* __tmp0 = (global::bmmHistoryList*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4511,7 +4511,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Iclass_key Create()
             {
                 global::class_key* __unmanagedReturnValue;
-                global::class_key* __tmp0 = (global::class_key*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                global::class_key* __tmp0 = (global::class_key*)Module1.CRTOP_operator_new__dpv(12);
                 {
                     bool __noThrow = false;
                     try {
@@ -4536,7 +4536,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Iclass_table Create()
             {
                 global::class_table* __unmanagedReturnValue;
-                global::class_table* __tmp0 = (global::class_table*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::class_table* __tmp0 = (global::class_table*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -4561,7 +4561,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Iedit_window Create()
             {
                 global::edit_window* __unmanagedReturnValue;
-                global::edit_window* __tmp0 = (global::edit_window*)Module1.CRTOP_operator_new__dpv((ulong)96);
+                global::edit_window* __tmp0 = (global::edit_window*)Module1.CRTOP_operator_new__dpv(96);
                 {
                     bool __noThrow = false;
                     try {
@@ -4586,7 +4586,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Ifree_mem Create()
             {
                 global::free_mem* __unmanagedReturnValue;
-                global::free_mem* __tmp0 = (global::free_mem*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::free_mem* __tmp0 = (global::free_mem*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4611,7 +4611,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Igbuff_chan_code Create()
             {
                 global::gbuff_chan_code* __unmanagedReturnValue;
-                global::gbuff_chan_code* __tmp0 = (global::gbuff_chan_code*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::gbuff_chan_code* __tmp0 = (global::gbuff_chan_code*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -4649,7 +4649,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.imrLightTranslation.IAreaPrimitive Create()
                 {
                     global::imrLightTranslation.AreaPrimitive* __unmanagedReturnValue;
-                    global::imrLightTranslation.AreaPrimitive* __tmp0 = (global::imrLightTranslation.AreaPrimitive*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::imrLightTranslation.AreaPrimitive* __tmp0 = (global::imrLightTranslation.AreaPrimitive*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4679,7 +4679,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder Create()
                     {
                         global::imrLightTranslation.AreaPrimitive.AreaLight_cylinder* __unmanagedReturnValue;
-                        global::imrLightTranslation.AreaPrimitive.AreaLight_cylinder* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_cylinder*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_cylinder* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_cylinder*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4710,7 +4710,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc Create()
                     {
                         global::imrLightTranslation.AreaPrimitive.AreaLight_disc* __unmanagedReturnValue;
-                        global::imrLightTranslation.AreaPrimitive.AreaLight_disc* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_disc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_disc* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_disc*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4741,7 +4741,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle Create()
                     {
                         global::imrLightTranslation.AreaPrimitive.AreaLight_rectangle* __unmanagedReturnValue;
-                        global::imrLightTranslation.AreaPrimitive.AreaLight_rectangle* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_rectangle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_rectangle* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_rectangle*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4772,7 +4772,7 @@ namespace Autodesk.Max
                     public override unsafe global::Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere Create()
                     {
                         global::imrLightTranslation.AreaPrimitive.AreaLight_sphere* __unmanagedReturnValue;
-                        global::imrLightTranslation.AreaPrimitive.AreaLight_sphere* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_sphere*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_sphere* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_sphere*)Module1.CRTOP_operator_new__dpv(8);
                         {
                             bool __noThrow = false;
                             try {
@@ -4801,7 +4801,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.imrLightTranslation.IVectorStruct Create()
                 {
                     global::imrLightTranslation.VectorStruct* __unmanagedReturnValue;
-                    global::imrLightTranslation.VectorStruct* __tmp0 = (global::imrLightTranslation.VectorStruct*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::imrLightTranslation.VectorStruct* __tmp0 = (global::imrLightTranslation.VectorStruct*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4829,7 +4829,7 @@ namespace Autodesk.Max
                 public override unsafe global::Autodesk.Max.imrShaderTranslation.IAdditionalDependency Create(global::Autodesk.Max.IReferenceTarget rt, bool assign)
                 {
                     global::imrShaderTranslation.AdditionalDependency* __unmanagedReturnValue;
-                    global::imrShaderTranslation.AdditionalDependency* __tmp0 = (global::imrShaderTranslation.AdditionalDependency*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    global::imrShaderTranslation.AdditionalDependency* __tmp0 = (global::imrShaderTranslation.AdditionalDependency*)Module1.CRTOP_operator_new__dpv(8);
                     {
                         bool __noThrow = false;
                         try {
@@ -4855,7 +4855,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Ilayout_data Create()
             {
                 global::layout_data* __unmanagedReturnValue;
-                global::layout_data* __tmp0 = (global::layout_data*)Module1.CRTOP_operator_new__dpv((ulong)20);
+                global::layout_data* __tmp0 = (global::layout_data*)Module1.CRTOP_operator_new__dpv(20);
                 {
                     bool __noThrow = false;
                     try {
@@ -4880,7 +4880,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Imbm_window Create()
             {
                 global::mbm_window* __unmanagedReturnValue;
-                global::mbm_window* __tmp0 = (global::mbm_window*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::mbm_window* __tmp0 = (global::mbm_window*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4905,7 +4905,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Imessage_box_data Create()
             {
                 global::message_box_data* __unmanagedReturnValue;
-                global::message_box_data* __tmp0 = (global::message_box_data*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::message_box_data* __tmp0 = (global::message_box_data*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4930,7 +4930,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Imessage_box_data_ex Create()
             {
                 global::message_box_data_ex* __unmanagedReturnValue;
-                global::message_box_data_ex* __tmp0 = (global::message_box_data_ex*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::message_box_data_ex* __tmp0 = (global::message_box_data_ex*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -4955,7 +4955,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Imsgdata Create(int r, int s, int m)
             {
                 global::msgdata* __unmanagedReturnValue;
-                global::msgdata* __tmp0 = (global::msgdata*)Module1.CRTOP_operator_new__dpv((ulong)12);
+                global::msgdata* __tmp0 = (global::msgdata*)Module1.CRTOP_operator_new__dpv(12);
                 {
                     bool __noThrow = false;
                     try {
@@ -4980,7 +4980,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Imxs_notify_ref_data Create(global::Autodesk.Max.IReferenceTarget hSender, global::System.UIntPtr partID, global::Autodesk.Max.RefMessage message)
             {
                 global::mxs_notify_ref_data* __unmanagedReturnValue;
-                global::mxs_notify_ref_data* __tmp0 = (global::mxs_notify_ref_data*)Module1.CRTOP_operator_new__dpv((ulong)56);
+                global::mxs_notify_ref_data* __tmp0 = (global::mxs_notify_ref_data*)Module1.CRTOP_operator_new__dpv(56);
                 {
                     bool __noThrow = false;
                     try {
@@ -5005,7 +5005,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Imxs_value_id_pair Create()
             {
                 global::mxs_value_id_pair* __unmanagedReturnValue;
-                global::mxs_value_id_pair* __tmp0 = (global::mxs_value_id_pair*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::mxs_value_id_pair* __tmp0 = (global::mxs_value_id_pair*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5030,7 +5030,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Inode_find Create()
             {
                 global::node_find* __unmanagedReturnValue;
-                global::node_find* __tmp0 = (global::node_find*)Module1.CRTOP_operator_new__dpv((ulong)32);
+                global::node_find* __tmp0 = (global::node_find*)Module1.CRTOP_operator_new__dpv(32);
                 {
                     bool __noThrow = false;
                     try {
@@ -5055,7 +5055,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Inode_get Create()
             {
                 global::node_get* __unmanagedReturnValue;
-                global::node_get* __tmp0 = (global::node_get*)Module1.CRTOP_operator_new__dpv((ulong)24);
+                global::node_get* __tmp0 = (global::node_get*)Module1.CRTOP_operator_new__dpv(24);
                 {
                     bool __noThrow = false;
                     try {
@@ -5080,7 +5080,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Inode_map Create()
             {
                 global::node_map* __unmanagedReturnValue;
-                global::node_map* __tmp0 = (global::node_map*)Module1.CRTOP_operator_new__dpv((ulong)80);
+                global::node_map* __tmp0 = (global::node_map*)Module1.CRTOP_operator_new__dpv(80);
                 {
                     bool __noThrow = false;
                     try {
@@ -5105,7 +5105,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Iparm_desc Create()
             {
                 global::parm_desc* __unmanagedReturnValue;
-                global::parm_desc* __tmp0 = (global::parm_desc*)Module1.CRTOP_operator_new__dpv((ulong)56);
+                global::parm_desc* __tmp0 = (global::parm_desc*)Module1.CRTOP_operator_new__dpv(56);
                 {
                     bool __noThrow = false;
                     try {
@@ -5130,7 +5130,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Ipath_property Create()
             {
                 global::path_property* __unmanagedReturnValue;
-                global::path_property* __tmp0 = (global::path_property*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::path_property* __tmp0 = (global::path_property*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5155,7 +5155,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Iproperty_accessors Create()
             {
                 global::property_accessors* __unmanagedReturnValue;
-                global::property_accessors* __tmp0 = (global::property_accessors*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::property_accessors* __tmp0 = (global::property_accessors*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5180,7 +5180,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Irollout_control Create()
             {
                 global::rollout_control* __unmanagedReturnValue;
-                global::rollout_control* __tmp0 = (global::rollout_control*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::rollout_control* __tmp0 = (global::rollout_control*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5205,7 +5205,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Isecondary Create()
             {
                 global::secondary* __unmanagedReturnValue;
-                global::secondary* __tmp0 = (global::secondary*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                global::secondary* __tmp0 = (global::secondary*)Module1.CRTOP_operator_new__dpv(8);
                 {
                     bool __noThrow = false;
                     try {
@@ -5230,7 +5230,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Isuperclass_table Create()
             {
                 global::superclass_table* __unmanagedReturnValue;
-                global::superclass_table* __tmp0 = (global::superclass_table*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::superclass_table* __tmp0 = (global::superclass_table*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5255,7 +5255,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Ivector Create()
             {
                 global::vector* __unmanagedReturnValue;
-                global::vector* __tmp0 = (global::vector*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::vector* __tmp0 = (global::vector*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5276,7 +5276,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Ivector Create(float X, float Y, float Z)
             {
                 global::vector* __unmanagedReturnValue;
-                global::vector* __tmp0 = (global::vector*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::vector* __tmp0 = (global::vector*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5297,7 +5297,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Ivector Create(float xx, float yy, float zz, float ww)
             {
                 global::vector* __unmanagedReturnValue;
-                global::vector* __tmp0 = (global::vector*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::vector* __tmp0 = (global::vector*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5318,7 +5318,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Ivector Create(global::Autodesk.Max.IPoint4 p)
             {
                 global::vector* __unmanagedReturnValue;
-                global::vector* __tmp0 = (global::vector*)Module1.CRTOP_operator_new__dpv((ulong)16);
+                global::vector* __tmp0 = (global::vector*)Module1.CRTOP_operator_new__dpv(16);
                 {
                     bool __noThrow = false;
                     try {
@@ -5343,7 +5343,7 @@ namespace Autodesk.Max
             public override unsafe global::Autodesk.Max.Iz_stream_s Create()
             {
                 global::z_stream_s* __unmanagedReturnValue;
-                global::z_stream_s* __tmp0 = (global::z_stream_s*)Module1.CRTOP_operator_new__dpv((ulong)112);
+                global::z_stream_s* __tmp0 = (global::z_stream_s*)Module1.CRTOP_operator_new__dpv(112);
                 {
                     bool __noThrow = false;
                     try {

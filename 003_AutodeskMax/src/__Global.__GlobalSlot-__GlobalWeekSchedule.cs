@@ -140,7 +140,7 @@ namespace Autodesk.Max
                 {
                     // Allocates four bytes of native memory, just enough for the single int field
                     // written below.
-                    global::ViewWindowMetaData* __ptr = (global::ViewWindowMetaData*)Module1.bjlo((ulong)4);
+                    global::ViewWindowMetaData* __ptr = (global::ViewWindowMetaData*)Module1.bjlo(4);
                     bool invokeSucceeded = false;
                     global::ViewWindowMetaData* ___retval;
                     try
@@ -167,7 +167,7 @@ namespace Autodesk.Max
                         {
                             // Releases the fresh allocation on the failure path, because no
                             // wrapper exists yet to own it.
-                            Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Module1.biuj), (void*)__ptr);
+                            Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Module1.biuj), __ptr);
                         }
                     }
                     // Passes true for owning because this method allocated the memory, unlike

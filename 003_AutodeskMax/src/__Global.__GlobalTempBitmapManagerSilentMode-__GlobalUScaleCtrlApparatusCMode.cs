@@ -39,7 +39,7 @@ namespace Autodesk.Max
                             // This is reached only when ConstructTempBitmapManagerSilentMode
                             // threw. Memory from Module1.@new must go back through Module1.delete
                             // with the same size, 8, and never through FreeObject.
-                            global::Module1.delete((void*)result, 8ul);
+                            global::Module1.delete(result, 8ul);
                         }
                     }
                     // True is passed only for memory this method allocated and constructed.
@@ -85,7 +85,7 @@ namespace Autodesk.Max
                         {
                             // This runs only if the constructor threw. Memory from @new is
                             // returned through delete with the matching size.
-                            global::Module1.delete((void*)result, 8ul);
+                            global::Module1.delete(result, 8ul);
                         }
                     }
                     // The wrapper is marked true because this method both allocated and
@@ -146,7 +146,7 @@ namespace Autodesk.Max
                         {
                             // This is reached only on a throw from conversion or construction. A
                             // successfully built object is owned by the returned wrapper instead.
-                            global::Module1.FreeObject((void*)result);
+                            global::Module1.FreeObject(result);
                         }
                     }
                     // The wrapper takes the native copy with true, so the copy is separate from
@@ -179,7 +179,7 @@ namespace Autodesk.Max
                         {
                             // Only a failed construction reaches this point. The raw block is
                             // released through the routine that allocated it.
-                            global::Module1.FreeObject((void*)result);
+                            global::Module1.FreeObject(result);
                         }
                     }
                     return new Wrappers.TessApprox(instance, true);
@@ -206,7 +206,7 @@ namespace Autodesk.Max
                     {
                         if (!constructed)
                         {
-                            global::Module1.FreeObject((void*)result);
+                            global::Module1.FreeObject(result);
                         }
                     }
                     return new Wrappers.TessApprox(instance, true);
@@ -466,7 +466,7 @@ namespace Autodesk.Max
                     // reading at once can each build one and the last write wins. The class shown
                     // has no fields, so either instance behaves the same. The cast to object
                     // forces a reference comparison in case == is overloaded.
-                    if ((object)instanceThreadedProcessor == null)
+                    if (instanceThreadedProcessor == null)
                     {
                         instanceThreadedProcessor = new __GlobalThreadedProcessor();
                     }
@@ -758,7 +758,7 @@ namespace Autodesk.Max
                         {
                             // This runs only when ConstructTranInfo threw. After success, the
                             // memory belongs to the returned wrapper.
-                            global::Module1.FreeObject((void*)result);
+                            global::Module1.FreeObject(result);
                         }
                     }
                     // True marks a TranInfo that this factory allocated and constructed.
@@ -936,7 +936,7 @@ namespace Autodesk.Max
                         {
                             // This is reached only after a throw. Memory from AllocObject goes
                             // back through FreeObject.
-                            global::Module1.FreeObject((void*)result);
+                            global::Module1.FreeObject(result);
                         }
                     }
                     // The returned wrapper owns the new native copy, which is distinct from the
@@ -964,7 +964,7 @@ namespace Autodesk.Max
                         if (!constructed)
                         {
                             // This frees the block only when construction failed.
-                            global::Module1.FreeObject((void*)result);
+                            global::Module1.FreeObject(result);
                         }
                     }
                     return new Wrappers.TVPatch(instance, true);

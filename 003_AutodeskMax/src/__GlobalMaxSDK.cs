@@ -469,7 +469,7 @@ namespace Autodesk.Max
                     {
                         get
                         {
-                            return (uint)global::Module1.bkab();
+                            return global::Module1.bkab();
                         }
                     }
 
@@ -567,7 +567,7 @@ namespace Autodesk.Max
                                 // set right after it. The block from bjlo is then handed to the
                                 // unwind helper with biuj, so a failed construction does not leave
                                 // it behind.
-                                global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), (void*)memory);
+                                global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), memory);
                             }
                         }
 

@@ -44,7 +44,7 @@ public partial class ToneOperator : SpecialFX, IUnmanagedContainerToneOperator, 
         }
         // The cast goes through Implementation, so a managed object whose implementation is not an
         // IUnmanagedContainerToneOperator throws InvalidCastException here.
-        return ((IUnmanagedContainerToneOperator)((IImplementable)managed).Implementation).unmanagedToneOperator();
+        return ((IUnmanagedContainerToneOperator)managed.Implementation).unmanagedToneOperator();
     }
 
     ///<inheritdoc cref="Autodesk.Max.Wrappers.ToneOperator.unmanagedToneOperator"/>

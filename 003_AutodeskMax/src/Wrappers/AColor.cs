@@ -16,7 +16,7 @@ public partial class AColor : IImplementable,IUnmanagedContainerAColor,IAColor
   {
     if (this.owning_ && (this.unmanaged() != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged()));
+      NativeMethods.Delete((this.unmanaged()));
       this.owning_ = false;
     }
   }
@@ -43,7 +43,7 @@ public partial class AColor : IImplementable,IUnmanagedContainerAColor,IAColor
     {
       return null;
     }
-    return ((IUnmanagedContainerAColor)(object)((IImplementable)(object)managed).Implementation).unmanagedAColor();
+    return ((IUnmanagedContainerAColor)((IImplementable)(object)managed).Implementation).unmanagedAColor();
   }
   unsafe public virtual global::AColor *unmanagedAColor()
   {

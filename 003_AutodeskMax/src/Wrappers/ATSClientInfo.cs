@@ -22,7 +22,7 @@ public partial class ATSClientInfo : IImplementable , IUnmanagedContainerATSClie
 			return unmanaged_;
 		}
 		unsafe public static  global::ATSClientInfo* __ConvertToUnmanaged (IATSClientInfo managed ) {
-			if ( (object)managed == null ) return (global::ATSClientInfo *)0;
+			if ( managed == null ) return (global::ATSClientInfo *)0;
 			return ((IUnmanagedContainerATSClientInfo )managed.Implementation).unmanagedATSClientInfo();
 		}
 		unsafe public virtual global::ATSClientInfo* unmanagedATSClientInfo() {
@@ -43,8 +43,8 @@ public partial class ATSClientInfo : IImplementable , IUnmanagedContainerATSClie
 			 return p.GetHashCode();
 		}
 		public  virtual bool Equals(IATSClientInfo other) {
-			if ((object)other==null) return false;
-			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			if (other==null) return false;
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

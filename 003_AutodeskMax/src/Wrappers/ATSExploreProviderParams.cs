@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return null;
       }
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSExploreProviderParams)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedATSExploreProviderParams();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSExploreProviderParams)(((managed)).Implementation)).unmanagedATSExploreProviderParams();
     }
     
     unsafe public virtual global::ATSExploreProviderParams* unmanagedATSExploreProviderParams() {
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers {
       if ((other == null)) {
         return false;
       }
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     
     unsafe override public bool Equals(object obj) {

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return null;
       }
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSFileEntry)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedATSFileEntry();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSFileEntry)(((managed)).Implementation)).unmanagedATSFileEntry();
     }
     
     unsafe public virtual global::ATSFileEntry* unmanagedATSFileEntry() {
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers {
       }
       // The other side's Implementation pointer is used, so this wrapper equals any wrapper of the
       // same native pointer.
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     
     unsafe override public bool Equals(object obj) {

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return null;
       }
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSFileList)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedATSFileList();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSFileList)(((managed)).Implementation)).unmanagedATSFileList();
     }
     
     unsafe public virtual global::ATSFileList* unmanagedATSFileList() {
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers {
       if ((other == null)) {
         return false;
       }
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     
     unsafe override public bool Equals(object obj) {

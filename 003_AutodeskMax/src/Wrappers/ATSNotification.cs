@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     private unsafe void ReleaseUnmanaged() {
       if ((this.owning_ && (this.unmanaged() != null))) {
-        Module1.biuj(((void*)(this.unmanaged())));
+        Module1.biuj(((this.unmanaged())));
         this.owning_ = false;
       }
     }
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return null;
       }
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSNotification)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedATSNotification();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSNotification)(((managed)).Implementation)).unmanagedATSNotification();
     }
     
     unsafe public virtual global::ATSNotification* unmanagedATSNotification() {
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers {
       if ((other == null)) {
         return false;
       }
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     
     unsafe override public bool Equals(object obj) {

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return null;
       }
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSNotifyParams)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedATSNotifyParams();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSNotifyParams)(((managed)).Implementation)).unmanagedATSNotifyParams();
     }
     
     unsafe public virtual global::ATSNotifyParams* unmanagedATSNotifyParams() {
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers {
       if ((other == null)) {
         return false;
       }
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     
     unsafe override public bool Equals(object obj) {

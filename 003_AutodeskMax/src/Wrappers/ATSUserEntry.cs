@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return null;
       }
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSUserEntry)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedATSUserEntry();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSUserEntry)(((managed)).Implementation)).unmanagedATSUserEntry();
     }
     
     unsafe public virtual global::ATSUserEntry* unmanagedATSUserEntry() {
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Wrappers {
         return false;
       }
       // Equal whenever the two native pointers match, even across different wrapper instances.
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     
     unsafe override public bool Equals(object obj) {

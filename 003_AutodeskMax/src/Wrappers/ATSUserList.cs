@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return null;
       }
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSUserList)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedATSUserList();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerATSUserList)(((managed)).Implementation)).unmanagedATSUserList();
     }
     
     unsafe public virtual global::ATSUserList* unmanagedATSUserList() {
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers {
       if ((other == null)) {
         return false;
       }
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     
     unsafe override public bool Equals(object obj) {

@@ -28,7 +28,7 @@ public partial class ISave : InterfaceServer, IUnmanagedContainerISave, Autodesk
 			return (global::ISave*)0;
 		// The cast assumes the instance is an IImplementable whose Implementation also implements
 		// IUnmanagedContainerISave; any other type throws InvalidCastException here.
-		return ((IUnmanagedContainerISave)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedISave();
+		return ((IUnmanagedContainerISave)managed.Implementation).unmanagedISave();
 	}
 	unsafe public virtual global::ISave* unmanagedISave() {
 		return @unmanaged();
@@ -63,7 +63,7 @@ public partial class IMtlParams : InterfaceServer, IUnmanagedContainerIMtlParams
 			return (global::IMtlParams*)0;
 		// The same cast rule applies here, with IUnmanagedContainerIMtlParams required on the
 		// Implementation.
-		return ((IUnmanagedContainerIMtlParams)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedIMtlParams();
+		return ((IUnmanagedContainerIMtlParams)managed.Implementation).unmanagedIMtlParams();
 	}
 	unsafe public virtual global::IMtlParams* unmanagedIMtlParams() {
 		return @unmanaged();

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Goes through Implementation so that any IAccessorError whose implementation is one
 			// of these wrappers resolves to its native pointer.
-			return @managed == null ? null : ((IUnmanagedContainerAccessorError)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedAccessorError();
+			return @managed == null ? null : ((IUnmanagedContainerAccessorError)@managed.Implementation).unmanagedAccessorError();
 		}
 
 		public virtual unsafe global::AccessorError* unmanagedAccessorError()

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
             }
             // A non-null argument must expose an IUnmanagedContainerActionContext through
             // Implementation, or the cast throws InvalidCastException.
-            return ((IUnmanagedContainerActionContext)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedActionContext();
+            return ((IUnmanagedContainerActionContext)(((managed)).Implementation)).unmanagedActionContext();
         }
         
         /// <summary>
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality compares the native addresses, not object identity, so separate wrappers
             // around one pointer compare equal.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         /// <summary>

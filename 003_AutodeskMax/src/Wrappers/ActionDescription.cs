@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // With a sized delete the byte count must equal the size the structure was
                 // allocated with, so it has to follow any change to that layout.
-                global::Module1.delete(((void*)(this.@unmanaged())), ((ulong)(16)));
+                global::Module1.delete(((this.@unmanaged())), ((16)));
                 // Clearing ownership makes a second Dispose a no-op instead of a double free.
                 this.owning_ = false;
             }

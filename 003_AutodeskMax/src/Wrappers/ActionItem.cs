@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Any other item must expose an IUnmanagedContainerActionItem through
                 // Implementation, or the cast throws InvalidCastException.
-                unmanagedActionItem = ((void*)(((IUnmanagedContainerActionItem)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedActionItem()));
+                unmanagedActionItem = ((((IUnmanagedContainerActionItem)(((managed)).Implementation)).unmanagedActionItem()));
             }
             return ((global::ActionItem*)(unmanagedActionItem));
         }

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers {
 			if (@managed == null) {
 				return null;
 			}
-			return (global::ActionPredicate*) ((Autodesk.Max.Wrappers.IUnmanagedContainerActionPredicate) @managed.Implementation).unmanagedActionPredicate();
+			return ((Autodesk.Max.Wrappers.IUnmanagedContainerActionPredicate) @managed.Implementation).unmanagedActionPredicate();
 		}
 
 		public virtual unsafe new global::ActionPredicate* unmanagedActionPredicate() {

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
 			if (@managed == null) {
 				return null;
 			}
-			return (global::ActionPredicateClass*) ((Autodesk.Max.Wrappers.IUnmanagedContainerActionPredicateClass) @managed.Implementation).unmanagedActionPredicateClass();
+			return ((Autodesk.Max.Wrappers.IUnmanagedContainerActionPredicateClass) @managed.Implementation).unmanagedActionPredicateClass();
 		}
 
 		public virtual unsafe new global::ActionPredicateClass* unmanagedActionPredicateClass() {

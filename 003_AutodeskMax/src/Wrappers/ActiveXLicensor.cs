@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
                     global::Module1.ActiveXLicensorDestructor(_local);
                     // With a sized delete the byte count must equal the allocation size of the
                     // native licensor, so it must follow any change to that layout.
-                    global::Module1.delete(((void*)(_local)), ((ulong)(4)));
+                    global::Module1.delete(((_local)), ((4)));
                 }
                 // Clearing ownership makes repeated Dispose calls, or a later finalizer, do
                 // nothing instead of freeing twice.
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Null maps to a null native pointer. Any other argument must expose an
             // IUnmanagedContainerActiveXLicensor through Implementation, or the cast throws.
-            return ((IUnmanagedContainerActiveXLicensor)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedActiveXLicensor();
+            return ((IUnmanagedContainerActiveXLicensor)(((managed)).Implementation)).unmanagedActiveXLicensor();
         }
         
         /// <summary>
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Equality compares the native addresses rather than object identity.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         /// <summary>

@@ -8,7 +8,7 @@ public class AdjEdgeList : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AdjEdgeList : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerAdjEdgeList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAdjEdgeList();
+    return ((IUnmanagedContainerAdjEdgeList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAdjEdgeList();
   }
   unsafe public virtual global::AdjEdgeList *unmanagedAdjEdgeList()
   {

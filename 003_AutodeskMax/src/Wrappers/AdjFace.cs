@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (this.@owning_ && this.@unmanaged() != null)
             {
-                global::Module1.MaxCustomControls.MemoryModule.Delete((void*)this.@unmanaged());
+                global::Module1.MaxCustomControls.MemoryModule.Delete(this.@unmanaged());
                 // The flag is cleared once the memory is deleted, so a later release does not free
                 // it again.
                 this.@owning_ = false;
@@ -50,12 +50,12 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::AdjFace*)0;
             }
-            return (global::AdjFace*)((IUnmanagedContainerAdjFace)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedAdjFace();
+            return ((IUnmanagedContainerAdjFace)@managed.Implementation).unmanagedAdjFace();
         }
 
         public virtual unsafe global::AdjFace* unmanagedAdjFace()
         {
-            return (global::AdjFace*)this.@unmanaged();
+            return this.@unmanaged();
         }
 
         public virtual unsafe IntPtr NativePointer => (IntPtr)this.@unmanaged();
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Equal means both wrappers point at the same native AdjFace.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((@other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Wrappers
         public void Dispose()
         {
             this.Dispose(true);
-            global::System.GC.SuppressFinalize((object)this);
+            global::System.GC.SuppressFinalize(this);
         }
     }
 }

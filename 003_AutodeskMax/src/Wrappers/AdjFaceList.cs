@@ -8,7 +8,7 @@ public class AdjFaceList : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AdjFaceList : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerAdjFaceList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAdjFaceList();
+    return ((IUnmanagedContainerAdjFaceList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAdjFaceList();
   }
   unsafe public virtual global::AdjFaceList *unmanagedAdjFaceList()
   {

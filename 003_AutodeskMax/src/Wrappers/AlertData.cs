@@ -8,7 +8,7 @@ public class AlertData : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AlertData : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerAlertData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAlertData();
+    return ((IUnmanagedContainerAlertData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAlertData();
   }
   unsafe public virtual global::AlertData *unmanagedAlertData()
   {

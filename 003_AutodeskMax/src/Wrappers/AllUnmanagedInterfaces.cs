@@ -241,7 +241,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (managed == null)
                 return null;
-            return ((IUnmanagedContainerCombustionJob)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedCombustionJob();
+            return ((IUnmanagedContainerCombustionJob)managed.Implementation).unmanagedCombustionJob();
         }
         unsafe public virtual global::CombustionJob* unmanagedCombustionJob()
         {
@@ -265,14 +265,14 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.ICombustionJob other)
         {
-            if (((object)other) == null)
+            if ((other) == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            if (((object)obj) != null)
+            if ((obj) != null)
                 return Equals(obj as Autodesk.Max.ICombustionJob);
             else
                 return false;
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Requires the argument's Implementation to implement IUnmanagedContainerDispInfo,
             // otherwise the cast throws. Null input returns null.
-            return ((IUnmanagedContainerDispInfo)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDispInfo();
+            return ((IUnmanagedContainerDispInfo)managed.Implementation).unmanagedDispInfo();
         }
         unsafe public virtual global::DispInfo* unmanagedDispInfo()
         {
@@ -533,16 +533,16 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IDispInfo other)
         {
-            if (((object)other) == null)
+            if ((other) == null)
                 return false;
             // Equality compares native pointers, so separate DispInfo wrappers for one native
             // record are equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            if (((object)obj) != null)
+            if ((obj) != null)
                 return Equals(obj as Autodesk.Max.IDispInfo);
             else
                 return false;
@@ -647,7 +647,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Requires the argument's Implementation to implement
             // IUnmanagedContainerDumpValueData, otherwise the cast throws.
-            return ((IUnmanagedContainerDumpValueData)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDumpValueData();
+            return ((IUnmanagedContainerDumpValueData)managed.Implementation).unmanagedDumpValueData();
         }
         unsafe public virtual global::DumpValueData* unmanagedDumpValueData()
         {
@@ -668,14 +668,14 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IDumpValueData other)
         {
-            if (((object)other) == null)
+            if ((other) == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            if (((object)obj) != null)
+            if ((obj) != null)
                 return Equals(obj as Autodesk.Max.IDumpValueData);
             else
                 return false;
@@ -783,7 +783,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Requires the argument's Implementation to implement
             // IUnmanagedContainerDxGeneralFunctions, otherwise the cast throws.
-            return ((IUnmanagedContainerDxGeneralFunctions)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDxGeneralFunctions();
+            return ((IUnmanagedContainerDxGeneralFunctions)managed.Implementation).unmanagedDxGeneralFunctions();
         }
         unsafe public virtual global::DxGeneralFunctions* unmanagedDxGeneralFunctions()
         {
@@ -799,14 +799,14 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IDxGeneralFunctions other)
         {
-            if (((object)other) == null)
+            if ((other) == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            if (((object)obj) != null)
+            if ((obj) != null)
                 return Equals(obj as Autodesk.Max.IDxGeneralFunctions);
             else
                 return false;
@@ -908,7 +908,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Goes through Implementation so a forwarding object passes on the pointer of the
             // object it forwards to. Null input returns null.
-            return ((IUnmanagedContainerDX9VSConstant)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDX9VSConstant();
+            return ((IUnmanagedContainerDX9VSConstant)managed.Implementation).unmanagedDX9VSConstant();
         }
         unsafe public virtual global::DX9VSConstant* unmanagedDX9VSConstant()
         {
@@ -924,16 +924,16 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IDX9VSConstant other)
         {
-            if (((object)other) == null)
+            if ((other) == null)
                 return false;
             // Wrappers around the same native constant compare equal because their native pointers
             // match.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            if (((object)obj) != null)
+            if ((obj) != null)
                 return Equals(obj as Autodesk.Max.IDX9VSConstant);
             else
                 return false;

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (owning_ && @unmanaged() != null)
 			{
-				global::Module1.AngAxis_Delete((void*)@unmanaged());
+				global::Module1.AngAxis_Delete(@unmanaged());
 				owning_ = false;
 			}
 		}		
@@ -41,9 +41,9 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed__ == null)
 				return null;
-			return (global::AngAxis*)((IUnmanagedContainerAngAxis)((IImplementable)managed__).Implementation).unmanagedAngAxis();
+			return ((IUnmanagedContainerAngAxis)managed__.Implementation).unmanagedAngAxis();
 		}
-		public virtual unsafe global::AngAxis* unmanagedAngAxis() { return (global::AngAxis*)@unmanaged(); }
+		public virtual unsafe global::AngAxis* unmanagedAngAxis() { return @unmanaged(); }
 		public virtual unsafe IntPtr NativePointer 
 		{ 
 			get
@@ -83,14 +83,14 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The returned Point3 does not own its memory and is only valid while this AngAxis lives.
 		/// </summary>
-		public virtual unsafe global::Autodesk.Max.IPoint3 Axis { get { return new Autodesk.Max.Wrappers.Point3((global::Point3*)global::Module1.AngAxis_Axis((void*)@unmanaged()), false); } }
+		public virtual unsafe global::Autodesk.Max.IPoint3 Axis { get { return new Autodesk.Max.Wrappers.Point3((global::Point3*)global::Module1.AngAxis_Axis(@unmanaged()), false); } }
 		/// <summary>
 		/// The result wraps the pointer returned by the native call without owning it; disposing it
 		/// frees nothing.
 		/// </summary>
-		public virtual unsafe global::Autodesk.Max.IAngAxis Set(global::Autodesk.Max.IMatrix3 m) { return new Autodesk.Max.Wrappers.AngAxis((global::AngAxis*)global::Module1.AngAxis_Set((void*)@unmanaged(), (void*)global::Autodesk.Max.Wrappers.Matrix3.__ConvertToUnmanaged(m)), false); }
-		public virtual unsafe global::Autodesk.Max.IAngAxis Set(global::Autodesk.Max.IQuat q) { return new Autodesk.Max.Wrappers.AngAxis((global::AngAxis*)global::Module1.AngAxis_Set1((void*)@unmanaged(), (void*)global::Autodesk.Max.Wrappers.Quat.__ConvertToUnmanaged(q)), false); }
-		public virtual unsafe Int32 NumRevs { get { return global::Module1.AngAxis_NumRevs_Get((void*)@unmanaged()); } set { global::Module1.AngAxis_NumRevs_Set((void*)@unmanaged(), value); } }
+		public virtual unsafe global::Autodesk.Max.IAngAxis Set(global::Autodesk.Max.IMatrix3 m) { return new Autodesk.Max.Wrappers.AngAxis((global::AngAxis*)global::Module1.AngAxis_Set(@unmanaged(), global::Autodesk.Max.Wrappers.Matrix3.__ConvertToUnmanaged(m)), false); }
+		public virtual unsafe global::Autodesk.Max.IAngAxis Set(global::Autodesk.Max.IQuat q) { return new Autodesk.Max.Wrappers.AngAxis((global::AngAxis*)global::Module1.AngAxis_Set1(@unmanaged(), global::Autodesk.Max.Wrappers.Quat.__ConvertToUnmanaged(q)), false); }
+		public virtual unsafe Int32 NumRevs { get { return global::Module1.AngAxis_NumRevs_Get(@unmanaged()); } set { global::Module1.AngAxis_NumRevs_Set(@unmanaged(), value); } }
 		#region Dispose
 
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

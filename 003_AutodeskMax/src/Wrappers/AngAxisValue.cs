@@ -8,7 +8,7 @@ public class AngAxisValue : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AngAxisValue : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerAngAxisValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAngAxisValue();
+    return ((IUnmanagedContainerAngAxisValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAngAxisValue();
   }
   unsafe public virtual global::AngAxisValue *unmanagedAngAxisValue()
   {
@@ -192,7 +192,7 @@ public class AngAxisValue : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.AngAxisValue_get_ToIntptr(this.unmanaged());
+      return NativeMethods.AngAxisValue_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -278,7 +278,7 @@ public class AngAxisValue : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.AngAxisValue_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.AngAxisValue_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

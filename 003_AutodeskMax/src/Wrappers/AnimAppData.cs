@@ -15,7 +15,7 @@ public class AnimAppData : global::Autodesk.Max.Wrappers.AnimProperty, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerAnimAppData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAnimAppData();
+    return ((IUnmanagedContainerAnimAppData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAnimAppData();
   }
   unsafe public virtual global::AnimAppData *unmanagedAnimAppData()
   {

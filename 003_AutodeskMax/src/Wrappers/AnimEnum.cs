@@ -26,11 +26,11 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe global::AnimEnum* __ConvertToUnmanaged(global::Autodesk.Max.IAnimEnum managed)
 		{
-			if (((object)managed == null))
+			if ((managed == null))
 			{
 				return (global::AnimEnum*)(0L);
 			}
-			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerAnimEnum)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedAnimEnum();
+			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerAnimEnum)managed.Implementation).unmanagedAnimEnum();
 		}
 		public virtual unsafe global::AnimEnum* unmanagedAnimEnum()
 		{
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 		public override unsafe int GetHashCode()
@@ -57,11 +57,11 @@ namespace Autodesk.Max.Wrappers
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual bool Equals(global::Autodesk.Max.IAnimEnum other)
 		{
-			if (((object)other == null))
+			if ((other == null))
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
 		public void Dispose()
 		{
 			this.Dispose(true);
-			global::System.GC.SuppressFinalize((object)this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 }

@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality is decided by the wrapped native address; two wrappers of a null pointer
             // both give IntPtr.Zero and so compare equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

@@ -8,7 +8,7 @@ public class AnimPropertyList : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AnimPropertyList : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerAnimPropertyList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAnimPropertyList();
+    return ((IUnmanagedContainerAnimPropertyList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAnimPropertyList();
   }
   unsafe public virtual global::AnimPropertyList *unmanagedAnimPropertyList()
   {
@@ -80,7 +80,7 @@ public class AnimPropertyList : global::Autodesk.Max.IImplementable, IUnmanagedC
   }
   public virtual unsafe global::System.IntPtr Addr(int i)
   {
-    return (global::System.IntPtr)NativeMethods.AnimPropertyList_Addr(this.unmanaged(), i);
+    return NativeMethods.AnimPropertyList_Addr(this.unmanaged(), i);
   }
   public virtual unsafe int Insert(int at, int num, global::System.IntPtr el)
   {
@@ -121,14 +121,14 @@ public class AnimPropertyList : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.AnimPropertyList_get_Begin(this.unmanaged());
+      return NativeMethods.AnimPropertyList_get_Begin(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr End
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.AnimPropertyList_get_End(this.unmanaged());
+      return NativeMethods.AnimPropertyList_get_End(this.unmanaged());
     }
   }
   ~AnimPropertyList()

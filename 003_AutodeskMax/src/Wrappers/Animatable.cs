@@ -24,11 +24,11 @@ namespace Autodesk.Max.Wrappers {
                 void* Result;
                 if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
                 {
-                    Result = ((void*)(Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
+                    Result = ((Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
                 }
                 else
                 {
-                    Result = ((global::Animatable*)(((IUnmanagedContainerAnimatable)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedAnimatable()));
+                    Result = ((((IUnmanagedContainerAnimatable)(((managed)).Implementation)).unmanagedAnimatable()));
                 }
                 return ((global::Animatable*)(Result));
             }
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers {
             if (other == null)
                 return false;
             // Uses the base native pointer, so equality still means the same native address.
-            return base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return base.NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
 			// IImplementable whose Implementation is an
 			// IUnmanagedContainerAnimatableRolloutControl, or the casts throw
 			// InvalidCastException.
-			return ((Autodesk.Max.Wrappers.IUnmanagedContainerAnimatableRolloutControl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedAnimatableRolloutControl();
+			return ((Autodesk.Max.Wrappers.IUnmanagedContainerAnimatableRolloutControl)managed.Implementation).unmanagedAnimatableRolloutControl();
 		}
 		
 		public virtual global::AnimatableRolloutControl* unmanagedAnimatableRolloutControl() {

@@ -8,7 +8,7 @@ public class AnimateSuspend : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AnimateSuspend : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerAnimateSuspend)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAnimateSuspend();
+    return ((IUnmanagedContainerAnimateSuspend)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAnimateSuspend();
   }
   unsafe public virtual global::AnimateSuspend *unmanagedAnimateSuspend()
   {

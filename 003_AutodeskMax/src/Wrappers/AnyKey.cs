@@ -8,7 +8,7 @@ public class AnyKey : global::Autodesk.Max.IImplementable, IUnmanagedContainerAn
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AnyKey : global::Autodesk.Max.IImplementable, IUnmanagedContainerAn
     {
       return null;
     }
-    return ((IUnmanagedContainerAnyKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAnyKey();
+    return ((IUnmanagedContainerAnyKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAnyKey();
   }
   unsafe public virtual global::AnyKey *unmanagedAnyKey()
   {

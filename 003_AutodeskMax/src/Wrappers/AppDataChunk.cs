@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
                     // it can tear down whatever the chunk holds. Deleting first would leave it to
                     // run on freed memory.
                     global::Module1.MaxCustomControls.AppDataChunkModule.AppDataChunk.Destructor(chunk);
-                    global::Module1.MaxCustomControls.MemoryModule.Delete((void*)chunk);
+                    global::Module1.MaxCustomControls.MemoryModule.Delete(chunk);
                 }
 
                 // Ownership is cleared after both steps, so a second release does neither again.
@@ -59,12 +59,12 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::AppDataChunk*)0;
             }
-            return (global::AppDataChunk*)((IUnmanagedContainerAppDataChunk)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedAppDataChunk();
+            return ((IUnmanagedContainerAppDataChunk)@managed.Implementation).unmanagedAppDataChunk();
         }
 
         public virtual unsafe global::AppDataChunk* unmanagedAppDataChunk()
         {
-            return (global::AppDataChunk*)this.@unmanaged();
+            return this.@unmanaged();
         }
 
         public virtual unsafe IntPtr NativePointer => (IntPtr)this.@unmanaged();
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equal means both wrappers point at the same native chunk, not that their stored data
             // match.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((@other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Wrappers
             }
 
             // The native int result is cast directly to IOResult. Save below does the same.
-            return (Autodesk.Max.IOResult)global::Module1.MaxCustomControls.AppDataChunkModule.AppDataChunk.Load(this.@unmanaged(), val);
+            return global::Module1.MaxCustomControls.AppDataChunkModule.AppDataChunk.Load(this.@unmanaged(), val);
         }
 
         public virtual unsafe Autodesk.Max.IOResult Save(Autodesk.Max.IISave @isave)
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Wrappers
                 val = (global::ISave*)0;
             }
 
-            return (Autodesk.Max.IOResult)global::Module1.MaxCustomControls.AppDataChunkModule.AppDataChunk.Save(this.@unmanaged(), val);
+            return global::Module1.MaxCustomControls.AppDataChunkModule.AppDataChunk.Save(this.@unmanaged(), val);
         }
 
         [HandleProcessCorruptedStateExceptions]
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Wrappers
         public void Dispose()
         {
             this.Dispose(true);
-            global::System.GC.SuppressFinalize((object)this);
+            global::System.GC.SuppressFinalize(this);
         }
     }
 }

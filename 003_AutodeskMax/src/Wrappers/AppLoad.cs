@@ -8,7 +8,7 @@ public class AppLoad : global::Autodesk.Max.IImplementable, IUnmanagedContainerA
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class AppLoad : global::Autodesk.Max.IImplementable, IUnmanagedContainerA
     {
       return null;
     }
-    return ((IUnmanagedContainerAppLoad)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAppLoad();
+    return ((IUnmanagedContainerAppLoad)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAppLoad();
   }
   unsafe public virtual global::AppLoad *unmanagedAppLoad()
   {

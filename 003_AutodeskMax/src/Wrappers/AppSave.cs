@@ -8,7 +8,7 @@ public class AppSave : global::Autodesk.Max.IImplementable, IUnmanagedContainerA
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class AppSave : global::Autodesk.Max.IImplementable, IUnmanagedContainerA
     {
       return null;
     }
-    return ((IUnmanagedContainerAppSave)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAppSave();
+    return ((IUnmanagedContainerAppSave)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAppSave();
   }
   unsafe public virtual global::AppSave *unmanagedAppSave()
   {
@@ -62,7 +62,7 @@ public class AppSave : global::Autodesk.Max.IImplementable, IUnmanagedContainerA
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.AppSave_get_BufferPtr(this.unmanaged());
+      return NativeMethods.AppSave_get_BufferPtr(this.unmanaged());
     }
   }
   public virtual unsafe int NBytesWritten

@@ -15,7 +15,7 @@ public class AppendGizmoRestore : global::Autodesk.Max.Wrappers.RestoreObj, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerAppendGizmoRestore)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAppendGizmoRestore();
+    return ((IUnmanagedContainerAppendGizmoRestore)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAppendGizmoRestore();
   }
   unsafe public virtual global::AppendGizmoRestore *unmanagedAppendGizmoRestore()
   {

@@ -8,7 +8,7 @@ public class ArcballCallback : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ArcballCallback : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerArcballCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedArcballCallback();
+    return ((IUnmanagedContainerArcballCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedArcballCallback();
   }
   unsafe public virtual global::ArcballCallback *unmanagedArcballCallback()
   {

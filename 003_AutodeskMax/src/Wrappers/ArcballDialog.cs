@@ -8,7 +8,7 @@ public class ArcballDialog : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ArcballDialog : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerArcballDialog)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedArcballDialog();
+    return ((IUnmanagedContainerArcballDialog)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedArcballDialog();
   }
   unsafe public virtual global::ArcballDialog *unmanagedArcballDialog()
   {

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerAreaShadowGenerator)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedAreaShadowGenerator();
+			return ((IUnmanagedContainerAreaShadowGenerator)managed.Implementation).unmanagedAreaShadowGenerator();
 		}
 		public virtual unsafe global::AreaShadowGenerator* unmanagedAreaShadowGenerator() {
 			return unmanaged();

@@ -8,7 +8,7 @@ public class AreaShadowSampler : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AreaShadowSampler : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerAreaShadowSampler)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaShadowSampler();
+    return ((IUnmanagedContainerAreaShadowSampler)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaShadowSampler();
   }
   unsafe public virtual global::AreaShadowSampler *unmanagedAreaShadowSampler()
   {

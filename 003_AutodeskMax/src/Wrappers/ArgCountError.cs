@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerArgCountError)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedArgCountError();
+			return ((IUnmanagedContainerArgCountError)managed.Implementation).unmanagedArgCountError();
 		}
 		public virtual unsafe global::ArgCountError* unmanagedArgCountError() {
 			return unmanaged();

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerArray)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedArray();
+			return ((IUnmanagedContainerArray)managed.Implementation).unmanagedArray();
 		}
 		public virtual unsafe global::Array* unmanagedArray() {
 			return unmanaged();
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) {
 				return false;
 			}
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 	}
 }

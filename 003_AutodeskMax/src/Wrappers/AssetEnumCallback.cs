@@ -40,11 +40,11 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe global::AssetEnumCallback* __ConvertToUnmanaged(global::Autodesk.Max.IAssetEnumCallback managed)
 		{
-			if (((object)managed == null))
+			if ((managed == null))
 			{
 				return (global::AssetEnumCallback*)(0L);
 			}
-			return (((((object)managed).GetType().IsSubclassOf((global::System.Type)typeof(global::Autodesk.Max.Plugins.Implemented)) != false)) ? (global::AssetEnumCallback*)(global::Module1.bbma((global::Autodesk.Max.Plugins.Implemented)managed)) : (global::AssetEnumCallback*)(((global::Autodesk.Max.Wrappers.IUnmanagedContainerAssetEnumCallback)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedAssetEnumCallback()));
+			return (((managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)) != false)) ? (global::AssetEnumCallback*)(global::Module1.bbma((global::Autodesk.Max.Plugins.Implemented)managed)) : (((global::Autodesk.Max.Wrappers.IUnmanagedContainerAssetEnumCallback)managed.Implementation).unmanagedAssetEnumCallback()));
 		}
 		public virtual unsafe global::AssetEnumCallback* unmanagedAssetEnumCallback()
 		{
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 		public override unsafe int GetHashCode()
@@ -71,11 +71,11 @@ namespace Autodesk.Max.Wrappers
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual bool Equals(global::Autodesk.Max.IAssetEnumCallback other)
 		{
-			if (((object)other == null))
+			if ((other == null))
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
 		public void Dispose()
 		{
 			this.Dispose(true);
-			global::System.GC.SuppressFinalize((object)this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerAssignControllerRestore)((IImplementable)managed).Implementation)
+            return ((IUnmanagedContainerAssignControllerRestore)managed.Implementation)
                 .unmanagedAssignControllerRestore();
         }
 

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerAssignToConstError)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedAssignToConstError();
+			return ((IUnmanagedContainerAssignToConstError)managed.Implementation).unmanagedAssignToConstError();
 		}
 		public virtual unsafe global::AssignToConstError* unmanagedAssignToConstError() {
 			return unmanaged();

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented))) {
 				result = global::Module1.bbma((Autodesk.Max.Plugins.Implemented)managed);
 			} else {
-				result = ((IUnmanagedContainerAtmospheric)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedAtmospheric();
+				result = ((IUnmanagedContainerAtmospheric)managed.Implementation).unmanagedAtmospheric();
 			}
 			return (global::Atmospheric*)result;
 		}

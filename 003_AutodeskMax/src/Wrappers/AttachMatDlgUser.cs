@@ -19,7 +19,7 @@ public partial class AttachMatDlgUser : IImplementable , IUnmanagedContainerAtta
 			return unmanaged_;
 		}
 		unsafe public static  global::AttachMatDlgUser* __ConvertToUnmanaged (IAttachMatDlgUser managed ) {
-			if ( (object)managed == null ) return (global::AttachMatDlgUser *)0;
+			if ( managed == null ) return (global::AttachMatDlgUser *)0;
 			return ((IUnmanagedContainerAttachMatDlgUser )managed.Implementation).unmanagedAttachMatDlgUser();
 		}
 		unsafe public virtual global::AttachMatDlgUser* unmanagedAttachMatDlgUser() {
@@ -44,10 +44,10 @@ public partial class AttachMatDlgUser : IImplementable , IUnmanagedContainerAtta
 			 return p.GetHashCode();
 		}
 		public  virtual bool Equals(IAttachMatDlgUser other) {
-			if ((object)other==null) return false;
+			if (other==null) return false;
 			 // Two wrappers are equal when their native addresses match. The other side is read
 			 // through its Implementation object.
-			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

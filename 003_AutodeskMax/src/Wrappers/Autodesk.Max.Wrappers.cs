@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerValueHolderMember)((IImplementable)@managed).Implementation).unmanagedValueHolderMember();
+			return ((IUnmanagedContainerValueHolderMember)@managed.Implementation).unmanagedValueHolderMember();
 		}
 
 		public virtual unsafe global::ValueHolderMember* unmanagedValueHolderMember()
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality compares native addresses, not wrapper references. A wrapper built fresh by
 			// a getter equals an earlier one for the same native object.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerDebuggerRuntimeError)((IImplementable)@managed).Implementation).unmanagedDebuggerRuntimeError();
+			return ((IUnmanagedContainerDebuggerRuntimeError)@managed.Implementation).unmanagedDebuggerRuntimeError();
 		}
 
 		public virtual unsafe global::DebuggerRuntimeError* unmanagedDebuggerRuntimeError()
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerDefaultActionSys)((IImplementable)@managed).Implementation).unmanagedDefaultActionSys();
+			return ((IUnmanagedContainerDefaultActionSys)@managed.Implementation).unmanagedDefaultActionSys();
 		}
 
 		public virtual unsafe global::DefaultActionSys* unmanagedDefaultActionSys()
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerLightState)((IImplementable)@managed).Implementation).unmanagedLightState();
+			return ((IUnmanagedContainerLightState)@managed.Implementation).unmanagedLightState();
 		}
 
 		public virtual unsafe global::LightState* unmanagedLightState()
@@ -479,7 +479,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -565,7 +565,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerDefaultLight)((IImplementable)@managed).Implementation).unmanagedDefaultLight();
+			return ((IUnmanagedContainerDefaultLight)@managed.Implementation).unmanagedDefaultLight();
 		}
 
 		public virtual unsafe global::DefaultLight* unmanagedDefaultLight()
@@ -590,7 +590,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -685,7 +685,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerDefaultRemapDir)((IImplementable)@managed).Implementation).unmanagedDefaultRemapDir();
+			return ((IUnmanagedContainerDefaultRemapDir)@managed.Implementation).unmanagedDefaultRemapDir();
 		}
 
 		public virtual unsafe global::DefaultRemapDir* unmanagedDefaultRemapDir()
@@ -759,7 +759,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerDeformer)((IImplementable)@managed).Implementation).unmanagedDeformer();
+			return ((IUnmanagedContainerDeformer)@managed.Implementation).unmanagedDeformer();
 		}
 
 		public virtual unsafe global::Deformer* unmanagedDeformer()
@@ -784,7 +784,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -889,14 +889,14 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public virtual unsafe IntPtr Addr(int i)
 		{
-			return (IntPtr)Module1.asbk(@unmanaged(), i);
+			return Module1.asbk(@unmanaged(), i);
 		}
 
 		public virtual unsafe ITab<INoteKey> Assign(ITab<INoteKey> tb)
 		{
 			// tb's Implementation must be an hp (or a subclass such as NoteKeyTab), otherwise the
 			// cast throws. The result does not own the pointer.
-			return new hp(Module1.asbd(@unmanaged(), ((hp)((IImplementable)tb).Implementation).@unmanaged()), owning: false);
+			return new hp(Module1.asbd(@unmanaged(), ((hp)tb.Implementation).@unmanaged()), owning: false);
 		}
 
 		public virtual unsafe INoteKey this[int i]
@@ -962,7 +962,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerNoteKeyTab)((IImplementable)@managed).Implementation).unmanagedNoteKeyTab();
+			return ((IUnmanagedContainerNoteKeyTab)@managed.Implementation).unmanagedNoteKeyTab();
 		}
 
 		public virtual unsafe global::NoteKeyTab* unmanagedNoteKeyTab()

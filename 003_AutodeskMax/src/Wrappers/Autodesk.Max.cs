@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerMAXBitMap)(((IImplementable)(managed)).Implementation)).unmanagedMAXBitMap();
+            return ((IUnmanagedContainerMAXBitMap)(((managed)).Implementation)).unmanagedMAXBitMap();
         }
         
         public virtual unsafe global::MAXBitMap* unmanagedMAXBitMap()
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerMotionTrackerClass)(((IImplementable)(managed)).Implementation)).unmanagedMotionTrackerClass();
+            return ((IUnmanagedContainerMotionTrackerClass)(((managed)).Implementation)).unmanagedMotionTrackerClass();
         }
         
         public virtual unsafe global::MotionTrackerClass* unmanagedMotionTrackerClass()
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerMouseTool)(((IImplementable)(managed)).Implementation)).unmanagedMouseTool();
+            return ((IUnmanagedContainerMouseTool)(((managed)).Implementation)).unmanagedMouseTool();
         }
         
         public virtual unsafe global::MouseTool* unmanagedMouseTool()
@@ -397,7 +397,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerMouseToolClass)(((IImplementable)(managed)).Implementation)).unmanagedMouseToolClass();
+            return ((IUnmanagedContainerMouseToolClass)(((managed)).Implementation)).unmanagedMouseToolClass();
         }
         
         public virtual unsafe global::MouseToolClass* unmanagedMouseToolClass()

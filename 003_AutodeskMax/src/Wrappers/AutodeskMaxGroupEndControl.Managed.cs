@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
 				return null;
 			// Goes through the Implementation object, so a managed wrapper around another
 			// implementation still yields the native pointer it holds.
-			return ((IUnmanagedContainerGroupEndControl)((IImplementable)managed).Implementation).unmanagedGroupEndControl();
+			return ((IUnmanagedContainerGroupEndControl)managed.Implementation).unmanagedGroupEndControl();
 		}
 
 		public virtual unsafe global::GroupEndControl* unmanagedGroupEndControl()

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
 				return null;
 			// Unwraps through Implementation so delegating wrappers still reach the native group
 			// start control.
-			return ((IUnmanagedContainerGroupStartControl)((IImplementable)managed).Implementation).unmanagedGroupStartControl();
+			return ((IUnmanagedContainerGroupStartControl)managed.Implementation).unmanagedGroupStartControl();
 		}
 
 		public virtual unsafe global::GroupStartControl* unmanagedGroupStartControl()

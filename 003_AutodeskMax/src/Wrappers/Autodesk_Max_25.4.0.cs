@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
     /// state, which makes that sharing harmless. The null-coalescing assignment creates it on first
     /// use.
     /// </summary>
-    public static ICustomMarshaler GetInstance(string cookie) => (ICustomMarshaler) (instance ?? (instance = new CustomMarshalerIParticleObjectExt()));
+    public static ICustomMarshaler GetInstance(string cookie) => (instance ?? (instance = new CustomMarshalerIParticleObjectExt()));
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed) => managed == null ? IntPtr.Zero : (IntPtr) IParticleObjectExt.__ConvertToUnmanaged((Autodesk.Max.IIParticleObjectExt) managed);
 
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
     /// non-owning wrapper. Each call therefore yields a distinct managed object, and releasing it
     /// never frees the native interface.
     /// </summary>
-    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? (object) null : (object) new IParticleObjectExt((global::IParticleObjectExt*) unmanaged.ToPointer(), false);
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? null : new IParticleObjectExt((global::IParticleObjectExt*) unmanaged.ToPointer(), false);
 
     /// <summary>
     /// The 8 bytes are the size of one native pointer on a 64-bit process. Only the pointer crosses
@@ -77,14 +77,14 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerIPatchDeformPWMod instance;
 
-    public static ICustomMarshaler GetInstance(string cookie) => (ICustomMarshaler) (instance ?? (instance = new CustomMarshalerIPatchDeformPWMod()));
+    public static ICustomMarshaler GetInstance(string cookie) => (instance ?? (instance = new CustomMarshalerIPatchDeformPWMod()));
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed) => managed == null ? IntPtr.Zero : (IntPtr) IPatchDeformPWMod.__ConvertToUnmanaged((Autodesk.Max.IIPatchDeformPWMod) managed);
 
     /// <summary>
     /// This is a non-owning wrapper, so the patch deform modifier stays owned natively.
     /// </summary>
-    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? (object) null : (object) new IPatchDeformPWMod((global::IPatchDeformPWMod*) unmanaged.ToPointer(), false);
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? null : new IPatchDeformPWMod((global::IPatchDeformPWMod*) unmanaged.ToPointer(), false);
 
     public virtual int GetNativeDataSize() => 8;
 
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerIPatchOps instance;
 
-    public static ICustomMarshaler GetInstance(string cookie) => (ICustomMarshaler) (instance ?? (instance = new CustomMarshalerIPatchOps()));
+    public static ICustomMarshaler GetInstance(string cookie) => (instance ?? (instance = new CustomMarshalerIPatchOps()));
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed) => managed == null ? IntPtr.Zero : (IntPtr) IPatchOps.__ConvertToUnmanaged((Autodesk.Max.IIPatchOps) managed);
 
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Wrappers
     /// IPatchOps converts through its own __ConvertToUnmanaged. This marshaler only adds the null
     /// and pointer mapping.
     /// </summary>
-    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? (object) null : (object) new IPatchOps((global::IPatchOps*) unmanaged.ToPointer(), false);
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? null : new IPatchOps((global::IPatchOps*) unmanaged.ToPointer(), false);
 
     public virtual int GetNativeDataSize() => 8;
 
@@ -126,14 +126,14 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerIPatchSelect instance;
 
-    public static ICustomMarshaler GetInstance(string cookie) => (ICustomMarshaler) (instance ?? (instance = new CustomMarshalerIPatchSelect()));
+    public static ICustomMarshaler GetInstance(string cookie) => (instance ?? (instance = new CustomMarshalerIPatchSelect()));
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed) => managed == null ? IntPtr.Zero : (IntPtr) IPatchSelect.__ConvertToUnmanaged((Autodesk.Max.IIPatchSelect) managed);
 
     /// <summary>
     /// Zero maps to null. Any other pointer gets a fresh, non-owning IPatchSelect.
     /// </summary>
-    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? (object) null : (object) new IPatchSelect((global::IPatchSelect*) unmanaged.ToPointer(), false);
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? null : new IPatchSelect((global::IPatchSelect*) unmanaged.ToPointer(), false);
 
     public virtual int GetNativeDataSize() => 8;
 
@@ -150,14 +150,14 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerIPatchSelectData instance;
 
-    public static ICustomMarshaler GetInstance(string cookie) => (ICustomMarshaler) (instance ?? (instance = new CustomMarshalerIPatchSelectData()));
+    public static ICustomMarshaler GetInstance(string cookie) => (instance ?? (instance = new CustomMarshalerIPatchSelectData()));
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed) => managed == null ? IntPtr.Zero : (IntPtr) IPatchSelectData.__ConvertToUnmanaged((Autodesk.Max.IIPatchSelectData) managed);
 
     /// <summary>
     /// Zero maps to null. Any other pointer gets a fresh, non-owning IPatchSelectData.
     /// </summary>
-    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? (object) null : (object) new IPatchSelectData((global::IPatchSelectData*) unmanaged.ToPointer(), false);
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? null : new IPatchSelectData((global::IPatchSelectData*) unmanaged.ToPointer(), false);
 
     public virtual int GetNativeDataSize() => 8;
 
@@ -191,14 +191,14 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerIPathConfigMgr instance;
 
-    public static ICustomMarshaler GetInstance(string cookie) => (ICustomMarshaler) (instance ?? (instance = new CustomMarshalerIPathConfigMgr()));
+    public static ICustomMarshaler GetInstance(string cookie) => (instance ?? (instance = new CustomMarshalerIPathConfigMgr()));
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed) => managed == null ? IntPtr.Zero : (IntPtr) IPathConfigMgr.__ConvertToUnmanaged((Autodesk.Max.IIPathConfigMgr) managed);
 
     /// <summary>
     /// The native manager outlives the wrapper, because owning is false.
     /// </summary>
-    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? (object) null : (object) new IPathConfigMgr((global::IPathConfigMgr*) unmanaged.ToPointer(), false);
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? null : new IPathConfigMgr((global::IPathConfigMgr*) unmanaged.ToPointer(), false);
 
     public virtual int GetNativeDataSize() => 8;
 
@@ -227,14 +227,14 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerIPathConfigMgrEx instance;
 
-    public static ICustomMarshaler GetInstance(string cookie) => (ICustomMarshaler) (instance ?? (instance = new CustomMarshalerIPathConfigMgrEx()));
+    public static ICustomMarshaler GetInstance(string cookie) => (instance ?? (instance = new CustomMarshalerIPathConfigMgrEx()));
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed) => managed == null ? IntPtr.Zero : (IntPtr) IPathConfigMgrEx.__ConvertToUnmanaged((Autodesk.Max.IIPathConfigMgrEx) managed);
 
     /// <summary>
     /// This builds the Ex wrapper directly. The pointer has to really be an IPathConfigMgrEx.
     /// </summary>
-    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? (object) null : (object) new IPathConfigMgrEx((global::IPathConfigMgrEx*) unmanaged.ToPointer(), false);
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? null : new IPathConfigMgrEx((global::IPathConfigMgrEx*) unmanaged.ToPointer(), false);
 
     public virtual int GetNativeDataSize() => 8;
 
@@ -262,14 +262,14 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerIPathConfigMgrEx2 instance;
 
-    public static ICustomMarshaler GetInstance(string cookie) => (ICustomMarshaler) (instance ?? (instance = new CustomMarshalerIPathConfigMgrEx2()));
+    public static ICustomMarshaler GetInstance(string cookie) => (instance ?? (instance = new CustomMarshalerIPathConfigMgrEx2()));
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed) => managed == null ? IntPtr.Zero : (IntPtr) IPathConfigMgrEx2.__ConvertToUnmanaged((Autodesk.Max.IIPathConfigMgrEx2) managed);
 
     /// <summary>
     /// This builds the Ex2 wrapper directly. The pointer has to really be an IPathConfigMgrEx2.
     /// </summary>
-    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? (object) null : (object) new IPathConfigMgrEx2((global::IPathConfigMgrEx2*) unmanaged.ToPointer(), false);
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? null : new IPathConfigMgrEx2((global::IPathConfigMgrEx2*) unmanaged.ToPointer(), false);
 
     public virtual int GetNativeDataSize() => 8;
 
@@ -299,14 +299,14 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerIPathPosition instance;
 
-    public static ICustomMarshaler GetInstance(string cookie) => (ICustomMarshaler) (instance ?? (instance = new CustomMarshalerIPathPosition()));
+    public static ICustomMarshaler GetInstance(string cookie) => (instance ?? (instance = new CustomMarshalerIPathPosition()));
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed) => managed == null ? IntPtr.Zero : (IntPtr) IPathPosition.__ConvertToUnmanaged((Autodesk.Max.IIPathPosition) managed);
 
     /// <summary>
     /// The wrapper created here never owns the native path controller.
     /// </summary>
-    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? (object) null : (object) new IPathPosition((global::IPathPosition*) unmanaged.ToPointer(), false);
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? null : new IPathPosition((global::IPathPosition*) unmanaged.ToPointer(), false);
 
     public virtual int GetNativeDataSize() => 8;
 
@@ -335,7 +335,7 @@ namespace Autodesk.Max.IPerezAllWeather.Wrappers
       // Frees the native block only when this wrapper owns it. Clearing owning_ afterwards makes a
       // second call, from either Dispose path, return early instead of deleting the same block
       // twice.
-      Module1.delete((void*) this.unmanaged(), 20UL);
+      Module1.delete(this.unmanaged(), 20UL);
       this.owning_ = false;
     }
 
@@ -360,7 +360,7 @@ namespace Autodesk.Max.IPerezAllWeather.Wrappers
     /// </summary>
     public virtual unsafe IntPtr NativePointer => (IntPtr) this.unmanaged();
 
-    public virtual object Implementation => (object) this;
+    public virtual object Implementation => this;
 
     /// <summary>
     /// The hash is taken from the native address, not the managed object. It stays stable only
@@ -369,11 +369,11 @@ namespace Autodesk.Max.IPerezAllWeather.Wrappers
     public override unsafe int GetHashCode()
     {
       IntPtr num = (IntPtr) this.unmanaged();
-      return ((object) num).GetHashCode();
+      return num.GetHashCode();
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual bool Equals(IPerezParams other) => other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object) other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+    public virtual bool Equals(IPerezParams other) => other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) => obj != null && this.Equals(obj as IPerezParams);
@@ -410,7 +410,7 @@ namespace Autodesk.Max.IPerezAllWeather.Wrappers
     {
       this.Dispose(true);
       // Once the native block is released here, there is nothing left for finalization to do.
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
 }
@@ -437,14 +437,14 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerIPerezAllWeather instance;
 
-    public static ICustomMarshaler GetInstance(string cookie) => (ICustomMarshaler) (instance ?? (instance = new CustomMarshalerIPerezAllWeather()));
+    public static ICustomMarshaler GetInstance(string cookie) => (instance ?? (instance = new CustomMarshalerIPerezAllWeather()));
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed) => managed == null ? IntPtr.Zero : (IntPtr) IPerezAllWeather.__ConvertToUnmanaged((Autodesk.Max.IIPerezAllWeather) managed);
 
     /// <summary>
     /// Non-owning, so disposing this wrapper leaves the native weather interface in place.
     /// </summary>
-    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? (object) null : (object) new IPerezAllWeather((global::IPerezAllWeather*) unmanaged.ToPointer(), false);
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) => unmanaged == IntPtr.Zero ? null : new IPerezAllWeather((global::IPerezAllWeather*) unmanaged.ToPointer(), false);
 
     public virtual int GetNativeDataSize() => 8;
 

@@ -32,7 +32,7 @@ public partial class AvailableFont : IImplementable , IUnmanagedContainerAvailab
 			return unmanaged_;
 		}
 		unsafe public static  global::AvailableFont* __ConvertToUnmanaged (IAvailableFont managed ) {
-			if ( (object)managed == null ) return (global::AvailableFont *)0;
+			if ( managed == null ) return (global::AvailableFont *)0;
 			return ((IUnmanagedContainerAvailableFont )managed.Implementation).unmanagedAvailableFont();
 		}
 		unsafe public virtual global::AvailableFont* unmanagedAvailableFont() {
@@ -53,8 +53,8 @@ public partial class AvailableFont : IImplementable , IUnmanagedContainerAvailab
 			 return p.GetHashCode();
 		}
 		public  virtual bool Equals(IAvailableFont other) {
-			if ((object)other==null) return false;
-			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			if (other==null) return false;
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

@@ -26,12 +26,12 @@ public partial class AxisChangeCallback : IImplementable , IUnmanagedContainerAx
 		}
 		unsafe public static  global::AxisChangeCallback* __ConvertToUnmanaged (IAxisChangeCallback managed ) {
 			void* ptr ; 
-			if ( (object)managed == null ) return (global::AxisChangeCallback *)0;
+			if ( managed == null ) return (global::AxisChangeCallback *)0;
 			// Managed objects deriving from Plugins.Implemented are converted by a Module1 call
 			// instead of through Implementation. Every other object must expose
 			// IUnmanagedContainerAxisChangeCallback, or the cast throws.
 			if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented))  )
-			ptr=(void*) global::Module1.bbma((Autodesk.Max.Plugins.Implemented)managed);
+			ptr=global::Module1.bbma((Autodesk.Max.Plugins.Implemented)managed);
 			else 
 			ptr = ((IUnmanagedContainerAxisChangeCallback )managed.Implementation).unmanagedAxisChangeCallback();
 			return (global::AxisChangeCallback *)ptr;
@@ -56,8 +56,8 @@ public partial class AxisChangeCallback : IImplementable , IUnmanagedContainerAx
 			 return p.GetHashCode();
 		}
 		public  virtual bool Equals(IAxisChangeCallback other) {
-			if ((object)other==null) return false;
-			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			if (other==null) return false;
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (owning_ && unmanaged() != null)
 			{
-				Module1.biuj((void*)unmanaged());
+				Module1.biuj(unmanaged());
 				// Cleared after the call so a second Dispose leaves the pointer alone.
 				owning_ = false;
 			}

@@ -37,7 +37,7 @@ public class BMMInterface : IImplementable, IUnmanagedContainerBMMInterface, IBM
 		}
 		// Reaches the pointer through Implementation, so any IImplementable exposing an
 		// IUnmanagedContainerBMMInterface works here.
-		return ((IUnmanagedContainerBMMInterface)((IImplementable)managed).Implementation).unmanagedBMMInterface();
+		return ((IUnmanagedContainerBMMInterface)managed.Implementation).unmanagedBMMInterface();
 	}
 
 	public virtual unsafe global::BMMInterface* unmanagedBMMInterface()
@@ -64,7 +64,7 @@ public class BMMInterface : IImplementable, IUnmanagedContainerBMMInterface, IBM
 		{
 			return false;
 		}
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 			// Module1.biuj.
 			if (owning_ && unmanaged() != null)
 			{
-				Module1.biuj((void*)unmanaged());
+				Module1.biuj(unmanaged());
 				owning_ = false;
 			}
 		}
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Wrappers
 				// gets return different objects that still compare equal.
 				global::BitmapStorage* tmp = (*unmanaged()).Ptr;
 				if (tmp == null)
-					return (IBitmapStorage)null;
+					return null;
 	
 				return new BitmapStorage(tmp, false);
 			}

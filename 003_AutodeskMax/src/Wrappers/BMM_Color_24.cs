@@ -8,7 +8,7 @@ public class BMM_Color_24 : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class BMM_Color_24 : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerBMM_Color_24)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBMM_Color_24();
+    return ((IUnmanagedContainerBMM_Color_24)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBMM_Color_24();
   }
   unsafe public virtual global::BMM_Color_24 *unmanagedBMM_Color_24()
   {

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
             {
                 if (this.@unmanaged() != (void*)0)
                 {
-                    global::Module1.biuj((void*)this.@unmanaged());
+                    global::Module1.biuj(this.@unmanaged());
                     this.owning_ = false;
                 }
             }

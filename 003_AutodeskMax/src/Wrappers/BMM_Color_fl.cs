@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     private unsafe void release_fixups() {
       if (owning_ && unmanaged() != null) {
-        global::Module1.delete_unmanaged((void*)unmanaged());
+        global::Module1.delete_unmanaged(unmanaged());
         owning_ = false;
       }
     }

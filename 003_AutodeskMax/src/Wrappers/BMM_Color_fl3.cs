@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
             if (m == null) return null;
             // Goes through Implementation, so any IBMM_Color_fl3 implementation whose
             // Implementation is a container works; others throw InvalidCastException.
-            return ((IUnmanagedContainerBMM_Color_fl3)((IImplementable)m).Implementation).unmanagedBMM_Color_fl3();
+            return ((IUnmanagedContainerBMM_Color_fl3)m.Implementation).unmanagedBMM_Color_fl3();
         }
 
         public virtual unsafe global::BMM_Color_fl3* unmanagedBMM_Color_fl3()
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null) return false;
             // Equality is identity of the native object, compared through the addresses, not by
             // color values.
-            var rVal = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            var rVal = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             System.GC.KeepAlive(this);
             return rVal;
         }

@@ -2,12 +2,12 @@ namespace Autodesk.Max.Wrappers
 {
 partial class BMM_IOHandler
 {
-  unsafe private void __Clear() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void __Clear() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 partial class Camera
 {
   unsafe public Camera(global::Camera* unmanaged, bool owning) : base((global::BaseInterfaceServer*)unmanaged, owning) {}
-  unsafe private void __ClearUnManaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void __ClearUnManaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 partial class CameraObject
 {

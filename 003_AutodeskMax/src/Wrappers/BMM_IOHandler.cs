@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 
 			// Any IBMM_IOHandler passed here must expose an Implementation that is an
 			// IUnmanagedContainerBMM_IOHandler; otherwise the cast throws InvalidCastException.
-			return ((IUnmanagedContainerBMM_IOHandler)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedBMM_IOHandler();
+			return ((IUnmanagedContainerBMM_IOHandler)@managed.Implementation).unmanagedBMM_IOHandler();
 		}
 		
 		 public virtual unsafe  global::BMM_IOHandler* unmanagedBMM_IOHandler()
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
 			// Equality compares the native addresses rather than managed references. A wrapper
 			// returned by Assign or a marshaler therefore equals this one when it wraps the same
 			// pointer.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				
 				// A null value is passed to native code as a null pointer.
-				global::ClassDesc* __arg0 = ClassDesc.__ConvertToUnmanaged((IClassDesc )(value));
+				global::ClassDesc* __arg0 = ClassDesc.__ConvertToUnmanaged((value));
 
 				
 				global::Module1.bjae(@unmanaged(), __arg0);
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				
 				
-				return (SClass_ID )global::Module1.bjac(@unmanaged());;
+				return global::Module1.bjac(@unmanaged());;
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual unsafe  IBMM_IOHandler Assign(IBMM_IOHandler from)
 		{
 			
-			global::BMM_IOHandler* __arg0 = BMM_IOHandler.__ConvertToUnmanaged((IBMM_IOHandler )(from));
+			global::BMM_IOHandler* __arg0 = BMM_IOHandler.__ConvertToUnmanaged((from));
 
 			
 			// A null from is passed on as a null native pointer.
@@ -260,7 +260,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return IntPtr.Zero;
 				
-			return (IntPtr)(void*)(global::BMM_IOHandler*)BMM_IOHandler.__ConvertToUnmanaged((Autodesk.Max.IBMM_IOHandler )@managed);
+			return (IntPtr)(void*)BMM_IOHandler.__ConvertToUnmanaged((Autodesk.Max.IBMM_IOHandler )@managed);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(  IntPtr @unmanaged) 
@@ -310,7 +310,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return IntPtr.Zero;
 				
-			return (IntPtr)(void*)(global::BMM_IOList*)BMM_IOList.__ConvertToUnmanaged((Autodesk.Max.IBMM_IOList )@managed);
+			return (IntPtr)(void*)BMM_IOList.__ConvertToUnmanaged((Autodesk.Max.IBMM_IOList )@managed);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(  IntPtr @unmanaged) 
@@ -353,7 +353,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return IntPtr.Zero;
 				
-			return (IntPtr)(void*)(global::CacheClass*)CacheClass.__ConvertToUnmanaged((Autodesk.Max.ICacheClass )@managed);
+			return (IntPtr)(void*)CacheClass.__ConvertToUnmanaged((Autodesk.Max.ICacheClass )@managed);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(  IntPtr @unmanaged) 
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return IntPtr.Zero;
 				
-			return (IntPtr)(void*)(global::CallbackScript*)CallbackScript.__ConvertToUnmanaged((Autodesk.Max.ICallbackScript )@managed);
+			return (IntPtr)(void*)CallbackScript.__ConvertToUnmanaged((Autodesk.Max.ICallbackScript )@managed);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(  IntPtr @unmanaged) 
@@ -465,7 +465,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return null ;
 
-			return ((IUnmanagedContainerCallContext)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedCallContext();
+			return ((IUnmanagedContainerCallContext)@managed.Implementation).unmanagedCallContext();
 		}
 		
 		 public virtual unsafe  global::CallContext* unmanagedCallContext()
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Equality compares native addresses, so distinct wrappers of one native CallContext
 			// compare equal.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -550,7 +550,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return IntPtr.Zero;
 				
-			return (IntPtr)(void*)(global::CallContext*)CallContext.__ConvertToUnmanaged((Autodesk.Max.ICallContext )@managed);
+			return (IntPtr)(void*)CallContext.__ConvertToUnmanaged((Autodesk.Max.ICallContext )@managed);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(  IntPtr @unmanaged) 
@@ -596,7 +596,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return null ;
 
-			return ((IUnmanagedContainerCamera)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedCamera();
+			return ((IUnmanagedContainerCamera)@managed.Implementation).unmanagedCamera();
 		}
 		
 		 public virtual unsafe  global::Camera* unmanagedCamera()
@@ -660,7 +660,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return IntPtr.Zero;
 				
-			return (IntPtr)(void*)(global::Camera*)Camera.__ConvertToUnmanaged((Autodesk.Max.ICamera )@managed);
+			return (IntPtr)(void*)Camera.__ConvertToUnmanaged((Autodesk.Max.ICamera )@managed);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(  IntPtr @unmanaged) 
@@ -731,7 +731,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return null ;
 
-			return ((IUnmanagedContainerCameraState)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedCameraState();
+			return ((IUnmanagedContainerCameraState)@managed.Implementation).unmanagedCameraState();
 		}
 		
 		 public virtual unsafe  global::CameraState* unmanagedCameraState()
@@ -765,7 +765,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Equality compares native addresses, so distinct wrappers of one native CameraState
 			// compare equal.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -833,7 +833,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
 				__result0 = global::Module1.bbma((Autodesk.Max.Plugins.Implemented)@managed);
 			else
-				__result0 = (void*)((IUnmanagedContainerIMultiPassCameraEffect)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIMultiPassCameraEffect();
+				__result0 = ((IUnmanagedContainerIMultiPassCameraEffect)@managed.Implementation).unmanagedIMultiPassCameraEffect();
 			return (global::IMultiPassCameraEffect*)__result0;
 		}
 		
@@ -859,7 +859,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
 				__result0 = global::Module1.bbma((Autodesk.Max.Plugins.Implemented)@managed);
 			else
-				__result0 = (void*)((IUnmanagedContainerCameraObject)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedCameraObject();
+				__result0 = ((IUnmanagedContainerCameraObject)@managed.Implementation).unmanagedCameraObject();
 			return (global::CameraObject*)__result0;
 		}
 		
@@ -887,7 +887,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return IntPtr.Zero;
 				
-			return (IntPtr)(void*)(global::CameraObject*)CameraObject.__ConvertToUnmanaged((Autodesk.Max.ICameraObject )@managed);
+			return (IntPtr)(void*)CameraObject.__ConvertToUnmanaged((Autodesk.Max.ICameraObject )@managed);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(  IntPtr @unmanaged) 
@@ -942,7 +942,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return null ;
 
-			return ((IUnmanagedContainerCandidate)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedCandidate();
+			return ((IUnmanagedContainerCandidate)@managed.Implementation).unmanagedCandidate();
 		}
 		
 		 public virtual unsafe  global::Candidate* unmanagedCandidate()
@@ -976,7 +976,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Equality compares native addresses, so distinct wrappers of one native Candidate
 			// compare equal.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -1055,7 +1055,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return IntPtr.Zero;
 				
-			return (IntPtr)(void*)(global::Candidate*)Candidate.__ConvertToUnmanaged((Autodesk.Max.ICandidate )@managed);
+			return (IntPtr)(void*)Candidate.__ConvertToUnmanaged((Autodesk.Max.ICandidate )@managed);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(  IntPtr @unmanaged) 
@@ -1100,7 +1100,7 @@ namespace Autodesk.Max.Wrappers
 			if (@managed == null)
 				return IntPtr.Zero;
 				
-			return (IntPtr)(void*)(global::CapFace*)CapFace.__ConvertToUnmanaged((Autodesk.Max.ICapFace )@managed);
+			return (IntPtr)(void*)CapFace.__ConvertToUnmanaged((Autodesk.Max.ICapFace )@managed);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(  IntPtr @unmanaged) 

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
                     if (ptr != null)
                     {
                         global::Module1.ayae((global::afc*)ptr);
-                        global::Module1.biuj((void*)ptr);
+                        global::Module1.biuj(ptr);
                     }
                     // Clearing ownership makes repeated Dispose calls harmless.
                     this.owning_ = false;
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::BMM_IOList*)0L;
             }
-            return ((IUnmanagedContainerBMM_IOList)((IImplementable)@managed).Implementation).unmanagedBMM_IOList();
+            return ((IUnmanagedContainerBMM_IOList)@managed.Implementation).unmanagedBMM_IOList();
         }
 
         public virtual unsafe global::BMM_IOList* unmanagedBMM_IOList()
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             }
             // Equality compares the native pointers.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

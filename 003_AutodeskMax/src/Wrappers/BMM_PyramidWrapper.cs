@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 			// Goes through unmanaged(), so an override of it decides which pointer is released.
 			if (owning_ && unmanaged() != null)
 			{
-				Module1.biuj((void*)unmanaged());
+				Module1.biuj(unmanaged());
 				owning_ = false;
 			}
 		}
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null)
 				return null;
 			
-			return ((IUnmanagedContainerBMM_Pyramid)((IImplementable)managed).Implementation).unmanagedBMM_Pyramid();
+			return ((IUnmanagedContainerBMM_Pyramid)managed.Implementation).unmanagedBMM_Pyramid();
 		}
 	
 		public virtual unsafe global::BMM_Pyramid* unmanagedBMM_Pyramid()
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null)
 				return false;
 			
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

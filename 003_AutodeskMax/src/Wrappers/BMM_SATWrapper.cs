@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (owning_ && unmanaged() != null)
 			{
-				Module1.biuj((void*)unmanaged());
+				Module1.biuj(unmanaged());
 				// Cleared so the struct is passed to Module1.biuj at most once per wrapper.
 				owning_ = false;
 			}
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers
 			
 			// Both casts throw if the argument's Implementation is not an
 			// IUnmanagedContainerBMM_SAT.
-			return ((IUnmanagedContainerBMM_SAT)((IImplementable)managed).Implementation).unmanagedBMM_SAT();
+			return ((IUnmanagedContainerBMM_SAT)managed.Implementation).unmanagedBMM_SAT();
 		}
 	
 		public virtual unsafe global::BMM_SAT* unmanagedBMM_SAT()
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null)
 				return false;
 			
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

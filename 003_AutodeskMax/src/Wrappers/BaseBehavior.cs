@@ -8,7 +8,7 @@ public class BaseBehavior : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class BaseBehavior : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerBaseBehavior)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBaseBehavior();
+    return ((IUnmanagedContainerBaseBehavior)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBaseBehavior();
   }
   unsafe public virtual global::BaseBehavior *unmanagedBaseBehavior()
   {
@@ -353,7 +353,7 @@ public class BaseBehavior : global::Autodesk.Max.IImplementable, IUnmanagedConta
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.BaseBehavior_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.BaseBehavior_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -456,7 +456,7 @@ public class BaseBehavior : global::Autodesk.Max.IImplementable, IUnmanagedConta
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.BaseBehavior_GetProperty(this.unmanaged(), id);
+    return NativeMethods.BaseBehavior_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

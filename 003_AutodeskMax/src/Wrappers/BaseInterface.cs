@@ -73,13 +73,13 @@ namespace Autodesk.Max.Wrappers
             // take the bbma path.
             if (@managed.GetType().IsSubclassOf(typeof(Implemented)))
             {
-                result = (void*)global::Module1.bbma((Autodesk.Max.Plugins.Implemented) @managed);
+                result = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) @managed);
             }
             else
             {
                 // Every other reference must expose an Implementation that implements
                 // IUnmanagedContainerBaseInterface, or this cast throws.
-                result = (void*)((IUnmanagedContainerBaseInterface)@managed.Implementation).unmanagedBaseInterface();
+                result = ((IUnmanagedContainerBaseInterface)@managed.Implementation).unmanagedBaseInterface();
             }
             return (global::BaseInterface*)result;
         }

@@ -73,13 +73,13 @@ namespace Autodesk.Max.Wrappers
             // to bbma.
             if (@managed.GetType().IsSubclassOf(typeof(Implemented)))
             {
-                result = (void*)global::Module1.bbma((Autodesk.Max.Plugins.Implemented) @managed);
+                result = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) @managed);
             }
             else
             {
                 // Implementation must implement IUnmanagedContainerBaseInterfaceServer here, or
                 // the cast throws InvalidCastException.
-                result = (void*)((IUnmanagedContainerBaseInterfaceServer)@managed.Implementation).unmanagedBaseInterfaceServer();
+                result = ((IUnmanagedContainerBaseInterfaceServer)@managed.Implementation).unmanagedBaseInterfaceServer();
             }
             return (global::BaseInterfaceServer*)result;
         }

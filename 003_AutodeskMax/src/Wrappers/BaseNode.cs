@@ -38,7 +38,7 @@ public class BaseNode : IImplementable, IUnmanagedContainerBaseNode, IBaseNode
 			global::BaseNode* result = null;
 			return result;
 		}
-		return ((IUnmanagedContainerBaseNode)((IImplementable)managed).Implementation).unmanagedBaseNode();
+		return ((IUnmanagedContainerBaseNode)managed.Implementation).unmanagedBaseNode();
 	}
 
 	public virtual unsafe global::BaseNode* unmanagedBaseNode()
@@ -65,7 +65,7 @@ public class BaseNode : IImplementable, IUnmanagedContainerBaseNode, IBaseNode
 		{
 			return false;
 		}
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

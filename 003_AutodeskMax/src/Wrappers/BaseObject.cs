@@ -21,7 +21,7 @@ public static unsafe global::BaseObject* __ConvertToUnmanaged(Autodesk.Max.IBase
  }
  else
  {
- unmanagedRetvalWrapped = (global::BaseObject*)((IUnmanagedContainerBaseObject)((IImplementable)managed).Implementation).unmanagedBaseObject();
+ unmanagedRetvalWrapped = ((IUnmanagedContainerBaseObject)managed.Implementation).unmanagedBaseObject();
  }
  return unmanagedRetvalWrapped;
 }

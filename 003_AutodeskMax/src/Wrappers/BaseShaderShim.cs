@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			// they are mapped to native through the module instead of through Implementation.
 			if(managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
 				return (global::BaseShader*)global::Module1.ImplementedToNative((Autodesk.Max.Plugins.Implemented)managed);
-			return ((IUnmanagedContainerBaseShader)((IImplementable)managed).Implementation).unmanagedBaseShader();
+			return ((IUnmanagedContainerBaseShader)managed.Implementation).unmanagedBaseShader();
 		}
 
 				
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
 			if (unmanaged == IntPtr.Zero)	return null;
 			// The wrapper is created non-owning: the native shader stays owned by native code and
 			// is not freed through this object.
-			return (object)new BaseShader ((global::BaseShader*)unmanaged.ToPointer(), false);
+			return new BaseShader ((global::BaseShader*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

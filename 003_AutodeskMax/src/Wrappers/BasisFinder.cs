@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
             {
                 if (this.owning_ && this.@unmanaged() != null)
                 {
-                    global::Module1.biuj((void*)this.@unmanaged());
+                    global::Module1.biuj(this.@unmanaged());
                     // Clearing ownership makes a second Dispose a no-op, so the native object is
                     // freed at most once.
                     this.owning_ = false;
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
             // A null wrapper gives a null pointer. Otherwise the argument must implement
             // IImplementable and its Implementation must be an IUnmanagedContainerBasisFinder, or
             // the cast throws.
-            return @managed == null ? null : ((global::Autodesk.Max.Wrappers.IUnmanagedContainerBasisFinder)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedBasisFinder();
+            return @managed == null ? null : ((global::Autodesk.Max.Wrappers.IUnmanagedContainerBasisFinder)@managed.Implementation).unmanagedBasisFinder();
         }
 
         public virtual unsafe global::BasisFinder* unmanagedBasisFinder()
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Comparison goes through the other wrapper's Implementation, so it must implement
             // IImplementable.
-            return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			// since they do not carry a wrapped pointer.
 			if(managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
 				return (global::BevelProfileCurveInterface*)global::Module1.ImplementedToNative((Autodesk.Max.Plugins.Implemented)managed);
-			return ((IUnmanagedContainerBevelProfileCurveInterface)((IImplementable)managed).Implementation).unmanagedBevelProfileCurveInterface();
+			return ((IUnmanagedContainerBevelProfileCurveInterface)managed.Implementation).unmanagedBevelProfileCurveInterface();
 		}
 
 				
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Wrappers
 			// Native to managed always yields a new non-owning wrapper, so repeated calls give
 			// distinct objects that still compare equal through the pointer-based Equals inherited
 			// from the wrapper base.
-			return (object)new BevelProfileCurveInterface ((global::BevelProfileCurveInterface*)unmanaged.ToPointer(), false);
+			return new BevelProfileCurveInterface ((global::BevelProfileCurveInterface*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

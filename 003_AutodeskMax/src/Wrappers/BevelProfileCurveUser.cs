@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if(managed==null)
 				return null;
-			return ((IUnmanagedContainerBevelProfileCurveUser)((IImplementable)managed).Implementation).unmanagedBevelProfileCurveUser();
+			return ((IUnmanagedContainerBevelProfileCurveUser)managed.Implementation).unmanagedBevelProfileCurveUser();
 		}
 
 				
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 		{ 
 			get
 			{
-				return new IntPtr((void*)this.@unmanaged());
+				return new IntPtr(this.@unmanaged());
 			}
 		}
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
 		public override unsafe int GetHashCode() 
 		{
 			// Hashes the pointer, so two wrappers over the same native object hash alike.
-			IntPtr ptr = new IntPtr((void*)this.@unmanaged());
+			IntPtr ptr = new IntPtr(this.@unmanaged());
 			return ptr.GetHashCode();
 		}
 		
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Equality compares native pointers, so it holds when both wrappers point at the same
 			// native object.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) 

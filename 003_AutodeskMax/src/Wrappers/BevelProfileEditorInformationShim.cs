@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
 				return null;
 			// The argument's Implementation must be a BevelProfileEditorInformation container or
 			// the cast throws.
-			return ((IUnmanagedContainerBevelProfileEditorInformation)((IImplementable)managed).Implementation).unmanagedBevelProfileEditorInformation();
+			return ((IUnmanagedContainerBevelProfileEditorInformation)managed.Implementation).unmanagedBevelProfileEditorInformation();
 		}
 
 				
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 		{ 
 			get
 			{
-				return new IntPtr((void*)this.@unmanaged());
+				return new IntPtr(this.@unmanaged());
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public override unsafe int GetHashCode() 
 		{
-			IntPtr ptr = new IntPtr((void*)this.@unmanaged());
+			IntPtr ptr = new IntPtr(this.@unmanaged());
 			return ptr.GetHashCode();
 		}
 		
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Compares native pointers, so equality means the same native pointer as seen through
 			// the other wrapper's Implementation.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) 
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (unmanaged == IntPtr.Zero)	return null;
 			// Always wraps as non-owning, leaving the native object's lifetime to native code.
-			return (object)new BevelProfileCurveUser ((global::BevelProfileCurveUser*)unmanaged.ToPointer(), false);
+			return new BevelProfileCurveUser ((global::BevelProfileCurveUser*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

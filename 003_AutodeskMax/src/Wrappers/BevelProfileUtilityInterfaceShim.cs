@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
 				return null;
 			// Works for any IImplementable whose Implementation is this container type; a plug-in
 			// subclass is not special-cased here, unlike the shader and curve interface.
-			return ((IUnmanagedContainerBevelProfileUtilityInterface)((IImplementable)managed).Implementation).unmanagedBevelProfileUtilityInterface();
+			return ((IUnmanagedContainerBevelProfileUtilityInterface)managed.Implementation).unmanagedBevelProfileUtilityInterface();
 		}
 
 				
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (unmanaged == IntPtr.Zero)	return null;
 			// Creates a non-owning wrapper, so native code keeps the object's lifetime.
-			return (object)new BevelProfileUtilityInterface ((global::BevelProfileUtilityInterface*)unmanaged.ToPointer(), false);
+			return new BevelProfileUtilityInterface ((global::BevelProfileUtilityInterface*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

@@ -8,7 +8,7 @@ public class BezFont : global::Autodesk.Max.IImplementable, IUnmanagedContainerB
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class BezFont : global::Autodesk.Max.IImplementable, IUnmanagedContainerB
     {
       return null;
     }
-    return ((IUnmanagedContainerBezFont)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBezFont();
+    return ((IUnmanagedContainerBezFont)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBezFont();
   }
   unsafe public virtual global::BezFont *unmanagedBezFont()
   {

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
 	    // managed must implement IImplementable, and its Implementation must implement
 	    // IUnmanagedContainerBezFontDll, or the casts throw InvalidCastException. A null argument
 	    // maps to a null pointer.
-	    return ((IUnmanagedContainerBezFontDll) ((IImplementable)managed).Implementation).unmanagedBezFontDll();
+	    return ((IUnmanagedContainerBezFontDll) managed.Implementation).unmanagedBezFontDll();
 	  }
 
 	  virtual unsafe public global::BezFontDll* unmanagedBezFontDll()
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Wrappers
 	      return false;
 	    // other must implement IImplementable, or the cast throws. Equality goes by the native
 	    // address, not by managed reference.
-	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 
 	  public override bool Equals(object obj)
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Wrappers
 	    if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
 	      __retval = global::Module1.bbma((Autodesk.Max.Plugins.Implemented)managed);
 	    else
-	      __retval = ((IUnmanagedContainerBezFontEnumProc) ((IImplementable)managed).Implementation).unmanagedBezFontEnumProc();
+	      __retval = ((IUnmanagedContainerBezFontEnumProc) managed.Implementation).unmanagedBezFontEnumProc();
 	    return (global::BezFontEnumProc*)__retval;
 	  }
 
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (other == null)
 	      return false;
-	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 
 	  public override bool Equals(object obj)
@@ -342,7 +342,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (managed == null)
 	      return null;
-	    return ((IUnmanagedContainerBezFontEX) ((IImplementable)managed).Implementation).unmanagedBezFontEX();
+	    return ((IUnmanagedContainerBezFontEX) managed.Implementation).unmanagedBezFontEX();
 	  }
 
 	  virtual unsafe public global::BezFontEX* unmanagedBezFontEX()
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (managed == null)
 	      return null;
-	    return ((IUnmanagedContainerBezFontEX2) ((IImplementable)managed).Implementation).unmanagedBezFontEX2();
+	    return ((IUnmanagedContainerBezFontEX2) managed.Implementation).unmanagedBezFontEX2();
 	  }
 
 	  virtual unsafe public global::BezFontEX2* unmanagedBezFontEX2()
@@ -492,7 +492,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (managed == null)
 	      return null;
-	    return ((IUnmanagedContainerBezFontMetrics) ((IImplementable)managed).Implementation).unmanagedBezFontMetrics();
+	    return ((IUnmanagedContainerBezFontMetrics) managed.Implementation).unmanagedBezFontMetrics();
 	  }
 
 	  virtual unsafe public global::BezFontMetrics* unmanagedBezFontMetrics()
@@ -536,7 +536,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (other == null)
 	      return false;
-	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 
 	  public override bool Equals(object obj)
@@ -621,7 +621,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (managed == null)
 	      return null;
-	    return ((IUnmanagedContainerFontMgrInterface) ((IImplementable)managed).Implementation).unmanagedFontMgrInterface();
+	    return ((IUnmanagedContainerFontMgrInterface) managed.Implementation).unmanagedFontMgrInterface();
 	  }
 
 	  virtual unsafe public global::FontMgrInterface* unmanagedFontMgrInterface()
@@ -653,7 +653,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (other == null)
 	      return false;
-	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 
 	  public override bool Equals(object obj)
@@ -718,7 +718,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (managed == null)
 	      return null;
-	    return ((IUnmanagedContainerBezFontManager) ((IImplementable)managed).Implementation).unmanagedBezFontManager();
+	    return ((IUnmanagedContainerBezFontManager) managed.Implementation).unmanagedBezFontManager();
 	  }
 
 	  virtual unsafe public global::BezFontManager* unmanagedBezFontManager()
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Wrappers
 	  {
 	    if (other == null)
 	      return false;
-	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+	    return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 	  }
 
 	  public override bool Equals(object obj)

@@ -33,7 +33,7 @@ public partial class BezFontInfo : IImplementable , IUnmanagedContainerBezFontIn
 			return unmanaged_;
 		}
 		unsafe public static  global::BezFontInfo* __ConvertToUnmanaged (IBezFontInfo managed ) {
-			if ( (object)managed == null ) return (global::BezFontInfo *)0;
+			if ( managed == null ) return (global::BezFontInfo *)0;
 			return ((IUnmanagedContainerBezFontInfo )managed.Implementation).unmanagedBezFontInfo();
 		}
 		unsafe public virtual global::BezFontInfo* unmanagedBezFontInfo() {
@@ -54,8 +54,8 @@ public partial class BezFontInfo : IImplementable , IUnmanagedContainerBezFontIn
 			 return p.GetHashCode();
 		}
 		public  virtual bool Equals(IBezFontInfo other) {
-			if ((object)other==null) return false;
-			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			if (other==null) return false;
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

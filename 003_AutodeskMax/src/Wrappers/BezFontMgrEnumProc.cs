@@ -8,7 +8,7 @@ public class BezFontMgrEnumProc : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class BezFontMgrEnumProc : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerBezFontMgrEnumProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBezFontMgrEnumProc();
+    return ((IUnmanagedContainerBezFontMgrEnumProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBezFontMgrEnumProc();
   }
   unsafe public virtual global::BezFontMgrEnumProc *unmanagedBezFontMgrEnumProc()
   {

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Goes through the virtual unmanagedBezierShape, so a subclass override changes the
             // pointer that every method here passes for other shapes.
-            return ((IUnmanagedContainerBezierShape)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedBezierShape();
+            return ((IUnmanagedContainerBezierShape)(((@managed)).Implementation)).unmanagedBezierShape();
         }
 
         public virtual unsafe global::BezierShape* unmanagedBezierShape() {
@@ -864,7 +864,7 @@ namespace Autodesk.Max.Wrappers {
             get {
                 // Only the address is passed back. No data is copied into managed memory, and the
                 // pointer carries no length.
-                return ((System.IntPtr)((void*)(global::BezierShape.VSelectionWeights(@unmanaged()))));
+                return ((System.IntPtr)((global::BezierShape.VSelectionWeights(@unmanaged()))));
             }
         }
 

@@ -15,7 +15,7 @@ public class BezierShapeInterface_Ex41 : global::Autodesk.Max.Wrappers.BaseInter
     {
       return null;
     }
-    return ((IUnmanagedContainerBezierShapeInterface_Ex41)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBezierShapeInterface_Ex41();
+    return ((IUnmanagedContainerBezierShapeInterface_Ex41)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBezierShapeInterface_Ex41();
   }
   unsafe public virtual global::BezierShapeInterface_Ex41 *unmanagedBezierShapeInterface_Ex41()
   {

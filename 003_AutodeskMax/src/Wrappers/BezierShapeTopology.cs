@@ -8,7 +8,7 @@ public class BezierShapeTopology : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class BezierShapeTopology : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerBezierShapeTopology)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBezierShapeTopology();
+    return ((IUnmanagedContainerBezierShapeTopology)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBezierShapeTopology();
   }
   unsafe public virtual global::BezierShapeTopology *unmanagedBezierShapeTopology()
   {

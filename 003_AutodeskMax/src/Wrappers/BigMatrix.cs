@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerBigMatrix)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedBigMatrix();
+            return ((IUnmanagedContainerBigMatrix)managed.Implementation).unmanagedBigMatrix();
         }
         unsafe public virtual global::BigMatrix* unmanagedBigMatrix()
         {
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality rests on the native pointer. Two wrappers around the same native matrix
             // compare equal even when only one of them owns it.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return (IntPtr)global::Module1.bjhu(unmanaged(), i);
+                return global::Module1.bjhu(unmanaged(), i);
             }
         }
 

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
 						// Native teardown runs before the memory is freed; swapping the two calls
 						// would free memory still in use.
 						global::Module1.bljc(that);
-						global::Module1.bfij((void*)that);
+						global::Module1.bfij(that);
 					}
 				}
 				owning_ = false;

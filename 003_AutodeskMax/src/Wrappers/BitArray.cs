@@ -8,7 +8,7 @@ public class BitArray : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class BitArray : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerBitArray)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBitArray();
+    return ((IUnmanagedContainerBitArray)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBitArray();
   }
   unsafe public virtual global::BitArray *unmanagedBitArray()
   {

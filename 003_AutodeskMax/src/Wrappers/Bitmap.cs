@@ -15,7 +15,7 @@ public class Bitmap : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerBitmap)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBitmap();
+    return ((IUnmanagedContainerBitmap)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBitmap();
   }
   unsafe public virtual global::Bitmap *unmanagedBitmap()
   {
@@ -209,7 +209,7 @@ public class Bitmap : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmana
   }
   public virtual unsafe global::System.IntPtr ToDib(int depth, global::System.IntPtr gam, bool doDither, bool displayGamma)
   {
-    return (global::System.IntPtr)NativeMethods.Bitmap_ToDib(this.unmanaged(), depth, gam, doDither, displayGamma);
+    return NativeMethods.Bitmap_ToDib(this.unmanaged(), depth, gam, doDither, displayGamma);
   }
   public virtual unsafe int GetPalette(int start, int count, global::Autodesk.Max.IBMM_Color_48 ptr)
   {
@@ -221,7 +221,7 @@ public class Bitmap : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmana
   }
   public virtual unsafe global::System.IntPtr GetChannel(uint channelID, ref uint chanType)
   {
-    return (global::System.IntPtr)NativeMethods.Bitmap_GetChannel(this.unmanaged(), channelID, ref chanType);
+    return NativeMethods.Bitmap_GetChannel(this.unmanaged(), channelID, ref chanType);
   }
   public virtual unsafe global::Autodesk.Max.IGBuffer GBuffer
   {
@@ -319,7 +319,7 @@ public class Bitmap : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmana
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Bitmap_get_Window(this.unmanaged());
+      return NativeMethods.Bitmap_get_Window(this.unmanaged());
     }
   }
   public virtual unsafe void RefreshWindow(global::System.Drawing.Rectangle rect)
@@ -366,7 +366,7 @@ public class Bitmap : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmana
   }
   public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3)
   {
-    return (global::System.IntPtr)NativeMethods.Bitmap_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
+    return NativeMethods.Bitmap_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
   }
   public virtual unsafe global::Autodesk.Max.IBitmapManager Manager
   {
@@ -406,7 +406,7 @@ public class Bitmap : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmana
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Bitmap_get_VFBData(this.unmanaged());
+      return NativeMethods.Bitmap_get_VFBData(this.unmanaged());
     }
     set
     {
@@ -419,11 +419,11 @@ public class Bitmap : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmana
   }
   public virtual unsafe global::System.IntPtr GetStoragePtr(global::System.IntPtr type)
   {
-    return (global::System.IntPtr)NativeMethods.Bitmap_GetStoragePtr(this.unmanaged(), type);
+    return NativeMethods.Bitmap_GetStoragePtr(this.unmanaged(), type);
   }
   public virtual unsafe global::System.IntPtr GetAlphaPtr(global::System.IntPtr type)
   {
-    return (global::System.IntPtr)NativeMethods.Bitmap_GetAlphaPtr(this.unmanaged(), type);
+    return NativeMethods.Bitmap_GetAlphaPtr(this.unmanaged(), type);
   }
   public virtual unsafe int Get16Gray_(int x, int y, int pixels, global::System.IntPtr ptr)
   {

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerBitmapDither)((IImplementable)managed).Implementation).unmanagedBitmapDither();
+			return ((IUnmanagedContainerBitmapDither)managed.Implementation).unmanagedBitmapDither();
 		}
 		public virtual unsafe global::BitmapDither* unmanagedBitmapDither()
 		{
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				object implementation = ((IImplementable)other).Implementation;
+				object implementation = other.Implementation;
 				result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			}
 			return result;

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerBitmapDropType)((IImplementable)managed).Implementation).unmanagedBitmapDropType();
+			return ((IUnmanagedContainerBitmapDropType)managed.Implementation).unmanagedBitmapDropType();
 		}
 		public virtual unsafe global::BitmapDropType* unmanagedBitmapDropType()
 		{

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerBitmapFileOutputDialog)((IImplementable)managed).Implementation).unmanagedBitmapFileOutputDialog();
+			return ((IUnmanagedContainerBitmapFileOutputDialog)managed.Implementation).unmanagedBitmapFileOutputDialog();
 		}
 		public virtual unsafe global::BitmapFileOutputDialog* unmanagedBitmapFileOutputDialog()
 		{
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				object implementation = ((IImplementable)other).Implementation;
+				object implementation = other.Implementation;
 				result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			}
 			return result;

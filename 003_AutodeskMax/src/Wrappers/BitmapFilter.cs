@@ -8,7 +8,7 @@ public class BitmapFilter : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class BitmapFilter : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerBitmapFilter)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBitmapFilter();
+    return ((IUnmanagedContainerBitmapFilter)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBitmapFilter();
   }
   unsafe public virtual global::BitmapFilter *unmanagedBitmapFilter()
   {

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                p = ((IUnmanagedContainerBitmapIO)((IImplementable)managed).Implementation).unmanagedBitmapIO();
+                p = ((IUnmanagedContainerBitmapIO)managed.Implementation).unmanagedBitmapIO();
             }
             return (global::BitmapIO*)p;
         }
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Wrappers
             // Unlike BitmapIO, there is no Implemented branch here, so every non-null
             // IBitmapControl must go through IImplementable to an
             // IUnmanagedContainerBitmapControl.
-            return ((IUnmanagedContainerBitmapControl)((IImplementable)managed).Implementation).unmanagedBitmapControl();
+            return ((IUnmanagedContainerBitmapControl)managed.Implementation).unmanagedBitmapControl();
         }
         public unsafe virtual global::BitmapControl* unmanagedBitmapControl()
         {

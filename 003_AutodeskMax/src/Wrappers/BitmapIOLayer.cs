@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::BitmapIOLayer*)0L;
             }
-            return ((IUnmanagedContainerBitmapIOLayer)((IImplementable)@managed).Implementation).unmanagedBitmapIOLayer();
+            return ((IUnmanagedContainerBitmapIOLayer)@managed.Implementation).unmanagedBitmapIOLayer();
         }
 
         public virtual unsafe global::BitmapIOLayer* unmanagedBitmapIOLayer()

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::BitmapIOMetaData*)0L;
             }
-            return ((IUnmanagedContainerBitmapIOMetaData)((IImplementable)@managed).Implementation).unmanagedBitmapIOMetaData();
+            return ((IUnmanagedContainerBitmapIOMetaData)@managed.Implementation).unmanagedBitmapIOMetaData();
         }
 
         public virtual unsafe global::BitmapIOMetaData* unmanagedBitmapIOMetaData()

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerBitmapInfo)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedBitmapInfo();
+            return ((IUnmanagedContainerBitmapInfo)managed.Implementation).unmanagedBitmapInfo();
         }
         unsafe public virtual global::BitmapInfo* unmanagedBitmapInfo()
         {
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality compares the native pointers. Two wrappers around the same native info
             // compare equal whether or not either one owns it.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return (IntPtr)global::Module1.bjdr(unmanaged());
+                return global::Module1.bjdr(unmanaged());
             }
             set
             {
@@ -623,7 +623,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         unsafe public virtual IntPtr CreateFmtSpecBlock()
         {
-            return (IntPtr)global::Module1.bjdi(unmanaged());
+            return global::Module1.bjdi(unmanaged());
         }
 
         unsafe public virtual void Copy(Autodesk.Max.IBitmapInfo from)
@@ -681,7 +681,7 @@ namespace Autodesk.Max.Wrappers
             }
             // The native result is cast straight to IOResult. A value with no named member passes
             // through unchanged.
-            return (Autodesk.Max.IOResult) global::Module1.bjdg(unmanaged(), unmanagedSave);
+            return global::Module1.bjdg(unmanaged(), unmanagedSave);
         }
 
         unsafe public virtual Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload)
@@ -695,7 +695,7 @@ namespace Autodesk.Max.Wrappers
             {
                 unmanagedLoad = null;
             }
-            return (Autodesk.Max.IOResult) global::Module1.bjdf(unmanaged(), unmanagedLoad);
+            return global::Module1.bjdf(unmanaged(), unmanagedLoad);
         }
 
         unsafe public virtual void EnumAuxFiles(Autodesk.Max.IAssetEnumCallback assetEnum, uint vflags)
@@ -725,7 +725,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return (IntPtr)global::Module1.bjdc(unmanaged());
+                return global::Module1.bjdc(unmanaged());
             }
             set
             {

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::BitmapLayerUtl*)0L;
             }
-            return ((IUnmanagedContainerBitmapLayerUtl)((IImplementable)@managed).Implementation).unmanagedBitmapLayerUtl();
+            return ((IUnmanagedContainerBitmapLayerUtl)@managed.Implementation).unmanagedBitmapLayerUtl();
         }
 
         public virtual unsafe global::BitmapLayerUtl* unmanagedBitmapLayerUtl()

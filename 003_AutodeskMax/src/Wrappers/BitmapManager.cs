@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerBitmapManager)((IImplementable)managed).Implementation).unmanagedBitmapManager();
+			return ((IUnmanagedContainerBitmapManager)managed.Implementation).unmanagedBitmapManager();
 		}
 		public virtual unsafe global::BitmapManager* unmanagedBitmapManager()
 		{

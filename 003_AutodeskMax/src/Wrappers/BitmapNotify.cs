@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerBitmapNotify)((IImplementable)managed).Implementation).unmanagedBitmapNotify();
+			return ((IUnmanagedContainerBitmapNotify)managed.Implementation).unmanagedBitmapNotify();
 		}
 		public virtual unsafe global::BitmapNotify* unmanagedBitmapNotify()
 		{
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				object implementation = ((IImplementable)other).Implementation;
+				object implementation = other.Implementation;
 				result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			}
 			return result;

@@ -15,7 +15,7 @@ public class BitmapStorage : global::Autodesk.Max.Wrappers.BaseInterfaceServer, 
     {
       return null;
     }
-    return ((IUnmanagedContainerBitmapStorage)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBitmapStorage();
+    return ((IUnmanagedContainerBitmapStorage)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBitmapStorage();
   }
   unsafe public virtual global::BitmapStorage *unmanagedBitmapStorage()
   {
@@ -62,7 +62,7 @@ public class BitmapStorage : global::Autodesk.Max.Wrappers.BaseInterfaceServer, 
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.BitmapStorage_get_InputGammaTable(this.unmanaged());
+      return NativeMethods.BitmapStorage_get_InputGammaTable(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IBitmapManager Manager
@@ -203,11 +203,11 @@ public class BitmapStorage : global::Autodesk.Max.Wrappers.BaseInterfaceServer, 
   }
   public virtual unsafe global::System.IntPtr GetStoragePtr(global::System.IntPtr bmmType)
   {
-    return (global::System.IntPtr)NativeMethods.BitmapStorage_GetStoragePtr(this.unmanaged(), bmmType);
+    return NativeMethods.BitmapStorage_GetStoragePtr(this.unmanaged(), bmmType);
   }
   public virtual unsafe global::System.IntPtr GetAlphaPtr(global::System.IntPtr bmmType)
   {
-    return (global::System.IntPtr)NativeMethods.BitmapStorage_GetAlphaPtr(this.unmanaged(), bmmType);
+    return NativeMethods.BitmapStorage_GetAlphaPtr(this.unmanaged(), bmmType);
   }
   public virtual unsafe void Scale(global::System.IntPtr param0, int param1, global::System.IntPtr param2, int param3)
   {
@@ -424,7 +424,7 @@ public class BitmapStorage : global::Autodesk.Max.Wrappers.BaseInterfaceServer, 
   }
   public virtual unsafe global::System.IntPtr GetChannel(uint channelID, ref uint chanType)
   {
-    return (global::System.IntPtr)NativeMethods.BitmapStorage_GetChannel(this.unmanaged(), channelID, ref chanType);
+    return NativeMethods.BitmapStorage_GetChannel(this.unmanaged(), channelID, ref chanType);
   }
   public virtual unsafe global::Autodesk.Max.IGBuffer GBuffer
   {

@@ -8,7 +8,7 @@ public class Boolean : global::Autodesk.Max.IImplementable, IUnmanagedContainerB
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Boolean : global::Autodesk.Max.IImplementable, IUnmanagedContainerB
     {
       return null;
     }
-    return ((IUnmanagedContainerBoolean)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBoolean();
+    return ((IUnmanagedContainerBoolean)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBoolean();
   }
   unsafe public virtual global::Boolean *unmanagedBoolean()
   {
@@ -185,7 +185,7 @@ public class Boolean : global::Autodesk.Max.IImplementable, IUnmanagedContainerB
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Boolean_get_ToIntptr(this.unmanaged());
+      return NativeMethods.Boolean_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -271,7 +271,7 @@ public class Boolean : global::Autodesk.Max.IImplementable, IUnmanagedContainerB
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Boolean_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.Boolean_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if ((this.owning_ && (this.@unmanaged() != (global::Box2*)(null))))
 			{
-				global::Module1.biuj((void*)this.@unmanaged());
+				global::Module1.biuj(this.@unmanaged());
 				this.owning_ = false;
 			}
 		}
@@ -30,11 +30,11 @@ namespace Autodesk.Max.Wrappers
 		}
 		public static unsafe global::Box2* __ConvertToUnmanaged(global::Autodesk.Max.IBox2 managed)
 		{
-			if (((object)managed == null))
+			if ((managed == null))
 			{
 				return (global::Box2*)(0L);
 			}
-			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerBox2)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedBox2();
+			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerBox2)managed.Implementation).unmanagedBox2();
 		}
 		public virtual unsafe global::Box2* unmanagedBox2()
 		{
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 		public override unsafe int GetHashCode()
@@ -61,11 +61,11 @@ namespace Autodesk.Max.Wrappers
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual bool Equals(global::Autodesk.Max.IBox2 other)
 		{
-			if (((object)other == null))
+			if ((other == null))
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -82,16 +82,16 @@ namespace Autodesk.Max.Wrappers
 			get
 			{
 				// Any nonzero native result reads as empty; zero reads as not empty.
-				return ((((global::Module1.bjbj(this.@unmanaged())) == (0)) ? (int)(0) : (int)(1)) != 0);
+				return ((((global::Module1.bjbj(this.@unmanaged())) == (0)) ? (0) : (1)) != 0);
 			}
 		}
 		public virtual unsafe void SetEmpty()
 		{
-			global::Module1.bjbi((global::Box2*)this.@unmanaged());
+			global::Module1.bjbi(this.@unmanaged());
 		}
 		public virtual unsafe void Rectify()
 		{
-			global::Module1.bjbh((global::Box2*)this.@unmanaged());
+			global::Module1.bjbh(this.@unmanaged());
 		}
 		public virtual unsafe void Scale(float f)
 		{
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Wrappers
 		public void Dispose()
 		{
 			this.Dispose(true);
-			global::System.GC.SuppressFinalize((object)this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 }

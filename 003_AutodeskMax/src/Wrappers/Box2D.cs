@@ -8,7 +8,7 @@ public class Box2D : global::Autodesk.Max.IImplementable, IUnmanagedContainerBox
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Box2D : global::Autodesk.Max.IImplementable, IUnmanagedContainerBox
     {
       return null;
     }
-    return ((IUnmanagedContainerBox2D)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBox2D();
+    return ((IUnmanagedContainerBox2D)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBox2D();
   }
   unsafe public virtual global::Box2D *unmanagedBox2D()
   {

@@ -8,7 +8,7 @@ public class Box2Value : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Box2Value : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerBox2Value)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBox2Value();
+    return ((IUnmanagedContainerBox2Value)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBox2Value();
   }
   unsafe public virtual global::Box2Value *unmanagedBox2Value()
   {
@@ -192,7 +192,7 @@ public class Box2Value : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Box2Value_get_ToIntptr(this.unmanaged());
+      return NativeMethods.Box2Value_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -278,7 +278,7 @@ public class Box2Value : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Box2Value_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.Box2Value_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
             if (owning_)
                 if (this.unmanaged() != null)
                 {
-                    NativeMethods.Delete((void*)this.unmanaged());
+                    NativeMethods.Delete(this.unmanaged());
                     // Clearing ownership turns a second Dispose into a no-op.
                     owning_ = false;
                 }
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
         }
         public virtual unsafe global::Box3* unmanaged()
         {
-            return (global::Box3*)unmanaged_;
+            return unmanaged_;
         }
         unsafe public static global::Box3* __ConvertToUnmanaged(IBox3 managed)
         {
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Wrappers
                     ___retval = 0;
                 else
                     ___retval = 1;
-                return ((Int32)___retval) != 0;
+                return (___retval) != 0;
             }
         }
         unsafe public virtual Int32 Contains(IBox3 b)

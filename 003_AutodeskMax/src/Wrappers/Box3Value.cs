@@ -23,11 +23,11 @@ namespace Autodesk.Max.Wrappers {
 
 		public static unsafe global::Box3Value* __ConvertToUnmanaged(Autodesk.Max.IBox3Value managed)
 		{
-			if ((object) managed == null)
+			if (managed == null)
 				return null;
 			// Reaches the native pointer through the implementation object, so the argument must
 			// implement IImplementable.
-			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerBox3Value)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedBox3Value();
+			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerBox3Value)managed.Implementation).unmanagedBox3Value();
 		}
 
 		public virtual unsafe global::Box3Value* unmanagedBox3Value() { return unmanaged(); }

@@ -15,7 +15,7 @@ public class BoxGizmoObject : global::Autodesk.Max.Wrappers.GizmoObject, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerBoxGizmoObject)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBoxGizmoObject();
+    return ((IUnmanagedContainerBoxGizmoObject)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBoxGizmoObject();
   }
   unsafe public virtual global::BoxGizmoObject *unmanagedBoxGizmoObject()
   {

@@ -15,7 +15,7 @@ public class BoxLineProc : global::Autodesk.Max.Wrappers.PolyLineProc, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerBoxLineProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBoxLineProc();
+    return ((IUnmanagedContainerBoxLineProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedBoxLineProc();
   }
   unsafe public virtual global::BoxLineProc *unmanagedBoxLineProc()
   {

@@ -15,7 +15,7 @@ public class ButtonControl : global::Autodesk.Max.Wrappers.RolloutControl, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerButtonControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedButtonControl();
+    return ((IUnmanagedContainerButtonControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedButtonControl();
   }
   unsafe public virtual global::ButtonControl *unmanagedButtonControl()
   {
@@ -25,7 +25,7 @@ public class ButtonControl : global::Autodesk.Max.Wrappers.RolloutControl, IUnma
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ButtonControl_get_Images(this.unmanaged());
+      return NativeMethods.ButtonControl_get_Images(this.unmanaged());
     }
     set
     {

@@ -30,10 +30,10 @@ namespace Autodesk.Max.Wrappers {
       }
       
       unsafe public static global::CAssertCB* __ConvertToUnmanaged(ICAssertCB @managed) {
-        if (((object)(@managed) == null)) {
+        if (((@managed) == null)) {
           return null;
         }
-        return ((IUnmanagedContainerCAssertCB)(((IImplementable)(@managed)).Implementation)).unmanagedCAssertCB();
+        return ((IUnmanagedContainerCAssertCB)(((@managed)).Implementation)).unmanagedCAssertCB();
       }
       
       virtual unsafe public global::CAssertCB* unmanagedCAssertCB() {
@@ -63,10 +63,10 @@ namespace Autodesk.Max.Wrappers {
       
       [return: MarshalAs(UnmanagedType.U1)]
       virtual public bool Equals(ICAssertCB other) {
-        if (((object)(other) == null)) {
+        if (((other) == null)) {
           return false;
         }
-        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
+        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((((other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
       }
       
       [return: MarshalAs(UnmanagedType.U1)]

@@ -66,7 +66,7 @@ using Autodesk.Max;
         * Internal access method only
         */
         public static unsafe global::CExcepInfo* __ConvertToUnmanaged(ICExcepInfo managed)
-        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerCExcepInfo)((IImplementable)managed).Implementation).unmanagedCExcepInfo();}
+        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerCExcepInfo)managed.Implementation).unmanagedCExcepInfo();}
         
         /** 
         * Internal access method only
@@ -104,7 +104,7 @@ using Autodesk.Max;
             // Equality compares native addresses. The other object must implement IImplementable or
             // the cast throws.
             if(other == null) return false;
-            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAsAttribute(UnmanagedType.U1)]

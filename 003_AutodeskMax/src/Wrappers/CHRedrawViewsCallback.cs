@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerCHRedrawViewsCallback)((IImplementable)managed).Implementation)
+            return ((IUnmanagedContainerCHRedrawViewsCallback)managed.Implementation)
                 .unmanagedCHRedrawViewsCallback();
         }
 

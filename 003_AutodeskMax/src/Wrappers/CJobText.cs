@@ -56,7 +56,7 @@ using Autodesk.Max;
         * Internal access method only
         */
         public static unsafe global::CJobText* __ConvertToUnmanaged(ICJobText managed)
-        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerCJobText)((IImplementable)managed).Implementation).unmanagedCJobText();}
+        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerCJobText)managed.Implementation).unmanagedCJobText();}
         
         /** 
         * Internal access method only
@@ -92,7 +92,7 @@ using Autodesk.Max;
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         virtual public bool Equals(ICJobText other) {
             if(other == null) return false;
-            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAsAttribute(UnmanagedType.U1)]

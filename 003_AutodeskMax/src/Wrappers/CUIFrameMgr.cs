@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 
 		public static unsafe global::CUIFrameMgr* __ConvertToUnmanaged(ICUIFrameMgr @managed)
 		{
-			return ((@managed == null) ? null : ((IUnmanagedContainerCUIFrameMgr)((IImplementable)@managed).Implementation).unmanagedCUIFrameMgr());
+			return ((@managed == null) ? null : ((IUnmanagedContainerCUIFrameMgr)@managed.Implementation).unmanagedCUIFrameMgr());
 		}
 
 		public virtual unsafe global::CUIFrameMgr* unmanagedCUIFrameMgr()
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe IntPtr GetItemHwnd(int id)
 		{
-			return new IntPtr((void*)Module1.bivo(@unmanaged(), id));
+			return new IntPtr(Module1.bivo(@unmanaged(), id));
 		}
 
 		public virtual unsafe IICustButton GetICustButton(int id)

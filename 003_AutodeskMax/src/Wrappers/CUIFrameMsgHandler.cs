@@ -8,7 +8,7 @@ public class CUIFrameMsgHandler : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class CUIFrameMsgHandler : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerCUIFrameMsgHandler)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCUIFrameMsgHandler();
+    return ((IUnmanagedContainerCUIFrameMsgHandler)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCUIFrameMsgHandler();
   }
   unsafe public virtual global::CUIFrameMsgHandler *unmanagedCUIFrameMsgHandler()
   {

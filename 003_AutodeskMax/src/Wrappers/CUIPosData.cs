@@ -8,7 +8,7 @@ public class CUIPosData : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class CUIPosData : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerCUIPosData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCUIPosData();
+    return ((IUnmanagedContainerCUIPosData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCUIPosData();
   }
   unsafe public virtual global::CUIPosData *unmanagedCUIPosData()
   {

@@ -8,7 +8,7 @@ public class CacheClass : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class CacheClass : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerCacheClass)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCacheClass();
+    return ((IUnmanagedContainerCacheClass)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCacheClass();
   }
   unsafe public virtual global::CacheClass *unmanagedCacheClass()
   {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
         global::CallbackScript* script = unmanaged();
         if (script != null) {
           global::Module1.WStr_destructor((global::WStr*)script);
-          global::Module1.delete((void*)script, 32ul);
+          global::Module1.delete(script, 32ul);
         }
         owning_ = false;
       }
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       }
 
-      return ((IUnmanagedContainerCallbackScript)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedCallbackScript();
+      return ((IUnmanagedContainerCallbackScript)(((managed)).Implementation)).unmanagedCallbackScript();
     }
     
     public virtual unsafe global::CallbackScript* unmanagedCallbackScript() {
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
         return false;
       }
 
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

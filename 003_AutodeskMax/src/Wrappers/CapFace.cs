@@ -8,7 +8,7 @@ public class CapFace : global::Autodesk.Max.IImplementable, IUnmanagedContainerC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class CapFace : global::Autodesk.Max.IImplementable, IUnmanagedContainerC
     {
       return null;
     }
-    return ((IUnmanagedContainerCapFace)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCapFace();
+    return ((IUnmanagedContainerCapFace)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCapFace();
   }
   unsafe public virtual global::CapFace *unmanagedCapFace()
   {

@@ -8,7 +8,7 @@ public class CapPatch : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class CapPatch : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerCapPatch)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCapPatch();
+    return ((IUnmanagedContainerCapPatch)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCapPatch();
   }
   unsafe public virtual global::CapPatch *unmanagedCapPatch()
   {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (this.owning_ && @unmanaged() != null)
 			{
-				global::NativeModule.@delete((void*)@unmanaged());
+				global::NativeModule.@delete(@unmanaged());
 				this.owning_ = false;
 			}
 		}
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) { return null; }
 			// Resolves through Implementation, so the pointer comes from whatever container object
 			// backs the interface, not necessarily this type.
-			return ((IUnmanagedContainerCapVert)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedCapVert();
+			return ((IUnmanagedContainerCapVert)managed.Implementation).unmanagedCapVert();
 		}
 		unsafe public virtual global::CapVert* unmanagedCapVert()
 		{
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
 		unsafe public virtual bool Equals(Autodesk.Max.ICapVert other)
 		{
 			if (other == null) { return false; }
-			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 			return unmanagedthis;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]

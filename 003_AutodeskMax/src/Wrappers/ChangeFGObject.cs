@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 		unsafe public static global::ChangeFGObject* __ConvertToUnmanaged(Autodesk.Max.IChangeFGObject managed)
 		{
 			if (managed == null) { return null; }
-			return ((IUnmanagedContainerChangeFGObject)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedChangeFGObject();
+			return ((IUnmanagedContainerChangeFGObject)managed.Implementation).unmanagedChangeFGObject();
 		}
 		unsafe public virtual global::ChangeFGObject* unmanagedChangeFGObject()
 		{

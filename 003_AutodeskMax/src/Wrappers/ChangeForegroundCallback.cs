@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) { return null; }
 			// A null interface maps to a null pointer; otherwise the pointer comes from the
 			// backing Implementation object.
-			return ((IUnmanagedContainerChangeForegroundCallback)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedChangeForegroundCallback();
+			return ((IUnmanagedContainerChangeForegroundCallback)managed.Implementation).unmanagedChangeForegroundCallback();
 		}
 		unsafe public virtual global::ChangeForegroundCallback* unmanagedChangeForegroundCallback()
 		{
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 		unsafe public virtual bool Equals(Autodesk.Max.IChangeForegroundCallback other)
 		{
 			if (other == null) { return false; }
-			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 			return unmanagedthis;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]

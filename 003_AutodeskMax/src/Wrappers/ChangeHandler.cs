@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerChangeHandler)((IImplementable)managed).Implementation)
+            return ((IUnmanagedContainerChangeHandler)managed.Implementation)
                 .unmanagedChangeHandler();
         }
 
@@ -81,9 +81,9 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IChangeHandler other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

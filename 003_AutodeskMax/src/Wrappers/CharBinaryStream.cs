@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
 		unsafe public static global::CharBinaryStream* __ConvertToUnmanaged(Autodesk.Max.ICharBinaryStream managed)
 		{
 			if (managed == null) { return null; }
-			return ((IUnmanagedContainerCharBinaryStream)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedCharBinaryStream();
+			return ((IUnmanagedContainerCharBinaryStream)managed.Implementation).unmanagedCharBinaryStream();
 		}
 		unsafe public virtual global::CharBinaryStream* unmanagedCharBinaryStream()
 		{

@@ -8,7 +8,7 @@ public class CharStream : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class CharStream : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerCharStream)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCharStream();
+    return ((IUnmanagedContainerCharStream)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCharStream();
   }
   unsafe public virtual global::CharStream *unmanagedCharStream()
   {
@@ -243,7 +243,7 @@ public class CharStream : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.CharStream_get_ToIntptr(this.unmanaged());
+      return NativeMethods.CharStream_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -329,7 +329,7 @@ public class CharStream : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.CharStream_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.CharStream_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null) { return null; }
 			// A null interface yields a null pointer.
-			return ((IUnmanagedContainerCheckAbortCallback)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedCheckAbortCallback();
+			return ((IUnmanagedContainerCheckAbortCallback)managed.Implementation).unmanagedCheckAbortCallback();
 		}
 		unsafe public virtual global::CheckAbortCallback* unmanagedCheckAbortCallback()
 		{

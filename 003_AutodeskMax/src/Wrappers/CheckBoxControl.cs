@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null) { return null; }
 			// Null maps to null; otherwise the backing Implementation supplies the pointer.
-			return ((IUnmanagedContainerCheckBoxControl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedCheckBoxControl();
+			return ((IUnmanagedContainerCheckBoxControl)managed.Implementation).unmanagedCheckBoxControl();
 		}
 		unsafe public virtual global::CheckBoxControl* unmanagedCheckBoxControl()
 		{

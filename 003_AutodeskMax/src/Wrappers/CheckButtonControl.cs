@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) { return null; }
 			// Throws InvalidCastException if the Implementation object is not a CheckButtonControl
 			// container.
-			return ((IUnmanagedContainerCheckButtonControl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedCheckButtonControl();
+			return ((IUnmanagedContainerCheckButtonControl)managed.Implementation).unmanagedCheckButtonControl();
 		}
 		unsafe public virtual global::CheckButtonControl* unmanagedCheckButtonControl()
 		{

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerClassDesc2_Extension2017SP2)((IImplementable)managed).Implementation)
+            return ((IUnmanagedContainerClassDesc2_Extension2017SP2)managed.Implementation)
                 .unmanagedClassDesc2_Extension2017SP2();
         }
 
@@ -78,9 +78,9 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IClassDesc2_Extension2017SP2 other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

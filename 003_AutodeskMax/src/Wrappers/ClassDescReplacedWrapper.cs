@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (owning_ && unmanaged() != null)
 			{
-				Module1.biuj((void*)unmanaged());
+				Module1.biuj(unmanaged());
 				owning_ = false;
 			}
 		}
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
 			
 			// Casting through Implementation lets any IImplementable whose Implementation holds a
 			// ClassDescReplaced pointer be converted; other objects make the cast throw.
-			return ((IUnmanagedContainerClassDescReplaced)((IImplementable)managed).Implementation).unmanagedClassDescReplaced();
+			return ((IUnmanagedContainerClassDescReplaced)managed.Implementation).unmanagedClassDescReplaced();
 		}
 	
 		public virtual unsafe global::ClassDescReplaced* unmanagedClassDescReplaced()
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			
 			// Compares native addresses, so two wrappers built over one struct are equal.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				global::ClassDesc* tmp = (*unmanaged()).oldClassDesc;
 				if (tmp == null)
-					return (IClassDesc)null;
+					return null;
 	
 				// Each read makes a new non-owning wrapper, so disposing it never releases the old
 				// descriptor. A null field gives null.

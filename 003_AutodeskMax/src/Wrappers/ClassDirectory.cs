@@ -8,7 +8,7 @@ public class ClassDirectory : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ClassDirectory : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerClassDirectory)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedClassDirectory();
+    return ((IUnmanagedContainerClassDirectory)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedClassDirectory();
   }
   unsafe public virtual global::ClassDirectory *unmanagedClassDirectory()
   {

@@ -8,7 +8,7 @@ public class ClassEntry : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ClassEntry : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerClassEntry)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedClassEntry();
+    return ((IUnmanagedContainerClassEntry)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedClassEntry();
   }
   unsafe public virtual global::ClassEntry *unmanagedClassEntry()
   {

@@ -8,7 +8,7 @@ public class Class_ID : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Class_ID : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerClass_ID)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedClass_ID();
+    return ((IUnmanagedContainerClass_ID)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedClass_ID();
   }
   unsafe public virtual global::Class_ID *unmanagedClass_ID()
   {

@@ -15,7 +15,7 @@ public class ClearAnimFlagEnumProc : global::Autodesk.Max.Wrappers.AnimEnum, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerClearAnimFlagEnumProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedClearAnimFlagEnumProc();
+    return ((IUnmanagedContainerClearAnimFlagEnumProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedClearAnimFlagEnumProc();
   }
   unsafe public virtual global::ClearAnimFlagEnumProc *unmanagedClearAnimFlagEnumProc()
   {

@@ -6,6 +6,6 @@ partial class CodeBlockLocalThunk
 }
 partial class HashTable
 {
-  unsafe private void __DeleteUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void __DeleteUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

@@ -19,7 +19,7 @@ unsafe public static global::ColPick* __ConvertToUnmanaged(IColPick managed)
 {
     // Null stays null. A non-null argument must expose an IUnmanagedContainerColPick
     // implementation, or the cast throws.
-    return null == (managed) ? null : (global::ColPick*) ((IUnmanagedContainerColPick)((Autodesk.Max.IImplementable)(managed)).Implementation).unmanagedColPick();
+    return null == (managed) ? null : ((IUnmanagedContainerColPick)((managed)).Implementation).unmanagedColPick();
 }
 unsafe public virtual global::ColPick* unmanagedColPick() { return unmanaged(); }
 } // ColPick

@@ -31,7 +31,7 @@ public partial class Collectable : IImplementable,IUnmanagedContainerCollectable
     {
       return null;
     }
-    return ((IUnmanagedContainerCollectable)(object)((IImplementable)(object)managed).Implementation).unmanagedCollectable();
+    return ((IUnmanagedContainerCollectable)((IImplementable)(object)managed).Implementation).unmanagedCollectable();
   }
   unsafe public virtual global::Collectable *unmanagedCollectable()
   {

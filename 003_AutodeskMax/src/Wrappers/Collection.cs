@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerCollection)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedCollection();
+			return ((IUnmanagedContainerCollection)managed.Implementation).unmanagedCollection();
 		}
 		public virtual unsafe global::Collection* unmanagedCollection() {
 			return unmanaged();
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality compares this native pointer with that of the other's Implementation, so it
 			// follows whatever NativePointer each side reports.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj) {

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
     /// that is not a CollisionMesh container makes the cast throw InvalidCastException.
     /// </summary>
     public static unsafe global::CollisionMesh * __ConvertToUnmanaged(Autodesk.Max.ICollisionMesh @managed) {
-      return (@managed == null)? null : ((IUnmanagedContainerCollisionMesh)((IImplementable)@managed).Implementation).unmanagedCollisionMesh();
+      return (@managed == null)? null : ((IUnmanagedContainerCollisionMesh)@managed.Implementation).unmanagedCollisionMesh();
     }
     public virtual unsafe global::CollisionMesh * unmanagedCollisionMesh() { return (global::CollisionMesh *)@unmanaged(); }
   }

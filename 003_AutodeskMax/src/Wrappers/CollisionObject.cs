@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       }
 
-      return ((IUnmanagedContainerCollisionObject)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedCollisionObject();
+      return ((IUnmanagedContainerCollisionObject)(((managed)).Implementation)).unmanagedCollisionObject();
     }
     
     public virtual unsafe global::CollisionObject* unmanagedCollisionObject() {

@@ -15,9 +15,9 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::CollisionOps * __ConvertToUnmanaged(Autodesk.Max.ICollisionOps @managed) {
       // Null yields a null pointer. Otherwise the backing object must implement
       // IUnmanagedContainerCollisionOps, or the cast throws.
-      return (@managed == null)? null : ((IUnmanagedContainerCollisionOps)((IImplementable)@managed).Implementation).unmanagedCollisionOps();
+      return (@managed == null)? null : ((IUnmanagedContainerCollisionOps)@managed.Implementation).unmanagedCollisionOps();
     }
-    public virtual unsafe global::CollisionOps * unmanagedCollisionOps() { return (global::CollisionOps *)@unmanaged(); }
+    public virtual unsafe global::CollisionOps * unmanagedCollisionOps() { return @unmanaged(); }
   }
   public class CustomMarshalerCollisionOps : ICustomMarshaler {
     static CustomMarshalerCollisionOps instance;

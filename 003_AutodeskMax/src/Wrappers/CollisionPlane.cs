@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers {
     /// Resolves through Implementation. A null argument gives a null pointer, not an exception.
     /// </summary>
     public static unsafe global::CollisionPlane * __ConvertToUnmanaged(Autodesk.Max.ICollisionPlane @managed) {
-      return (@managed == null)? null : ((IUnmanagedContainerCollisionPlane)((IImplementable)@managed).Implementation).unmanagedCollisionPlane();
+      return (@managed == null)? null : ((IUnmanagedContainerCollisionPlane)@managed.Implementation).unmanagedCollisionPlane();
     }
     public virtual unsafe global::CollisionPlane * unmanagedCollisionPlane() { return (global::CollisionPlane *)@unmanaged(); }
     /// <summary>

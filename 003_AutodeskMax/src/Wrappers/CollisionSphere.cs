@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers {
     /// Null gives a null pointer. Otherwise the backing object must be a CollisionSphere container.
     /// </summary>
     public static unsafe global::CollisionSphere * __ConvertToUnmanaged(Autodesk.Max.ICollisionSphere @managed) {
-      return (@managed == null)? null : ((IUnmanagedContainerCollisionSphere)((IImplementable)@managed).Implementation).unmanagedCollisionSphere();
+      return (@managed == null)? null : ((IUnmanagedContainerCollisionSphere)@managed.Implementation).unmanagedCollisionSphere();
     }
     public virtual unsafe global::CollisionSphere * unmanagedCollisionSphere() { return (global::CollisionSphere *)@unmanaged(); }
     public virtual unsafe void SetRadius(int t, float r) {

@@ -17,9 +17,9 @@ namespace Autodesk.Max.Wrappers {
 
     public virtual unsafe global::CollisionVNormal * @unmanaged() { return unmanaged_; }
     public static unsafe global::CollisionVNormal * __ConvertToUnmanaged(Autodesk.Max.ICollisionVNormal @managed) {
-      return (@managed == null)? null : ((IUnmanagedContainerCollisionVNormal)((IImplementable)@managed).Implementation).unmanagedCollisionVNormal();
+      return (@managed == null)? null : ((IUnmanagedContainerCollisionVNormal)@managed.Implementation).unmanagedCollisionVNormal();
     }
-    public virtual unsafe global::CollisionVNormal * unmanagedCollisionVNormal() { return (global::CollisionVNormal *)@unmanaged(); }
+    public virtual unsafe global::CollisionVNormal * unmanagedCollisionVNormal() { return @unmanaged(); }
     public virtual unsafe System.IntPtr NativePointer { get { return (IntPtr)@unmanaged(); } }
     public virtual object Implementation { get { return this; } }
     /// <summary>
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers {
     /// Equality compares this native pointer with that of the other's Implementation, not wrapper
     /// identity.
     /// </summary>
-    public virtual bool Equals(Autodesk.Max.ICollisionVNormal other) { return (other != null)? ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer : false; }
+    public virtual bool Equals(Autodesk.Max.ICollisionVNormal other) { return (other != null)? ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer : false; }
     public override bool Equals(object obj) { return (obj != null)? Equals(obj as Autodesk.Max.ICollisionVNormal) : false; }
     public virtual unsafe Autodesk.Max.IPoint3 Norm {
       get {

@@ -17,7 +17,7 @@ public partial class Color : IImplementable,IUnmanagedContainerColor,IColor
   {
     if (this.owning_ && (this.unmanaged() != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged()));
+      NativeMethods.Delete((this.unmanaged()));
       this.owning_ = false;
     }
   }
@@ -44,7 +44,7 @@ public partial class Color : IImplementable,IUnmanagedContainerColor,IColor
     {
       return null;
     }
-    return ((IUnmanagedContainerColor)(object)((IImplementable)(object)managed).Implementation).unmanagedColor();
+    return ((IUnmanagedContainerColor)((IImplementable)(object)managed).Implementation).unmanagedColor();
   }
   unsafe public virtual global::Color *unmanagedColor()
   {

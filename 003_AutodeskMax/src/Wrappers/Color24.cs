@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
             // A non-owning wrapper or a null pointer passes nothing to Module1.biuj.
             if ( this.owning_ && this.unmanaged() != null)
             {
-                global::Module1.biuj((void*)this.unmanaged());
+                global::Module1.biuj(this.unmanaged());
                 // Clearing the flag makes later calls no-ops, so the pointer reaches biuj at most
                 // once.
                 this.owning_ = false;
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
 
             // Going through Implementation lets any IColor24 facade resolve to its container. An
             // Implementation that is not an IUnmanagedContainerColor24 makes the cast throw.
-            return ((IUnmanagedContainerColor24)((IImplementable)managed).Implementation).unmanagedColor24();
+            return ((IUnmanagedContainerColor24)managed.Implementation).unmanagedColor24();
         }
 
         /// <summary>Return the unmanaged object associated with this interface as an IntPtr.</summary>
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
         {
             // The other side's Implementation is used, so a facade over the same address counts as
             // equal.
-            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         /// <summary>Equality operator.</summary>

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
             // Nothing is passed to Module1.biuj unless this wrapper owns a non-null pointer.
             if ( this.owning_ && this.unmanaged() != null)
             {
-                global::Module1.biuj((void*)this.unmanaged());
+                global::Module1.biuj(this.unmanaged());
                 // Reset so a second Dispose does not hand the same pointer to biuj again.
                 this.owning_ = false;
             }
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
 
             // Resolves through Implementation, which must be an IUnmanagedContainerColor48 or the
             // cast throws.
-            return ((IUnmanagedContainerColor48)((IImplementable)managed).Implementation).unmanagedColor48();
+            return ((IUnmanagedContainerColor48)managed.Implementation).unmanagedColor48();
         }
 
         /// <summary>Return the unmanaged object associated with this interface as an IntPtr.</summary>
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Compares with the other's Implementation pointer, so separate wrappers over one
             // address are equal.
-            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         /// <summary>Equality operator.</summary>

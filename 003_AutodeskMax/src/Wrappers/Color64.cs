@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
             // Only an owning wrapper with a non-null pointer passes it to Module1.biuj.
             if ( this.owning_ && this.unmanaged() != null)
             {
-                global::Module1.biuj((void*)this.unmanaged());
+                global::Module1.biuj(this.unmanaged());
                 // After the flag is cleared, further calls do nothing.
                 this.owning_ = false;
             }
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
 
             // A null argument yields null. A non-null one whose Implementation is not an
             // IUnmanagedContainerColor64 makes the cast throw.
-            return ((IUnmanagedContainerColor64)((IImplementable)managed).Implementation).unmanagedColor64();
+            return ((IUnmanagedContainerColor64)managed.Implementation).unmanagedColor64();
         }
 
         /// <summary>Return the unmanaged object associated with this interface as an IntPtr.</summary>
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Equal when the other's Implementation has the same address, even if it is a different
             // wrapper.
-            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         /// <summary>Equality operator.</summary>

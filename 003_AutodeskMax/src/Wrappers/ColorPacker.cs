@@ -22,7 +22,7 @@ unsafe public virtual global::ColorPacker* unmanaged() { return unmanaged_; }
 /// </summary>
 unsafe public static global::ColorPacker* __ConvertToUnmanaged(IColorPacker managed)
 {
-    return null == (managed) ? null : (global::ColorPacker*) ((IUnmanagedContainerColorPacker)((Autodesk.Max.IImplementable)(managed)).Implementation).unmanagedColorPacker();
+    return null == (managed) ? null : ((IUnmanagedContainerColorPacker)((managed)).Implementation).unmanagedColorPacker();
 }
 unsafe public virtual global::ColorPacker* unmanagedColorPacker() { return unmanaged(); }
 unsafe public virtual IntPtr NativePointer {
@@ -41,7 +41,7 @@ virtual public bool Equals(IColorPacker other)
 {
     // Compares the native address of this object with that of the other's Implementation. Null is
     // never equal.
-    return ((null == ((object)other))) ? (false) : (bool)((((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((Autodesk.Max.IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
+    return ((null == (other))) ? (false) : ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((((other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 }
 [return: MarshalAs(UnmanagedType.U1)]
 override public bool Equals(object obj)

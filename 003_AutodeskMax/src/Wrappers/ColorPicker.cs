@@ -24,7 +24,7 @@ unsafe public new virtual global::ColorPicker* unmanaged() { return (global::Col
 /// </summary>
 unsafe public static global::ColorPicker* __ConvertToUnmanaged(IColorPicker managed)
 {
-    return null == (managed) ? null : (global::ColorPicker*) ((IUnmanagedContainerColorPicker)((Autodesk.Max.IImplementable)(managed)).Implementation).unmanagedColorPicker();
+    return null == (managed) ? null : ((IUnmanagedContainerColorPicker)((managed)).Implementation).unmanagedColorPicker();
 }
 unsafe public virtual global::ColorPicker* unmanagedColorPicker() { return unmanaged(); }
 } // ColorPicker

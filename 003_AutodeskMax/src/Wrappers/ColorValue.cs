@@ -22,7 +22,7 @@ unsafe public new virtual global::ColorValue* unmanaged() { return (global::Colo
 unsafe public static global::ColorValue* __ConvertToUnmanaged(IColorValue managed)
 {
     // Null stays null.
-    return null == (managed) ? null : (global::ColorValue*) ((IUnmanagedContainerColorValue)((Autodesk.Max.IImplementable)(managed)).Implementation).unmanagedColorValue();
+    return null == (managed) ? null : ((IUnmanagedContainerColorValue)((managed)).Implementation).unmanagedColorValue();
 }
 unsafe public virtual global::ColorValue* unmanagedColorValue() { return unmanaged(); }
 } // ColorValue

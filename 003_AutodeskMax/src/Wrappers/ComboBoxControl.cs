@@ -12,7 +12,7 @@ unsafe public new virtual global::ComboBoxControl* unmanaged() { return (global:
 unsafe public static global::ComboBoxControl* __ConvertToUnmanaged(IComboBoxControl managed)
 {
     // Goes through Implementation, so forwarding wrappers resolve too. Null maps to null.
-    return null == (managed) ? null : (global::ComboBoxControl*) ((IUnmanagedContainerComboBoxControl)((Autodesk.Max.IImplementable)(managed)).Implementation).unmanagedComboBoxControl();
+    return null == (managed) ? null : ((IUnmanagedContainerComboBoxControl)((managed)).Implementation).unmanagedComboBoxControl();
 }
 unsafe public virtual global::ComboBoxControl* unmanagedComboBoxControl() { return unmanaged(); }
 } // ComboBoxControl

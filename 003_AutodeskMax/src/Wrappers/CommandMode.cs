@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 				// implement IUnmanagedContainerCommandMode, or these casts throw
 				// InvalidCastException. For this wrapper Implementation returns the wrapper
 				// itself, so the call reads its own native pointer.
-				void* ret = (void*)((IUnmanagedContainerCommandMode)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedCommandMode();
+				void* ret = ((IUnmanagedContainerCommandMode)(managed.Implementation)).unmanagedCommandMode();
 				return (global::CommandMode*)ret;
 			}
 		}
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Wrappers
 			// Equality is decided by native pointers alone. Two distinct managed wrappers around
 			// the same native object therefore compare equal. The cast requires other_ to implement
 			// IImplementable.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				// Implementation must implement IUnmanagedContainerCommandModeChangedCallback, or
 				// the cast throws InvalidCastException.
-				void* ret = (void*)((IUnmanagedContainerCommandModeChangedCallback)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedCommandModeChangedCallback();
+				void* ret = ((IUnmanagedContainerCommandModeChangedCallback)(managed.Implementation)).unmanagedCommandModeChangedCallback();
 				return (global::CommandModeChangedCallback*)ret;
 			}
 		}
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 				
 			// Equality compares native pointers, not managed identity.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>
@@ -432,7 +432,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				// Implementation must implement IUnmanagedContainerDependentEnumProc, or the cast
 				// throws InvalidCastException.
-				void* ret = (void*)((IUnmanagedContainerDependentEnumProc)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedDependentEnumProc();
+				void* ret = ((IUnmanagedContainerDependentEnumProc)(managed.Implementation)).unmanagedDependentEnumProc();
 				return (global::DependentEnumProc*)ret;
 			}
 		}
@@ -494,7 +494,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 				
 			// Equality compares native pointers, not managed identity.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				// Implementation must implement IUnmanagedContainerEventUser, or the cast throws
 				// InvalidCastException.
-				void* ret = (void*)((IUnmanagedContainerEventUser)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedEventUser();
+				void* ret = ((IUnmanagedContainerEventUser)(managed.Implementation)).unmanagedEventUser();
 				return (global::EventUser*)ret;
 			}
 		}
@@ -663,7 +663,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 				
 			// Equality compares native pointers, not managed identity.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>
@@ -770,7 +770,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				// Implementation must implement IUnmanagedContainerExitMAXCallback, or the cast
 				// throws InvalidCastException.
-				void* ret = (void*)((IUnmanagedContainerExitMAXCallback)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedExitMAXCallback();
+				void* ret = ((IUnmanagedContainerExitMAXCallback)(managed.Implementation)).unmanagedExitMAXCallback();
 				return (global::ExitMAXCallback*)ret;
 			}
 		}
@@ -832,7 +832,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 				
 			// Equality compares native pointers, not managed identity.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>
@@ -946,7 +946,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				// Implementation must implement IUnmanagedContainerHitByNameDlgCallback, or the
 				// cast throws InvalidCastException.
-				void* ret = (void*)((IUnmanagedContainerHitByNameDlgCallback)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedHitByNameDlgCallback();
+				void* ret = ((IUnmanagedContainerHitByNameDlgCallback)(managed.Implementation)).unmanagedHitByNameDlgCallback();
 				return (global::HitByNameDlgCallback*)ret;
 			}
 		}
@@ -1008,7 +1008,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 				
 			// Equality compares native pointers, not managed identity.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other_)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		/// <summary>

@@ -14,7 +14,7 @@ unsafe public CompileError(global::CompileError* unmanaged, [MarshalAs(Unmanaged
 unsafe public new virtual global::CompileError* unmanaged() { return (global::CompileError*) base.unmanaged(); }
 unsafe public static global::CompileError* __ConvertToUnmanaged(ICompileError managed)
 {
-    return null == (managed) ? null : (global::CompileError*) ((IUnmanagedContainerCompileError)((Autodesk.Max.IImplementable)(managed)).Implementation).unmanagedCompileError();
+    return null == (managed) ? null : ((IUnmanagedContainerCompileError)((managed)).Implementation).unmanagedCompileError();
 }
 unsafe public virtual global::CompileError* unmanagedCompileError() { return unmanaged(); }
 /// <summary>

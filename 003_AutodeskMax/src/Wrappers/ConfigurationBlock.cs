@@ -8,7 +8,7 @@ public class ConfigurationBlock : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ConfigurationBlock : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerConfigurationBlock)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConfigurationBlock();
+    return ((IUnmanagedContainerConfigurationBlock)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConfigurationBlock();
   }
   unsafe public virtual global::ConfigurationBlock *unmanagedConfigurationBlock()
   {

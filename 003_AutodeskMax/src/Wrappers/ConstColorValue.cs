@@ -12,7 +12,7 @@ unsafe public new virtual global::ConstColorValue* unmanaged() { return (global:
 unsafe public static global::ConstColorValue* __ConvertToUnmanaged(IConstColorValue managed)
 {
     // Null yields a null pointer.
-    return null == (managed) ? null : (global::ConstColorValue*) ((IUnmanagedContainerConstColorValue)((Autodesk.Max.IImplementable)(managed)).Implementation).unmanagedConstColorValue();
+    return null == (managed) ? null : ((IUnmanagedContainerConstColorValue)((managed)).Implementation).unmanagedConstColorValue();
 }
 unsafe public virtual global::ConstColorValue* unmanagedConstColorValue() { return unmanaged(); }
 } // ConstColorValue

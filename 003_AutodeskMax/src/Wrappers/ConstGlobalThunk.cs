@@ -8,7 +8,7 @@ public class ConstGlobalThunk : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ConstGlobalThunk : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerConstGlobalThunk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConstGlobalThunk();
+    return ((IUnmanagedContainerConstGlobalThunk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConstGlobalThunk();
   }
   unsafe public virtual global::ConstGlobalThunk *unmanagedConstGlobalThunk()
   {
@@ -226,7 +226,7 @@ public class ConstGlobalThunk : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ConstGlobalThunk_get_ToIntptr(this.unmanaged());
+      return NativeMethods.ConstGlobalThunk_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -312,7 +312,7 @@ public class ConstGlobalThunk : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ConstGlobalThunk_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.ConstGlobalThunk_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerConstObject)((IImplementable)managed).Implementation).unmanagedConstObject();
+                ptr = ((IUnmanagedContainerConstObject)managed.Implementation).unmanagedConstObject();
             }
             return (global::ConstObject*)ptr;
         }

@@ -15,7 +15,7 @@ public class ConstPluginLocalThunk : global::Autodesk.Max.Wrappers.PluginLocalTh
     {
       return null;
     }
-    return ((IUnmanagedContainerConstPluginLocalThunk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConstPluginLocalThunk();
+    return ((IUnmanagedContainerConstPluginLocalThunk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConstPluginLocalThunk();
   }
   unsafe public virtual global::ConstPluginLocalThunk *unmanagedConstPluginLocalThunk()
   {

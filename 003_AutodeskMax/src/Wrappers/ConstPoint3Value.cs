@@ -15,7 +15,7 @@ public class ConstPoint3Value : global::Autodesk.Max.Wrappers.Point3Value, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerConstPoint3Value)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConstPoint3Value();
+    return ((IUnmanagedContainerConstPoint3Value)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConstPoint3Value();
   }
   unsafe public virtual global::ConstPoint3Value *unmanagedConstPoint3Value()
   {

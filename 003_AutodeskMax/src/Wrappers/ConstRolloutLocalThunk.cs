@@ -15,7 +15,7 @@ public class ConstRolloutLocalThunk : global::Autodesk.Max.Wrappers.RolloutLocal
     {
       return null;
     }
-    return ((IUnmanagedContainerConstRolloutLocalThunk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConstRolloutLocalThunk();
+    return ((IUnmanagedContainerConstRolloutLocalThunk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConstRolloutLocalThunk();
   }
   unsafe public virtual global::ConstRolloutLocalThunk *unmanagedConstRolloutLocalThunk()
   {

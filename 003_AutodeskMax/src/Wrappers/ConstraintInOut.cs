@@ -8,7 +8,7 @@ public class ConstraintInOut : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ConstraintInOut : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerConstraintInOut)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConstraintInOut();
+    return ((IUnmanagedContainerConstraintInOut)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedConstraintInOut();
   }
   unsafe public virtual global::ConstraintInOut *unmanagedConstraintInOut()
   {

@@ -15,7 +15,7 @@ public class ContextThunk : global::Autodesk.Max.Wrappers.Thunk, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerContextThunk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedContextThunk();
+    return ((IUnmanagedContainerContextThunk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedContextThunk();
   }
   unsafe public virtual global::ContextThunk *unmanagedContextThunk()
   {

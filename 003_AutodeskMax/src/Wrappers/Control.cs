@@ -8,7 +8,7 @@ public class Control : global::Autodesk.Max.IImplementable, IUnmanagedContainerC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class Control : global::Autodesk.Max.IImplementable, IUnmanagedContainerC
     {
       return null;
     }
-    return ((IUnmanagedContainerControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedControl();
+    return ((IUnmanagedContainerControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedControl();
   }
   unsafe public virtual global::Control *unmanagedControl()
   {
@@ -700,7 +700,7 @@ public class Control : global::Autodesk.Max.IImplementable, IUnmanagedContainerC
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.Control_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.Control_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -803,7 +803,7 @@ public class Control : global::Autodesk.Max.IImplementable, IUnmanagedContainerC
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.Control_GetProperty(this.unmanaged(), id);
+    return NativeMethods.Control_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

@@ -23,9 +23,9 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe static global::ConversionError* __ConvertToUnmanaged(IConversionError @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 				return null;
-			return ((IUnmanagedContainerConversionError)((IImplementable) @managed).Implementation).unmanagedConversionError();
+			return ((IUnmanagedContainerConversionError)@managed.Implementation).unmanagedConversionError();
 		}
 
 		public virtual unsafe global::ConversionError* unmanagedConversionError()

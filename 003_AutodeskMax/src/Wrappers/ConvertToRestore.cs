@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerConvertToRestore)((IImplementable)managed).Implementation)
+            return ((IUnmanagedContainerConvertToRestore)managed.Implementation)
                 .unmanagedConvertToRestore();
         }
 

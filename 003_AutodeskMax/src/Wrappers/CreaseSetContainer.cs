@@ -26,9 +26,9 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public unsafe static global::CreaseSetContainer* __ConvertToUnmanaged(ICreaseSetContainer @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 				return null;
-			return ((IUnmanagedContainerCreaseSetContainer)((IImplementable) @managed).Implementation).unmanagedCreaseSetContainer();
+			return ((IUnmanagedContainerCreaseSetContainer)@managed.Implementation).unmanagedCreaseSetContainer();
 		}
 
 		public virtual unsafe global::CreaseSetContainer* unmanagedCreaseSetContainer()

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
 		/// </summary>
 		public static unsafe global::CreaseSetManager* __ConvertToUnmanaged(Autodesk.Max.ICreaseSetManager managed) {
 			if (managed == null) return null;
-			else return ((IUnmanagedContainerCreaseSetManager)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedCreaseSetManager();
+			else return ((IUnmanagedContainerCreaseSetManager)managed.Implementation).unmanagedCreaseSetManager();
 		}
 		/// <summary>
 		/// Subclasses can override this to return a different native pointer.

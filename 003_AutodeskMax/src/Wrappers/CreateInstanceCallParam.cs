@@ -48,9 +48,9 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe static global::CreateInstanceCallParam* __ConvertToUnmanaged(ICreateInstanceCallParam @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 				return null;
-			return ((IUnmanagedContainerCreateInstanceCallParam)((IImplementable) @managed).Implementation).unmanagedCreateInstanceCallParam();
+			return ((IUnmanagedContainerCreateInstanceCallParam)@managed.Implementation).unmanagedCreateInstanceCallParam();
 		}
 
 		public virtual unsafe global::CreateInstanceCallParam* unmanagedCreateInstanceCallParam()
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 
@@ -86,9 +86,9 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(ICreateInstanceCallParam other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

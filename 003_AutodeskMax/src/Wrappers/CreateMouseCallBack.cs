@@ -8,7 +8,7 @@ public class CreateMouseCallBack : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class CreateMouseCallBack : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerCreateMouseCallBack)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCreateMouseCallBack();
+    return ((IUnmanagedContainerCreateMouseCallBack)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCreateMouseCallBack();
   }
   unsafe public virtual global::CreateMouseCallBack *unmanagedCreateMouseCallBack()
   {

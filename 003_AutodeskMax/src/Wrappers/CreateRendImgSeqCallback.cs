@@ -35,9 +35,9 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public unsafe static global::CreateRendImgSeqCallback* __ConvertToUnmanaged(ICreateRendImgSeqCallback @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 				return null;
-			return ((IUnmanagedContainerCreateRendImgSeqCallback)((IImplementable) @managed).Implementation).unmanagedCreateRendImgSeqCallback();
+			return ((IUnmanagedContainerCreateRendImgSeqCallback)@managed.Implementation).unmanagedCreateRendImgSeqCallback();
 		}
 
 		public virtual unsafe global::CreateRendImgSeqCallback* unmanagedCreateRendImgSeqCallback()
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 
@@ -73,9 +73,9 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(ICreateRendImgSeqCallback other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

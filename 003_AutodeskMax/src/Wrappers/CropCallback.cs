@@ -8,7 +8,7 @@ public class CropCallback : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class CropCallback : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerCropCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCropCallback();
+    return ((IUnmanagedContainerCropCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCropCallback();
   }
   unsafe public virtual global::CropCallback *unmanagedCropCallback()
   {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers {
                 // biwn is the call Clear makes; it runs while the log is still intact, before biuj
                 // receives the raw block.
                 Module1.biwn(native);
-                Module1.biuj(((void*)(native)));
+                Module1.biuj(((native)));
             }
             // Cleared so a repeated Dispose does nothing instead of releasing twice.
             owning_ = false;
@@ -49,12 +49,12 @@ namespace Autodesk.Max.Wrappers {
       }
       
       unsafe public static global::CtrlHitLog* __ConvertToUnmanaged(ICtrlHitLog @managed) {
-        if (((object)(@managed) == null)) {
+        if (((@managed) == null)) {
           return null;
         }
         // Throws InvalidCastException when the Implementation behind the interface is not an
         // IUnmanagedContainerCtrlHitLog.
-        return ((IUnmanagedContainerCtrlHitLog)(((IImplementable)(@managed)).Implementation)).unmanagedCtrlHitLog();
+        return ((IUnmanagedContainerCtrlHitLog)(((@managed)).Implementation)).unmanagedCtrlHitLog();
       }
       
       virtual unsafe public global::CtrlHitLog* unmanagedCtrlHitLog() {
@@ -83,11 +83,11 @@ namespace Autodesk.Max.Wrappers {
       
       [return: MarshalAs(UnmanagedType.U1)]
       virtual public bool Equals(ICtrlHitLog other) {
-        if (((object)(other) == null)) {
+        if (((other) == null)) {
           return false;
         }
         // Equality follows the native address, so distinct wrappers over one log compare equal.
-        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
+        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((((other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
       }
       
       [return: MarshalAs(UnmanagedType.U1)]

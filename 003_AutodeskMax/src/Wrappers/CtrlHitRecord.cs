@@ -48,9 +48,9 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe static global::CtrlHitRecord* __ConvertToUnmanaged(ICtrlHitRecord @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 				return null;
-			return ((IUnmanagedContainerCtrlHitRecord)((IImplementable) @managed).Implementation).unmanagedCtrlHitRecord();
+			return ((IUnmanagedContainerCtrlHitRecord)@managed.Implementation).unmanagedCtrlHitRecord();
 		}
 
 		public virtual unsafe global::CtrlHitRecord* unmanagedCtrlHitRecord()
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 
@@ -83,9 +83,9 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(ICtrlHitRecord other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
 				global::CtrlHitRecord* unmanagedCtrlHitRecord = *(global::CtrlHitRecord**) @unmanaged();
 				// The wrapper for the next record never owns it, so disposing it leaves the
 				// chain's memory alone.
-				return unmanagedCtrlHitRecord == null ? null : new CtrlHitRecord((global::CtrlHitRecord*) unmanagedCtrlHitRecord, false);
+				return unmanagedCtrlHitRecord == null ? null : new CtrlHitRecord(unmanagedCtrlHitRecord, false);
 			}
 		}
 

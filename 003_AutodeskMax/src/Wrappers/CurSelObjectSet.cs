@@ -18,10 +18,10 @@ namespace Autodesk.Max.Wrappers {
       }
       
       unsafe new public static global::ObjectSet* __ConvertToUnmanaged(IObjectSet @managed) {
-        if (((object)(@managed) == null)) {
+        if (((@managed) == null)) {
           return null;
         }
-        return ((IUnmanagedContainerObjectSet)(((IImplementable)(@managed)).Implementation)).unmanagedObjectSet();
+        return ((IUnmanagedContainerObjectSet)(((@managed)).Implementation)).unmanagedObjectSet();
       }
       
       virtual unsafe public global::ObjectSet* unmanagedObjectSet() {
@@ -38,12 +38,12 @@ namespace Autodesk.Max.Wrappers {
       }
       
       unsafe new public static global::CurSelObjectSet* __ConvertToUnmanaged(ICurSelObjectSet @managed) {
-        if (((object)(@managed) == null)) {
+        if (((@managed) == null)) {
           return null;
         }
         // A wrapper whose Implementation is not an IUnmanagedContainerCurSelObjectSet throws
         // InvalidCastException here.
-        return ((IUnmanagedContainerCurSelObjectSet)(((IImplementable)(@managed)).Implementation)).unmanagedCurSelObjectSet();
+        return ((IUnmanagedContainerCurSelObjectSet)(((@managed)).Implementation)).unmanagedCurSelObjectSet();
       }
       
       virtual unsafe public global::CurSelObjectSet* unmanagedCurSelObjectSet() {

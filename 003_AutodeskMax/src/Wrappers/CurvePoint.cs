@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
       
       unsafe private void ReleaseNative() {
         if ((owning_ && (@unmanaged() != null))) {
-            Module1.biuj(((void*)(@unmanaged())));
+            Module1.biuj(((@unmanaged())));
             // Reset so a second Dispose does not pass the pointer to biuj again.
             owning_ = false;
         }
@@ -43,10 +43,10 @@ namespace Autodesk.Max.Wrappers {
       }
       
       unsafe public static global::CurvePoint* __ConvertToUnmanaged(ICurvePoint @managed) {
-        if (((object)(@managed) == null)) {
+        if (((@managed) == null)) {
           return null;
         }
-        return ((IUnmanagedContainerCurvePoint)(((IImplementable)(@managed)).Implementation)).unmanagedCurvePoint();
+        return ((IUnmanagedContainerCurvePoint)(((@managed)).Implementation)).unmanagedCurvePoint();
       }
       
       virtual unsafe public global::CurvePoint* unmanagedCurvePoint() {
@@ -75,10 +75,10 @@ namespace Autodesk.Max.Wrappers {
       
       [return: MarshalAs(UnmanagedType.U1)]
       virtual public bool Equals(ICurvePoint other) {
-        if (((object)(other) == null)) {
+        if (((other) == null)) {
           return false;
         }
-        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
+        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((((other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
       }
       
       [return: MarshalAs(UnmanagedType.U1)]

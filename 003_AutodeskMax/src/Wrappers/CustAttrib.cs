@@ -8,7 +8,7 @@ public partial class CustAttrib : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public partial class CustAttrib : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerCustAttrib)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCustAttrib();
+    return ((IUnmanagedContainerCustAttrib)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedCustAttrib();
   }
   unsafe public virtual global::CustAttrib *unmanagedCustAttrib()
   {
@@ -300,7 +300,7 @@ public partial class CustAttrib : global::Autodesk.Max.IImplementable, IUnmanage
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.CustAttrib_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.CustAttrib_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -403,7 +403,7 @@ public partial class CustAttrib : global::Autodesk.Max.IImplementable, IUnmanage
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.CustAttrib_GetProperty(this.unmanaged(), id);
+    return NativeMethods.CustAttrib_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

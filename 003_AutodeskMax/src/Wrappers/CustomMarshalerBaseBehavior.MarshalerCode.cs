@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers {
         public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
             // Wraps with owning false, so the new wrapper does not take ownership of the native
             // object; a zero pointer maps to null.
-            return unmanaged == IntPtr.Zero ? null : ((BaseBehavior) new BaseBehavior((global::BaseBehavior*) unmanaged.ToPointer(), false));
+            return unmanaged == IntPtr.Zero ? null : (new BaseBehavior((global::BaseBehavior*) unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

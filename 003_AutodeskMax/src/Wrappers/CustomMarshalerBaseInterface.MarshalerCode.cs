@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers {
         public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
             // Passing false as owning leaves ownership of the native object outside the new
             // wrapper; IntPtr.Zero becomes null.
-            return unmanaged == IntPtr.Zero ? null : ((BaseInterface) new BaseInterface((global::BaseInterface*) unmanaged.ToPointer(), false));
+            return unmanaged == IntPtr.Zero ? null : (new BaseInterface((global::BaseInterface*) unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers {
         public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
             // Built with owning false, so the wrapper does not take ownership of the native
             // object; a zero pointer yields null instead of a wrapper.
-            return unmanaged == IntPtr.Zero ? null : ((BaseInterfaceServer) new BaseInterfaceServer((global::BaseInterfaceServer*) unmanaged.ToPointer(), false));
+            return unmanaged == IntPtr.Zero ? null : (new BaseInterfaceServer((global::BaseInterfaceServer*) unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

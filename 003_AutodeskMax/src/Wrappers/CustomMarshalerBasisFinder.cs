@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (unmanaged == IntPtr.Zero)	return null;
 			// Non-owning wrapper, so native code keeps ownership of the object.
-			return (object)new BasisFinder ((global::BasisFinder*)unmanaged.ToPointer(), false);
+			return new BasisFinder ((global::BasisFinder*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 			if (unmanaged == IntPtr.Zero)	return null;
 			// Non-owning wrapper, so native code keeps ownership; each call allocates a new
 			// wrapper.
-			return (object)new BevelProfileEditorInformation ((global::BevelProfileEditorInformation*)unmanaged.ToPointer(), false);
+			return new BevelProfileEditorInformation ((global::BevelProfileEditorInformation*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = new IntPtr((void*)CJobText.__ConvertToUnmanaged((ICJobText)(object)@managed));
+				result = new IntPtr(CJobText.__ConvertToUnmanaged((ICJobText)@managed));
 			}
 			return result;
 		}

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = new IntPtr((void*)CUIFrameMgr.__ConvertToUnmanaged((ICUIFrameMgr)(object)@managed));
+				result = new IntPtr(CUIFrameMgr.__ConvertToUnmanaged((ICUIFrameMgr)@managed));
 			}
 			return result;
 		}

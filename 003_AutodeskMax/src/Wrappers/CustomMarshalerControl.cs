@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (instance == null)
 				instance = new CustomMarshalerControl();
-			return (ICustomMarshaler)instance;
+			return instance;
 		}
 
 		unsafe public virtual IntPtr MarshalManagedToNative(object @managed)
@@ -38,13 +38,13 @@ namespace Autodesk.Max.Wrappers
 				control = null;
 			else
 				control = new Control((global::Control*) @unmanaged.ToPointer(), false);
-			return (object)control;
+			return control;
 		}
 
 		public virtual int GetNativeDataSize()
 		{
 			// 8 bytes is one pointer in a 64-bit process.
-			return (int)8;
+			return 8;
 		}
 
 		public virtual void CleanUpManagedData(object managedObj)

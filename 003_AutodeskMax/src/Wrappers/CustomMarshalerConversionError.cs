@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (instance == null)
 				instance = new CustomMarshalerConversionError();
-			return (ICustomMarshaler)instance;
+			return instance;
 		}
 
 		unsafe public virtual IntPtr MarshalManagedToNative(object @managed)
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual int GetNativeDataSize()
 		{
 			// 8 bytes is the size of one pointer in a 64-bit process.
-			return (int)8;
+			return 8;
 		}
 
 		public virtual void CleanUpManagedData(object managedObj)

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (instance == null)
 				instance = new CustomMarshalerCreaseSetContainer();
-			return (ICustomMarshaler)instance;
+			return instance;
 		}
 
 		unsafe public virtual IntPtr MarshalManagedToNative(object @managed)
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual int GetNativeDataSize()
 		{
 			// 8 bytes is one pointer in a 64-bit process.
-			return (int)8;
+			return 8;
 		}
 
 		public virtual void CleanUpManagedData(object managedObj)

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
       // The cookie is ignored. One instance is created on the first call and shared afterwards.
       if (CustomMarshalerDMatrix3.instance == null)
         CustomMarshalerDMatrix3.instance = new CustomMarshalerDMatrix3();
-      return (ICustomMarshaler) CustomMarshalerDMatrix3.instance;
+      return CustomMarshalerDMatrix3.instance;
     }
 
     public virtual unsafe IntPtr MarshalManagedToNative( object managed)
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
       }
       else
       {
-        zero = new IntPtr((void*) DMatrix3.__ConvertToUnmanaged((IDMatrix3) managed));
+        zero = new IntPtr(DMatrix3.__ConvertToUnmanaged((IDMatrix3) managed));
       }
       return zero;
     }
@@ -40,14 +40,14 @@ namespace Autodesk.Max.Wrappers
       DMatrix3 DMatrix3;
       if (unmanaged == IntPtr.Zero)
       {
-        DMatrix3 = (DMatrix3) null;
+        DMatrix3 = null;
       }
       else
       {
         // The wrapper is non-owning, so the marshaler never releases native memory.
         DMatrix3 = new DMatrix3((global::DMatrix3*) unmanaged.ToPointer(), false);
       }
-      return (object) DMatrix3;
+      return DMatrix3;
     }
 
     public virtual int GetNativeDataSize()

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
       // The cookie is ignored. A single instance is created lazily and then reused.
       if (CustomMarshalerDOFParams.instance == null)
         CustomMarshalerDOFParams.instance = new CustomMarshalerDOFParams();
-      return (ICustomMarshaler) CustomMarshalerDOFParams.instance;
+      return CustomMarshalerDOFParams.instance;
     }
 
     public virtual unsafe IntPtr MarshalManagedToNative( object managed)
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
       }
       else
       {
-        zero = new IntPtr((void*) DOFParams.__ConvertToUnmanaged((IDOFParams) managed));
+        zero = new IntPtr(DOFParams.__ConvertToUnmanaged((IDOFParams) managed));
       }
       return zero;
     }
@@ -40,14 +40,14 @@ namespace Autodesk.Max.Wrappers
       DOFParams DOFParams;
       if (unmanaged == IntPtr.Zero)
       {
-        DOFParams = (DOFParams) null;
+        DOFParams = null;
       }
       else
       {
         // The wrapper does not own the pointer, so native memory is never released through it.
         DOFParams = new DOFParams((global::DOFParams*) unmanaged.ToPointer(), false);
       }
-      return (object) DOFParams;
+      return DOFParams;
     }
 
     public virtual int GetNativeDataSize()

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
       // The cookie is unused. Every call after the first returns the same instance.
       if (CustomMarshalerDPoint2.instance == null)
         CustomMarshalerDPoint2.instance = new CustomMarshalerDPoint2();
-      return (ICustomMarshaler) CustomMarshalerDPoint2.instance;
+      return CustomMarshalerDPoint2.instance;
     }
 
     public virtual unsafe IntPtr MarshalManagedToNative( object managed)
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
       }
       else
       {
-        zero = new IntPtr((void*) DPoint2.__ConvertToUnmanaged((IDPoint2) managed));
+        zero = new IntPtr(DPoint2.__ConvertToUnmanaged((IDPoint2) managed));
       }
       return zero;
     }
@@ -39,14 +39,14 @@ namespace Autodesk.Max.Wrappers
       DPoint2 DPoint2;
       if (unmanaged == IntPtr.Zero)
       {
-        DPoint2 = (DPoint2) null;
+        DPoint2 = null;
       }
       else
       {
         // The wrapper is non-owning, so disposing it leaves the native point alone.
         DPoint2 = new DPoint2((global::DPoint2*) unmanaged.ToPointer(), false);
       }
-      return (object) DPoint2;
+      return DPoint2;
     }
 
     public virtual int GetNativeDataSize()

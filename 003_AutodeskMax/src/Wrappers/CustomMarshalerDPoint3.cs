@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
       // The cookie is unused. The first call creates the single shared instance.
       if (CustomMarshalerDPoint3.instance == null)
         CustomMarshalerDPoint3.instance = new CustomMarshalerDPoint3();
-      return (ICustomMarshaler) CustomMarshalerDPoint3.instance;
+      return CustomMarshalerDPoint3.instance;
     }
 
     public virtual unsafe IntPtr MarshalManagedToNative( object managed)
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
       }
       else
       {
-        zero = new IntPtr((void*) DPoint3.__ConvertToUnmanaged((IDPoint3) managed));
+        zero = new IntPtr(DPoint3.__ConvertToUnmanaged((IDPoint3) managed));
       }
       return zero;
     }
@@ -39,14 +39,14 @@ namespace Autodesk.Max.Wrappers
       DPoint3 DPoint3;
       if (unmanaged == IntPtr.Zero)
       {
-        DPoint3 = (DPoint3) null;
+        DPoint3 = null;
       }
       else
       {
         // The wrapper is non-owning, so the native point is never released here.
         DPoint3 = new DPoint3((global::DPoint3*) unmanaged.ToPointer(), false);
       }
-      return (object) DPoint3;
+      return DPoint3;
     }
 
     public virtual int GetNativeDataSize()

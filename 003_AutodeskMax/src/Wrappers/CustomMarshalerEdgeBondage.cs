@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
         {
           if (CustomMarshalerEdgeBondage.instance == null)
             CustomMarshalerEdgeBondage.instance = new CustomMarshalerEdgeBondage();
-          return (ICustomMarshaler) CustomMarshalerEdgeBondage.instance;
+          return CustomMarshalerEdgeBondage.instance;
         }
 
         public virtual unsafe IntPtr MarshalManagedToNative(object managed) { return managed == null ? IntPtr.Zero : (IntPtr)EdgeBondage.__ConvertToUnmanaged((IEdgeBondage)managed); }

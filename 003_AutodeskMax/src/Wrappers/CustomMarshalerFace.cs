@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
     
     public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::Face*)Autodesk.Max.Wrappers.Face.__ConvertToUnmanaged((Autodesk.Max.IFace)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (Autodesk.Max.Wrappers.Face.__ConvertToUnmanaged((Autodesk.Max.IFace)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers {
     {
       // Null maps to a null pointer; otherwise the managed object's implementation must be a
       // FaceChange wrapper.
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceChange*)Autodesk.Max.Wrappers.FaceChange.__ConvertToUnmanaged((Autodesk.Max.IFaceChange)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (Autodesk.Max.Wrappers.FaceChange.__ConvertToUnmanaged((Autodesk.Max.IFaceChange)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)

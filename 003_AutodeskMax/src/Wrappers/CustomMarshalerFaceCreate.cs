@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceCreate*)Autodesk.Max.Wrappers.FaceCreate.__ConvertToUnmanaged((Autodesk.Max.IFaceCreate)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (Autodesk.Max.Wrappers.FaceCreate.__ConvertToUnmanaged((Autodesk.Max.IFaceCreate)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
     
     public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceDataFromPatch*)FaceDataFromPatch.__ConvertToUnmanaged((Autodesk.Max.IFaceDataFromPatch)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (FaceDataFromPatch.__ConvertToUnmanaged((Autodesk.Max.IFaceDataFromPatch)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)

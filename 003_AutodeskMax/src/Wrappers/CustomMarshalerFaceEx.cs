@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
     
     public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceEx*)FaceEx.__ConvertToUnmanaged((Autodesk.Max.IFaceEx)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (FaceEx.__ConvertToUnmanaged((Autodesk.Max.IFaceEx)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)

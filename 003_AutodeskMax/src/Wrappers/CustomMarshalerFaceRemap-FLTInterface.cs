@@ -226,7 +226,7 @@ namespace Autodesk.Max.Wrappers
    // Goes through Implementation so an object that forwards to a wrapper still yields that
    // wrapper's pointer. Null gives a null pointer, and an Implementation lacking
    // IUnmanagedContainerFileStream makes the cast throw.
-   return managed != null ? ((IUnmanagedContainerFileStream)((IImplementable)managed).Implementation).unmanagedFileStream() : null;
+   return managed != null ? ((IUnmanagedContainerFileStream)managed.Implementation).unmanagedFileStream() : null;
   }
 
   public virtual unsafe global::FileStream* unmanagedFileStream()
@@ -397,7 +397,7 @@ namespace Autodesk.Max.Wrappers
 
   public static unsafe global::FilterList* __ConvertToUnmanaged(IFilterList managed)
   {
-   return managed != null ? ((IUnmanagedContainerFilterList)((IImplementable)managed).Implementation).unmanagedFilterList() : null;
+   return managed != null ? ((IUnmanagedContainerFilterList)managed.Implementation).unmanagedFilterList() : null;
   }
 
   public virtual unsafe global::FilterList* unmanagedFilterList()
@@ -438,7 +438,7 @@ namespace Autodesk.Max.Wrappers
     // Equality follows the native address, so separate wrappers over the same native list compare
     // equal. The other side is resolved through Implementation so a forwarding object compares by
     // its wrapper.
-    bool num = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+    bool num = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     result = num;
    }
    return result;
@@ -735,7 +735,7 @@ namespace Autodesk.Max.Wrappers
 
   public static unsafe global::FLT_FilterList* __ConvertToUnmanaged(IFLT_FilterList managed)
   {
-   return managed != null ? ((IUnmanagedContainerFLT_FilterList)((IImplementable)managed).Implementation).unmanagedFLT_FilterList() : null;
+   return managed != null ? ((IUnmanagedContainerFLT_FilterList)managed.Implementation).unmanagedFLT_FilterList() : null;
   }
 
   public virtual unsafe global::FLT_FilterList* unmanagedFLT_FilterList()
@@ -796,7 +796,7 @@ namespace Autodesk.Max.Wrappers
 
   public static unsafe global::FLTInterface* __ConvertToUnmanaged(IFLTInterface managed)
   {
-   return managed != null ? ((IUnmanagedContainerFLTInterface)((IImplementable)managed).Implementation).unmanagedFLTInterface() : null;
+   return managed != null ? ((IUnmanagedContainerFLTInterface)managed.Implementation).unmanagedFLTInterface() : null;
   }
 
   public virtual unsafe global::FLTInterface* unmanagedFLTInterface()
@@ -831,7 +831,7 @@ namespace Autodesk.Max.Wrappers
    }
    else
    {
-    bool num = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+    bool num = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     result = num;
    }
    return result;

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
         /// object alive.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GenBoxObject) new global::Autodesk.Max.Wrappers.GenBoxObject((global::GenBoxObject*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GenBoxObject((global::GenBoxObject*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GenCamera) new global::Autodesk.Max.Wrappers.GenCamera((global::GenCamera*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GenCamera((global::GenCamera*) @unmanaged.ToPointer(), false));
         }
 
         /// <summary>

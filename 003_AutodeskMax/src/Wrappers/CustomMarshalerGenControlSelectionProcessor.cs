@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
         /// native processor is never freed by it.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GenControlSelectionProcessor) new global::Autodesk.Max.Wrappers.GenControlSelectionProcessor((global::GenControlSelectionProcessor*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GenControlSelectionProcessor((global::GenControlSelectionProcessor*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

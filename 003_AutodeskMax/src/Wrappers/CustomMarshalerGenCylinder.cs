@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers {
         /// cylinder alone.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GenCylinder) new global::Autodesk.Max.Wrappers.GenCylinder((global::GenCylinder*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GenCylinder((global::GenCylinder*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

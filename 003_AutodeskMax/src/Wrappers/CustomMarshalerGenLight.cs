@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
         /// light outlives the wrapper.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GenLight) new global::Autodesk.Max.Wrappers.GenLight((global::GenLight*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GenLight((global::GenLight*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers {
         /// native processor.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GenModSelectionProcessor) new global::Autodesk.Max.Wrappers.GenModSelectionProcessor((global::GenModSelectionProcessor*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GenModSelectionProcessor((global::GenModSelectionProcessor*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
         /// The wrapper made here does not own the sphere, and disposing it frees nothing.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GenSphere) new global::Autodesk.Max.Wrappers.GenSphere((global::GenSphere*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GenSphere((global::GenSphere*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
         /// object.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GenSubObjType) new global::Autodesk.Max.Wrappers.GenSubObjType((global::GenSubObjType*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GenSubObjType((global::GenSubObjType*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

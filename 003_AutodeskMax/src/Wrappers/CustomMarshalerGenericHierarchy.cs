@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
         /// side keeps the object.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GenericHierarchy) new global::Autodesk.Max.Wrappers.GenericHierarchy((global::GenericHierarchy*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GenericHierarchy((global::GenericHierarchy*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

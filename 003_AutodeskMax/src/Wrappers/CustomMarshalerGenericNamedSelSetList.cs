@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers {
         /// list.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GenericNamedSelSetList) new global::Autodesk.Max.Wrappers.GenericNamedSelSetList((global::GenericNamedSelSetList*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GenericNamedSelSetList((global::GenericNamedSelSetList*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers {
         /// freed by it.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GeomObject) new global::Autodesk.Max.Wrappers.GeomObject((global::GeomObject*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GeomObject((global::GeomObject*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
         /// object to its creator.
         /// </summary>
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {
-            return (@unmanaged == IntPtr.Zero ? null : (global::Autodesk.Max.Wrappers.GeomPipelineEnumProc) new global::Autodesk.Max.Wrappers.GeomPipelineEnumProc((global::GeomPipelineEnumProc*) @unmanaged.ToPointer(), false));
+            return (@unmanaged == IntPtr.Zero ? null : new global::Autodesk.Max.Wrappers.GeomPipelineEnumProc((global::GeomPipelineEnumProc*) @unmanaged.ToPointer(), false));
         }
 
         public virtual int GetNativeDataSize() {

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// The Value base stores the pointer as a Value pointer, and the accessors below cast it back.
     /// </summary>
-    public unsafe HashTable(global::HashTable * unmanaged, bool owning): base((global::Value *)unmanaged, (bool)owning) {}
+    public unsafe HashTable(global::HashTable * unmanaged, bool owning): base((global::Value *)unmanaged, owning) {}
     void __Disconnect() {
       __DeleteUnmanaged();
     }
@@ -22,9 +22,9 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::HashTable * __ConvertToUnmanaged(Autodesk.Max.IHashTable @managed) {
       // Null yields a null pointer. A backing object that is not a HashTable container makes the
       // cast throw.
-      return (@managed == null)? null : ((IUnmanagedContainerHashTable)((IImplementable)@managed).Implementation).unmanagedHashTable();
+      return (@managed == null)? null : ((IUnmanagedContainerHashTable)@managed.Implementation).unmanagedHashTable();
     }
-    public virtual unsafe global::HashTable * unmanagedHashTable() { return (global::HashTable *)@unmanaged(); }
+    public virtual unsafe global::HashTable * unmanagedHashTable() { return @unmanaged(); }
 
     /// <summary>
     /// The key is a raw native pointer passed through unchanged. A null native result becomes null.
@@ -109,24 +109,24 @@ namespace Autodesk.Max.Wrappers {
   /// This is a typed view over a Value. It adds only pointer casts and no members of its own.
   /// </summary>
   public partial class Name : Autodesk.Max.Wrappers.Value, IUnmanagedContainerName, Autodesk.Max.IName {
-    public unsafe Name(global::Name * unmanaged, bool owning): base((global::Value *)unmanaged, (bool)owning) {}
+    public unsafe Name(global::Name * unmanaged, bool owning): base((global::Value *)unmanaged, owning) {}
     public virtual unsafe global::Name * @unmanaged() { return (global::Name *)base.@unmanaged(); }
     public static unsafe global::Name * __ConvertToUnmanaged(Autodesk.Max.IName @managed) {
-      return (@managed == null)? null : ((IUnmanagedContainerName)((IImplementable)@managed).Implementation).unmanagedName();
+      return (@managed == null)? null : ((IUnmanagedContainerName)@managed.Implementation).unmanagedName();
     }
-    public virtual unsafe global::Name * unmanagedName() { return (global::Name *)@unmanaged(); }
+    public virtual unsafe global::Name * unmanagedName() { return @unmanaged(); }
   }
   /// <summary>
   /// This follows the same pattern as Name: the Value base holds the pointer, and these accessors
   /// cast it back.
   /// </summary>
   public partial class CodeBlock : Autodesk.Max.Wrappers.Value, IUnmanagedContainerCodeBlock, Autodesk.Max.ICodeBlock {
-    public unsafe CodeBlock(global::CodeBlock * unmanaged, bool owning): base((global::Value *)unmanaged, (bool)owning) {}
+    public unsafe CodeBlock(global::CodeBlock * unmanaged, bool owning): base((global::Value *)unmanaged, owning) {}
     public virtual unsafe global::CodeBlock * @unmanaged() { return (global::CodeBlock *)base.@unmanaged(); }
     public static unsafe global::CodeBlock * __ConvertToUnmanaged(Autodesk.Max.ICodeBlock @managed) {
-      return (@managed == null)? null : ((IUnmanagedContainerCodeBlock)((IImplementable)@managed).Implementation).unmanagedCodeBlock();
+      return (@managed == null)? null : ((IUnmanagedContainerCodeBlock)@managed.Implementation).unmanagedCodeBlock();
     }
-    public virtual unsafe global::CodeBlock * unmanagedCodeBlock() { return (global::CodeBlock *)@unmanaged(); }
+    public virtual unsafe global::CodeBlock * unmanagedCodeBlock() { return @unmanaged(); }
   }
   public class CustomMarshalerCodeBlock : ICustomMarshaler {
     static CustomMarshalerCodeBlock instance;
@@ -143,12 +143,12 @@ namespace Autodesk.Max.Wrappers {
     public void CleanUpNativeData(IntPtr ptr) { }
   }
   public partial class Thunk : Autodesk.Max.Wrappers.Value, IUnmanagedContainerThunk, Autodesk.Max.IThunk {
-    public unsafe Thunk(global::Thunk * unmanaged, bool owning): base((global::Value *)unmanaged, (bool)owning) {}
+    public unsafe Thunk(global::Thunk * unmanaged, bool owning): base((global::Value *)unmanaged, owning) {}
     public virtual unsafe global::Thunk * @unmanaged() { return (global::Thunk *)base.@unmanaged(); }
     public static unsafe global::Thunk * __ConvertToUnmanaged(Autodesk.Max.IThunk @managed) {
-      return (@managed == null)? null : ((IUnmanagedContainerThunk)((IImplementable)@managed).Implementation).unmanagedThunk();
+      return (@managed == null)? null : ((IUnmanagedContainerThunk)@managed.Implementation).unmanagedThunk();
     }
-    public virtual unsafe global::Thunk * unmanagedThunk() { return (global::Thunk *)@unmanaged(); }
+    public virtual unsafe global::Thunk * unmanagedThunk() { return @unmanaged(); }
   }
   public partial class CodeBlockLocalThunk : Autodesk.Max.Wrappers.Thunk, IUnmanagedContainerCodeBlockLocalThunk, Autodesk.Max.ICodeBlockLocalThunk {
     /// <summary>
@@ -157,9 +157,9 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     public virtual unsafe global::CodeBlockLocalThunk * @unmanaged() { return (global::CodeBlockLocalThunk *)base.@unmanaged(); }
     public static unsafe global::CodeBlockLocalThunk * __ConvertToUnmanaged(Autodesk.Max.ICodeBlockLocalThunk @managed) {
-      return (@managed == null)? null : ((IUnmanagedContainerCodeBlockLocalThunk)((IImplementable)@managed).Implementation).unmanagedCodeBlockLocalThunk();
+      return (@managed == null)? null : ((IUnmanagedContainerCodeBlockLocalThunk)@managed.Implementation).unmanagedCodeBlockLocalThunk();
     }
-    public virtual unsafe global::CodeBlockLocalThunk * unmanagedCodeBlockLocalThunk() { return (global::CodeBlockLocalThunk *)@unmanaged(); }
+    public virtual unsafe global::CodeBlockLocalThunk * unmanagedCodeBlockLocalThunk() { return @unmanaged(); }
   }
   public class CustomMarshalerCodeBlockLocalThunk : ICustomMarshaler {
     static CustomMarshalerCodeBlockLocalThunk instance;
@@ -172,12 +172,12 @@ namespace Autodesk.Max.Wrappers {
     public void CleanUpNativeData(IntPtr ptr) { }
   }
   public partial class CodeTree : Autodesk.Max.Wrappers.Value, IUnmanagedContainerCodeTree, Autodesk.Max.ICodeTree {
-    public unsafe CodeTree(global::CodeTree * unmanaged, bool owning): base((global::Value *)unmanaged, (bool)owning) {}
+    public unsafe CodeTree(global::CodeTree * unmanaged, bool owning): base((global::Value *)unmanaged, owning) {}
     public virtual unsafe global::CodeTree * @unmanaged() { return (global::CodeTree *)base.@unmanaged(); }
     public static unsafe global::CodeTree * __ConvertToUnmanaged(Autodesk.Max.ICodeTree @managed) {
-      return (@managed == null)? null : ((IUnmanagedContainerCodeTree)((IImplementable)@managed).Implementation).unmanagedCodeTree();
+      return (@managed == null)? null : ((IUnmanagedContainerCodeTree)@managed.Implementation).unmanagedCodeTree();
     }
-    public virtual unsafe global::CodeTree * unmanagedCodeTree() { return (global::CodeTree *)@unmanaged(); }
+    public virtual unsafe global::CodeTree * unmanagedCodeTree() { return @unmanaged(); }
   }
   public class CustomMarshalerCodeTree : ICustomMarshaler {
     static CustomMarshalerCodeTree instance;

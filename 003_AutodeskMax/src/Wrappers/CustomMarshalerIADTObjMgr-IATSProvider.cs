@@ -145,7 +145,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Goes through Implementation rather than casting managed directly, so any
 			// IImplementable whose implementation is this wrapper type can be passed.
-			return (managed == null) ? null : ((IUnmanagedContainerIATSCustomDeps)((IImplementable)managed).Implementation).unmanagedIATSCustomDeps();
+			return (managed == null) ? null : ((IUnmanagedContainerIATSCustomDeps)managed.Implementation).unmanagedIATSCustomDeps();
 		}
 
 		public virtual unsafe global::IATSCustomDeps* unmanagedIATSCustomDeps()
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Wrappers
 		
 		public static unsafe global::IATSProvider* __ConvertToUnmanaged(Autodesk.Max.IIATSProvider managed)
 		{
-			return (managed == null) ? null : ((IUnmanagedContainerIATSProvider)((IImplementable)managed).Implementation).unmanagedIATSProvider();
+			return (managed == null) ? null : ((IUnmanagedContainerIATSProvider)managed.Implementation).unmanagedIATSProvider();
 		}
 
 		public virtual unsafe global::IATSProvider* unmanagedIATSProvider()
@@ -369,7 +369,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return new IntPtr((void*) this.@unmanaged());
+				return new IntPtr(this.@unmanaged());
 			}
 		}
 
@@ -387,7 +387,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public override unsafe int GetHashCode()
 		{
-			return new IntPtr((void*) this.@unmanaged()).GetHashCode();
+			return new IntPtr(this.@unmanaged()).GetHashCode();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -395,7 +395,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Compares native addresses, and goes through Implementation so a wrapper reached
 			// through another IImplementable still matches the object it stands for.
-			return (other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -11,11 +11,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
         {
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new Autodesk.Max.Wrappers.CustomMarshalerIBezPoint4Key();
             }
-            return (global::System.Runtime.InteropServices.ICustomMarshaler)instance;
+            return instance;
         }
 
         public virtual unsafe global::System.IntPtr MarshalManagedToNative(object managed)

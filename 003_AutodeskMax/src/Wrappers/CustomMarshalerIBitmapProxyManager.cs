@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
     {
       // The wrapper is built with false as its second argument, so the same native object may end
       // up with more than one managed wrapper.
-      return unmanaged == IntPtr.Zero ? (object) null : (object) new IBitmapProxyManager((global::IBitmapProxyManager*) unmanaged.ToPointer(), false);
+      return unmanaged == IntPtr.Zero ? null : new IBitmapProxyManager((global::IBitmapProxyManager*) unmanaged.ToPointer(), false);
     }
 
     public virtual int GetNativeDataSize()

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
     {
       // A fresh wrapper is made on every call, so two calls return distinct managed objects for
       // one pointer.
-      return unmanaged == IntPtr.Zero ? (object) null : (object) new IBlobMesh((global::IBlobMesh*) unmanaged.ToPointer(), false);
+      return unmanaged == IntPtr.Zero ? null : new IBlobMesh((global::IBlobMesh*) unmanaged.ToPointer(), false);
     }
 
     public virtual int GetNativeDataSize()

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
-      return unmanaged == IntPtr.Zero ? (object) null : (object) new IBlockMgr((global::IBlockMgr*) unmanaged.ToPointer(), false);
+      return unmanaged == IntPtr.Zero ? null : new IBlockMgr((global::IBlockMgr*) unmanaged.ToPointer(), false);
     }
 
     public virtual int GetNativeDataSize()

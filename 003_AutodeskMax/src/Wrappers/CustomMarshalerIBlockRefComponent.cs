@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Every call creates a new wrapper around the pointer; callers should not compare the
       // results by reference.
-      return unmanaged == IntPtr.Zero ? (object) null : (object) new IBlockRefComponent((global::IBlockRefComponent*) unmanaged.ToPointer(), false);
+      return unmanaged == IntPtr.Zero ? null : new IBlockRefComponent((global::IBlockRefComponent*) unmanaged.ToPointer(), false);
     }
 
     public virtual int GetNativeDataSize()

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
-      return unmanaged == IntPtr.Zero ? (object) null : (object) new IBoolCntrl((global::IBoolCntrl*) unmanaged.ToPointer(), false);
+      return unmanaged == IntPtr.Zero ? null : new IBoolCntrl((global::IBoolCntrl*) unmanaged.ToPointer(), false);
     }
 
     public virtual int GetNativeDataSize()

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Creates a new wrapper each time; second argument false is passed through to the
       // IBoolObject constructor.
-      return unmanaged == IntPtr.Zero ? (object) null : (object) new IBoolObject((global::IBoolObject*) unmanaged.ToPointer(), false);
+      return unmanaged == IntPtr.Zero ? null : new IBoolObject((global::IBoolObject*) unmanaged.ToPointer(), false);
     }
 
     public virtual int GetNativeDataSize()

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Goes through the Implementation of the IImplementable argument, so a managed object
       // lacking that implementation throws InvalidCastException; null yields a null pointer.
-      return managed == null ? (global::IBrowser*) null : ((IUnmanagedContainerIBrowser) ((IImplementable) managed).Implementation).unmanagedIBrowser();
+      return managed == null ? (global::IBrowser*) null : ((IUnmanagedContainerIBrowser) managed.Implementation).unmanagedIBrowser();
     }
 
     public virtual unsafe global::IBrowser* unmanagedIBrowser()
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
     {
       // A new wrapper is made each call, and false is passed as the second argument, the same as
       // in the other marshalers.
-      return unmanaged == IntPtr.Zero ? (object) null : (object) new IBrowser((global::IBrowser*) unmanaged.ToPointer(), false);
+      return unmanaged == IntPtr.Zero ? null : new IBrowser((global::IBrowser*) unmanaged.ToPointer(), false);
     }
 
     public virtual int GetNativeDataSize()

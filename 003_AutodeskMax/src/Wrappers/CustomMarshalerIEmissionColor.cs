@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
         {
             // A zero pointer yields null. Any other pointer is wrapped with owning false, so the
             // wrapper never takes over the native object.
-            return unmanaged == System.IntPtr.Zero ? null : (IEmissionColor)new IEmissionColor((global::IEmissionColor*)unmanaged.ToPointer(), false); ;
+            return unmanaged == System.IntPtr.Zero ? null : new IEmissionColor((global::IEmissionColor*)unmanaged.ToPointer(), false); ;
         }
 
         public virtual int GetNativeDataSize()

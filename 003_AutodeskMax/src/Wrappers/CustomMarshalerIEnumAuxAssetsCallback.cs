@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 
         public unsafe virtual object MarshalNativeToManaged(System.IntPtr unmanaged)
         {
-            return unmanaged == System.IntPtr.Zero ? null : (IEnumAuxAssetsCallback)new IEnumAuxAssetsCallback((global::IEnumAuxAssetsCallback*)unmanaged.ToPointer(), false); ;
+            return unmanaged == System.IntPtr.Zero ? null : new IEnumAuxAssetsCallback((global::IEnumAuxAssetsCallback*)unmanaged.ToPointer(), false); ;
         }
 
         public virtual int GetNativeDataSize()

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Wraps with owning false, so pointers returned by native code are never owned by the
             // new wrapper.
-            return unmanaged == System.IntPtr.Zero ? null : (IEulerControl)new IEulerControl((global::IEulerControl*)unmanaged.ToPointer(), false); ;
+            return unmanaged == System.IntPtr.Zero ? null : new IEulerControl((global::IEulerControl*)unmanaged.ToPointer(), false); ;
         }
 
         public virtual int GetNativeDataSize()

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
         {
             // A zero pointer yields null. Other pointers are wrapped with owning false, so the
             // wrapper does not own them.
-            return unmanaged == System.IntPtr.Zero ? null : (IExportEntity)new IExportEntity((global::IExportEntity*)unmanaged.ToPointer(), false); ;
+            return unmanaged == System.IntPtr.Zero ? null : new IExportEntity((global::IExportEntity*)unmanaged.ToPointer(), false); ;
         }
 
         public virtual int GetNativeDataSize()

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
         public unsafe virtual object MarshalNativeToManaged(System.IntPtr unmanaged)
         {
             // Wraps with owning false, so native code keeps ownership of the returned channel.
-            return unmanaged == System.IntPtr.Zero ? null : (IFaceDataChannel)new IFaceDataChannel((global::IFaceDataChannel*)unmanaged.ToPointer(), false); ;
+            return unmanaged == System.IntPtr.Zero ? null : new IFaceDataChannel((global::IFaceDataChannel*)unmanaged.ToPointer(), false); ;
         }
 
         public virtual int GetNativeDataSize()

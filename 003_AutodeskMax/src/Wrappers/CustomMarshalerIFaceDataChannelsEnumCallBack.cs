@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
         {
             // A zero pointer yields null. Other pointers are wrapped with owning false, so the
             // native side keeps ownership.
-            return unmanaged == System.IntPtr.Zero ? null : (IFaceDataChannelsEnumCallBack)new IFaceDataChannelsEnumCallBack((global::IFaceDataChannelsEnumCallBack*)unmanaged.ToPointer(), false); ;
+            return unmanaged == System.IntPtr.Zero ? null : new IFaceDataChannelsEnumCallBack((global::IFaceDataChannelsEnumCallBack*)unmanaged.ToPointer(), false); ;
         }
 
         public virtual int GetNativeDataSize()

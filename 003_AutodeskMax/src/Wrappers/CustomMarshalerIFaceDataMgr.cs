@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         public unsafe virtual object MarshalNativeToManaged(System.IntPtr unmanaged)
         {
             // Wraps with owning false, so the native manager is never owned by the wrapper.
-            return unmanaged == System.IntPtr.Zero ? null : (IFaceDataMgr)new IFaceDataMgr((global::IFaceDataMgr*)unmanaged.ToPointer(), false); ;
+            return unmanaged == System.IntPtr.Zero ? null : new IFaceDataMgr((global::IFaceDataMgr*)unmanaged.ToPointer(), false); ;
         }
 
         public virtual int GetNativeDataSize()

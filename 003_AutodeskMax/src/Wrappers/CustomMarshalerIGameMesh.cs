@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                ptr = new IntPtr((void*)IGameMesh.__ConvertToUnmanaged((IIGameMesh)managed));
+                ptr = new IntPtr(IGameMesh.__ConvertToUnmanaged((IIGameMesh)managed));
             }
             return ptr;
         }

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
             else
             {
                 // The cast throws if the argument is not an IIGameModifier.
-                ptr = new IntPtr((void*)IGameModifier.__ConvertToUnmanaged((IIGameModifier)managed));
+                ptr = new IntPtr(IGameModifier.__ConvertToUnmanaged((IIGameModifier)managed));
             }
             return ptr;
         }

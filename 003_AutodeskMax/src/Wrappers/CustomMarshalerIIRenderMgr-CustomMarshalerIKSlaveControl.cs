@@ -199,7 +199,7 @@ public partial class SpringSys: global::Autodesk.Max.Wrappers.BaseInterfaceServe
 		}
 		else
 		{
-			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerSpringSys)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedSpringSys();
+			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerSpringSys)managed.Implementation).unmanagedSpringSys();
 		}
 		return result;
 	}
@@ -312,7 +312,7 @@ public partial class IJiggle: global::Autodesk.Max.Wrappers.FPMixinInterface, gl
 		}
 		else
 		{
-			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIJiggle)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedIJiggle();
+			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIJiggle)managed.Implementation).unmanagedIJiggle();
 		}
 		return result;
 	}
@@ -559,7 +559,7 @@ public partial class IKeyControl2: global::Autodesk.Max.Wrappers.IKeyControl, gl
 		}
 		else
 		{
-			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIKeyControl2)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedIKeyControl2();
+			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIKeyControl2)managed.Implementation).unmanagedIKeyControl2();
 		}
 		return result;
 	}
@@ -737,7 +737,7 @@ public partial class IKChainActions: global::Autodesk.Max.Wrappers.FPStaticInter
 		}
 		else
 		{
-			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIKChainActions)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedIKChainActions();
+			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIKChainActions)managed.Implementation).unmanagedIKChainActions();
 		}
 		return result;
 	}
@@ -916,7 +916,7 @@ public partial class IKCmdOps: global::Autodesk.Max.Wrappers.FPStaticInterface, 
 		}
 		else
 		{
-			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIKCmdOps)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedIKCmdOps();
+			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIKCmdOps)managed.Implementation).unmanagedIKCmdOps();
 		}
 		return result;
 	}
@@ -1021,7 +1021,7 @@ public partial class IKCmdOpsEx: global::Autodesk.Max.Wrappers.IKCmdOps, global:
 		}
 		else
 		{
-			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIKCmdOpsEx)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedIKCmdOpsEx();
+			result = ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIKCmdOpsEx)managed.Implementation).unmanagedIKCmdOpsEx();
 		}
 		return result;
 	}

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
             // Null crosses as a zero pointer, and a zero pointer comes back as null.
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             return (IntPtr) IParticleChannelMapR.__ConvertToUnmanaged((IIParticleChannelMapR) managed);
         }
@@ -21,10 +21,10 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // Built with ownership false because the wrapper sits over a pointer handed in from
             // native code.
-            return (object) new IParticleChannelMapR((global::IParticleChannelMapR*) unmanaged.ToPointer(), false);
+            return new IParticleChannelMapR((global::IParticleChannelMapR*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelMapR()
         {
-            CustomMarshalerIParticleChannelMapR.instance = (CustomMarshalerIParticleChannelMapR) null;
+            CustomMarshalerIParticleChannelMapR.instance = null;
         }
 
         public CustomMarshalerIParticleChannelMapR()
@@ -55,9 +55,9 @@ namespace Autodesk.Max.Wrappers
             // cookie is ignored. Two racing first calls may each create an instance, but the class
             // holds no state.
             if (CustomMarshalerIParticleChannelMapR.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelMapR.instance;
+                return CustomMarshalerIParticleChannelMapR.instance;
             CustomMarshalerIParticleChannelMapR.instance = new CustomMarshalerIParticleChannelMapR();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelMapR.instance;
+            return CustomMarshalerIParticleChannelMapR.instance;
         }
 
         private static CustomMarshalerIParticleChannelMapR instance;

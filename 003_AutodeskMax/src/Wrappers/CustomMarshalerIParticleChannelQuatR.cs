@@ -28,7 +28,7 @@ public class CustomMarshalerIParticleChannelQuatR : ICustomMarshaler
 	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanagedObject)
 	{
 		// The wrapper is made non-owning, and each call makes a new one.
-		return (unmanagedObject == IntPtr.Zero) ? ((object)null) : ((object)new IParticleChannelQuatR((global::IParticleChannelQuatR*)unmanagedObject.ToPointer(), owning: false));
+		return (unmanagedObject == IntPtr.Zero) ? (null) : (new IParticleChannelQuatR((global::IParticleChannelQuatR*)unmanagedObject.ToPointer(), owning: false));
 	}
 
 	public virtual int GetNativeDataSize()

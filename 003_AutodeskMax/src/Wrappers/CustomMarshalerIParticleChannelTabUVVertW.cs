@@ -30,7 +30,7 @@ public class CustomMarshalerIParticleChannelTabUVVertW : ICustomMarshaler
 	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanagedObject)
 	{
 		// The wrapper is made non-owning, and each call makes a new one.
-		return (unmanagedObject == IntPtr.Zero) ? ((object)null) : ((object)new IParticleChannelTabUVVertW((global::IParticleChannelTabUVVertW*)unmanagedObject.ToPointer(), owning: false));
+		return (unmanagedObject == IntPtr.Zero) ? (null) : (new IParticleChannelTabUVVertW((global::IParticleChannelTabUVVertW*)unmanagedObject.ToPointer(), owning: false));
 	}
 
 	public virtual int GetNativeDataSize()

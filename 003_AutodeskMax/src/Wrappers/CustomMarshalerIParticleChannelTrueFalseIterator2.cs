@@ -30,7 +30,7 @@ public class CustomMarshalerIParticleChannelTrueFalseIterator2 : ICustomMarshale
 	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanagedObject)
 	{
 		// The wrapper is made non-owning, and each call makes a new one.
-		return (unmanagedObject == IntPtr.Zero) ? ((object)null) : ((object)new IParticleChannelTrueFalseIterator2((global::IParticleChannelTrueFalseIterator2*)unmanagedObject.ToPointer(), owning: false));
+		return (unmanagedObject == IntPtr.Zero) ? (null) : (new IParticleChannelTrueFalseIterator2((global::IParticleChannelTrueFalseIterator2*)unmanagedObject.ToPointer(), owning: false));
 	}
 
 	public virtual int GetNativeDataSize()

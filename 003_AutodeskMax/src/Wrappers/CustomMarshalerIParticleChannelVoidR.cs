@@ -28,7 +28,7 @@ public class CustomMarshalerIParticleChannelVoidR : ICustomMarshaler
 	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanagedObject)
 	{
 		// The wrapper is made non-owning, and each call makes a new one.
-		return (unmanagedObject == IntPtr.Zero) ? ((object)null) : ((object)new IParticleChannelVoidR((global::IParticleChannelVoidR*)unmanagedObject.ToPointer(), owning: false));
+		return (unmanagedObject == IntPtr.Zero) ? (null) : (new IParticleChannelVoidR((global::IParticleChannelVoidR*)unmanagedObject.ToPointer(), owning: false));
 	}
 
 	public virtual int GetNativeDataSize()

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				void* intPtr2 = (void*)((void*)IProjectionIntersector.__ConvertToUnmanaged((IIProjectionIntersector)managed));
+				void* intPtr2 = ((void*)IProjectionIntersector.__ConvertToUnmanaged((IIProjectionIntersector)managed));
 				intPtr = (IntPtr)intPtr2;
 			}
 			return intPtr;

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				void* intPtr2 = (void*)((void*)IProjectionIntersectorMgr.__ConvertToUnmanaged((IIProjectionIntersectorMgr)managed));
+				void* intPtr2 = ((void*)IProjectionIntersectorMgr.__ConvertToUnmanaged((IIProjectionIntersectorMgr)managed));
 				intPtr = (IntPtr)intPtr2;
 			}
 			return intPtr;

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// A null managed object becomes a zero pointer; otherwise the wrapper's existing
 			// native pointer is returned.
-			return new IntPtr(managed != null ? (global::ISplineOps*)ISplineOps.__ConvertToUnmanaged((IISplineOps)managed) : (global::ISplineOps*)0);
+			return new IntPtr(managed != null ? ISplineOps.__ConvertToUnmanaged((IISplineOps)managed) : (global::ISplineOps*)0);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)

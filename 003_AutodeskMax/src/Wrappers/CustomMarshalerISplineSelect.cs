@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null becomes a zero pointer; otherwise the existing native pointer is returned
 			// without a copy.
-			return new IntPtr(managed != null ? (global::ISplineSelect*)ISplineSelect.__ConvertToUnmanaged((IISplineSelect)managed) : (global::ISplineSelect*)0);
+			return new IntPtr(managed != null ? ISplineSelect.__ConvertToUnmanaged((IISplineSelect)managed) : (global::ISplineSelect*)0);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			// Null maps to a zero pointer; other objects hand over their existing native pointer.
-			return new IntPtr(managed != null ? (global::ISplineSelectData*)ISplineSelectData.__ConvertToUnmanaged((IISplineSelectData)managed) : (global::ISplineSelectData*)0);
+			return new IntPtr(managed != null ? ISplineSelectData.__ConvertToUnmanaged((IISplineSelectData)managed) : (global::ISplineSelectData*)0);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
     {
         // A zero pointer becomes null; otherwise a new wrapper is built on each call, passing
         // false to its constructor.
-        return (unmanaged == System.IntPtr.Zero) ? (IVisualMSForm)null : new IVisualMSForm((global::IVisualMSForm*)unmanaged.ToPointer(), false);
+        return (unmanaged == System.IntPtr.Zero) ? null : new IVisualMSForm((global::IVisualMSForm*)unmanaged.ToPointer(), false);
     }
     public virtual int GetNativeDataSize()
     {

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
 			// owning is false, so the returned wrapper borrows the native object and never frees
 			// it. Each call makes a new wrapper, so two results for the same pointer are not the
 			// same reference.
-			return (object) ((unmanaged == IntPtr.Zero) ? null : (new IXRefMaterial ((global::IXRefMaterial*) ((void*) unmanaged), false)));
+			return ((unmanaged == IntPtr.Zero) ? null : (new IXRefMaterial ((global::IXRefMaterial*) ((void*) unmanaged), false)));
 		}
 
 		public virtual int GetNativeDataSize ()
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe object MarshalNativeToManaged (IntPtr unmanaged)
 		{
-			return (object) ((unmanaged == IntPtr.Zero) ? null : (new IXRefMaterial18 ((global::IXRefMaterial18*) ((void*) unmanaged), false)));
+			return ((unmanaged == IntPtr.Zero) ? null : (new IXRefMaterial18 ((global::IXRefMaterial18*) ((void*) unmanaged), false)));
 		}
 
 		public virtual int GetNativeDataSize ()
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe object MarshalNativeToManaged (IntPtr unmanaged)
 		{
-			return (object) ((unmanaged == IntPtr.Zero) ? null : (new IXRefObject ((global::IXRefObject*) ((void*) unmanaged), false)));
+			return ((unmanaged == IntPtr.Zero) ? null : (new IXRefObject ((global::IXRefObject*) ((void*) unmanaged), false)));
 		}
 
 		public virtual int GetNativeDataSize ()
@@ -225,7 +225,7 @@ namespace Autodesk.Max.Wrappers
 
         public virtual unsafe nint Addr([In] int i)
         {
-            return (IntPtr)Module1.arow(this.@unmanaged(), i);
+            return Module1.arow(this.@unmanaged(), i);
         }
 
         public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.IModifier> Assign([In] Autodesk.Max.ITab<Autodesk.Max.IModifier> tb)
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Wrappers
         	// tb must be backed by a ModifierTab; any other Implementation throws
         	// InvalidCastException, and a null tb throws as well. The result is a new non-owning
         	// wrapper around the pointer the native call returns.
-        	local = new ModifierTab(Module1.arop(this.@unmanaged(), ((ModifierTab) ((Autodesk.Max.IImplementable) tb).Implementation).@unmanaged()), false);
+        	local = new ModifierTab(Module1.arop(this.@unmanaged(), ((ModifierTab) tb.Implementation).@unmanaged()), false);
         	return local;
         }
 
@@ -269,7 +269,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe object MarshalNativeToManaged (IntPtr unmanaged)
 		{
-			return (object) ((unmanaged == IntPtr.Zero) ? null : (new IXRefObject8 ((global::IXRefObject8*) ((void*) unmanaged), false)));
+			return ((unmanaged == IntPtr.Zero) ? null : (new IXRefObject8 ((global::IXRefObject8*) ((void*) unmanaged), false)));
 		}
 
 		public virtual int GetNativeDataSize ()
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe object MarshalNativeToManaged (IntPtr unmanaged)
 		{
-			return (object) ((unmanaged == IntPtr.Zero) ? null : (new IXRefProxy ((global::IXRefProxy*) ((void*) unmanaged), false)));
+			return ((unmanaged == IntPtr.Zero) ? null : (new IXRefProxy ((global::IXRefProxy*) ((void*) unmanaged), false)));
 		}
 
 		public virtual int GetNativeDataSize ()
@@ -460,7 +460,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe object MarshalNativeToManaged (IntPtr unmanaged)
 		{
-			return (object) ((unmanaged == IntPtr.Zero) ? null : (new IXTCAccess ((global::IXTCAccess*) ((void*) unmanaged), false)));
+			return ((unmanaged == IntPtr.Zero) ? null : (new IXTCAccess ((global::IXTCAccess*) ((void*) unmanaged), false)));
 		}
 
 		public virtual int GetNativeDataSize ()
@@ -542,13 +542,13 @@ namespace Autodesk.Max.Wrappers
 			// A null stream is passed on as a null pointer rather than rejected here.
 			if (isave != null)
 			{
-				local = ISave.__ConvertToUnmanaged ((Autodesk.Max.IISave) isave);
+				local = ISave.__ConvertToUnmanaged (isave);
 			}
 			else
 			{
 				local = null;
 			}
-			return ((Autodesk.Max.IOResult) Module1.biab (this.@unmanaged (), local));
+			return (Module1.biab (this.@unmanaged (), local));
 		}
 
 		public virtual unsafe Autodesk.Max.IOResult Load([In] Autodesk.Max.IILoad iload)
@@ -557,13 +557,13 @@ namespace Autodesk.Max.Wrappers
 			// A null stream is passed on as a null pointer rather than rejected here.
 			if (iload != null)
 			{
-				local = ILoad.__ConvertToUnmanaged ((Autodesk.Max.IILoad) iload);
+				local = ILoad.__ConvertToUnmanaged (iload);
 			}
 			else
 			{
 				local = null;
 			}
-			return ((Autodesk.Max.IOResult) Module1.biaa (this.@unmanaged (), local));
+			return (Module1.biaa (this.@unmanaged (), local));
 		}
 
 		/// <summary>
@@ -580,7 +580,7 @@ namespace Autodesk.Max.Wrappers
 			global::InterpCtrlUI* local;
 			if (ui != null)
 			{
-				local = InterpCtrlUI.__ConvertToUnmanaged((Autodesk.Max.IInterpCtrlUI) ui);
+				local = InterpCtrlUI.__ConvertToUnmanaged(ui);
 			}
 			else
 			{
@@ -595,7 +595,7 @@ namespace Autodesk.Max.Wrappers
 			int local1;
 			if (ui != null)
 			{
-				local = InterpCtrlUI.__ConvertToUnmanaged((Autodesk.Max.IInterpCtrlUI) ui);
+				local = InterpCtrlUI.__ConvertToUnmanaged(ui);
 			}
 			else
 			{
@@ -620,7 +620,7 @@ namespace Autodesk.Max.Wrappers
 			global::InterpCtrlUI* local1;
 			if (ui != null)
 			{
-				local1 = InterpCtrlUI.__ConvertToUnmanaged((Autodesk.Max.IInterpCtrlUI) ui);
+				local1 = InterpCtrlUI.__ConvertToUnmanaged(ui);
 			}
 			else
 			{
@@ -628,7 +628,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			if (spin != null)
 			{
-				local = ISpinnerControl.__ConvertToUnmanaged((Autodesk.Max.IISpinnerControl) spin);
+				local = ISpinnerControl.__ConvertToUnmanaged(spin);
 			}
 			else
 			{
@@ -644,7 +644,7 @@ namespace Autodesk.Max.Wrappers
 			int local2;
 			if (ui != null)
 			{
-				local1 = InterpCtrlUI.__ConvertToUnmanaged((Autodesk.Max.IInterpCtrlUI) ui);
+				local1 = InterpCtrlUI.__ConvertToUnmanaged(ui);
 			}
 			else
 			{
@@ -652,7 +652,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			if (spin != null)
 			{
-				local = ISpinnerControl.__ConvertToUnmanaged((Autodesk.Max.IISpinnerControl) spin);
+				local = ISpinnerControl.__ConvertToUnmanaged(spin);
 			}
 			else
 			{
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Wrappers
 			global::InterpCtrlUI* local;
 			if (ui != null)
 			{
-				local = InterpCtrlUI.__ConvertToUnmanaged((Autodesk.Max.IInterpCtrlUI) ui);
+				local = InterpCtrlUI.__ConvertToUnmanaged(ui);
 			}
 			else
 			{
@@ -691,7 +691,7 @@ namespace Autodesk.Max.Wrappers
 			global::InterpCtrlUI* local;
 			if (ui != null)
 			{
-				local = InterpCtrlUI.__ConvertToUnmanaged((Autodesk.Max.IInterpCtrlUI) ui);
+				local = InterpCtrlUI.__ConvertToUnmanaged(ui);
 			}
 			else
 			{
@@ -753,7 +753,7 @@ namespace Autodesk.Max.Wrappers
             // pass owning false and so never free.
             if (this.owning_ && this.@unmanaged() != null)
             {
-                Module1.biuj((void*) this.@unmanaged());
+                Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -834,7 +834,7 @@ namespace Autodesk.Max.Wrappers
             // Equality is by native address, so two separate wrappers over one native object
             // compare equal. The other side's Implementation must report the same pointer for this
             // to hold.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -877,7 +877,7 @@ namespace Autodesk.Max.Wrappers
             	global::InterpCtrlUI* local;
             	if (value != null)
             	{
-            		local = InterpCtrlUI.__ConvertToUnmanaged((Autodesk.Max.IInterpCtrlUI) value);
+            		local = InterpCtrlUI.__ConvertToUnmanaged(value);
             	}
             	else
             	{
@@ -921,7 +921,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe object MarshalNativeToManaged (IntPtr unmanaged)
 		{
-			return (object) ((unmanaged == IntPtr.Zero) ? null : (new JointDlgData ((global::JointDlgData*) ((void*) unmanaged), false)));
+			return ((unmanaged == IntPtr.Zero) ? null : (new JointDlgData ((global::JointDlgData*) ((void*) unmanaged), false)));
 		}
 
 		public virtual int GetNativeDataSize ()
@@ -1014,7 +1014,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe object MarshalNativeToManaged (IntPtr unmanaged)
 		{
-			return (object) ((unmanaged == IntPtr.Zero) ? null : (new JointParams ((global::JointParams*) ((void*) unmanaged), false)));
+			return ((unmanaged == IntPtr.Zero) ? null : (new JointParams ((global::JointParams*) ((void*) unmanaged), false)));
 		}
 
 		public virtual int GetNativeDataSize ()
@@ -1055,7 +1055,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe object MarshalNativeToManaged (IntPtr unmanaged)
 		{
-			return (object) ((unmanaged == IntPtr.Zero) ? null : (new JointParams2 ((global::JointParams2*) ((void*) unmanaged), false)));
+			return ((unmanaged == IntPtr.Zero) ? null : (new JointParams2 ((global::JointParams2*) ((void*) unmanaged), false)));
 		}
 
 		public virtual int GetNativeDataSize ()
@@ -1149,7 +1149,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe object MarshalNativeToManaged (IntPtr unmanaged)
 		{
-			return (object) ((unmanaged == IntPtr.Zero) ? null : (new JPLimitsRestore ((global::JPLimitsRestore*) ((void*) unmanaged), false)));
+			return ((unmanaged == IntPtr.Zero) ? null : (new JPLimitsRestore ((global::JPLimitsRestore*) ((void*) unmanaged), false)));
 		}
 
 		public virtual int GetNativeDataSize ()

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers {
             // Converts through the object's Implementation, not the object itself. The managed
             // value must implement IImplementable, and its Implementation must be a matching
             // container, or the casts throw.
-            return managed == null ? null : ((IUnmanagedContainerInterface7)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterface7();
+            return managed == null ? null : ((IUnmanagedContainerInterface7)managed.Implementation).unmanagedInterface7();
         }
 
         public virtual global::Interface7* unmanagedInterface7() {
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public static global::Interface8* __ConvertToUnmanaged(Autodesk.Max.IInterface8 managed) {
-            return managed == null ? null : ((IUnmanagedContainerInterface8)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterface8();
+            return managed == null ? null : ((IUnmanagedContainerInterface8)managed.Implementation).unmanagedInterface8();
         }
 
         public virtual global::Interface8* unmanagedInterface8() {
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public static global::Interface14* __ConvertToUnmanaged(Autodesk.Max.IInterface14 managed) {
-            return managed == null ? null : ((IUnmanagedContainerInterface14)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterface14();
+            return managed == null ? null : ((IUnmanagedContainerInterface14)managed.Implementation).unmanagedInterface14();
         }
 
         public virtual global::Interface14* unmanagedInterface14() {
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public static global::Interface15* __ConvertToUnmanaged(Autodesk.Max.IInterface15 managed) {
-            return managed == null ? null : ((IUnmanagedContainerInterface15)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterface15();
+            return managed == null ? null : ((IUnmanagedContainerInterface15)managed.Implementation).unmanagedInterface15();
         }
 
         public virtual global::Interface15* unmanagedInterface15() {
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public static global::Interface16* __ConvertToUnmanaged(Autodesk.Max.IInterface16 managed) {
-            return managed == null ? null : ((IUnmanagedContainerInterface16)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterface16();
+            return managed == null ? null : ((IUnmanagedContainerInterface16)managed.Implementation).unmanagedInterface16();
         }
 
         public virtual global::Interface16* unmanagedInterface16() {
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public static global::Interface17* __ConvertToUnmanaged(Autodesk.Max.IInterface17 managed) {
-            return managed == null ? null : ((IUnmanagedContainerInterface17)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterface17();
+            return managed == null ? null : ((IUnmanagedContainerInterface17)managed.Implementation).unmanagedInterface17();
         }
 
         public virtual global::Interface17* unmanagedInterface17() {
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public static global::Interface18* __ConvertToUnmanaged(Autodesk.Max.IInterface18 managed) {
-            return managed == null ? null : ((IUnmanagedContainerInterface18)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterface18();
+            return managed == null ? null : ((IUnmanagedContainerInterface18)managed.Implementation).unmanagedInterface18();
         }
 
         public virtual global::Interface18* unmanagedInterface18() {

@@ -26,7 +26,7 @@ public class CustomMarshalerMNDiagonalHitData : ICustomMarshaler
     {
         // A zero pointer maps to null. Wrappers made here never own the native object, so
         // disposing them leaves it alive.
-        return ((IntPtr)unmanaged == IntPtr.Zero) ? null : new MNDiagonalHitData((global::MNDiagonalHitData*)unmanaged, false);
+        return (unmanaged == IntPtr.Zero) ? null : new MNDiagonalHitData((global::MNDiagonalHitData*)unmanaged, false);
     }
     /// <summary>
     /// 8 bytes, the size of one pointer in a 64-bit process.

@@ -26,7 +26,7 @@ public class CustomMarshalerMNEdge : ICustomMarshaler
     {
         // A zero pointer becomes null. Any other pointer gets a non-owning wrapper, so the native
         // edge outlives it.
-        return ((IntPtr)unmanaged == IntPtr.Zero) ? null : new MNEdge((global::MNEdge*)unmanaged, false);
+        return (unmanaged == IntPtr.Zero) ? null : new MNEdge((global::MNEdge*)unmanaged, false);
     }
     /// <summary>
     /// One 64-bit pointer.

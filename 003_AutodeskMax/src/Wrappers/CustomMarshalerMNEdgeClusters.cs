@@ -26,7 +26,7 @@ public class CustomMarshalerMNEdgeClusters : ICustomMarshaler
     {
         // A zero pointer becomes null. Other pointers get a non-owning wrapper, so the native
         // clusters are never released through it.
-        return ((IntPtr)unmanaged == IntPtr.Zero) ? null : new MNEdgeClusters((global::MNEdgeClusters*)unmanaged, false);
+        return (unmanaged == IntPtr.Zero) ? null : new MNEdgeClusters((global::MNEdgeClusters*)unmanaged, false);
     }
     /// <summary>
     /// One 64-bit pointer.

@@ -25,7 +25,7 @@ public class CustomMarshalerMNFace : ICustomMarshaler
     {
         // A zero pointer becomes null. Other pointers get a non-owning wrapper, so the native face
         // survives its disposal.
-        return ((IntPtr)unmanaged == IntPtr.Zero) ? null : new MNFace((global::MNFace*)unmanaged, false);
+        return (unmanaged == IntPtr.Zero) ? null : new MNFace((global::MNFace*)unmanaged, false);
     }
     /// <summary>
     /// One 64-bit pointer.

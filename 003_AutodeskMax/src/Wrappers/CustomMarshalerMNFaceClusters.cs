@@ -25,7 +25,7 @@ public class CustomMarshalerMNFaceClusters : ICustomMarshaler
     {
         // A zero pointer maps to null. Other pointers get a non-owning wrapper, so the native
         // clusters are never released through it.
-        return ((IntPtr)unmanaged == IntPtr.Zero) ? null : new MNFaceClusters((global::MNFaceClusters*)unmanaged, false);
+        return (unmanaged == IntPtr.Zero) ? null : new MNFaceClusters((global::MNFaceClusters*)unmanaged, false);
     }
     /// <summary>
     /// One 64-bit pointer.

@@ -8,14 +8,14 @@ public class CustomMarshalerMSPlugin : System.Runtime.InteropServices.ICustomMar
   {
     // Builds a fresh wrapper per call, so wrapper identity cannot be used to compare native
     // objects.
-    MSPlugin returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSPlugin((global::MSPlugin*)@unmanaged.ToPointer(), false)) : ((Autodesk.Max.Wrappers.MSPlugin)null);
+    MSPlugin returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSPlugin((global::MSPlugin*)@unmanaged.ToPointer(), false)) : (null);
     return returnVal;
   }
 
   public virtual unsafe System.IntPtr MarshalManagedToNative(object @managed)
   {
     // A non-null argument must implement IMSPlugin, otherwise the cast throws.
-    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSPlugin.__ConvertToUnmanaged(((Autodesk.Max.IMSPlugin)@managed))) : ((System.IntPtr)System.IntPtr.Zero);
+    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSPlugin.__ConvertToUnmanaged(((Autodesk.Max.IMSPlugin)@managed))) : (System.IntPtr.Zero);
     return returnVal;
   }
 

@@ -140,7 +140,7 @@ public class NodeTab : INodeTab, IUnmanagedContainerNodeTab, Autodesk.Max.INodeT
             // zfree runs before delete because it is given the address of the table object itself,
             // which must still exist at that point.
             Module1.zfree((void**)__unmanaged);
-            Module1.delete((void*)__unmanaged);
+            Module1.delete(__unmanaged);
         }
         owning_ = false;
       }
@@ -412,7 +412,7 @@ public partial class gbuff_chan_code : IImplementable, IUnmanagedContainergbuff_
     if (owning_) {
       if (unmanaged() != null) {
         // This size must match the 16-byte layout of the native gbuff_chan_code struct.
-        Module1.delete((void*)unmanaged(), 16UL);
+        Module1.delete(unmanaged(), 16UL);
         owning_ = false;
       }
     }
@@ -558,7 +558,7 @@ public partial class node_find : IImplementable, IUnmanagedContainernode_find, I
     if (owning_) {
       if (unmanaged() != null) {
         // This size must match the 32-byte layout of the native node_find struct.
-        Module1.delete((void*)unmanaged(), 32UL);
+        Module1.delete(unmanaged(), 32UL);
         owning_ = false;
       }
     }
@@ -683,7 +683,7 @@ public partial class node_get : IImplementable, IUnmanagedContainernode_get, Ino
     if (owning_) {
       if (unmanaged() != null) {
         // This size must match the 24-byte layout of the native node_get struct.
-        Module1.delete((void*)unmanaged(), 24UL);
+        Module1.delete(unmanaged(), 24UL);
         owning_ = false;
       }
     }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
         
         public unsafe virtual nint MarshalManagedToNative(object @managed)
         {
-            return (global::System.IntPtr)((((object)@managed == null) ? null : global::Autodesk.Max.Wrappers.MXSDictionaryValue.__ConvertToUnmanaged((global::Autodesk.Max.IMXSDictionaryValue)@managed)));
+            return (global::System.IntPtr)(((@managed == null) ? null : global::Autodesk.Max.Wrappers.MXSDictionaryValue.__ConvertToUnmanaged((global::Autodesk.Max.IMXSDictionaryValue)@managed)));
         }
         
         public unsafe virtual object MarshalNativeToManaged(global::System.IntPtr @unmanaged)

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
         
         public unsafe virtual nint MarshalManagedToNative(object @managed)
         {
-            return (global::System.IntPtr)((((object)@managed == null) ? null : global::Autodesk.Max.Wrappers.MXSEditor_Interface2.__ConvertToUnmanaged((global::Autodesk.Max.IMXSEditor_Interface2)@managed)));
+            return (global::System.IntPtr)(((@managed == null) ? null : global::Autodesk.Max.Wrappers.MXSEditor_Interface2.__ConvertToUnmanaged((global::Autodesk.Max.IMXSEditor_Interface2)@managed)));
         }
         
         public unsafe virtual object MarshalNativeToManaged(global::System.IntPtr @unmanaged)

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
         
         public unsafe virtual nint MarshalManagedToNative(object @managed)
         {
-            return (global::System.IntPtr)((((object)@managed == null) ? null : global::Autodesk.Max.Wrappers.MXSToolTipExtender.__ConvertToUnmanaged((global::Autodesk.Max.IMXSToolTipExtender)@managed)));
+            return (global::System.IntPtr)(((@managed == null) ? null : global::Autodesk.Max.Wrappers.MXSToolTipExtender.__ConvertToUnmanaged((global::Autodesk.Max.IMXSToolTipExtender)@managed)));
         }
         
         public unsafe virtual object MarshalNativeToManaged(global::System.IntPtr @unmanaged)

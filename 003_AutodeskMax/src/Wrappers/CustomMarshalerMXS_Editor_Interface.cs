@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
         /// Null goes to IntPtr.Zero; a non-null argument must implement IMXS_Editor_Interface or
         /// the cast throws.
         /// </summary>
-        public virtual unsafe System.IntPtr MarshalManagedToNative(object managed) => ((System.IntPtr)(managed == null ? System.IntPtr.Zero : (System.IntPtr)MXS_Editor_Interface.__ConvertToUnmanaged((IMXS_Editor_Interface)managed)));
+        public virtual unsafe System.IntPtr MarshalManagedToNative(object managed) => ((managed == null ? System.IntPtr.Zero : (System.IntPtr)MXS_Editor_Interface.__ConvertToUnmanaged((IMXS_Editor_Interface)managed)));
         /// <summary>
         /// A zero pointer gives null; any other pointer is wrapped with owning false, so the native
         /// object stays with its creator.

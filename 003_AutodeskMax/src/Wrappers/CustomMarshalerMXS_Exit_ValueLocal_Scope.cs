@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
         /// Null gives IntPtr.Zero; otherwise managed must be an IMXS_Exit_ValueLocal_Scope whose
         /// Implementation holds the native pointer.
         /// </summary>
-        public virtual unsafe System.IntPtr MarshalManagedToNative(object managed) => ((System.IntPtr)(managed == null ? System.IntPtr.Zero : (System.IntPtr)MXS_Exit_ValueLocal_Scope.__ConvertToUnmanaged((IMXS_Exit_ValueLocal_Scope)managed)));
+        public virtual unsafe System.IntPtr MarshalManagedToNative(object managed) => ((managed == null ? System.IntPtr.Zero : (System.IntPtr)MXS_Exit_ValueLocal_Scope.__ConvertToUnmanaged((IMXS_Exit_ValueLocal_Scope)managed)));
         /// <summary>
         /// Passes owning false, so disposing this wrapper never releases the scope.
         /// </summary>

@@ -22,13 +22,13 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::NURBS1RailSweepSurface* __ConvertToUnmanaged(Autodesk.Max.INURBS1RailSweepSurface @managed)
         {
-            if ((object)@managed == null)
+            if (@managed == null)
             {
                 return (global::NURBS1RailSweepSurface*)0;
             }
             // Resolves through IImplementable.Implementation. Null gives a null pointer, which is
             // also what Assign passes on for a null surf.
-            return ((IUnmanagedContainerNURBS1RailSweepSurface)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedNURBS1RailSweepSurface();
+            return ((IUnmanagedContainerNURBS1RailSweepSurface)@managed.Implementation).unmanagedNURBS1RailSweepSurface();
         }
 
         public virtual unsafe global::NURBS1RailSweepSurface* unmanagedNURBS1RailSweepSurface()
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers
             }
             set
             {
-                global::NativeMethods.NURBS1RailSweepSurface_SetParentRail(@unmanaged(), (int)value);
+                global::NativeMethods.NURBS1RailSweepSurface_SetParentRail(@unmanaged(), value);
             }
         }
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
             get
             {
                 UIntPtr @__ret;
-                @__ret = (UIntPtr)global::NativeMethods.NURBS1RailSweepSurface_GetParentRailId(@unmanaged());
+                @__ret = global::NativeMethods.NURBS1RailSweepSurface_GetParentRailId(@unmanaged());
                 return @__ret;
             }
             set
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
             set
             {
                 // Passed straight to native code, with no range check here.
-                global::NativeMethods.NURBS1RailSweepSurface_SetNumCurves(@unmanaged(), (int)value);
+                global::NativeMethods.NURBS1RailSweepSurface_SetNumCurves(@unmanaged(), value);
             }
         }
 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
             int @__ret;
             // The overload is picked by argument type: a UIntPtr selects this Id form, and an int
             // selects the index form below. flip crosses as 1 or 0.
-            @__ret = global::NativeMethods.NURBS1RailSweepSurface_AppendCurve(@unmanaged(), ((UIntPtr)(id)).ToPointer(), (int)(flip ? 1 : 0), (double)startpoint);
+            @__ret = global::NativeMethods.NURBS1RailSweepSurface_AppendCurve(@unmanaged(), ((UIntPtr)(id)).ToPointer(), (flip ? 1 : 0), (double)startpoint);
             return @__ret;
         }
 
@@ -105,38 +105,38 @@ namespace Autodesk.Max.Wrappers
         {
             int @__ret;
             // This is the index form. The returned int is the native result, unchanged.
-            @__ret = global::NativeMethods.NURBS1RailSweepSurface_AppendCurve(@unmanaged(), (int)index, (int)(flip ? 1 : 0), (double)startpoint);
+            @__ret = global::NativeMethods.NURBS1RailSweepSurface_AppendCurve(@unmanaged(), index, (flip ? 1 : 0), (double)startpoint);
             return @__ret;
         }
 
         public virtual unsafe void SetParent(int pnum, int index)
         {
             // pnum selects which parent is set. It is not range-checked before the native call.
-            global::NativeMethods.NURBS1RailSweepSurface_SetParent(@unmanaged(), (int)pnum, (int)index);
+            global::NativeMethods.NURBS1RailSweepSurface_SetParent(@unmanaged(), pnum, index);
         }
 
         public virtual unsafe void SetParentId(int pnum, UIntPtr id)
         {
-            global::NativeMethods.NURBS1RailSweepSurface_SetParentId(@unmanaged(), (int)pnum, ((UIntPtr)(id)).ToPointer());
+            global::NativeMethods.NURBS1RailSweepSurface_SetParentId(@unmanaged(), pnum, ((UIntPtr)(id)).ToPointer());
         }
 
         public virtual unsafe int GetParent(int pnum)
         {
             int @__ret;
-            @__ret = global::NativeMethods.NURBS1RailSweepSurface_GetParent(@unmanaged(), (int)pnum);
+            @__ret = global::NativeMethods.NURBS1RailSweepSurface_GetParent(@unmanaged(), pnum);
             return @__ret;
         }
 
         public virtual unsafe UIntPtr GetParentId(int pnum)
         {
             UIntPtr @__ret;
-            @__ret = (UIntPtr)global::NativeMethods.NURBS1RailSweepSurface_GetParentId(@unmanaged(), (int)pnum);
+            @__ret = global::NativeMethods.NURBS1RailSweepSurface_GetParentId(@unmanaged(), pnum);
             return @__ret;
         }
 
         public virtual unsafe void SetFlip(int pnum, [MarshalAs(UnmanagedType.U1)] bool flip)
         {
-            global::NativeMethods.NURBS1RailSweepSurface_SetFlip(@unmanaged(), (int)pnum, (int)(flip ? 1 : 0));
+            global::NativeMethods.NURBS1RailSweepSurface_SetFlip(@unmanaged(), pnum, (flip ? 1 : 0));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Wrappers
         {
             bool @__ret;
             // Any nonzero native value reads as true.
-            @__ret = global::NativeMethods.NURBS1RailSweepSurface_GetFlip(@unmanaged(), (int)pnum) != 0;
+            @__ret = global::NativeMethods.NURBS1RailSweepSurface_GetFlip(@unmanaged(), pnum) != 0;
             return @__ret;
         }
 
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Wrappers
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                global::NativeMethods.NURBS1RailSweepSurface_SetParallel(@unmanaged(), (int)(value ? 1 : 0));
+                global::NativeMethods.NURBS1RailSweepSurface_SetParallel(@unmanaged(), (value ? 1 : 0));
             }
         }
 
@@ -170,14 +170,14 @@ namespace Autodesk.Max.Wrappers
         {
             // The argument order is t, then pnum, the reverse of the pnum-first methods above.
             // Swapping them still compiles, because both are int.
-            global::NativeMethods.NURBS1RailSweepSurface_SetCurveStartPoint(@unmanaged(), (int)t, (int)pnum, (double)startpoint);
+            global::NativeMethods.NURBS1RailSweepSurface_SetCurveStartPoint(@unmanaged(), t, pnum, (double)startpoint);
         }
 
         public virtual unsafe double GetCurveStartPoint(int t, int pnum)
         {
             double @__ret;
             // Takes t and pnum in the same order as SetCurveStartPoint.
-            @__ret = global::NativeMethods.NURBS1RailSweepSurface_GetCurveStartPoint(@unmanaged(), (int)t, (int)pnum);
+            @__ret = global::NativeMethods.NURBS1RailSweepSurface_GetCurveStartPoint(@unmanaged(), t, pnum);
             return @__ret;
         }
 
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Wrappers
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                global::NativeMethods.NURBS1RailSweepSurface_SetSnapCS(@unmanaged(), (int)(value ? 1 : 0));
+                global::NativeMethods.NURBS1RailSweepSurface_SetSnapCS(@unmanaged(), (value ? 1 : 0));
             }
         }
 
@@ -209,13 +209,13 @@ namespace Autodesk.Max.Wrappers
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                global::NativeMethods.NURBS1RailSweepSurface_SetRoadlike(@unmanaged(), (int)(value ? 1 : 0));
+                global::NativeMethods.NURBS1RailSweepSurface_SetRoadlike(@unmanaged(), (value ? 1 : 0));
             }
         }
 
         public virtual unsafe void SetAxis(int t, Autodesk.Max.IMatrix3 ray)
         {
-            global::NativeMethods.NURBS1RailSweepSurface_SetAxis(@unmanaged(), (int)t, Autodesk.Max.Wrappers.Matrix3.__ConvertToUnmanaged(ray));
+            global::NativeMethods.NURBS1RailSweepSurface_SetAxis(@unmanaged(), t, Autodesk.Max.Wrappers.Matrix3.__ConvertToUnmanaged(ray));
         }
 
         public virtual unsafe Autodesk.Max.IMatrix3 GetAxis(int t)
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Wrappers
             Autodesk.Max.IMatrix3 @__ret;
             // Wraps the returned pointer with owning set to false. Each call yields a new Matrix3
             // wrapper.
-            @__ret = new Autodesk.Max.Wrappers.Matrix3(global::NativeMethods.NURBS1RailSweepSurface_GetAxis(@unmanaged(), (int)t), false);
+            @__ret = new Autodesk.Max.Wrappers.Matrix3(global::NativeMethods.NURBS1RailSweepSurface_GetAxis(@unmanaged(), t), false);
             return @__ret;
         }
     }

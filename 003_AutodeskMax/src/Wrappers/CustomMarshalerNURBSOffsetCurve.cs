@@ -19,7 +19,7 @@ public class CustomMarshalerNURBSOffsetCurve : System.Runtime.InteropServices.IC
 
 	public unsafe virtual System.IntPtr MarshalManagedToNative(object managed)
 	{
-		if ((object)managed == null)
+		if (managed == null)
 		{
 			return System.IntPtr.Zero;
 		}

@@ -18,7 +18,7 @@ public class CustomMarshalerNURBSPoint : System.Runtime.InteropServices.ICustomM
 
 	public unsafe virtual System.IntPtr MarshalManagedToNative(object managed)
 	{
-		if ((object)managed == null)
+		if (managed == null)
 		{
 			return System.IntPtr.Zero;
 		}

@@ -19,7 +19,7 @@ public class CustomMarshalerNURBSPointSurface : System.Runtime.InteropServices.I
 
 	public unsafe virtual System.IntPtr MarshalManagedToNative(object managed)
 	{
-		if ((object)managed == null)
+		if (managed == null)
 		{
 			return System.IntPtr.Zero;
 		}

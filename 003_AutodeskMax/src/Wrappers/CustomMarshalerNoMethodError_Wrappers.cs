@@ -26,13 +26,13 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::NoMethodError* __ConvertToUnmanaged(Autodesk.Max.INoMethodError @managed)
         {
-            if ((object)@managed == null)
+            if (@managed == null)
             {
                 return (global::NoMethodError*)0;
             }
             // Null gives a null pointer. Otherwise the native pointer comes from the argument's
             // Implementation, which must be an IUnmanagedContainerNoMethodError.
-            return ((IUnmanagedContainerNoMethodError)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedNoMethodError();
+            return ((IUnmanagedContainerNoMethodError)@managed.Implementation).unmanagedNoMethodError();
         }
 
         public virtual unsafe global::NoMethodError* unmanagedNoMethodError()

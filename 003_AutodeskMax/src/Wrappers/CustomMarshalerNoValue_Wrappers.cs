@@ -32,13 +32,13 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::NoValue* __ConvertToUnmanaged(Autodesk.Max.INoValue @managed)
         {
-            if ((object)@managed == null)
+            if (@managed == null)
             {
                 return (global::NoValue*)0;
             }
             // An INoValue whose IImplementable.Implementation is not an IUnmanagedContainerNoValue
             // throws InvalidCastException here.
-            return ((IUnmanagedContainerNoValue)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedNoValue();
+            return ((IUnmanagedContainerNoValue)@managed.Implementation).unmanagedNoValue();
         }
 
         public virtual unsafe global::NoValue* unmanagedNoValue()

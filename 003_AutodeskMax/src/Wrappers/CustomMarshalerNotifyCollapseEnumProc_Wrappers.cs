@@ -26,13 +26,13 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::NotifyCollapseEnumProc* __ConvertToUnmanaged(Autodesk.Max.INotifyCollapseEnumProc @managed)
         {
-            if ((object)@managed == null)
+            if (@managed == null)
             {
                 return (global::NotifyCollapseEnumProc*)0;
             }
             // Casts the argument's Implementation rather than the argument itself. An
             // INotifyCollapseEnumProc that is not reachable this way throws InvalidCastException.
-            return ((IUnmanagedContainerNotifyCollapseEnumProc)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedNotifyCollapseEnumProc();
+            return ((IUnmanagedContainerNotifyCollapseEnumProc)@managed.Implementation).unmanagedNotifyCollapseEnumProc();
         }
 
         public virtual unsafe global::NotifyCollapseEnumProc* unmanagedNotifyCollapseEnumProc()

@@ -25,13 +25,13 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::NotifyCollapseMaintainCustAttribEnumProc2* __ConvertToUnmanaged(Autodesk.Max.INotifyCollapseMaintainCustAttribEnumProc2 @managed)
         {
-            if ((object)@managed == null)
+            if (@managed == null)
             {
                 return (global::NotifyCollapseMaintainCustAttribEnumProc2*)0;
             }
             // Casts the argument's Implementation, not the argument, to the container interface.
             // If either cast fails, InvalidCastException is thrown.
-            return ((IUnmanagedContainerNotifyCollapseMaintainCustAttribEnumProc2)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedNotifyCollapseMaintainCustAttribEnumProc2();
+            return ((IUnmanagedContainerNotifyCollapseMaintainCustAttribEnumProc2)@managed.Implementation).unmanagedNotifyCollapseMaintainCustAttribEnumProc2();
         }
 
         public virtual unsafe global::NotifyCollapseMaintainCustAttribEnumProc2* unmanagedNotifyCollapseMaintainCustAttribEnumProc2()

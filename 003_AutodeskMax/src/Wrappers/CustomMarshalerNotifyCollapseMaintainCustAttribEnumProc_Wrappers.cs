@@ -29,11 +29,11 @@ namespace Autodesk.Max.Wrappers
             // Null maps to a null native pointer. Any other argument must expose an Implementation
             // that is an IUnmanagedContainerNotifyCollapseMaintainCustAttribEnumProc, or the cast
             // throws.
-            if ((object)@managed == null)
+            if (@managed == null)
             {
                 return (global::NotifyCollapseMaintainCustAttribEnumProc*)0;
             }
-            return ((IUnmanagedContainerNotifyCollapseMaintainCustAttribEnumProc)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedNotifyCollapseMaintainCustAttribEnumProc();
+            return ((IUnmanagedContainerNotifyCollapseMaintainCustAttribEnumProc)@managed.Implementation).unmanagedNotifyCollapseMaintainCustAttribEnumProc();
         }
 
         public virtual unsafe global::NotifyCollapseMaintainCustAttribEnumProc* unmanagedNotifyCollapseMaintainCustAttribEnumProc()

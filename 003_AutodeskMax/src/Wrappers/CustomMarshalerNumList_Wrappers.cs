@@ -34,13 +34,13 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::NumList* __ConvertToUnmanaged(Autodesk.Max.INumList @managed)
         {
-            if ((object)@managed == null)
+            if (@managed == null)
             {
                 return (global::NumList*)0;
             }
             // Null gives a null pointer. Otherwise the argument's Implementation must be an
             // IUnmanagedContainerNumList, or the cast throws.
-            return ((IUnmanagedContainerNumList)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedNumList();
+            return ((IUnmanagedContainerNumList)@managed.Implementation).unmanagedNumList();
         }
 
         public virtual unsafe global::NumList* unmanagedNumList()
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Wrappers
         {
             int @__ret;
             // checkUnique crosses as 1 or 0. The native int result is passed back unchanged.
-            @__ret = global::NativeMethods.NumList_Add(@unmanaged(), (int)j, (checkUnique ? 1 : 0));
+            @__ret = global::NativeMethods.NumList_Add(@unmanaged(), j, (checkUnique ? 1 : 0));
             return @__ret;
         }
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
         {
             int @__ret;
             // The native result is returned as it is. No not-found value is mapped here.
-            @__ret = global::NativeMethods.NumList_Find(@unmanaged(), (int)j);
+            @__ret = global::NativeMethods.NumList_Find(@unmanaged(), j);
             return @__ret;
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

@@ -15,7 +15,7 @@ public partial class PickCommandMode : global::Autodesk.Max.Wrappers.CommandMode
 	}
 
 	public unsafe new static global::PickCommandMode *__ConvertToUnmanaged(global::Autodesk.Max.IPickCommandMode managed) {
-		if ((object)managed==(object)null) {
+		if (managed==null) {
 			return null;
 		}
 		// managed must implement IImplementable, and its Implementation must be an

@@ -15,7 +15,7 @@ public partial class PluginMethod : global::Autodesk.Max.Wrappers.Value, IUnmana
 	}
 
 	public unsafe new static global::PluginMethod *__ConvertToUnmanaged(global::Autodesk.Max.IPluginMethod managed) {
-		if ((object)managed==(object)null) {
+		if (managed==null) {
 			return null;
 		}
 		// managed must implement IImplementable, and its Implementation must be an

@@ -15,7 +15,7 @@ public partial class PluginParamThunk : global::Autodesk.Max.Wrappers.Thunk, IUn
 	}
 
 	public unsafe new static global::PluginParamThunk *__ConvertToUnmanaged(global::Autodesk.Max.IPluginParamThunk managed) {
-		if ((object)managed==(object)null) {
+		if (managed==null) {
 			return null;
 		}
 		// Null returns null. Any other object needs an IImplementable Implementation that is an

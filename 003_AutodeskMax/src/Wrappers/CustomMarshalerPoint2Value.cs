@@ -22,7 +22,7 @@ public partial class Point2Value : global::Autodesk.Max.Wrappers.Value, IUnmanag
 	}
 
 	public unsafe new static global::Point2Value *__ConvertToUnmanaged(global::Autodesk.Max.IPoint2Value managed) {
-		if ((object)managed==(object)null) {
+		if (managed==null) {
 			return null;
 		}
 		return ((IUnmanagedContainerPoint2Value)((global::Autodesk.Max.IImplementable)((object)managed)).Implementation).unmanagedPoint2Value();

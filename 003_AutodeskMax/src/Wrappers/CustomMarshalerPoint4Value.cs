@@ -21,7 +21,7 @@ public partial class Point4Value : global::Autodesk.Max.Wrappers.Value, IUnmanag
 	}
 
 	public unsafe new static global::Point4Value *__ConvertToUnmanaged(global::Autodesk.Max.IPoint4Value managed) {
-		if ((object)managed==(object)null) {
+		if (managed==null) {
 			return null;
 		}
 		return ((IUnmanagedContainerPoint4Value)((global::Autodesk.Max.IImplementable)((object)managed)).Implementation).unmanagedPoint4Value();

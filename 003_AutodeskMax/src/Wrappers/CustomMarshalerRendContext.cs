@@ -48,12 +48,12 @@ public class CustomMarshalerRendContext : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // The native pointer is borrowed from the wrapper, so nothing is copied or freed.
-        return new IntPtr((void*)RendContext.__ConvertToUnmanaged((IRendContext)@managed));
+        return new IntPtr(RendContext.__ConvertToUnmanaged((IRendContext)@managed));
     }
 
     /// <inheritdoc/>

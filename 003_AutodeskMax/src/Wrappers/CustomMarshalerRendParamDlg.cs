@@ -48,13 +48,13 @@ public class CustomMarshalerRendParamDlg : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // Only the address crosses; the empty cleanup methods mean no native memory is released
         // here.
-        return new IntPtr((void*)RendParamDlg.__ConvertToUnmanaged((IRendParamDlg)@managed));
+        return new IntPtr(RendParamDlg.__ConvertToUnmanaged((IRendParamDlg)@managed));
     }
 
     /// <inheritdoc/>

@@ -48,12 +48,12 @@ public class CustomMarshalerRendParams : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // Throws InvalidCastException when the object is not an IRendParams.
-        return new IntPtr((void*)RendParams.__ConvertToUnmanaged((Max.IRendParams)@managed));
+        return new IntPtr(RendParams.__ConvertToUnmanaged((Max.IRendParams)@managed));
     }
 
     /// <inheritdoc/>

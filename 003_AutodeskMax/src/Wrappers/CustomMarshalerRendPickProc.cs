@@ -48,12 +48,12 @@ public class CustomMarshalerRendPickProc : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // Objects that do not implement IRendPickProc throw InvalidCastException.
-        return new IntPtr((void*)RendPickProc.__ConvertToUnmanaged((IRendPickProc)@managed));
+        return new IntPtr(RendPickProc.__ConvertToUnmanaged((IRendPickProc)@managed));
     }
 
     /// <inheritdoc/>

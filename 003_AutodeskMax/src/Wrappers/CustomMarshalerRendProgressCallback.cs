@@ -48,13 +48,13 @@ public class CustomMarshalerRendProgressCallback : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // The callback's native pointer is handed over without copying, so the managed side must
         // stay alive while native code calls it.
-        return new IntPtr((void*)RendProgressCallback.__ConvertToUnmanaged((IRendProgressCallback)@managed));
+        return new IntPtr(RendProgressCallback.__ConvertToUnmanaged((IRendProgressCallback)@managed));
     }
 
     /// <inheritdoc/>

@@ -49,13 +49,13 @@ public class CustomMarshalerRenderGlobalContext : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             // Null crosses as a zero pointer, the same value MarshalNativeToManaged turns back
             // into null.
             return IntPtr.Zero;
         }
-        return new IntPtr((void*)RenderGlobalContext.__ConvertToUnmanaged((IRenderGlobalContext)@managed));
+        return new IntPtr(RenderGlobalContext.__ConvertToUnmanaged((IRenderGlobalContext)@managed));
     }
 
     /// <inheritdoc/>

@@ -48,12 +48,12 @@ public class CustomMarshalerRenderInfo : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // The cast throws InvalidCastException if the object is not an IRenderInfo.
-        return new IntPtr((void*)RenderInfo.__ConvertToUnmanaged((IRenderInfo)@managed));
+        return new IntPtr(RenderInfo.__ConvertToUnmanaged((IRenderInfo)@managed));
     }
 
     /// <inheritdoc/>

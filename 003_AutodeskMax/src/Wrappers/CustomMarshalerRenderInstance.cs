@@ -48,12 +48,12 @@ public class CustomMarshalerRenderInstance : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // Passing an object that is not an IRenderInstance throws InvalidCastException.
-        return new IntPtr((void*)RenderInstance.__ConvertToUnmanaged((IRenderInstance)@managed));
+        return new IntPtr(RenderInstance.__ConvertToUnmanaged((IRenderInstance)@managed));
     }
 
     /// <inheritdoc/>

@@ -48,12 +48,12 @@ public class CustomMarshalerRenderMapsContext : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // Only the pointer is handed across, so the managed wrapper must outlive the native use.
-        return new IntPtr((void*)RenderMapsContext.__ConvertToUnmanaged((IRenderMapsContext)@managed));
+        return new IntPtr(RenderMapsContext.__ConvertToUnmanaged((IRenderMapsContext)@managed));
     }
 
     /// <inheritdoc/>

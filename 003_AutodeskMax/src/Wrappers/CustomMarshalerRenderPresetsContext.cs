@@ -48,12 +48,12 @@ public class CustomMarshalerRenderPresetsContext : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // Objects not implementing IRenderPresetsContext throw InvalidCastException here.
-        return new IntPtr((void*)RenderPresetsContext.__ConvertToUnmanaged((IRenderPresetsContext)@managed));
+        return new IntPtr(RenderPresetsContext.__ConvertToUnmanaged((IRenderPresetsContext)@managed));
     }
 
     /// <inheritdoc/>

@@ -48,12 +48,12 @@ public class CustomMarshalerResourceMakerCallback : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // Passing an object that is not an IResourceMakerCallback throws InvalidCastException.
-        return new IntPtr((void*)ResourceMakerCallback.__ConvertToUnmanaged((IResourceMakerCallback)@managed));
+        return new IntPtr(ResourceMakerCallback.__ConvertToUnmanaged((IResourceMakerCallback)@managed));
     }
 
     /// <inheritdoc/>

@@ -48,13 +48,13 @@ public class CustomMarshalerRestoreObj : ICustomMarshaler
     /// <inheritdoc/>
     public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((object)@managed == null) 
+        if (@managed == null) 
         { 
             return IntPtr.Zero;
         }
         // The undo record crosses as a bare pointer; the empty cleanup methods free nothing on
         // either side.
-        return new IntPtr((void*)RestoreObj.__ConvertToUnmanaged((IRestoreObj)@managed));
+        return new IntPtr(RestoreObj.__ConvertToUnmanaged((IRestoreObj)@managed));
     }
 
     /// <inheritdoc/>

@@ -22,14 +22,14 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToneOperatorInterface.__ConvertToUnmanaged((IToneOperatorInterface)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToneOperatorInterface.__ConvertToUnmanaged((IToneOperatorInterface)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // The wrapper is created with owning false, so it does not claim the native object it points
       // at.
-      return unmanaged != IntPtr.Zero ? (object) new ToneOperatorInterface((global::ToneOperatorInterface*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToneOperatorInterface((global::ToneOperatorInterface*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -22,13 +22,13 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToolItem.__ConvertToUnmanaged((IToolItem)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToolItem.__ConvertToUnmanaged((IToolItem)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // The wrapper is non-owning, so the native item stays with the caller.
-      return unmanaged != IntPtr.Zero ? (object) new ToolItem((global::ToolItem*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToolItem((global::ToolItem*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -27,7 +27,7 @@ public partial class TrackSelectionSetMgr : FPStaticInterface, IUnmanagedContain
 			if (managed == null) {
 				nativeType = default(global::TrackSelectionSetMgr *);
 			} else {
-				nativeType = ((IUnmanagedContainerTrackSelectionSetMgr)((IImplementable)(global::Autodesk.Max.ITrackSelectionSetMgr)managed).Implementation).unmanagedTrackSelectionSetMgr();
+				nativeType = ((IUnmanagedContainerTrackSelectionSetMgr)managed.Implementation).unmanagedTrackSelectionSetMgr();
 			}
 			return nativeType;
 		}
@@ -70,7 +70,7 @@ return instance;
 			} else {
 				// Owning is false, so the new wrapper never takes ownership of the native object
 				// it points to.
-				managedType = (object)new global::Autodesk.Max.Wrappers.TrackSelectionSetMgr((global::TrackSelectionSetMgr *)unmanaged.ToPointer(), (bool)false);
+				managedType = new global::Autodesk.Max.Wrappers.TrackSelectionSetMgr((global::TrackSelectionSetMgr *)unmanaged.ToPointer(), false);
 			}
 			return managedType;
 		}

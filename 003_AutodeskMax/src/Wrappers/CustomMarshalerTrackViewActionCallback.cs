@@ -27,7 +27,7 @@ public partial class TrackViewActionCallback : ActionCallback, IUnmanagedContain
 			if (managed == null) {
 				nativeType = default(global::TrackViewActionCallback *);
 			} else {
-				nativeType = ((IUnmanagedContainerTrackViewActionCallback)((IImplementable)(global::Autodesk.Max.ITrackViewActionCallback)managed).Implementation).unmanagedTrackViewActionCallback();
+				nativeType = ((IUnmanagedContainerTrackViewActionCallback)managed.Implementation).unmanagedTrackViewActionCallback();
 			}
 			return nativeType;
 		}
@@ -70,7 +70,7 @@ return instance;
 			} else {
 				// Each call wraps the pointer in a fresh non-owning object, so two wrappers of one
 				// pointer are not reference-equal.
-				managedType = (object)new global::Autodesk.Max.Wrappers.TrackViewActionCallback((global::TrackViewActionCallback *)unmanaged.ToPointer(), (bool)false);
+				managedType = new global::Autodesk.Max.Wrappers.TrackViewActionCallback((global::TrackViewActionCallback *)unmanaged.ToPointer(), false);
 			}
 			return managedType;
 		}

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers {
 		
 		unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 			if(unmanaged == IntPtr.Zero)
-				return(URLTab)null;
+				return null;
 			// This is a new wrapper on every call and never the owner of the native table.
 			return new URLTab((global::URLTab *)unmanaged.ToPointer(), false);
 		}

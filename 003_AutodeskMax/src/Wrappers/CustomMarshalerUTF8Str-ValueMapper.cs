@@ -285,7 +285,7 @@ namespace Autodesk.Max.Wrappers {
             // implement IUnmanagedContainerUVWMapperDesc. Otherwise a cast throws
             // InvalidCastException. Going through Implementation lets any object that hands back a
             // wrapper be converted.
-            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerUVWMapperDesc)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedUVWMapperDesc();
+            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerUVWMapperDesc)(((managed)).Implementation)).unmanagedUVWMapperDesc();
         }
         
         public virtual unsafe global::UVWMapperDesc* unmanagedUVWMapperDesc() {
@@ -417,7 +417,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Requires IImplementable on managed and IUnmanagedContainerValueConverter on its
             // Implementation; otherwise the cast throws.
-            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerValueConverter)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedValueConverter();
+            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerValueConverter)(((managed)).Implementation)).unmanagedValueConverter();
         }
         
         public virtual unsafe global::ValueConverter* unmanagedValueConverter() {
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Requires IImplementable on managed and IUnmanagedContainerValueHolder on its
             // Implementation; otherwise the cast throws.
-            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerValueHolder)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedValueHolder();
+            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerValueHolder)(((managed)).Implementation)).unmanagedValueHolder();
         }
         
         public virtual unsafe global::ValueHolder* unmanagedValueHolder() {
@@ -598,7 +598,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Requires IImplementable on managed and IUnmanagedContainerValueHolderClass on its
             // Implementation; otherwise the cast throws.
-            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerValueHolderClass)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedValueHolderClass();
+            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerValueHolderClass)(((managed)).Implementation)).unmanagedValueHolderClass();
         }
         
         public virtual unsafe global::ValueHolderClass* unmanagedValueHolderClass() {
@@ -719,7 +719,7 @@ namespace Autodesk.Max.Wrappers {
         private unsafe void dispose_() {
             if (owning_ && ( this.@unmanaged() != null )) {
                 // Sized deallocation, passing 8 as the object's size in bytes.
-                Module1.delete(((void*)(this.@unmanaged())), 8ul);
+                Module1.delete(((this.@unmanaged())), 8ul);
                 owning_ = false;
             }
         }
@@ -771,7 +771,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Requires IImplementable on managed and IUnmanagedContainerValueLoadCallback on its
             // Implementation; otherwise the cast throws.
-            return ((IUnmanagedContainerValueLoadCallback)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedValueLoadCallback();
+            return ((IUnmanagedContainerValueLoadCallback)(((managed)).Implementation)).unmanagedValueLoadCallback();
         }
         
         public virtual unsafe global::ValueLoadCallback* unmanagedValueLoadCallback() {
@@ -815,7 +815,7 @@ namespace Autodesk.Max.Wrappers {
             // object's Implementation. Two separate wrappers of one native object therefore
             // compare equal. The other object must implement IImplementable, or the cast throws
             // InvalidCastException.
-            return GetHashCode().Equals(((global::Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return GetHashCode().Equals(((other)).Implementation.GetHashCode());
         }
         
         /// <summary>
@@ -967,7 +967,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Requires IImplementable on managed and IUnmanagedContainerValueLoadPLCB on its
             // Implementation; otherwise the cast throws.
-            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerValueLoadPLCB)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedValueLoadPLCB();
+            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerValueLoadPLCB)(((managed)).Implementation)).unmanagedValueLoadPLCB();
         }
         
         public virtual unsafe global::ValueLoadPLCB* unmanagedValueLoadPLCB() {
@@ -1062,7 +1062,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Requires IImplementable on managed and IUnmanagedContainerValueMapper on its
             // Implementation; otherwise the cast throws.
-            return ((IUnmanagedContainerValueMapper)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedValueMapper();
+            return ((IUnmanagedContainerValueMapper)(((managed)).Implementation)).unmanagedValueMapper();
         }
         
         public virtual unsafe global::ValueMapper* unmanagedValueMapper() {
@@ -1107,7 +1107,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Compares against the other object's Implementation hash, so separate wrappers of one
             // native object are equal. The other object must implement IImplementable.
-            return GetHashCode().Equals(((global::Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return GetHashCode().Equals(((other)).Implementation.GetHashCode());
         }
         
         /// <summary>

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 		
 		unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 			if(unmanaged == IntPtr.Zero)
-				return(UserType)null;
+				return null;
 			// Each call makes a fresh wrapper that does not own the pointer.
 			return new UserType((global::UserType *)unmanaged.ToPointer(), false);
 		}

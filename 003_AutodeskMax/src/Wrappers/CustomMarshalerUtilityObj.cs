@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 		
 		unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 			if(unmanaged == IntPtr.Zero)
-				return(UtilityObj)null;
+				return null;
 			// The result is a fresh non-owning wrapper, so disposing it never frees the native
 			// object.
 			return new UtilityObj((global::UtilityObj *)unmanaged.ToPointer(), false);

@@ -83,7 +83,7 @@ public partial class ColorPickerControl : RolloutControl, IUnmanagedContainerCol
 	{
 		 // Goes through the Implementation of the interface, so a managed object that does not
 		 // implement the unmanaged container interface throws an invalid cast.
-		 return managedObj == null ? null : ((IUnmanagedContainerColorPickerControl)((IImplementable)managedObj).Implementation)
+		 return managedObj == null ? null : ((IUnmanagedContainerColorPickerControl)managedObj.Implementation)
 			 .unmanagedColorPickerControl();
 	}
 	public unsafe global::ColorPickerControl* unmanagedColorPickerControl()

@@ -14,10 +14,10 @@ namespace Autodesk.Max.Wrappers {
       /// IUnmanagedContainerCylGizmoObject throws InvalidCastException. Null yields a null pointer.
       /// </summary>
       unsafe public static global::CylGizmoObject* __ConvertToUnmanaged(ICylGizmoObject @managed) {
-        if (((object)(@managed) == null)) {
+        if (((@managed) == null)) {
           return null;
         }
-        return ((IUnmanagedContainerCylGizmoObject)(((IImplementable)(@managed)).Implementation)).unmanagedCylGizmoObject();
+        return ((IUnmanagedContainerCylGizmoObject)(((@managed)).Implementation)).unmanagedCylGizmoObject();
       }
       
       virtual unsafe public global::CylGizmoObject* unmanagedCylGizmoObject() {

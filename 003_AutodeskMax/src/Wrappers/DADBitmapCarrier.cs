@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::DADBitmapCarrier*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::DADBitmapCarrier*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::DADBitmapCarrier*)((IUnmanagedContainerDADBitmapCarrier)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDADBitmapCarrier();
+				((IUnmanagedContainerDADBitmapCarrier)managed.Implementation).unmanagedDADBitmapCarrier();
 		}
 		public virtual unsafe global::DADBitmapCarrier* unmanagedDADBitmapCarrier()
 		{

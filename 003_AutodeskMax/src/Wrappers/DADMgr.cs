@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Null becomes a null pointer. Otherwise the object's Implementation must implement
       // IUnmanagedContainerDADMgr, or the cast throws.
-      return managed == null ? null : ((IUnmanagedContainerDADMgr) ((IImplementable) managed).Implementation).unmanagedDADMgr();
+      return managed == null ? null : ((IUnmanagedContainerDADMgr) managed.Implementation).unmanagedDADMgr();
     }
 
     public virtual unsafe global::DADMgr* unmanagedDADMgr()

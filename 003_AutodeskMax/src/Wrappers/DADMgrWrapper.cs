@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.biuj((void*)this.@unmanaged());
+                global::Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -115,11 +115,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::DPoint2* __ConvertToUnmanaged(Autodesk.Max.IDPoint2 managed)
         {
-            if ((object)managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerDPoint2)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDPoint2();
+            return ((IUnmanagedContainerDPoint2)managed.Implementation).unmanagedDPoint2();
         }
         public virtual unsafe global::DPoint2* unmanagedDPoint2()
         {
@@ -151,13 +151,13 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IDPoint2 other)
         {
-            if ((object)other == null)
+            if (other == null)
             {
                 return false;
             }
             // Equality compares native addresses, not X values, so two distinct points with equal
             // coordinates compare unequal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)

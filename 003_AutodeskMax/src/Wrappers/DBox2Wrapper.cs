@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.biuj((void*)this.@unmanaged());
+                global::Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -41,11 +41,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::DBox2* __ConvertToUnmanaged(Autodesk.Max.IDBox2 managed)
         {
-            if ((object)managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerDBox2)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDBox2();
+            return ((IUnmanagedContainerDBox2)managed.Implementation).unmanagedDBox2();
         }
         public virtual unsafe global::DBox2* unmanagedDBox2()
         {
@@ -77,11 +77,11 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IDBox2 other)
         {
-            if ((object)other == null)
+            if (other == null)
             {
                 return false;
             }
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)

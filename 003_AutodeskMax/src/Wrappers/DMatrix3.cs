@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
       // repeated Dispose calls reach the native release at most once.
       if (this.owning_ && (IntPtr) (void*) this.unmanaged() != IntPtr.Zero)
       {
-        global::Module1.biuj((void*) this.unmanaged());
+        global::Module1.biuj(this.unmanaged());
         this.owning_ = false;
       }
     }
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers
 
     public static unsafe global::DMatrix3* __ConvertToUnmanaged(IDMatrix3 managed)
     {
-      return managed == null ? null : ((IUnmanagedContainerDMatrix3) ((IImplementable) managed).Implementation).unmanagedDMatrix3();
+      return managed == null ? null : ((IUnmanagedContainerDMatrix3) managed.Implementation).unmanagedDMatrix3();
     }
 
     public virtual unsafe global::DMatrix3* unmanagedDMatrix3()
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
     {
       get
       {
-        return new IntPtr((void*) this.unmanaged());
+        return new IntPtr(this.unmanaged());
       }
     }
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
     {
       get
       {
-        return (object) this;
+        return this;
       }
     }
 
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     public override unsafe int GetHashCode()
     {
-      IntPtr local = new IntPtr((void*) this.unmanaged());
+      IntPtr local = new IntPtr(this.unmanaged());
       return local.GetHashCode();
     }
 
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
     public virtual bool Equals( IDMatrix3 other)
     {
       // This is an identity test. It compares native addresses, not matrix contents.
-      return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs( UnmanagedType.U1 )]
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe IDMatrix3 Set(Autodesk.Max.IDPoint3 row0, Autodesk.Max.IDPoint3 row1, Autodesk.Max.IDPoint3 row2, Autodesk.Max.IDPoint3 row3)
     {
       // The returned wrapper is non-owning, so disposing it never releases the native result.
-      return (IDMatrix3) new DMatrix3(global::Module1.agwk(this.unmanaged(), DPoint3.__ConvertToUnmanaged(row0), DPoint3.__ConvertToUnmanaged(row1), DPoint3.__ConvertToUnmanaged(row2), DPoint3.__ConvertToUnmanaged(row3)), false);
+      return new DMatrix3(global::Module1.agwk(this.unmanaged(), DPoint3.__ConvertToUnmanaged(row0), DPoint3.__ConvertToUnmanaged(row1), DPoint3.__ConvertToUnmanaged(row2), DPoint3.__ConvertToUnmanaged(row3)), false);
     }
 
     public virtual unsafe int OperatorEquals( IDMatrix3 m)
@@ -129,22 +129,22 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe IDMatrix3 DecreaseBy(IDMatrix3 m)
     {
       // As with Set, the returned wrapper does not own the native result.
-      return (IDMatrix3) new DMatrix3(global::Module1.birx(this.unmanaged(), __ConvertToUnmanaged(m)), false);
+      return new DMatrix3(global::Module1.birx(this.unmanaged(), __ConvertToUnmanaged(m)), false);
     }
 
     public virtual unsafe IDMatrix3 IncreaseBy(IDMatrix3 m)
     {
-      return (IDMatrix3) new DMatrix3(global::Module1.birw(this.unmanaged(), __ConvertToUnmanaged(m)), false);
+      return new DMatrix3(global::Module1.birw(this.unmanaged(), __ConvertToUnmanaged(m)), false);
     }
 
     public virtual unsafe IDMatrix3 MultiplyBy( double a)
     {
-      return (IDMatrix3) new DMatrix3(global::Module1.birv(this.unmanaged(), a), false);
+      return new DMatrix3(global::Module1.birv(this.unmanaged(), a), false);
     }
 
     public virtual unsafe IDMatrix3 MultiplyBy(IDMatrix3 m)
     {
-      return (IDMatrix3) new DMatrix3(global::Module1.birv(this.unmanaged(), __ConvertToUnmanaged(m)), false);
+      return new DMatrix3(global::Module1.birv(this.unmanaged(), __ConvertToUnmanaged(m)), false);
     }
 
     public virtual unsafe void IdentityMatrix()
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Wrappers
     {
       // col must be non-null and its Implementation must be a Point4, or this throws. The Point4
       // is dereferenced and passed by value.
-      global::Module1.birs(this.unmanaged(), i, *((Point4) ((IImplementable) col).Implementation).unmanaged());
+      global::Module1.birs(this.unmanaged(), i, *((Point4) col.Implementation).unmanaged());
     }
 
     public virtual unsafe void NoTrans()
@@ -373,7 +373,7 @@ namespace Autodesk.Max.Wrappers
     {
       this.Dispose( true);
       // The native matrix has already been handled here, so the finalizer does not need to run.
-      GC.SuppressFinalize( (object) this);
+      GC.SuppressFinalize( this);
     }
   }
 }

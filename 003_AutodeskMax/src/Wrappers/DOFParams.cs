@@ -53,9 +53,9 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public unsafe static global::DOFParams* __ConvertToUnmanaged(IDOFParams @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 				return null;
-			return ((IUnmanagedContainerDOFParams)((IImplementable) @managed).Implementation).unmanagedDOFParams();
+			return ((IUnmanagedContainerDOFParams)@managed.Implementation).unmanagedDOFParams();
 		}
 
 		public virtual unsafe global::DOFParams* unmanagedDOFParams()
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 
@@ -92,9 +92,9 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IDOFParams other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class DPoint3 : global::Autodesk.Max.IImplementable, IUnmanagedContainerD
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class DPoint3 : global::Autodesk.Max.IImplementable, IUnmanagedContainerD
     {
       return null;
     }
-    return ((IUnmanagedContainerDPoint3)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedDPoint3();
+    return ((IUnmanagedContainerDPoint3)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedDPoint3();
   }
   unsafe public virtual global::DPoint3 *unmanagedDPoint3()
   {

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
         public void Dispose()
         {
           this.Dispose(true);
-          GC.SuppressFinalize((object) this);
+          GC.SuppressFinalize(this);
         }
     }
 
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
         {
           if (CustomMarshalerDRay.instance == null)
             CustomMarshalerDRay.instance = new CustomMarshalerDRay();
-          return (ICustomMarshaler) CustomMarshalerDRay.instance;
+          return CustomMarshalerDRay.instance;
         }
 
         public virtual unsafe IntPtr MarshalManagedToNative(object managed) { return managed == null ? IntPtr.Zero : (IntPtr)DRay.__ConvertToUnmanaged((IDRay)managed); }

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers
         public void Dispose()
         {
           this.Dispose(true);
-          GC.SuppressFinalize((object) this);
+          GC.SuppressFinalize(this);
         }
     }
 
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
         {
           if (CustomMarshalerDRay2.instance == null)
             CustomMarshalerDRay2.instance = new CustomMarshalerDRay2();
-          return (ICustomMarshaler) CustomMarshalerDRay2.instance;
+          return CustomMarshalerDRay2.instance;
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Wrappers
         {
           if (CustomMarshalerDWORDTab.instance == null)
             CustomMarshalerDWORDTab.instance = new CustomMarshalerDWORDTab();
-          return (ICustomMarshaler) CustomMarshalerDWORDTab.instance;
+          return CustomMarshalerDWORDTab.instance;
         }
 
         public virtual unsafe IntPtr MarshalManagedToNative(object managed) { return managed == null ? IntPtr.Zero : (IntPtr)DWORDTab.__ConvertToUnmanaged((IDWORDTab)managed); }

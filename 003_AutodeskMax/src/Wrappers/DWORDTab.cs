@@ -8,7 +8,7 @@ public class DWORDTab : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class DWORDTab : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerDWORDTab)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedDWORDTab();
+    return ((IUnmanagedContainerDWORDTab)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedDWORDTab();
   }
   unsafe public virtual global::DWORDTab *unmanagedDWORDTab()
   {
@@ -76,7 +76,7 @@ public class DWORDTab : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   }
   public virtual unsafe global::System.IntPtr Addr(int i)
   {
-    return (global::System.IntPtr)NativeMethods.DWORDTab_Addr(this.unmanaged(), i);
+    return NativeMethods.DWORDTab_Addr(this.unmanaged(), i);
   }
   public virtual unsafe int Insert(int at, int num, global::System.IntPtr el)
   {
@@ -117,14 +117,14 @@ public class DWORDTab : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.DWORDTab_get_Begin(this.unmanaged());
+      return NativeMethods.DWORDTab_get_Begin(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr End
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.DWORDTab_get_End(this.unmanaged());
+      return NativeMethods.DWORDTab_get_End(this.unmanaged());
     }
   }
   ~DWORDTab()

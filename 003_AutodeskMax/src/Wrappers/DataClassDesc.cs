@@ -18,7 +18,7 @@ using Autodesk.Max;
         * Internal access method only
         */
         public static unsafe global::DataClassDesc* __ConvertToUnmanaged(IDataClassDesc managed)
-        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerDataClassDesc)((IImplementable)managed).Implementation).unmanagedDataClassDesc();}
+        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerDataClassDesc)managed.Implementation).unmanagedDataClassDesc();}
         
         /** 
         * Internal access method only
@@ -43,7 +43,7 @@ using Autodesk.Max;
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         virtual public bool Equals(IClassDesc other) {
             if(other == null) return false;
-            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }
 }

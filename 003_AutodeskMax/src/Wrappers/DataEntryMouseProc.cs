@@ -34,7 +34,7 @@ using Autodesk.Max;
         * Internal access method only
         */
         public static unsafe global::DataEntryMouseProc* __ConvertToUnmanaged(IDataEntryMouseProc managed)
-        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerDataEntryMouseProc)((IImplementable)managed).Implementation).unmanagedDataEntryMouseProc();}
+        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerDataEntryMouseProc)managed.Implementation).unmanagedDataEntryMouseProc();}
         
         /** 
         * Internal access method only

@@ -33,7 +33,7 @@ using Autodesk.Max;
         * Internal access method only
         */
         public static unsafe global::DataPair* __ConvertToUnmanaged(IDataPair managed)
-        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerDataPair)((IImplementable)managed).Implementation).unmanagedDataPair();}
+        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerDataPair)managed.Implementation).unmanagedDataPair();}
         
         /** 
         * Internal access method only

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::DefNoteTrack*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::DefNoteTrack*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::DefNoteTrack*)((IUnmanagedContainerDefNoteTrack)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDefNoteTrack();
+				((IUnmanagedContainerDefNoteTrack)managed.Implementation).unmanagedDefNoteTrack();
 		}
 		public virtual unsafe global::DefNoteTrack* unmanagedDefNoteTrack()
 		{

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
 
 
 		public virtual unsafe void EvalMat() {
-			global::Module1.axrd((global::DelayedMatrix3*) @unmanaged());
+			global::Module1.axrd(@unmanaged());
 			return;
 		}
 

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers {
 				global::DependentIterator* nativeIterator = this.@unmanaged();
 				if (nativeIterator != null) {
 					global::Module1.biuf(nativeIterator);
-					global::Module1.biuj((void*)nativeIterator);
+					global::Module1.biuj(nativeIterator);
 				}
 				owning_ = false;
 			}

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers {
 		/// </summary>
 		private void ReleaseUnmanaged() {
 			if (owning_ && unmanaged() != null) {
-				global::Module1.biuj((void*)this.@unmanaged());
+				global::Module1.biuj(this.@unmanaged());
 				owning_ = false;
 			}
 		}

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers {
 		/// Width and height pass through unchanged, with no range check here.
 		/// </summary>
 		public virtual unsafe void SetMinimumDlgSize(Int32 wid, Int32 ht) {
-			global::Module1.biub(@unmanaged(), (System.Int32) wid, (System.Int32) ht);
+			global::Module1.biub(@unmanaged(), wid, ht);
 			return;
 		}
 
@@ -80,12 +80,12 @@ namespace Autodesk.Max.Wrappers {
 		/// biua, with pos and flags cast but otherwise unchanged.
 		/// </summary>
 		public virtual unsafe void SetControlInfo(IntPtr hwnd, Autodesk.Max.DialogResizer.PositionControl pos, uint flags) {
-			global::Module1.biua(@unmanaged(), (global::HWND__*) hwnd.ToPointer(), (global::DialogResizer.PositionControl) pos, (System.UInt32) flags);
+			global::Module1.biua(@unmanaged(), (global::HWND__*) hwnd.ToPointer(), (global::DialogResizer.PositionControl) pos, flags);
 			return;
 		}
 
 		public virtual unsafe void SetControlInfo(Int32 resID, Autodesk.Max.DialogResizer.PositionControl pos, uint flags) {
-			global::Module1.biua(@unmanaged(), (System.Int32) resID, (global::DialogResizer.PositionControl) pos, (System.UInt32) flags);
+			global::Module1.biua(@unmanaged(), resID, (global::DialogResizer.PositionControl) pos, flags);
 			return;
 		}
 

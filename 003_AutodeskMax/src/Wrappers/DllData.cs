@@ -35,7 +35,7 @@ public class DllData : IImplementable , IUnmanagedContainerDllData , IDllData {
 			return unmanaged_;
 		}
 		unsafe public static  global::DllData* __ConvertToUnmanaged (IDllData managed ) {
-			if ( (object)managed == null ) return (global::DllData *)0;
+			if ( managed == null ) return (global::DllData *)0;
 			return ((IUnmanagedContainerDllData )managed.Implementation).unmanagedDllData();
 		}
 		unsafe public virtual global::DllData* unmanagedDllData() {
@@ -56,8 +56,8 @@ public class DllData : IImplementable , IUnmanagedContainerDllData , IDllData {
 			 return p.GetHashCode();
 		}
 		public  virtual bool Equals(IDllData other) {
-			if ((object)other==null) return false;
-			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			if (other==null) return false;
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
 			}
 			// Assumes the object implements IImplementable and that its Implementation is a
 			// DllDir-backed container; any other object throws InvalidCastException.
-			return ((IUnmanagedContainerDllDir) ((global::Autodesk.Max.IImplementable) managed).Implementation).unmanagedDllDir();
+			return ((IUnmanagedContainerDllDir) managed.Implementation).unmanagedDllDir();
 		}
 
 		public virtual unsafe global::DllDir* unmanagedDllDir() {

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = ((IUnmanagedContainerDropScriptDropType)((IImplementable)managed).Implementation).unmanagedDropScriptDropType();
+				result = ((IUnmanagedContainerDropScriptDropType)managed.Implementation).unmanagedDropScriptDropType();
 			}
 			return result;
 		}
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
 			global::FPParams* params_2;
 			if (params_ != null)
 			{
-				params_2 = FPParams.__ConvertToUnmanaged((IFPParams)params_);
+				params_2 = FPParams.__ConvertToUnmanaged(params_);
 			}
 			else
 			{
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
 			global::FPParams* params_2;
 			if (params_ != null)
 			{
-				params_2 = FPParams.__ConvertToUnmanaged((IFPParams)params_);
+				params_2 = FPParams.__ConvertToUnmanaged(params_);
 			}
 			else
 			{
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Wrappers
 			global::FPParams* params_2;
 			if (params_ != null)
 			{
-				params_2 = FPParams.__ConvertToUnmanaged((IFPParams)params_);
+				params_2 = FPParams.__ConvertToUnmanaged(params_);
 			}
 			else
 			{
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Wrappers
 			global::MacroEntry* dropscript2;
 			if (dropscript != null)
 			{
-				dropscript2 = MacroEntry.__ConvertToUnmanaged((IMacroEntry)dropscript);
+				dropscript2 = MacroEntry.__ConvertToUnmanaged(dropscript);
 			}
 			else
 			{

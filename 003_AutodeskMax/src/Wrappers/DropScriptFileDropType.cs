@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = ((IUnmanagedContainerDropScriptFileDropType)((IImplementable)managed).Implementation).unmanagedDropScriptFileDropType();
+				result = ((IUnmanagedContainerDropScriptFileDropType)managed.Implementation).unmanagedDropScriptFileDropType();
 			}
 			return result;
 		}

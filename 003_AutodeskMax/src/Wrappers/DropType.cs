@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerDropType)((IImplementable)managed).Implementation).unmanagedDropType();
+			return ((IUnmanagedContainerDropType)managed.Implementation).unmanagedDropType();
 		}
 		public virtual unsafe global::DropType* unmanagedDropType()
 		{
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				object implementation = ((IImplementable)other).Implementation;
+				object implementation = other.Implementation;
 				result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 			}
 			return result;

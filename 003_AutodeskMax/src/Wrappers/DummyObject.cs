@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = ((IUnmanagedContainerDummyObject)((IImplementable)managed).Implementation).unmanagedDummyObject();
+				result = ((IUnmanagedContainerDummyObject)managed.Implementation).unmanagedDummyObject();
 			}
 			return result;
 		}
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public virtual unsafe void SetValidity(IInterval v)
 		{
-			Module1.bisq(unmanaged(), *((Interval)((IImplementable)v).Implementation).unmanaged());
+			Module1.bisq(unmanaged(), *((Interval)v.Implementation).unmanaged());
 		}
 
 		/// <summary>

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = ((IUnmanagedContainerDynamHelperObject)((IImplementable)managed).Implementation).unmanagedDynamHelperObject();
+				result = ((IUnmanagedContainerDynamHelperObject)managed.Implementation).unmanagedDynamHelperObject();
 			}
 			return result;
 		}
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 	}
 }

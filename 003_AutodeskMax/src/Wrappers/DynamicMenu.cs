@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = ((IUnmanagedContainerDynamicMenu)((IImplementable)managed).Implementation).unmanagedDynamicMenu();
+				result = ((IUnmanagedContainerDynamicMenu)managed.Implementation).unmanagedDynamicMenu();
 			}
 			return result;
 		}
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			}
 			// Equality means equal native pointers with other's Implementation.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

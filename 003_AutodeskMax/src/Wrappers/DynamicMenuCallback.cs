@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = ((IUnmanagedContainerDynamicMenuCallback)((IImplementable)managed).Implementation).unmanagedDynamicMenuCallback();
+				result = ((IUnmanagedContainerDynamicMenuCallback)managed.Implementation).unmanagedDynamicMenuCallback();
 			}
 			return result;
 		}
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality means equal native pointers with other's Implementation, so null is never
 			// equal.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null gives null. Otherwise Implementation must implement IUnmanagedContainerEP_BevelCMode,
       // or the cast throws.
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_BevelCMode)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedEP_BevelCMode();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_BevelCMode)(managed.Implementation)).unmanagedEP_BevelCMode();
     }
 
     public unsafe virtual global::EP_BevelCMode* unmanagedEP_BevelCMode() {

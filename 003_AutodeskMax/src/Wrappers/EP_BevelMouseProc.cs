@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null gives null. Otherwise Implementation must implement
       // IUnmanagedContainerEP_BevelMouseProc, or the cast throws.
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_BevelMouseProc)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedEP_BevelMouseProc();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_BevelMouseProc)(managed.Implementation)).unmanagedEP_BevelMouseProc();
     }
 
     public unsafe virtual global::EP_BevelMouseProc* unmanagedEP_BevelMouseProc() {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null gives null. Otherwise Implementation must implement
       // IUnmanagedContainerEP_BevelSelectionProcessor, or the cast throws.
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_BevelSelectionProcessor)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedEP_BevelSelectionProcessor();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_BevelSelectionProcessor)(managed.Implementation)).unmanagedEP_BevelSelectionProcessor();
     }
 
     public unsafe virtual global::EP_BevelSelectionProcessor* unmanagedEP_BevelSelectionProcessor() {

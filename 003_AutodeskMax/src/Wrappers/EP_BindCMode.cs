@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null gives null. Otherwise Implementation must implement IUnmanagedContainerEP_BindCMode,
       // or the cast throws.
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_BindCMode)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedEP_BindCMode();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_BindCMode)(managed.Implementation)).unmanagedEP_BindCMode();
     }
 
     public unsafe virtual global::EP_BindCMode* unmanagedEP_BindCMode() {

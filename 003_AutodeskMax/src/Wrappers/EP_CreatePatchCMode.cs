@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (managed == null)
         return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_CreatePatchCMode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_CreatePatchCMode();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_CreatePatchCMode)managed.Implementation).unmanagedEP_CreatePatchCMode();
     }
     
     public virtual global::EP_CreatePatchCMode* unmanagedEP_CreatePatchCMode()

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (managed == null)
         return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_CreatePatchMouseProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_CreatePatchMouseProc();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_CreatePatchMouseProc)managed.Implementation).unmanagedEP_CreatePatchMouseProc();
     }
     
     public virtual global::EP_CreatePatchMouseProc* unmanagedEP_CreatePatchMouseProc()

@@ -2,6 +2,6 @@ namespace Autodesk.Max.Wrappers
 {
 partial class EP_CreateVertCMode
 {
-  unsafe private void bluf() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void bluf() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (managed == null)
         return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_CreateVertCMode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_CreateVertCMode();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_CreateVertCMode)managed.Implementation).unmanagedEP_CreateVertCMode();
     }
     
     public virtual global::EP_CreateVertCMode* unmanagedEP_CreateVertCMode()

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (managed == null)
         return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_CreateVertMouseProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_CreateVertMouseProc();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_CreateVertMouseProc)managed.Implementation).unmanagedEP_CreateVertMouseProc();
     }
     
     public virtual global::EP_CreateVertMouseProc* unmanagedEP_CreateVertMouseProc()

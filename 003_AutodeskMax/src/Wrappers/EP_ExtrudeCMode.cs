@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (managed == null)
         return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_ExtrudeCMode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_ExtrudeCMode();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_ExtrudeCMode)managed.Implementation).unmanagedEP_ExtrudeCMode();
     }
     
     public virtual global::EP_ExtrudeCMode* unmanagedEP_ExtrudeCMode()

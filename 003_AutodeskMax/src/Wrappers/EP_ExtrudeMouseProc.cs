@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (managed == null)
         return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_ExtrudeMouseProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_ExtrudeMouseProc();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_ExtrudeMouseProc)managed.Implementation).unmanagedEP_ExtrudeMouseProc();
     }
     
     public virtual global::EP_ExtrudeMouseProc* unmanagedEP_ExtrudeMouseProc()

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (managed == null)
         return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_ExtrudeSelectionProcessor)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_ExtrudeSelectionProcessor();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_ExtrudeSelectionProcessor)managed.Implementation).unmanagedEP_ExtrudeSelectionProcessor();
     }
     
     public virtual global::EP_ExtrudeSelectionProcessor* unmanagedEP_ExtrudeSelectionProcessor()

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (managed == null)
         return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_NormalFlipCMode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_NormalFlipCMode();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_NormalFlipCMode)managed.Implementation).unmanagedEP_NormalFlipCMode();
     }
     
     public virtual global::EP_NormalFlipCMode* unmanagedEP_NormalFlipCMode()

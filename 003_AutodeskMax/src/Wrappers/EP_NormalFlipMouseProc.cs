@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (managed == null)
         return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_NormalFlipMouseProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_NormalFlipMouseProc();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEP_NormalFlipMouseProc)managed.Implementation).unmanagedEP_NormalFlipMouseProc();
     }
     
     public virtual global::EP_NormalFlipMouseProc* unmanagedEP_NormalFlipMouseProc()

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       // The argument's Implementation must be a container of this type, or the casts throw
       // InvalidCastException.
-      return ((IUnmanagedContainerEP_PasteTangentCMode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_PasteTangentCMode();
+      return ((IUnmanagedContainerEP_PasteTangentCMode)managed.Implementation).unmanagedEP_PasteTangentCMode();
     }
 
     public virtual unsafe global::EP_PasteTangentCMode* unmanagedEP_PasteTangentCMode() {
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers {
     
     public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::EP_PasteTangentCMode*)EP_PasteTangentCMode.__ConvertToUnmanaged((Autodesk.Max.IEP_PasteTangentCMode)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (EP_PasteTangentCMode.__ConvertToUnmanaged((Autodesk.Max.IEP_PasteTangentCMode)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)

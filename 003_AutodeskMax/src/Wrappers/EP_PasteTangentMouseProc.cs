@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       // Goes through Implementation, so any interface object is accepted as long as its
       // implementation is a wrapper of this type; otherwise the cast throws.
-      return ((IUnmanagedContainerEP_PasteTangentMouseProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_PasteTangentMouseProc();
+      return ((IUnmanagedContainerEP_PasteTangentMouseProc)managed.Implementation).unmanagedEP_PasteTangentMouseProc();
     }
 
     public virtual unsafe global::EP_PasteTangentMouseProc* unmanagedEP_PasteTangentMouseProc() {
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers {
     
     public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::EP_PasteTangentMouseProc*)EP_PasteTangentMouseProc.__ConvertToUnmanaged((Autodesk.Max.IEP_PasteTangentMouseProc)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (EP_PasteTangentMouseProc.__ConvertToUnmanaged((Autodesk.Max.IEP_PasteTangentMouseProc)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::EP_VertWeldCMode* __ConvertToUnmanaged(Autodesk.Max.IEP_VertWeldCMode managed) {
       if (managed == null)
         return null;
-      return ((IUnmanagedContainerEP_VertWeldCMode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_VertWeldCMode();
+      return ((IUnmanagedContainerEP_VertWeldCMode)managed.Implementation).unmanagedEP_VertWeldCMode();
     }
 
     public virtual unsafe global::EP_VertWeldCMode* unmanagedEP_VertWeldCMode() {
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers {
     
     public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::EP_VertWeldCMode*)EP_VertWeldCMode.__ConvertToUnmanaged((Autodesk.Max.IEP_VertWeldCMode)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (EP_VertWeldCMode.__ConvertToUnmanaged((Autodesk.Max.IEP_VertWeldCMode)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Wrappers {
     
     public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::EP_VertWeldMouseProc*)EP_VertWeldMouseProc.__ConvertToUnmanaged((Autodesk.Max.IEP_VertWeldMouseProc)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (EP_VertWeldMouseProc.__ConvertToUnmanaged((Autodesk.Max.IEP_VertWeldMouseProc)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)

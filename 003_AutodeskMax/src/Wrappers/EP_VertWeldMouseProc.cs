@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       // Throws InvalidCastException when the implementation is not a wrapper of this type; a null
       // argument gives a null pointer.
-      return ((IUnmanagedContainerEP_VertWeldMouseProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEP_VertWeldMouseProc();
+      return ((IUnmanagedContainerEP_VertWeldMouseProc)managed.Implementation).unmanagedEP_VertWeldMouseProc();
     }
 
     public virtual unsafe global::EP_VertWeldMouseProc* unmanagedEP_VertWeldMouseProc() {

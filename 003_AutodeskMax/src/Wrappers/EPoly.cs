@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers {
 		/// and its Implementation must be an IUnmanagedContainerEPoly, or the casts throw.
 		/// </summary>
 		public static unsafe global::EPoly* __ConvertToUnmanaged(Autodesk.Max.IEPoly  managed) {
-			return managed == null ? null : ((IUnmanagedContainerEPoly)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEPoly();
+			return managed == null ? null : ((IUnmanagedContainerEPoly)managed.Implementation).unmanagedEPoly();
 		}
 		
 		public virtual unsafe global::EPoly* unmanagedEPoly() {

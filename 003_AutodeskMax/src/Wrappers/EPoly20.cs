@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers {
 		/// whose Implementation is an IUnmanagedContainerEPoly20, or the casts throw.
 		/// </summary>
 		public static unsafe global::EPoly20* __ConvertToUnmanaged(Autodesk.Max.IEPoly20  managed) {
-			return managed == null ? null : ((IUnmanagedContainerEPoly20)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEPoly20();
+			return managed == null ? null : ((IUnmanagedContainerEPoly20)managed.Implementation).unmanagedEPoly20();
 		}
 		
 		/// <summary>

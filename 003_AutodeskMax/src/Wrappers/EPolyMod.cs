@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null gives null. Otherwise Implementation must implement IUnmanagedContainerEPolyMod, or
       // the cast throws.
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEPolyMod)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedEPolyMod();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEPolyMod)(managed.Implementation)).unmanagedEPolyMod();
     }
 
     public unsafe virtual global::EPolyMod* unmanagedEPolyMod() {

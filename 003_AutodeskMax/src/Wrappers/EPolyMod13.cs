@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null gives null. Otherwise Implementation must implement IUnmanagedContainerEPolyMod13, or
       // the cast throws.
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEPolyMod13)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedEPolyMod13();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEPolyMod13)(managed.Implementation)).unmanagedEPolyMod13();
     }
 
     public unsafe virtual global::EPolyMod13* unmanagedEPolyMod13() {

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null gives null. Otherwise Implementation must implement IUnmanagedContainerEPolyMod18, or
       // the cast throws.
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEPolyMod18)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedEPolyMod18();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerEPolyMod18)(managed.Implementation)).unmanagedEPolyMod18();
     }
 
     public unsafe virtual global::EPolyMod18* unmanagedEPolyMod18() {

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
         {
           if (CustomMarshalerEaseCurveAnimProp.instance == null)
             CustomMarshalerEaseCurveAnimProp.instance = new CustomMarshalerEaseCurveAnimProp();
-          return (ICustomMarshaler) CustomMarshalerEaseCurveAnimProp.instance;
+          return CustomMarshalerEaseCurveAnimProp.instance;
         }
 
         public virtual unsafe IntPtr MarshalManagedToNative(object managed) { return managed == null ? IntPtr.Zero : (IntPtr)EaseCurveAnimProp.__ConvertToUnmanaged((IEaseCurveAnimProp)managed); }
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
         {
           if (CustomMarshalerEaseCurveList.instance == null)
             CustomMarshalerEaseCurveList.instance = new CustomMarshalerEaseCurveList();
-          return (ICustomMarshaler) CustomMarshalerEaseCurveList.instance;
+          return CustomMarshalerEaseCurveList.instance;
         }
 
         /// <summary>

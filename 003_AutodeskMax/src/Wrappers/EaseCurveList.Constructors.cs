@@ -4,6 +4,6 @@ partial class EaseCurveList
 {
   unsafe public EaseCurveList(global::EaseCurveList* unmanaged, bool owning) : base((global::ReferenceTarget*)unmanaged, owning) {}
   public new virtual unsafe global::EaseCurveList* unmanaged() { return (global::EaseCurveList*)base.unmanaged(); }
-  unsafe private void ReleaseNative() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void ReleaseNative() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::EaseCurveList*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::EaseCurveList*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::EaseCurveList*)((IUnmanagedContainerEaseCurveList)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEaseCurveList();
+				((IUnmanagedContainerEaseCurveList)managed.Implementation).unmanagedEaseCurveList();
 		}
 		public virtual unsafe global::EaseCurveList* unmanagedEaseCurveList()
 		{

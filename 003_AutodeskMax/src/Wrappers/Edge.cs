@@ -8,7 +8,7 @@ public class Edge : global::Autodesk.Max.IImplementable, IUnmanagedContainerEdge
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Edge : global::Autodesk.Max.IImplementable, IUnmanagedContainerEdge
     {
       return null;
     }
-    return ((IUnmanagedContainerEdge)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEdge();
+    return ((IUnmanagedContainerEdge)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEdge();
   }
   unsafe public virtual global::Edge *unmanagedEdge()
   {

@@ -8,7 +8,7 @@ public class EdgeBondage : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class EdgeBondage : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerEdgeBondage)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEdgeBondage();
+    return ((IUnmanagedContainerEdgeBondage)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEdgeBondage();
   }
   unsafe public virtual global::EdgeBondage *unmanagedEdgeBondage()
   {

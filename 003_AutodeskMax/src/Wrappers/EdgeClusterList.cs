@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
         {
           // norm and ctr must both be backed by TabIPoint3, or the casts throw before the native
           // call is made.
-          Module1.bipl(unmanaged(), Mesh.__ConvertToUnmanaged(mesh), ((TabIPoint3) ((IImplementable) norm).Implementation).@unmanaged(), ((TabIPoint3) ((IImplementable) ctr).Implementation).@unmanaged());
+          Module1.bipl(unmanaged(), Mesh.__ConvertToUnmanaged(mesh), ((TabIPoint3) norm.Implementation).@unmanaged(), ((TabIPoint3) ctr.Implementation).@unmanaged());
         }
         
         protected virtual void Dispose(bool disposing)
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
         public void Dispose()
         {
           this.Dispose(true);
-          GC.SuppressFinalize((object) this);
+          GC.SuppressFinalize(this);
         }
     }
 
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe global::vi* unmanagedTab() { return unmanaged(); }
         public virtual object Implementation { get { return this; } }
         public virtual int Count { get; }
-        public virtual unsafe IntPtr Addr(int i) { return (IntPtr)Module1.aslp(unmanaged(), i); }
+        public virtual unsafe IntPtr Addr(int i) { return Module1.aslp(unmanaged(), i); }
         /// <summary>
         /// The result wraps whatever pointer ayfa returns, without owning it.
         /// </summary>
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Wrappers
         public void Dispose()
         {
           this.Dispose(true);
-          GC.SuppressFinalize((object) this);
+          GC.SuppressFinalize(this);
         }
     
 
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Wrappers
         {
           if (CustomMarshalerEdgeClusterList.instance == null)
             CustomMarshalerEdgeClusterList.instance = new CustomMarshalerEdgeClusterList();
-          return (ICustomMarshaler) CustomMarshalerEdgeClusterList.instance;
+          return CustomMarshalerEdgeClusterList.instance;
         }
 
         public virtual unsafe IntPtr MarshalManagedToNative(object managed) { return managed == null ? IntPtr.Zero : (IntPtr)EdgeClusterList.__ConvertToUnmanaged((IEdgeClusterList)managed); }

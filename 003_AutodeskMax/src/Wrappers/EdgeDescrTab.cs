@@ -38,13 +38,13 @@ namespace Autodesk.Max.Wrappers
 		}
 		public virtual unsafe IntPtr Addr(int i)
 		{
-			return (IntPtr)global::Module1.arga(unmanaged(), i);
+			return global::Module1.arga(unmanaged(), i);
 		}
 		public virtual unsafe ITab<global::Autodesk.Max.MaxSDK.IEdgeDescr> Assign(ITab<global::Autodesk.Max.MaxSDK.IEdgeDescr> tb)
 		{
 			// The result wraps whatever pointer the native assignment returns, without taking
 			// ownership; tb must itself be an EdgeDescrTab or the cast throws.
-			return new global::Autodesk.Max.Wrappers.EdgeDescrTab(global::Module1.arft(unmanaged(), ((global::Autodesk.Max.Wrappers.EdgeDescrTab)((IImplementable)tb).Implementation).unmanaged()), false);
+			return new global::Autodesk.Max.Wrappers.EdgeDescrTab(global::Module1.arft(unmanaged(), ((global::Autodesk.Max.Wrappers.EdgeDescrTab)tb.Implementation).unmanaged()), false);
 		}
 		public virtual unsafe global::Autodesk.Max.MaxSDK.IEdgeDescr this[int i]
 		{

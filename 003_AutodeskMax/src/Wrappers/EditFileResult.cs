@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (owning_ && @unmanaged() != null)
             {
-                global::Module1.delete(@unmanaged(), ((ulong) 16U));
+                global::Module1.delete(@unmanaged(), (16U));
                 owning_ = false;
             }
         }
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
         {
             return (@managed == null) 
                 ? (global::EditFileResult*) 0 
-                : ((Wrappers.IUnmanagedContainerEditFileResult) ((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedEditFileResult();
+                : ((Wrappers.IUnmanagedContainerEditFileResult) @managed.Implementation).unmanagedEditFileResult();
         }
 
         unsafe public virtual global::EditFileResult* unmanagedEditFileResult()
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IEditFileResult other)
         {
-            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) (Autodesk.Max.IEditFileResult) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class EditSSCB : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class EditSSCB : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerEditSSCB)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEditSSCB();
+    return ((IUnmanagedContainerEditSSCB)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEditSSCB();
   }
   unsafe public virtual global::EditSSCB *unmanagedEditSSCB()
   {

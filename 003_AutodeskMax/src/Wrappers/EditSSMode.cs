@@ -15,7 +15,7 @@ public class EditSSMode : global::Autodesk.Max.Wrappers.CommandMode, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerEditSSMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEditSSMode();
+    return ((IUnmanagedContainerEditSSMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEditSSMode();
   }
   unsafe public virtual global::EditSSMode *unmanagedEditSSMode()
   {

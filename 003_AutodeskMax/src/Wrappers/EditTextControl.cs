@@ -15,7 +15,7 @@ public class EditTextControl : global::Autodesk.Max.Wrappers.RolloutControl, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerEditTextControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEditTextControl();
+    return ((IUnmanagedContainerEditTextControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEditTextControl();
   }
   unsafe public virtual global::EditTextControl *unmanagedEditTextControl()
   {

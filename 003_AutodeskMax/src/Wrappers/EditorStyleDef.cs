@@ -8,7 +8,7 @@ public class EditorStyleDef : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class EditorStyleDef : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerEditorStyleDef)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEditorStyleDef();
+    return ((IUnmanagedContainerEditorStyleDef)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEditorStyleDef();
   }
   unsafe public virtual global::EditorStyleDef *unmanagedEditorStyleDef()
   {

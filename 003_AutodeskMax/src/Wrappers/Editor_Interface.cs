@@ -8,7 +8,7 @@ public class Editor_Interface : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Editor_Interface : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerEditor_Interface)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEditor_Interface();
+    return ((IUnmanagedContainerEditor_Interface)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedEditor_Interface();
   }
   unsafe public virtual global::Editor_Interface *unmanagedEditor_Interface()
   {
@@ -59,7 +59,7 @@ public class Editor_Interface : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Editor_Interface_get_EditorInstance(this.unmanaged());
+      return NativeMethods.Editor_Interface_get_EditorInstance(this.unmanaged());
     }
     set
     {

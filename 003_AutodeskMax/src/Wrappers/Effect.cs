@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::Effect*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::Effect*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::Effect*)((IUnmanagedContainerEffect)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedEffect();
+				((IUnmanagedContainerEffect)managed.Implementation).unmanagedEffect();
 		}
 		public virtual unsafe global::Effect* unmanagedEffect()
 		{

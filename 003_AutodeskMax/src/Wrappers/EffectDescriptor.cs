@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerEffectDescriptor)((IImplementable)managed).Implementation).unmanagedEffectDescriptor();
+			return ((IUnmanagedContainerEffectDescriptor)managed.Implementation).unmanagedEffectDescriptor();
 		}
 
 		public virtual unsafe global::EffectDescriptor* unmanagedEffectDescriptor()
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null) return false;
 
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerEmpty)((IImplementable)managed).Implementation).unmanagedEmpty();
+			return ((IUnmanagedContainerEmpty)managed.Implementation).unmanagedEmpty();
 		}
 
 		public virtual unsafe global::Empty* unmanagedEmpty()

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerEulerAnglesValue)((IImplementable)managed).Implementation).unmanagedEulerAnglesValue();
+			return ((IUnmanagedContainerEulerAnglesValue)managed.Implementation).unmanagedEulerAnglesValue();
 		}
 
 		public virtual unsafe global::EulerAnglesValue* unmanagedEulerAnglesValue()

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerEventRouter)((IImplementable)managed).Implementation).unmanagedEventRouter();
+			return ((IUnmanagedContainerEventRouter)managed.Implementation).unmanagedEventRouter();
 		}
 
 		public virtual unsafe global::EventRouter* unmanagedEventRouter()
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null) return false;
 
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

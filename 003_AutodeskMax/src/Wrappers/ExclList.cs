@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerExclList)((IImplementable)managed).Implementation).unmanagedExclList();
+			return ((IUnmanagedContainerExclList)managed.Implementation).unmanagedExclList();
 		}
 
 		public virtual unsafe global::ExclList* unmanagedExclList()

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
             if (owning_ && unmanaged() != null)
             {
                 {
-                    Module1.biuj((void*) unmanaged());
+                    Module1.biuj(unmanaged());
                 }
                 owning_ = false;
             }

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerExposureMaterialControl)((IImplementable)managed).Implementation).unmanagedExposureMaterialControl();
+			return ((IUnmanagedContainerExposureMaterialControl)managed.Implementation).unmanagedExposureMaterialControl();
 		}
 
 		public virtual unsafe global::ExposureMaterialControl* unmanagedExposureMaterialControl()

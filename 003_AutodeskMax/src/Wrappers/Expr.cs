@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
                     // Both native calls receive the same pointer, in this order, and the second
                     // receives it as void*.
                     Module1.axnc(tempUnmanaged);
-                    Module1.biuj((void*)tempUnmanaged);
+                    Module1.biuj(tempUnmanaged);
                 }
                 owning_ = false;
             }

@@ -8,7 +8,7 @@ public class ExprVar : global::Autodesk.Max.IImplementable, IUnmanagedContainerE
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ExprVar : global::Autodesk.Max.IImplementable, IUnmanagedContainerE
     {
       return null;
     }
-    return ((IUnmanagedContainerExprVar)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedExprVar();
+    return ((IUnmanagedContainerExprVar)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedExprVar();
   }
   unsafe public virtual global::ExprVar *unmanagedExprVar()
   {

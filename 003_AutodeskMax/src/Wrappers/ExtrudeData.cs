@@ -8,7 +8,7 @@ public class ExtrudeData : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ExtrudeData : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerExtrudeData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedExtrudeData();
+    return ((IUnmanagedContainerExtrudeData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedExtrudeData();
   }
   unsafe public virtual global::ExtrudeData *unmanagedExtrudeData()
   {

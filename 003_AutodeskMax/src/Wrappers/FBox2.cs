@@ -48,12 +48,12 @@ namespace Autodesk.Max.Wrappers
       /// </summary>
       public static global::FBox2* __ConvertToUnmanaged(Autodesk.Max.IFBox2 managed)
       {
-         if ((object)managed == null)
+         if (managed == null)
          {
             return null;
          }
          
-         return ((Autodesk.Max.Wrappers.IUnmanagedContainerFBox2)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedFBox2();
+         return ((Autodesk.Max.Wrappers.IUnmanagedContainerFBox2)managed.Implementation).unmanagedFBox2();
       }
       
       public virtual global::FBox2* unmanagedFBox2()
@@ -88,13 +88,13 @@ namespace Autodesk.Max.Wrappers
       [return: System.Runtime.InteropServices.MarshalAsAttribute (System.Runtime.InteropServices.UnmanagedType.U1)]
       public virtual bool Equals(Autodesk.Max.IFBox2 other)
       {
-         if ((object)other == null)
+         if (other == null)
          {
             return false;
          }
          
          // Compares the native addresses, so two wrappers over the same box are equal.
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
       }
       
       [return: System.Runtime.InteropServices.MarshalAsAttribute (System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     private unsafe void release_fixups() {
       if (owning_ && unmanaged() != null) {
-        global::Module1.delete_unmanaged((void*)unmanaged());
+        global::Module1.delete_unmanaged(unmanaged());
         owning_ = false;
       }
     }
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       }
 
-      return ((IUnmanagedContainerFLT_FilterHandler)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedFLT_FilterHandler();
+      return ((IUnmanagedContainerFLT_FilterHandler)(((managed)).Implementation)).unmanagedFLT_FilterHandler();
     }
     
     public virtual unsafe global::FLT_FilterHandler* unmanagedFLT_FilterHandler() {
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
 
       // Equals compares native addresses only; use OperatorEquals for the native comparison of
       // handler contents.
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class FPActionDef : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FPActionDef : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerFPActionDef)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPActionDef();
+    return ((IUnmanagedContainerFPActionDef)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPActionDef();
   }
   unsafe public virtual global::FPActionDef *unmanagedFPActionDef()
   {
@@ -81,7 +81,7 @@ public class FPActionDef : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPActionDef_get_Category(this.unmanaged());
+      return NativeMethods.FPActionDef_get_Category(this.unmanaged());
     }
     set
     {
@@ -169,7 +169,7 @@ public class FPActionDef : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPActionDef_get_ButtonText(this.unmanaged());
+      return NativeMethods.FPActionDef_get_ButtonText(this.unmanaged());
     }
     set
     {
@@ -180,7 +180,7 @@ public class FPActionDef : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPActionDef_get_ToolTip(this.unmanaged());
+      return NativeMethods.FPActionDef_get_ToolTip(this.unmanaged());
     }
     set
     {
@@ -191,7 +191,7 @@ public class FPActionDef : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPActionDef_get_MenuText(this.unmanaged());
+      return NativeMethods.FPActionDef_get_MenuText(this.unmanaged());
     }
     set
     {

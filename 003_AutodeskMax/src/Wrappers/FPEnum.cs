@@ -8,7 +8,7 @@ public class FPEnum : global::Autodesk.Max.IImplementable, IUnmanagedContainerFP
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FPEnum : global::Autodesk.Max.IImplementable, IUnmanagedContainerFP
     {
       return null;
     }
-    return ((IUnmanagedContainerFPEnum)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPEnum();
+    return ((IUnmanagedContainerFPEnum)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPEnum();
   }
   unsafe public virtual global::FPEnum *unmanagedFPEnum()
   {

@@ -8,7 +8,7 @@ public class FPFunctionDef : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FPFunctionDef : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerFPFunctionDef)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPFunctionDef();
+    return ((IUnmanagedContainerFPFunctionDef)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPFunctionDef();
   }
   unsafe public virtual global::FPFunctionDef *unmanagedFPFunctionDef()
   {
@@ -92,7 +92,7 @@ public class FPFunctionDef : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPFunctionDef_get_Description(this.unmanaged());
+      return NativeMethods.FPFunctionDef_get_Description(this.unmanaged());
     }
     set
     {

@@ -47,13 +47,13 @@ namespace Autodesk.Max.Wrappers {
                 // Implementation.
                 if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
                 {
-                    Result = ((void*)(Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
+                    Result = ((Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
                 }
                 else
                 {
                     // Throws an invalid cast if Implementation is not a wrapper that holds a
                     // native FPInterface.
-                    Result = ((global::FPInterface*)(((IUnmanagedContainerFPInterface)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedFPInterface()));
+                    Result = ((((IUnmanagedContainerFPInterface)(((managed)).Implementation)).unmanagedFPInterface()));
                 }
                 return ((global::FPInterface*)(Result));
             }

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       }
 
-      return ((IUnmanagedContainerFPInterfaceDesc)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedFPInterfaceDesc();
+      return ((IUnmanagedContainerFPInterfaceDesc)(((managed)).Implementation)).unmanagedFPInterfaceDesc();
     }
     
     public virtual unsafe global::FPInterfaceDesc* unmanagedFPInterfaceDesc() {

@@ -8,7 +8,7 @@ public class FPInterfaceValue : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FPInterfaceValue : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerFPInterfaceValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPInterfaceValue();
+    return ((IUnmanagedContainerFPInterfaceValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPInterfaceValue();
   }
   unsafe public virtual global::FPInterfaceValue *unmanagedFPInterfaceValue()
   {
@@ -245,7 +245,7 @@ public class FPInterfaceValue : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPInterfaceValue_get_ToIntptr(this.unmanaged());
+      return NativeMethods.FPInterfaceValue_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -331,7 +331,7 @@ public class FPInterfaceValue : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPInterfaceValue_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.FPInterfaceValue_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

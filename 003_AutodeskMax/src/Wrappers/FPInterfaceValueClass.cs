@@ -15,7 +15,7 @@ public class FPInterfaceValueClass : global::Autodesk.Max.Wrappers.ValueMetaClas
     {
       return null;
     }
-    return ((IUnmanagedContainerFPInterfaceValueClass)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPInterfaceValueClass();
+    return ((IUnmanagedContainerFPInterfaceValueClass)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPInterfaceValueClass();
   }
   unsafe public virtual global::FPInterfaceValueClass *unmanagedFPInterfaceValueClass()
   {

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
       if (null == other) return false;
       // Equality compares native addresses, which makes separate wrappers around one native emitter
       // equal.
-      return ((bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

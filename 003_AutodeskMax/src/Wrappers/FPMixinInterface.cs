@@ -37,13 +37,13 @@ namespace Autodesk.Max.Wrappers {
                 void* Result;
                 if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
                 {
-                    Result = ((void*)(Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
+                    Result = ((Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
                 }
                 else
                 {
                     // Throws an invalid cast if Implementation does not hold a native
                     // FPMixinInterface.
-                    Result = ((global::FPMixinInterface*)(((IUnmanagedContainerFPMixinInterface)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedFPMixinInterface()));
+                    Result = ((((IUnmanagedContainerFPMixinInterface)(((managed)).Implementation)).unmanagedFPMixinInterface()));
                 }
                 return ((global::FPMixinInterface*)(Result));
             }

@@ -8,7 +8,7 @@ public class FPMixinInterfaceValue : global::Autodesk.Max.IImplementable, IUnman
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FPMixinInterfaceValue : global::Autodesk.Max.IImplementable, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerFPMixinInterfaceValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPMixinInterfaceValue();
+    return ((IUnmanagedContainerFPMixinInterfaceValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPMixinInterfaceValue();
   }
   unsafe public virtual global::FPMixinInterfaceValue *unmanagedFPMixinInterfaceValue()
   {
@@ -223,7 +223,7 @@ public class FPMixinInterfaceValue : global::Autodesk.Max.IImplementable, IUnman
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPMixinInterfaceValue_get_ToIntptr(this.unmanaged());
+      return NativeMethods.FPMixinInterfaceValue_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -309,7 +309,7 @@ public class FPMixinInterfaceValue : global::Autodesk.Max.IImplementable, IUnman
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPMixinInterfaceValue_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.FPMixinInterfaceValue_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

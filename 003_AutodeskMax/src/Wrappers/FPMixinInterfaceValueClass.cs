@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
         /// IUnmanagedContainerFPMixinInterfaceValueClass throws InvalidCastException. Null gives a
         /// null pointer.
         /// </summary>
-        public static unsafe global::FPMixinInterfaceValueClass *__ConvertToUnmanaged(Autodesk.Max.IFPMixinInterfaceValueClass managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPMixinInterfaceValueClass)((Autodesk.Max.IImplementable)managed_).Implementation).unmanagedFPMixinInterfaceValueClass(); }
+        public static unsafe global::FPMixinInterfaceValueClass *__ConvertToUnmanaged(Autodesk.Max.IFPMixinInterfaceValueClass managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPMixinInterfaceValueClass)managed_.Implementation).unmanagedFPMixinInterfaceValueClass(); }
         public virtual unsafe global::FPMixinInterfaceValueClass* unmanagedFPMixinInterfaceValueClass() { return @unmanaged(); }
         /// <summary>
         /// Both branches run Dispose_ first. Because the base Dispose is in a finally block, it

@@ -8,7 +8,7 @@ public class FPParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FPParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerFPParamDef)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPParamDef();
+    return ((IUnmanagedContainerFPParamDef)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPParamDef();
   }
   unsafe public virtual global::FPParamDef *unmanagedFPParamDef()
   {
@@ -81,7 +81,7 @@ public class FPParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPParamDef_get_Description(this.unmanaged());
+      return NativeMethods.FPParamDef_get_Description(this.unmanaged());
     }
     set
     {

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers {
         }
         public unsafe FPParamOptions(global::FPParamOptions *unmanaged, bool owning) { unmanaged_ = unmanaged; owning_ = owning; }
         public virtual unsafe global::FPParamOptions *@unmanaged() { return unmanaged_; }
-        public static unsafe global::FPParamOptions *__ConvertToUnmanaged(Autodesk.Max.IFPParamOptions managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPParamOptions)((Autodesk.Max.IImplementable)managed_).Implementation).unmanagedFPParamOptions(); }
+        public static unsafe global::FPParamOptions *__ConvertToUnmanaged(Autodesk.Max.IFPParamOptions managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPParamOptions)managed_.Implementation).unmanagedFPParamOptions(); }
         public virtual unsafe global::FPParamOptions* unmanagedFPParamOptions() { return @unmanaged(); }
         public virtual unsafe IntPtr NativePointer { get { return (IntPtr)@unmanaged(); } }
         public virtual object Implementation {
@@ -38,8 +38,8 @@ namespace Autodesk.Max.Wrappers {
         /// Compares native addresses, reading the other side through its Implementation. Null is
         /// never equal.
         /// </summary>
-        public virtual bool Equals(Autodesk.Max.IFPParamOptions other) { if (other==null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
-        public override bool Equals(object obj) { return obj != null? Equals(obj as Autodesk.Max.IFPParamOptions): (bool)false; }
+        public virtual bool Equals(Autodesk.Max.IFPParamOptions other) { if (other==null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public override bool Equals(object obj) { return obj != null? Equals(obj as Autodesk.Max.IFPParamOptions): false; }
         /// <summary>
         /// Reads and writes the first 32-bit field of the native struct. Storing 4294967295 writes
         /// -1 and reads back as 4294967295.

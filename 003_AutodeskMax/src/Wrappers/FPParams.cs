@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
                     // The native destructor must run before the memory is freed; reversing the two
                     // calls would run it on freed memory.
                     global::Module1.FPParamsDestructor(_local);
-                    global::Module1.DeleteObject(((void*)(_local)));
+                    global::Module1.DeleteObject(((_local)));
                 }
                 // Clearing ownership turns a second Dispose, or a later finalizer, into a no-op
                 // instead of a double free.
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return ((global::FPParams*)(0));
             }
-            return ((IUnmanagedContainerFPParams)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedFPParams();
+            return ((IUnmanagedContainerFPParams)(((managed)).Implementation)).unmanagedFPParams();
         }
         
         /// <summary>
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         /// <summary>

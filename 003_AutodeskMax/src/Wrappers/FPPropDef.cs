@@ -8,7 +8,7 @@ public class FPPropDef : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FPPropDef : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerFPPropDef)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPPropDef();
+    return ((IUnmanagedContainerFPPropDef)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPPropDef();
   }
   unsafe public virtual global::FPPropDef *unmanagedFPPropDef()
   {
@@ -103,7 +103,7 @@ public class FPPropDef : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPPropDef_get_Description(this.unmanaged());
+      return NativeMethods.FPPropDef_get_Description(this.unmanaged());
     }
     set
     {

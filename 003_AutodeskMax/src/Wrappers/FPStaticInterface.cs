@@ -8,7 +8,7 @@ public class FPStaticInterface : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FPStaticInterface : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerFPStaticInterface)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPStaticInterface();
+    return ((IUnmanagedContainerFPStaticInterface)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPStaticInterface();
   }
   unsafe public virtual global::FPStaticInterface *unmanagedFPStaticInterface()
   {
@@ -81,7 +81,7 @@ public class FPStaticInterface : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPStaticInterface_get_Description(this.unmanaged());
+      return NativeMethods.FPStaticInterface_get_Description(this.unmanaged());
     }
     set
     {
@@ -197,7 +197,7 @@ public class FPStaticInterface : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPStaticInterface_get_HInstance(this.unmanaged());
+      return NativeMethods.FPStaticInterface_get_HInstance(this.unmanaged());
     }
   }
   public virtual unsafe string GetRsrcString(global::System.IntPtr id)

@@ -11,12 +11,12 @@ namespace Autodesk.Max.Wrappers {
         /// Null gives a null pointer. An Implementation lacking
         /// IUnmanagedContainerFPStaticMethodInterfaceValue throws InvalidCastException.
         /// </summary>
-        public static unsafe global::FPStaticMethodInterfaceValue *__ConvertToUnmanaged(Autodesk.Max.IFPStaticMethodInterfaceValue managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPStaticMethodInterfaceValue)((Autodesk.Max.IImplementable)managed_).Implementation).unmanagedFPStaticMethodInterfaceValue(); }
+        public static unsafe global::FPStaticMethodInterfaceValue *__ConvertToUnmanaged(Autodesk.Max.IFPStaticMethodInterfaceValue managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPStaticMethodInterfaceValue)managed_.Implementation).unmanagedFPStaticMethodInterfaceValue(); }
         public virtual unsafe global::FPStaticMethodInterfaceValue* unmanagedFPStaticMethodInterfaceValue() { return @unmanaged(); }
         /// <summary>
         /// Equality with any IInterfaceNotifyCallback compares this native pointer with that of the
         /// other's Implementation. Null is never equal.
         /// </summary>
-        public virtual bool Equals(Autodesk.Max.IInterfaceNotifyCallback other) { if (other==null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(Autodesk.Max.IInterfaceNotifyCallback other) { if (other==null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
     }
 }

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
         /// Null gives a null pointer. An Implementation lacking
         /// IUnmanagedContainerFPStaticMethodInterfaceValueClass throws InvalidCastException.
         /// </summary>
-        public static unsafe global::FPStaticMethodInterfaceValueClass *__ConvertToUnmanaged(Autodesk.Max.IFPStaticMethodInterfaceValueClass managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPStaticMethodInterfaceValueClass)((Autodesk.Max.IImplementable)managed_).Implementation).unmanagedFPStaticMethodInterfaceValueClass(); }
+        public static unsafe global::FPStaticMethodInterfaceValueClass *__ConvertToUnmanaged(Autodesk.Max.IFPStaticMethodInterfaceValueClass managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPStaticMethodInterfaceValueClass)managed_.Implementation).unmanagedFPStaticMethodInterfaceValueClass(); }
         public virtual unsafe global::FPStaticMethodInterfaceValueClass* unmanagedFPStaticMethodInterfaceValueClass() { return @unmanaged(); }
         /// <summary>
         /// Both branches call Dispose_ first. The base Dispose sits in finally, so it runs even if

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers {
         /// Null gives a null pointer. An Implementation that is not an
         /// IUnmanagedContainerFPValidator throws InvalidCastException.
         /// </summary>
-        public static unsafe global::FPValidator *__ConvertToUnmanaged(Autodesk.Max.IFPValidator managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPValidator)((Autodesk.Max.IImplementable)managed_).Implementation).unmanagedFPValidator(); }
+        public static unsafe global::FPValidator *__ConvertToUnmanaged(Autodesk.Max.IFPValidator managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPValidator)managed_.Implementation).unmanagedFPValidator(); }
         public virtual unsafe global::FPValidator* unmanagedFPValidator() { return @unmanaged(); }
     }
 }

@@ -25,7 +25,7 @@ public partial class FPValue : IImplementable,IUnmanagedContainerFPValue,IFPValu
         // Destruct runs before Delete so the value's contents are released while its memory is
         // still valid. Reversing the two would touch freed memory.
         NativeMethods.FPValue_Destruct(__unmanaged);
-        NativeMethods.Delete(((void*)__unmanaged));
+        NativeMethods.Delete((__unmanaged));
       }
       // Clearing ownership makes repeated Dispose calls do nothing.
       this.owning_ = false;
@@ -54,7 +54,7 @@ public partial class FPValue : IImplementable,IUnmanagedContainerFPValue,IFPValu
     {
       return null;
     }
-    return ((IUnmanagedContainerFPValue)(object)((IImplementable)(object)managed).Implementation).unmanagedFPValue();
+    return ((IUnmanagedContainerFPValue)((IImplementable)(object)managed).Implementation).unmanagedFPValue();
   }
   unsafe public virtual global::FPValue *unmanagedFPValue()
   {

@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null) return false;
             // Compares native identity through addresses; value-equal spheres at different
             // addresses are not equal.
-            var rVal = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            var rVal = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             System.GC.KeepAlive(this);
             return rVal;
         }

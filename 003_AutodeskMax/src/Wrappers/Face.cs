@@ -8,7 +8,7 @@ public class Face : global::Autodesk.Max.IImplementable, IUnmanagedContainerFace
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Face : global::Autodesk.Max.IImplementable, IUnmanagedContainerFace
     {
       return null;
     }
-    return ((IUnmanagedContainerFace)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFace();
+    return ((IUnmanagedContainerFace)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFace();
   }
   unsafe public virtual global::Face *unmanagedFace()
   {
@@ -134,7 +134,7 @@ public class Face : global::Autodesk.Max.IImplementable, IUnmanagedContainerFace
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Face_get_AllVerts(this.unmanaged());
+      return NativeMethods.Face_get_AllVerts(this.unmanaged());
     }
   }
   public virtual unsafe bool Hidden

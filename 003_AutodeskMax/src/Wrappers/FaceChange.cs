@@ -8,7 +8,7 @@ public class FaceChange : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FaceChange : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerFaceChange)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceChange();
+    return ((IUnmanagedContainerFaceChange)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceChange();
   }
   unsafe public virtual global::FaceChange *unmanagedFaceChange()
   {

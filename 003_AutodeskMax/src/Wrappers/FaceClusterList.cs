@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::FaceClusterList* __ConvertToUnmanaged(Autodesk.Max.IFaceClusterList managed) {
       if (managed == null)
         return null;
-      return ((IUnmanagedContainerFaceClusterList)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedFaceClusterList();
+      return ((IUnmanagedContainerFaceClusterList)managed.Implementation).unmanagedFaceClusterList();
     }
 
     public virtual unsafe global::FaceClusterList* unmanagedFaceClusterList() {
@@ -59,10 +59,10 @@ namespace Autodesk.Max.Wrappers {
       return (System.IntPtr)(void*)unmanaged();
     } }
     public virtual object Implementation { get {
-      return (object)(this);
+      return this;
     } }
     public override unsafe int GetHashCode() {
-      IntPtr ptr = new System.IntPtr((void*)unmanaged());
+      IntPtr ptr = new System.IntPtr(unmanaged());
       return ptr.GetHashCode();
     }
 
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers {
         return false;
       }
       // Compares the two native pointers; a null other gives false.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers {
       }
       set {
         // The value's implementation must be a DWORDTab wrapper, or the cast throws.
-        global::DWORDTab* __param_0 = ((Autodesk.Max.Wrappers.DWORDTab)((Autodesk.Max.IImplementable)value).Implementation).unmanaged();
+        global::DWORDTab* __param_0 = ((Autodesk.Max.Wrappers.DWORDTab)value.Implementation).unmanaged();
         Module1.amil((global::ue*)unmanaged(), (global::ue*)__param_0);
       }
     }
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers {
       get {
         // Reads entry i as an int and returns it as uint. Nothing here checks i, so callers must
         // keep it within the list.
-        return (uint)(*(int*)Module1.axoo((global::ue*)unmanaged(), (int)i));
+        return (uint)(*(int*)Module1.axoo((global::ue*)unmanaged(), i));
       }
       
     }
@@ -107,18 +107,18 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe void GetNormalsCenters(IMesh mesh, ITab<IPoint3> norm, ITab<IPoint3> ctr) {
       global::FaceClusterList* __this = unmanaged();
       global::Mesh* __param_0 = global::Autodesk.Max.Wrappers.Mesh.__ConvertToUnmanaged(mesh);
-      global::hq* __param_1 = ((hq)((Autodesk.Max.IImplementable)norm).Implementation).unmanaged();
-      global::hq* __param_2 = ((hq)((Autodesk.Max.IImplementable)ctr).Implementation).unmanaged();
-      Module1.binz((global::FaceClusterList*)__this, (global::Mesh*)__param_0, (global::hq*)__param_1, (global::hq*)__param_2);
+      global::hq* __param_1 = ((hq)norm.Implementation).unmanaged();
+      global::hq* __param_2 = ((hq)ctr.Implementation).unmanaged();
+      Module1.binz(__this, __param_0, __param_1, __param_2);
     }
 
     public virtual unsafe void GetOutlineVectors(IMesh m, IAdjFaceList af, ITab<IPoint3> cnorms, ITab<IPoint3> odir) {
       global::FaceClusterList* __this = unmanaged();
       global::Mesh* __param_0 = global::Autodesk.Max.Wrappers.Mesh.__ConvertToUnmanaged(m);
       global::AdjFaceList* __param_1 = Autodesk.Max.Wrappers.AdjFaceList.__ConvertToUnmanaged(af);
-      global::hq* __param_2 = ((hq)((Autodesk.Max.IImplementable)cnorms).Implementation).unmanaged();
-      global::hq* __param_3 = ((hq)((Autodesk.Max.IImplementable)odir).Implementation).unmanaged();
-      Module1.biny((global::FaceClusterList*)__this, (global::Mesh*)__param_0, (global::AdjFaceList*)__param_1, (global::hq*)__param_2, (global::hq*)__param_3);
+      global::hq* __param_2 = ((hq)cnorms.Implementation).unmanaged();
+      global::hq* __param_3 = ((hq)odir.Implementation).unmanaged();
+      Module1.biny(__this, __param_0, __param_1, __param_2, __param_3);
     }
 
     /// <summary>
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Wrappers {
     
     public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceClusterList*)FaceClusterList.__ConvertToUnmanaged((Autodesk.Max.IFaceClusterList)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (FaceClusterList.__ConvertToUnmanaged((Autodesk.Max.IFaceClusterList)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)

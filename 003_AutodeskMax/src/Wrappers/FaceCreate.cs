@@ -8,7 +8,7 @@ public class FaceCreate : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FaceCreate : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerFaceCreate)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceCreate();
+    return ((IUnmanagedContainerFaceCreate)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceCreate();
   }
   unsafe public virtual global::FaceCreate *unmanagedFaceCreate()
   {

@@ -8,7 +8,7 @@ public class FaceDataFromPatch : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FaceDataFromPatch : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerFaceDataFromPatch)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceDataFromPatch();
+    return ((IUnmanagedContainerFaceDataFromPatch)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceDataFromPatch();
   }
   unsafe public virtual global::FaceDataFromPatch *unmanagedFaceDataFromPatch()
   {

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::FaceElementList* __ConvertToUnmanaged(Autodesk.Max.IFaceElementList managed) {
       if (managed == null)
         return null;
-      return ((IUnmanagedContainerFaceElementList)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedFaceElementList();
+      return ((IUnmanagedContainerFaceElementList)managed.Implementation).unmanagedFaceElementList();
     }
 
     public virtual unsafe global::FaceElementList* unmanagedFaceElementList() {
@@ -58,10 +58,10 @@ namespace Autodesk.Max.Wrappers {
       return (System.IntPtr)(void*)unmanaged();
     } }
     public virtual object Implementation { get {
-      return (object)(this);
+      return this;
     } }
     public override unsafe int GetHashCode() {
-      IntPtr ptr = new System.IntPtr((void*)unmanaged());
+      IntPtr ptr = new System.IntPtr(unmanaged());
       return ptr.GetHashCode();
     }
 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers {
         return false;
       }
       // Equal native pointers decide equality; a null other gives false.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers {
         return new Autodesk.Max.Wrappers.DWORDTab((global::DWORDTab*)unmanaged(), false);
       }
       set {
-        global::DWORDTab* __param_0 = ((Autodesk.Max.Wrappers.DWORDTab)((Autodesk.Max.IImplementable)value).Implementation).unmanaged();
+        global::DWORDTab* __param_0 = ((Autodesk.Max.Wrappers.DWORDTab)value.Implementation).unmanaged();
         Module1.amil((global::ue*)unmanaged(), (global::ue*)__param_0);
       }
     }
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers {
       get {
         // Entry i is read as int and returned as uint. Callers keep i within range, since nothing
         // here checks it.
-        return (uint)(*(int*)Module1.axoo((global::ue*)unmanaged(), (int)i));
+        return (uint)(*(int*)Module1.axoo((global::ue*)unmanaged(), i));
       }
       
     }
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Wrappers {
     
     public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
-      return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceElementList*)FaceElementList.__ConvertToUnmanaged((Autodesk.Max.IFaceElementList)managed)));
+      return (System.IntPtr)(void*)(managed == null ? null : (FaceElementList.__ConvertToUnmanaged((Autodesk.Max.IFaceElementList)managed)));
     }
 
     public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)

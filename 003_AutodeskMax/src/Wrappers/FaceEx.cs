@@ -8,7 +8,7 @@ public class FaceEx : global::Autodesk.Max.IImplementable, IUnmanagedContainerFa
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FaceEx : global::Autodesk.Max.IImplementable, IUnmanagedContainerFa
     {
       return null;
     }
-    return ((IUnmanagedContainerFaceEx)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceEx();
+    return ((IUnmanagedContainerFaceEx)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceEx();
   }
   unsafe public virtual global::FaceEx *unmanagedFaceEx()
   {

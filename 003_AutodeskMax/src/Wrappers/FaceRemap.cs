@@ -8,7 +8,7 @@ public class FaceRemap : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FaceRemap : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerFaceRemap)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceRemap();
+    return ((IUnmanagedContainerFaceRemap)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceRemap();
   }
   unsafe public virtual global::FaceRemap *unmanagedFaceRemap()
   {

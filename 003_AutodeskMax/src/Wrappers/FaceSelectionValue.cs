@@ -19,7 +19,7 @@ public partial class FaceSelectionValue : Autodesk.Max.Wrappers.MeshSelection, I
    else {
       // Goes through the wrapper's implementation object, so any IFaceSelectionValue built on this
       // library resolves to its native pointer. A null input gives a null pointer.
-      return ((IUnmanagedContainerFaceSelectionValue)((IImplementable)managed).Implementation).unmanagedFaceSelectionValue();
+      return ((IUnmanagedContainerFaceSelectionValue)managed.Implementation).unmanagedFaceSelectionValue();
    }
 }
 

@@ -18,7 +18,7 @@ public partial class FaceSelectionValueClass : Autodesk.Max.Wrappers.ValueMetaCl
    else {
       // Unwraps through the implementation object, so other IFaceSelectionValueClass wrappers
       // resolve to the same native pointer. Null maps to null.
-      return ((IUnmanagedContainerFaceSelectionValueClass)((IImplementable)managed).Implementation).unmanagedFaceSelectionValueClass();
+      return ((IUnmanagedContainerFaceSelectionValueClass)managed.Implementation).unmanagedFaceSelectionValueClass();
    }
 }
 

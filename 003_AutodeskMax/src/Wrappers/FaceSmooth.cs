@@ -8,7 +8,7 @@ public class FaceSmooth : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FaceSmooth : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerFaceSmooth)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceSmooth();
+    return ((IUnmanagedContainerFaceSmooth)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceSmooth();
   }
   unsafe public virtual global::FaceSmooth *unmanagedFaceSmooth()
   {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = ((IUnmanagedContainerFileDropType)((IImplementable)managed).Implementation).unmanagedFileDropType();
+				result = ((IUnmanagedContainerFileDropType)managed.Implementation).unmanagedFileDropType();
 			}
 			return result;
 		}

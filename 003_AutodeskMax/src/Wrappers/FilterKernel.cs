@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::FilterKernel*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::FilterKernel*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::FilterKernel*)((IUnmanagedContainerFilterKernel)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedFilterKernel();
+				((IUnmanagedContainerFilterKernel)managed.Implementation).unmanagedFilterKernel();
 		}
 		public virtual unsafe global::FilterKernel* unmanagedFilterKernel()
 		{

@@ -55,11 +55,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::FilterManager * __ConvertToUnmanaged(IFilterManager managed)
         {
-            if ((object) managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerFilterManager) ((IImplementable) managed).Implementation).unmanagedFilterManager();
+            return ((IUnmanagedContainerFilterManager) managed.Implementation).unmanagedFilterManager();
         }
 
         public virtual unsafe global::FilterManager * unmanagedFilterManager()
@@ -96,12 +96,12 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IFilterManager other)
         {
-            if ((object) other == null)
+            if (other == null)
             {
                 return false;
             }
             // Equality rests on the native addresses, not on wrapper identity.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // The raw native handle is returned as is. No managed object takes ownership of
                 // it.
-                return (IntPtr) global::Module1.binh(@unmanaged());
+                return global::Module1.binh(@unmanaged());
             }
         }
 
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Wrappers
         {
             get 
             {
-                return (IntPtr) global::Module1.bing(@unmanaged());
+                return global::Module1.bing(@unmanaged());
             }
         }
 
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Wrappers
             global::ImageFilterInfo * nativeInfo;
             // Each null argument becomes a null native pointer. A nonzero native result is
             // reported as true.
-            if ((object) ii != null)
+            if (ii != null)
             {
                 nativeInfo = Autodesk.Max.Wrappers.ImageFilterInfo.__ConvertToUnmanaged(ii);
             }
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Wrappers
             {
                 nativeInfo = null;
             }
-            if ((object) map != null)
+            if (map != null)
             {
                 nativeMap = Autodesk.Max.Wrappers.Bitmap.__ConvertToUnmanaged(map);
             }
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Wrappers
             {
                 nativeMap = null;
             }
-            if ((object) foreMap != null)
+            if (foreMap != null)
             {
                 nativeForeMap = Autodesk.Max.Wrappers.Bitmap.__ConvertToUnmanaged(foreMap);
             }
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Wrappers
         {
             global::ImageFilterInfo * nativeInfo;
             // A null ii is sent as a null pointer. A nonzero native result maps to true.
-            if ((object) ii != null)
+            if (ii != null)
             {
                 nativeInfo = Autodesk.Max.Wrappers.ImageFilterInfo.__ConvertToUnmanaged(ii);
             }
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe void UpdateFilter(IImageFilterInfo ii)
         {
             global::ImageFilterInfo * nativeInfo;
-            if ((object) ii != null)
+            if (ii != null)
             {
                 nativeInfo = Autodesk.Max.Wrappers.ImageFilterInfo.__ConvertToUnmanaged(ii);
             }

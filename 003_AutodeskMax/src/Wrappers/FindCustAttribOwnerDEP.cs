@@ -29,11 +29,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::FindCustAttribOwnerDEP * __ConvertToUnmanaged(IFindCustAttribOwnerDEP managed)
         {
-            if ((object) managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerFindCustAttribOwnerDEP) ((IImplementable) managed).Implementation).unmanagedFindCustAttribOwnerDEP();
+            return ((IUnmanagedContainerFindCustAttribOwnerDEP) managed.Implementation).unmanagedFindCustAttribOwnerDEP();
         }
 
         public virtual unsafe global::FindCustAttribOwnerDEP * unmanagedFindCustAttribOwnerDEP()

@@ -29,11 +29,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::FindMAXWrapperEnum * __ConvertToUnmanaged(IFindMAXWrapperEnum managed)
         {
-            if ((object) managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerFindMAXWrapperEnum) ((IImplementable) managed).Implementation).unmanagedFindMAXWrapperEnum();
+            return ((IUnmanagedContainerFindMAXWrapperEnum) managed.Implementation).unmanagedFindMAXWrapperEnum();
         }
 
         public virtual unsafe global::FindMAXWrapperEnum * unmanagedFindMAXWrapperEnum()

@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // A non-null argument must be IImplementable with an Implementation that is an
                 // IUnmanagedContainerFlagUser, or the casts throw InvalidCastException.
-                return ((Autodesk.Max.Wrappers.IUnmanagedContainerFlagUser)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedFlagUser();
+                return ((Autodesk.Max.Wrappers.IUnmanagedContainerFlagUser)managed.Implementation).unmanagedFlagUser();
             }
         }
         public virtual unsafe global::FlagUser* unmanagedFlagUser()
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null) return false;
             // Equality is decided by native pointers alone, so it means sharing the same native
             // address.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         /// <summary>
         /// Define equals test as being on the NativePointer test
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Wrappers
 
         public virtual unsafe void CopyFlags_(IFlagUser fu, uint mask)
         {
-            global::FlagUser* fu__ = ((fu != null)?((global::FlagUser *)__ConvertToUnmanaged(fu)):null);
+            global::FlagUser* fu__ = ((fu != null)?(__ConvertToUnmanaged(fu)):null);
 
             global::FlagUser* f = unmanaged();
             (*(uint*)f) |= ((*(uint*)fu__) & mask);
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Wrappers
 
         public virtual unsafe void CopyFlags_(IFlagUser fu)
         {
-            global::FlagUser* fu__ = ((fu != null)?((global::FlagUser *)__ConvertToUnmanaged(fu)):null);
+            global::FlagUser* fu__ = ((fu != null)?(__ConvertToUnmanaged(fu)):null);
 
             *(uint*)(unmanaged()) = (*(uint*)fu__);
         }
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Wrappers
 
         public virtual unsafe void OrFlags_(IFlagUser fu)
         {
-            global::FlagUser* fu__ = ((fu != null)?((global::FlagUser *)__ConvertToUnmanaged(fu)):null);
+            global::FlagUser* fu__ = ((fu != null)?(__ConvertToUnmanaged(fu)):null);
 
             global::FlagUser* f = unmanaged();
             (*(uint*)f) |= (*(uint*)fu__);
@@ -247,7 +247,7 @@ namespace Autodesk.Max.Wrappers
 
         public virtual unsafe void AndFlags_(IFlagUser fu)
         {
-            global::FlagUser* fu__ = ((fu != null)?((global::FlagUser *)__ConvertToUnmanaged(fu)):null);
+            global::FlagUser* fu__ = ((fu != null)?(__ConvertToUnmanaged(fu)):null);
 
             global::FlagUser* f = unmanaged();
             (*(uint*)f) &= (*(uint*)fu__);
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public virtual unsafe bool FlagMatch_(uint fmask, IFlagUser fu)
         {
-            global::FlagUser* fu__ = ((fu != null)?((global::FlagUser *)__ConvertToUnmanaged(fu)):null);
+            global::FlagUser* fu__ = ((fu != null)?(__ConvertToUnmanaged(fu)):null);
 
             return ((fmask & *(uint*)(unmanaged())) == ((*(uint*)fu__) & fmask));
         }

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = ((IUnmanagedContainerFlectForces)((IImplementable)managed).Implementation).unmanagedFlectForces();
+				result = ((IUnmanagedContainerFlectForces)managed.Implementation).unmanagedFlectForces();
 			}
 			return result;
 		}
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality means equal native pointers with other's Implementation, so null is never
 			// equal.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

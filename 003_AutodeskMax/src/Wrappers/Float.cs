@@ -24,11 +24,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::Float * __ConvertToUnmanaged(IFloat managed)
         {
-            if ((object) managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerFloat) ((IImplementable) managed).Implementation).unmanagedFloat();
+            return ((IUnmanagedContainerFloat) managed.Implementation).unmanagedFloat();
         }
 
         public virtual unsafe global::Float * unmanagedFloat()

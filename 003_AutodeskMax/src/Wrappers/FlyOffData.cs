@@ -51,11 +51,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::FlyOffData * __ConvertToUnmanaged(IFlyOffData managed)
         {
-            if ((object) managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerFlyOffData) ((IImplementable) managed).Implementation).unmanagedFlyOffData();
+            return ((IUnmanagedContainerFlyOffData) managed.Implementation).unmanagedFlyOffData();
         }
 
         public virtual unsafe global::FlyOffData * unmanagedFlyOffData()
@@ -91,12 +91,12 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IFlyOffData other)
         {
-            if ((object) other == null)
+            if (other == null)
             {
                 return false;
             }
             // Equality compares the native addresses, not wrapper identity.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

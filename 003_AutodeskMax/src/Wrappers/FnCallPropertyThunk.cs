@@ -20,11 +20,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::FnCallPropertyThunk * __ConvertToUnmanaged(IFnCallPropertyThunk managed)
         {
-            if ((object) managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerFnCallPropertyThunk) ((IImplementable) managed).Implementation).unmanagedFnCallPropertyThunk();
+            return ((IUnmanagedContainerFnCallPropertyThunk) managed.Implementation).unmanagedFnCallPropertyThunk();
         }
 
         public virtual unsafe global::FnCallPropertyThunk * unmanagedFnCallPropertyThunk()

@@ -15,7 +15,7 @@ public class ForceField : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerForceField)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedForceField();
+    return ((IUnmanagedContainerForceField)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedForceField();
   }
   unsafe public virtual global::ForceField *unmanagedForceField()
   {

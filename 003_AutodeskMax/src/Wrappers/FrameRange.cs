@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
           global::FrameRange* r = this.unmanaged();
           if (r != null) {
             global::NativeMethods.FrameRange_Destruct(r);
-            global::NativeMethods.Delete((void*)r);
+            global::NativeMethods.Delete(r);
           }
           owning_ = false;
         }
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
       if (null == other) return false;
       // Equality compares the native addresses, so two separate wrappers of one native range are
       // equal.
-      return ((bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

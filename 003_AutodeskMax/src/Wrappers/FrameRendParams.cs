@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
             if (null == managed) return (global::FrameRendParams*)0;
 // Null maps to a null pointer. Otherwise the pointer is read from the wrapper behind
 // Implementation.
-return ((IUnmanagedContainerFrameRendParams)((IImplementable)managed).Implementation).unmanagedFrameRendParams();
+return ((IUnmanagedContainerFrameRendParams)managed.Implementation).unmanagedFrameRendParams();
         }
 
     public virtual unsafe global::FrameRendParams* unmanagedFrameRendParams() {

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
 			}
 			// Null maps to a null pointer; otherwise the pointer comes from Implementation, which
 			// must implement IUnmanagedContainerFunction or the cast throws.
-			return (global::Function*) ((Autodesk.Max.Wrappers.IUnmanagedContainerFunction) @managed.Implementation).unmanagedFunction();
+			return ((Autodesk.Max.Wrappers.IUnmanagedContainerFunction) @managed.Implementation).unmanagedFunction();
 		}
 
 		public virtual unsafe new global::Function* unmanagedFunction() {

@@ -15,7 +15,7 @@ public class GBuffer : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerGBuffer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGBuffer();
+    return ((IUnmanagedContainerGBuffer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGBuffer();
   }
   unsafe public virtual global::GBuffer *unmanagedGBuffer()
   {
@@ -63,7 +63,7 @@ public class GBuffer : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanaged
   }
   public virtual unsafe global::System.IntPtr GetChannel(uint channelID, ref uint chanType)
   {
-    return (global::System.IntPtr)NativeMethods.GBuffer_GetChannel(this.unmanaged(), channelID, ref chanType);
+    return NativeMethods.GBuffer_GetChannel(this.unmanaged(), channelID, ref chanType);
   }
   public virtual unsafe global::Autodesk.Max.IGBufReader CreateReader()
   {

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       }
 
-      return ((IUnmanagedContainerGUPHandler)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedGUPHandler();
+      return ((IUnmanagedContainerGUPHandler)(((managed)).Implementation)).unmanagedGUPHandler();
     }
     
     public virtual unsafe global::GUPHandler* unmanagedGUPHandler() {

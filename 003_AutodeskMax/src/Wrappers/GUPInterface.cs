@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::GUPInterface* __ConvertToUnmanaged(Autodesk.Max.IGUPInterface managed)
         {
-            return managed == null ? null : ((IUnmanagedContainerGUPInterface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedGUPInterface();
+            return managed == null ? null : ((IUnmanagedContainerGUPInterface)managed.Implementation).unmanagedGUPInterface();
         }
 
         #region IUnmanagedContainerGUPInterface Members

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::GUPList* __ConvertToUnmanaged(Autodesk.Max.IGUPList managed)
         {
-            return managed == null ? null : ((IUnmanagedContainerGUPList)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedGUPList();
+            return managed == null ? null : ((IUnmanagedContainerGUPList)managed.Implementation).unmanagedGUPList();
         }
 
         #region IUnmanagedContainerGUPList Members

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::GUPManager* __ConvertToUnmanaged(Autodesk.Max.IGUPManager managed)
         {
-            return managed == null ? null : ((IUnmanagedContainerGUPManager)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedGUPManager();
+            return managed == null ? null : ((IUnmanagedContainerGUPManager)managed.Implementation).unmanagedGUPManager();
         }
 
         #region IUnmanagedContainerGUPManager Members
@@ -94,13 +94,13 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null) return false;
             // Equality compares the native addresses.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null ? Equals(obj as Autodesk.Max.IGUPManager) : (bool)false;
+            return obj != null ? Equals(obj as Autodesk.Max.IGUPManager) : false;
         }
 
         #endregion IEquatable members

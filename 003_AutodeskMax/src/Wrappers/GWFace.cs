@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
             // followed by finalization calls it only once.
             if (owning_ && unmanaged() != null)
             {
-                global::Module1.biuj((void*)unmanaged());
+                global::Module1.biuj(unmanaged());
                 owning_ = false;
             }
         }
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
             if (managed == null) return null;
             // A null wrapper maps to a null pointer. Any other value must have an Implementation
             // that is an IUnmanagedContainerGWFace.
-            return ((IUnmanagedContainerGWFace)((IImplementable)managed).Implementation).unmanagedGWFace();
+            return ((IUnmanagedContainerGWFace)managed.Implementation).unmanagedGWFace();
         }
         public virtual unsafe global::GWFace* unmanagedGWFace()
         {
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
         /// Hash and equality depend on the native address only.
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
-        public virtual bool Equals(IGWFace other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(IGWFace other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IGWFace); }
         #endregion
         #endregion

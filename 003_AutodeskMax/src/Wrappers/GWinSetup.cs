@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::GWinSetup* __ConvertToUnmanaged(Autodesk.Max.IGWinSetup managed)
         {
-            return managed == null ? null : ((IUnmanagedContainerGWinSetup)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedGWinSetup();
+            return managed == null ? null : ((IUnmanagedContainerGWinSetup)managed.Implementation).unmanagedGWinSetup();
         }
 
         #region IUnmanagedContainerGWinSetup Members
@@ -89,13 +89,13 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null) return false;
             // Equality goes by the native address.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null ? Equals(obj as Autodesk.Max.IGWinSetup) : (bool)false;
+            return obj != null ? Equals(obj as Autodesk.Max.IGWinSetup) : false;
         }
 
         #endregion IEquatable members

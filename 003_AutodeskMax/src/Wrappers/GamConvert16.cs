@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers {
     
     
     public virtual unsafe global::GamConvert16* @unmanaged() {
-      return (global::GamConvert16*)unmanaged_;
+      return unmanaged_;
     }
 
     /// <summary>
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::GamConvert16 * __ConvertToUnmanaged(IGamConvert16 managed) {
       if (managed == null) return null;
       // It will throw an exception if cast to IUnmanagedContainer fails
-      return ((IUnmanagedContainerGamConvert16)((IImplementable)managed).Implementation).unmanagedGamConvert16(); 
+      return ((IUnmanagedContainerGamConvert16)managed.Implementation).unmanagedGamConvert16(); 
     }
     
     public virtual unsafe global::GamConvert16* unmanagedGamConvert16() {
@@ -77,7 +77,7 @@ ptr = NativePointer;
     public virtual bool Equals(IGamConvert16 other) {
       if (other == null) return false;
       return 
-      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
                       
     [return:  MarshalAs(UnmanagedType.U1)]

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers {
     
     
     public virtual unsafe global::GamConvert8* @unmanaged() {
-      return (global::GamConvert8*)unmanaged_;
+      return unmanaged_;
     }
 
     /// <summary>
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::GamConvert8 * __ConvertToUnmanaged(IGamConvert8 managed) {
       if (managed == null) return null;
       // It will throw an exception if cast to IUnmanagedContainer fails
-      return ((IUnmanagedContainerGamConvert8)((IImplementable)managed).Implementation).unmanagedGamConvert8(); 
+      return ((IUnmanagedContainerGamConvert8)managed.Implementation).unmanagedGamConvert8(); 
     }
     
     public virtual unsafe global::GamConvert8* unmanagedGamConvert8() {
@@ -91,7 +91,7 @@ ptr = NativePointer;
     public virtual bool Equals(IGamConvert8 other) {
       if (other == null) return false;
       return 
-      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
                       
     [return:  MarshalAs(UnmanagedType.U1)]

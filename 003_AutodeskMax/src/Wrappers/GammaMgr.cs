@@ -45,13 +45,13 @@ namespace Autodesk.Max.Wrappers {
     
     
     public virtual unsafe global::GammaMgr* @unmanaged() {
-      return (global::GammaMgr*)unmanaged_;
+      return unmanaged_;
     }
 
     public static unsafe global::GammaMgr * __ConvertToUnmanaged(IGammaMgr managed) {
       if (managed == null) return null;
       // It will throw an exception if cast to IUnmanagedContainer fails
-      return ((IUnmanagedContainerGammaMgr)((IImplementable)managed).Implementation).unmanagedGammaMgr(); 
+      return ((IUnmanagedContainerGammaMgr)managed.Implementation).unmanagedGammaMgr(); 
     }
     
     public virtual unsafe global::GammaMgr* unmanagedGammaMgr() {
@@ -87,7 +87,7 @@ ptr = NativePointer;
     public virtual bool Equals(IGammaMgr other) {
       if (other == null) return false;
       return 
-      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
                       
     [return:  MarshalAs(UnmanagedType.U1)]
@@ -111,7 +111,7 @@ ptr = NativePointer;
       int __arg0;
       // Stores exactly 1 or 0 into that same first int, whatever the native side held before.
       __arg0 = ((value ? 1 : 0) == 0) ? 0 : 1;
-      *(int*)@unmanaged() = ((int)__arg0);
+      *(int*)@unmanaged() = (__arg0);
       }
     }
     
@@ -121,9 +121,9 @@ ptr = NativePointer;
       uint packed = col.R | ((uint)col.B << 16 | (uint)(col.G << 8));
       System.Drawing.Color __result0;
       __result0 = System.Drawing.Color.FromArgb(
-        ((int)((byte)Module1.ahfd(@unmanaged(), packed))),
-        ((int)((byte)((ushort)Module1.ahfd(@unmanaged(), packed) >> 8))),
-        ((int)((byte)(Module1.ahfd(@unmanaged(), packed) >> 16))));
+        (((byte)Module1.ahfd(@unmanaged(), packed))),
+        (((byte)((ushort)Module1.ahfd(@unmanaged(), packed) >> 8))),
+        (((byte)(Module1.ahfd(@unmanaged(), packed) >> 16))));
       return (__result0);
     }
 

@@ -47,7 +47,7 @@ public class GartarixTrueBlock : IImplementable, IUnmanagedContainerGartarixTrue
 
 	public unsafe static global::GartarixTrueBlock* __ConvertToUnmanaged(IGartarixTrueBlock managed)
 	{
-		return (global::GartarixTrueBlock*)((managed == null) ? null : ((IUnmanagedContainerGartarixTrueBlock)((IImplementable)managed).Implementation).unmanagedGartarixTrueBlock());
+		return ((managed == null) ? null : ((IUnmanagedContainerGartarixTrueBlock)managed.Implementation).unmanagedGartarixTrueBlock());
 	}
 
 	public unsafe virtual global::GartarixTrueBlock* unmanagedGartarixTrueBlock()
@@ -72,7 +72,7 @@ public class GartarixTrueBlock : IImplementable, IUnmanagedContainerGartarixTrue
 	public virtual bool Equals(IGartarixTrueBlock other)
 	{
 		// Compares native pointers, so two wrappers around one native block are equal.
-		return other != null && ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+		return other != null && ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

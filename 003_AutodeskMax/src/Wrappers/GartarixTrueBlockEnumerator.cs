@@ -17,7 +17,7 @@ public partial class GartarixTrueBlockEnumerator : BitArrayCallback, IUnmanagedC
 	/// </summary>
 	private unsafe void Free() {
 	  if (owning_ && unmanaged() != null) {
-		global::Module1.biuj((void*)unmanaged());
+		global::Module1.biuj(unmanaged());
 		owning_ = false;
 	  }
 	}
@@ -51,7 +51,7 @@ public partial class GartarixTrueBlockEnumerator : BitArrayCallback, IUnmanagedC
 	/// </summary>
 	public static unsafe global::GartarixTrueBlockEnumerator* __ConvertToUnmanaged(Autodesk.Max.IGartarixTrueBlockEnumerator managed) {
 	  if (managed == null) return null;
-	  return ((IUnmanagedContainerGartarixTrueBlockEnumerator)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedGartarixTrueBlockEnumerator();
+	  return ((IUnmanagedContainerGartarixTrueBlockEnumerator)(managed.Implementation)).unmanagedGartarixTrueBlockEnumerator();
 	}
 	public virtual unsafe global::GartarixTrueBlockEnumerator* unmanagedGartarixTrueBlockEnumerator() {
 	  return unmanaged();
@@ -120,7 +120,7 @@ public unsafe class GartarixTrueBlockIterator : GartarixTrueBlock, IUnmanagedCon
 
 	private unsafe void Free() {
 	  if (owning_ && unmanaged() != null) {
-		global::Module1.biuj((void*)unmanaged());
+		global::Module1.biuj(unmanaged());
 		owning_ = false;
 	  }
 	}
@@ -143,7 +143,7 @@ public unsafe class GartarixTrueBlockIterator : GartarixTrueBlock, IUnmanagedCon
 	}
 	public static unsafe global::GartarixTrueBlockIterator* __ConvertToUnmanaged(Autodesk.Max.IGartarixTrueBlockIterator managed) {
 	  if (managed == null) return null;
-	  return ((IUnmanagedContainerGartarixTrueBlockIterator)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedGartarixTrueBlockIterator();
+	  return ((IUnmanagedContainerGartarixTrueBlockIterator)(managed.Implementation)).unmanagedGartarixTrueBlockIterator();
 	}
 	public virtual unsafe global::GartarixTrueBlockIterator* unmanagedGartarixTrueBlockIterator() {
 	  return unmanaged();
@@ -199,7 +199,7 @@ public partial class GartarixTrueEnumerator : BitArrayCallback, IUnmanagedContai
 
 	private unsafe void Free() {
 	  if (owning_ && unmanaged() != null) {
-		global::Module1.biuj((void*)unmanaged());
+		global::Module1.biuj(unmanaged());
 		owning_ = false;
 	  }
 	}
@@ -218,7 +218,7 @@ public partial class GartarixTrueEnumerator : BitArrayCallback, IUnmanagedContai
 	}
 	public static unsafe global::GartarixTrueEnumerator* __ConvertToUnmanaged(Autodesk.Max.IGartarixTrueEnumerator managed) {
 	  if (managed == null) return null;
-	  return ((IUnmanagedContainerGartarixTrueEnumerator)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedGartarixTrueEnumerator();
+	  return ((IUnmanagedContainerGartarixTrueEnumerator)(managed.Implementation)).unmanagedGartarixTrueEnumerator();
 	}
 	public virtual unsafe global::GartarixTrueEnumerator* unmanagedGartarixTrueEnumerator() {
 	  return unmanaged();
@@ -279,7 +279,7 @@ public class OsnapMarker : Autodesk.Max.IImplementable, IUnmanagedContainerOsnap
 		global::OsnapMarker* um = unmanaged();
 		if (um != null) {
 		  global::Module1.bfdp(um);
-		  global::Module1.biuj((void*)um);
+		  global::Module1.biuj(um);
 		}
 		owning_ = false;
 	  }
@@ -308,7 +308,7 @@ public class OsnapMarker : Autodesk.Max.IImplementable, IUnmanagedContainerOsnap
 	}
 	public static unsafe global::OsnapMarker* __ConvertToUnmanaged(Autodesk.Max.IOsnapMarker managed) {
 	  if (managed == null) return null;
-	  return ((IUnmanagedContainerOsnapMarker)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedOsnapMarker();
+	  return ((IUnmanagedContainerOsnapMarker)(managed.Implementation)).unmanagedOsnapMarker();
 	}
 	public virtual unsafe global::OsnapMarker* unmanagedOsnapMarker() {
 	  return unmanaged();
@@ -340,7 +340,7 @@ public class OsnapMarker : Autodesk.Max.IImplementable, IUnmanagedContainerOsnap
 	/// </summary>
 	[return:MarshalAs(UnmanagedType.U1)]
 	public virtual bool Equals(Autodesk.Max.IOsnapMarker other) {
-	  unchecked { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false; }
+	  unchecked { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false; }
 	}
 	
 	[return:MarshalAs(UnmanagedType.U1)]
@@ -467,7 +467,7 @@ public partial class OwnerThunk : Thunk, IUnmanagedContainerOwnerThunk, Autodesk
 	}
 	public static unsafe global::OwnerThunk* __ConvertToUnmanaged(Autodesk.Max.IOwnerThunk managed) {
 	  if (managed == null) return null;
-	  return ((IUnmanagedContainerOwnerThunk)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedOwnerThunk();
+	  return ((IUnmanagedContainerOwnerThunk)(managed.Implementation)).unmanagedOwnerThunk();
 	}
 	public virtual unsafe global::OwnerThunk* unmanagedOwnerThunk() {
 	  return unmanaged();
@@ -517,7 +517,7 @@ public unsafe partial class OLEObject : Value, IUnmanagedContainerOLEObject, Aut
 	}
 	public static unsafe global::OLEObject* __ConvertToUnmanaged(Autodesk.Max.IOLEObject managed) {
 	  if (managed == null) return null;
-	  return ((IUnmanagedContainerOLEObject)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedOLEObject();
+	  return ((IUnmanagedContainerOLEObject)(managed.Implementation)).unmanagedOLEObject();
 	}
 	public virtual unsafe global::OLEObject* unmanagedOLEObject() {
 	  return unmanaged();
@@ -537,7 +537,7 @@ public partial class OLEMethod : Function, IUnmanagedContainerOLEMethod, Autodes
 	}
 	public static unsafe global::OLEMethod* __ConvertToUnmanaged(Autodesk.Max.IOLEMethod managed) {
 	  if (managed == null) return null;
-	  return ((IUnmanagedContainerOLEMethod)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedOLEMethod();
+	  return ((IUnmanagedContainerOLEMethod)(managed.Implementation)).unmanagedOLEMethod();
 	}
 	public virtual unsafe global::OLEMethod* unmanagedOLEMethod() {
 	  return unmanaged();
@@ -596,7 +596,7 @@ public partial class OLEMethodClass : ValueMetaClass, IUnmanagedContainerOLEMeth
 	}
 	public static unsafe global::OLEMethodClass* __ConvertToUnmanaged(Autodesk.Max.IOLEMethodClass managed) {
 	  if (managed == null) return null;
-	  return ((IUnmanagedContainerOLEMethodClass)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedOLEMethodClass();
+	  return ((IUnmanagedContainerOLEMethodClass)(managed.Implementation)).unmanagedOLEMethodClass();
 	}
 	public virtual unsafe global::OLEMethodClass* unmanagedOLEMethodClass() {
 	  return unmanaged();
@@ -678,7 +678,7 @@ public partial class OLEObjectClass : ValueMetaClass, IUnmanagedContainerOLEObje
 	}
 	public static unsafe global::OLEObjectClass* __ConvertToUnmanaged(Autodesk.Max.IOLEObjectClass managed) {
 	  if (managed == null) return null;
-	  return ((IUnmanagedContainerOLEObjectClass)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedOLEObjectClass();
+	  return ((IUnmanagedContainerOLEObjectClass)(managed.Implementation)).unmanagedOLEObjectClass();
 	}
 	public virtual unsafe global::OLEObjectClass* unmanagedOLEObjectClass() {
 	  return unmanaged();
@@ -748,7 +748,7 @@ public unsafe partial class OSnapDecorator : Osnap, IUnmanagedContainerOSnapDeco
 	}
 	public static unsafe global::OSnapDecorator* __ConvertToUnmanaged(Autodesk.Max.IOSnapDecorator managed) {
 	  if (managed == null) return null;
-	  return ((IUnmanagedContainerOSnapDecorator)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedOSnapDecorator();
+	  return ((IUnmanagedContainerOSnapDecorator)(managed.Implementation)).unmanagedOSnapDecorator();
 	}
 	public virtual unsafe global::OSnapDecorator* unmanagedOSnapDecorator() {
 	  return unmanaged();

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerGenCamera)((IImplementable)managed).Implementation).unmanagedGenCamera();
+                ptr = ((IUnmanagedContainerGenCamera)managed.Implementation).unmanagedGenCamera();
             }
             return (global::GenCamera*)ptr;
         }

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers {
         /// </summary>
         public static unsafe global::GenControlSelectionProcessor* __ConvertToUnmanaged(IGenControlSelectionProcessor managed) {
             if (managed == null) return null;
-            return ((IUnmanagedContainerGenControlSelectionProcessor)((IImplementable)managed).Implementation).unmanagedGenControlSelectionProcessor();
+            return ((IUnmanagedContainerGenControlSelectionProcessor)managed.Implementation).unmanagedGenControlSelectionProcessor();
         }
         public virtual unsafe global::GenControlSelectionProcessor* unmanagedGenControlSelectionProcessor() {
             return this.@unmanaged();

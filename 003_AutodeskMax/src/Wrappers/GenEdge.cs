@@ -8,7 +8,7 @@ public class GenEdge : global::Autodesk.Max.IImplementable, IUnmanagedContainerG
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class GenEdge : global::Autodesk.Max.IImplementable, IUnmanagedContainerG
     {
       return null;
     }
-    return ((IUnmanagedContainerGenEdge)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenEdge();
+    return ((IUnmanagedContainerGenEdge)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenEdge();
   }
   unsafe public virtual global::GenEdge *unmanagedGenEdge()
   {

@@ -8,7 +8,7 @@ public class GenFace : global::Autodesk.Max.IImplementable, IUnmanagedContainerG
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class GenFace : global::Autodesk.Max.IImplementable, IUnmanagedContainerG
     {
       return null;
     }
-    return ((IUnmanagedContainerGenFace)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenFace();
+    return ((IUnmanagedContainerGenFace)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenFace();
   }
   unsafe public virtual global::GenFace *unmanagedGenFace()
   {
@@ -70,7 +70,7 @@ public class GenFace : global::Autodesk.Max.IImplementable, IUnmanagedContainerG
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.GenFace_get_Verts(this.unmanaged());
+      return NativeMethods.GenFace_get_Verts(this.unmanaged());
     }
     set
     {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers {
         /// </summary>
         public static unsafe global::GenLight* __ConvertToUnmanaged(IGenLight managed) {
             if (managed == null) return null;
-            return ((IUnmanagedContainerGenLight)((IImplementable)managed).Implementation).unmanagedGenLight();
+            return ((IUnmanagedContainerGenLight)managed.Implementation).unmanagedGenLight();
         }
         public virtual unsafe global::GenLight* unmanagedGenLight() {
             return this.@unmanaged();

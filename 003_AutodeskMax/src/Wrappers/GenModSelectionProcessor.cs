@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
       // Null gives null. Otherwise Implementation must implement
       // IUnmanagedContainerGenModSelectionProcessor, or the cast throws. Members inherited from
       // SelectionProcessor still throw.
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerGenModSelectionProcessor)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedGenModSelectionProcessor();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerGenModSelectionProcessor)(managed.Implementation)).unmanagedGenModSelectionProcessor();
     }
 
     public unsafe virtual global::GenModSelectionProcessor* unmanagedGenModSelectionProcessor() {

@@ -8,7 +8,7 @@ public class GenSoftSelData : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class GenSoftSelData : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerGenSoftSelData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenSoftSelData();
+    return ((IUnmanagedContainerGenSoftSelData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenSoftSelData();
   }
   unsafe public virtual global::GenSoftSelData *unmanagedGenSoftSelData()
   {

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers {
       if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
         nativePtr = ((Autodesk.Max.Plugins.Implemented)managed).Implementor;
       else
-        nativePtr = ((IUnmanagedContainerGenSphere)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedGenSphere();
+        nativePtr = ((IUnmanagedContainerGenSphere)managed.Implementation).unmanagedGenSphere();
 
       return (global::GenSphere*) nativePtr;
     }

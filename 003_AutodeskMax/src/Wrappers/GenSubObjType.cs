@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
         /// </summary>
         public static unsafe global::GenSubObjType* __ConvertToUnmanaged(IGenSubObjType managed) {
             if (managed == null) return null;
-            return ((IUnmanagedContainerGenSubObjType)((IImplementable)managed).Implementation).unmanagedGenSubObjType();
+            return ((IUnmanagedContainerGenSubObjType)managed.Implementation).unmanagedGenSubObjType();
         }
         public virtual unsafe global::GenSubObjType* unmanagedGenSubObjType() {
             return this.@unmanaged();

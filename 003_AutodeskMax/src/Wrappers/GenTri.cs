@@ -8,7 +8,7 @@ public class GenTri : global::Autodesk.Max.IImplementable, IUnmanagedContainerGe
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class GenTri : global::Autodesk.Max.IImplementable, IUnmanagedContainerGe
     {
       return null;
     }
-    return ((IUnmanagedContainerGenTri)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenTri();
+    return ((IUnmanagedContainerGenTri)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenTri();
   }
   unsafe public virtual global::GenTri *unmanagedGenTri()
   {

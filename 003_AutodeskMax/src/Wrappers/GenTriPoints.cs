@@ -8,7 +8,7 @@ public class GenTriPoints : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class GenTriPoints : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerGenTriPoints)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenTriPoints();
+    return ((IUnmanagedContainerGenTriPoints)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenTriPoints();
   }
   unsafe public virtual global::GenTriPoints *unmanagedGenTriPoints()
   {

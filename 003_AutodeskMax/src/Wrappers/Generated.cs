@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Null maps to IntPtr.Zero. Any other object hands out the pointer its wrapper
                 // already holds, so nothing is allocated here and nothing needs freeing later.
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HashTable.__ConvertToUnmanaged(((Autodesk.Max.IHashTable)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HashTable.__ConvertToUnmanaged(((Autodesk.Max.IHashTable)(managed))))));
             }
             return @unmanaged;
         }
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HashTabMapper.__ConvertToUnmanaged(((Autodesk.Max.IHashTabMapper)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HashTabMapper.__ConvertToUnmanaged(((Autodesk.Max.IHashTabMapper)(managed))))));
             }
             return @unmanaged;
         }
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HelperObject.__ConvertToUnmanaged(((Autodesk.Max.IHelperObject)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HelperObject.__ConvertToUnmanaged(((Autodesk.Max.IHelperObject)(managed))))));
             }
             return @unmanaged;
         }
@@ -242,7 +242,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HierarchyEntry.__ConvertToUnmanaged(((Autodesk.Max.IHierarchyEntry)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HierarchyEntry.__ConvertToUnmanaged(((Autodesk.Max.IHierarchyEntry)(managed))))));
             }
             return @unmanaged;
         }
@@ -304,7 +304,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HitByNameDlgCallback.__ConvertToUnmanaged(((Autodesk.Max.IHitByNameDlgCallback)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HitByNameDlgCallback.__ConvertToUnmanaged(((Autodesk.Max.IHitByNameDlgCallback)(managed))))));
             }
             return @unmanaged;
         }
@@ -367,7 +367,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HitData.__ConvertToUnmanaged(((Autodesk.Max.IHitData)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HitData.__ConvertToUnmanaged(((Autodesk.Max.IHitData)(managed))))));
             }
             return @unmanaged;
         }
@@ -424,7 +424,7 @@ namespace Autodesk.Max.Wrappers
                 if (impPtr_ != null)
                 {
                     global::Module1.biim(impPtr_);
-                    global::Module1.biuj(((void*)(impPtr_)));
+                    global::Module1.biuj(((impPtr_)));
                 }
                 this.owning_ = false;
             }
@@ -457,14 +457,14 @@ namespace Autodesk.Max.Wrappers
         
         static unsafe public global::HitListWrapper* __ConvertToUnmanaged(Autodesk.Max.IHitListWrapper @managed)
         {
-            if (((Autodesk.Max.IHitListWrapper)(@managed) == null))
+            if (((@managed) == null))
             {
                 return null;
             }
             // Precondition: the Implementation of the argument must implement
             // IUnmanagedContainerHitListWrapper, or the cast throws InvalidCastException. The
             // pointer is returned as is, and ownership does not change.
-            return ((IUnmanagedContainerHitListWrapper)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedHitListWrapper();
+            return ((IUnmanagedContainerHitListWrapper)(((@managed)).Implementation)).unmanagedHitListWrapper();
         }
         
         unsafe public virtual global::HitListWrapper* unmanagedHitListWrapper()
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return new System.IntPtr(((void*)(this.@unmanaged())));
+                return new System.IntPtr(((this.@unmanaged())));
             }
         }
         
@@ -495,19 +495,19 @@ namespace Autodesk.Max.Wrappers
             // The hash is derived only from the native address. Two wrappers around the same
             // pointer hash alike whatever their owning flag, and a null pointer hashes like
             // IntPtr.Zero.
-            System.IntPtr ptrVal_ = new System.IntPtr(((void*)(this.@unmanaged())));
+            System.IntPtr ptrVal_ = new System.IntPtr(((this.@unmanaged())));
             return ptrVal_.GetHashCode();
         }
         
         public virtual bool Equals(Autodesk.Max.IHitListWrapper other)
         {
-            if (((Autodesk.Max.IHitListWrapper)(other) == null))
+            if (((other) == null))
             {
                 return false;
             }
             // Equality compares the native addresses. The argument must also implement
             // IImplementable, or the cast throws.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         public override bool Equals(object obj)
@@ -564,7 +564,7 @@ namespace Autodesk.Max.Wrappers
         
         unsafe public virtual void Init(int type)
         {
-            global::Module1.biih(this.@unmanaged(), ((int)(type)));
+            global::Module1.biih(this.@unmanaged(), ((type)));
         }
         
         unsafe public virtual void Release()
@@ -629,7 +629,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HitListWrapper.__ConvertToUnmanaged(((Autodesk.Max.IHitListWrapper)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HitListWrapper.__ConvertToUnmanaged(((Autodesk.Max.IHitListWrapper)(managed))))));
             }
             return @unmanaged;
         }
@@ -686,7 +686,7 @@ namespace Autodesk.Max.Wrappers
                 if (impPtr_ != null)
                 {
                     global::Module1.biif(impPtr_);
-                    global::Module1.biuj(((void*)(impPtr_)));
+                    global::Module1.biuj(((impPtr_)));
                 }
                 this.owning_ = false;
             }
@@ -719,13 +719,13 @@ namespace Autodesk.Max.Wrappers
         
         static unsafe public global::HitLog* __ConvertToUnmanaged(Autodesk.Max.IHitLog @managed)
         {
-            if (((Autodesk.Max.IHitLog)(@managed) == null))
+            if (((@managed) == null))
             {
                 return null;
             }
             // The argument's Implementation must implement IUnmanagedContainerHitLog, or the cast
             // throws.
-            return ((IUnmanagedContainerHitLog)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedHitLog();
+            return ((IUnmanagedContainerHitLog)(((@managed)).Implementation)).unmanagedHitLog();
         }
         
         unsafe public virtual global::HitLog* unmanagedHitLog()
@@ -739,7 +739,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return new System.IntPtr(((void*)(this.@unmanaged())));
+                return new System.IntPtr(((this.@unmanaged())));
             }
         }
         
@@ -754,17 +754,17 @@ namespace Autodesk.Max.Wrappers
         unsafe public override int GetHashCode()
         {
             // The hash comes only from the native address, so two wrappers of one log hash alike.
-            System.IntPtr ptrVal_ = new System.IntPtr(((void*)(this.@unmanaged())));
+            System.IntPtr ptrVal_ = new System.IntPtr(((this.@unmanaged())));
             return ptrVal_.GetHashCode();
         }
         
         public virtual bool Equals(Autodesk.Max.IHitLog other)
         {
-            if (((Autodesk.Max.IHitLog)(other) == null))
+            if (((other) == null))
             {
                 return false;
             }
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         public override bool Equals(object obj)
@@ -788,7 +788,7 @@ namespace Autodesk.Max.Wrappers
         
         unsafe public virtual void ClearHitIndex([MarshalAs(UnmanagedType.U1)] bool ready)
         {
-            global::Module1.biid(this.@unmanaged(), ((bool)(ready)));
+            global::Module1.biid(this.@unmanaged(), ((ready)));
         }
         
         unsafe public virtual void IncrHitIndex()
@@ -849,7 +849,7 @@ namespace Autodesk.Max.Wrappers
             // nr has no null substitute here and goes straight through INode.__ConvertToUnmanaged.
             // All three arguments are converted before the native call is made.
             global::INode* nr_nat = Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(nr);
-            global::Module1.biia(this.@unmanaged(), nr_nat, mc_nat, ((uint)(dist)), ((uint)(info)), hitdata_nat);
+            global::Module1.biia(this.@unmanaged(), nr_nat, mc_nat, ((dist)), ((info)), hitdata_nat);
         }
         #endregion
         
@@ -903,7 +903,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HitLog.__ConvertToUnmanaged(((Autodesk.Max.IHitLog)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HitLog.__ConvertToUnmanaged(((Autodesk.Max.IHitLog)(managed))))));
             }
             return @unmanaged;
         }
@@ -958,7 +958,7 @@ namespace Autodesk.Max.Wrappers
                 if (impPtr_ != null)
                 {
                     global::Module1.bihy(impPtr_);
-                    global::Module1.biuj(((void*)(impPtr_)));
+                    global::Module1.biuj(((impPtr_)));
                 }
                 this.owning_ = false;
             }
@@ -990,11 +990,11 @@ namespace Autodesk.Max.Wrappers
         
         static unsafe public global::HitMesh* __ConvertToUnmanaged(Autodesk.Max.IHitMesh @managed)
         {
-            if (((Autodesk.Max.IHitMesh)(@managed) == null))
+            if (((@managed) == null))
             {
                 return null;
             }
-            return ((IUnmanagedContainerHitMesh)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedHitMesh();
+            return ((IUnmanagedContainerHitMesh)(((@managed)).Implementation)).unmanagedHitMesh();
         }
         
         unsafe public virtual global::HitMesh* unmanagedHitMesh()
@@ -1008,7 +1008,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return new System.IntPtr(((void*)(this.@unmanaged())));
+                return new System.IntPtr(((this.@unmanaged())));
             }
         }
         
@@ -1022,17 +1022,17 @@ namespace Autodesk.Max.Wrappers
         
         unsafe public override int GetHashCode()
         {
-            System.IntPtr ptrVal_ = new System.IntPtr(((void*)(this.@unmanaged())));
+            System.IntPtr ptrVal_ = new System.IntPtr(((this.@unmanaged())));
             return ptrVal_.GetHashCode();
         }
         
         public virtual bool Equals(Autodesk.Max.IHitMesh other)
         {
-            if (((Autodesk.Max.IHitMesh)(other) == null))
+            if (((other) == null))
             {
                 return false;
             }
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         public override bool Equals(object obj)
@@ -1059,7 +1059,7 @@ namespace Autodesk.Max.Wrappers
             }
             set
             {
-                global::Module1.bihx(this.@unmanaged(), ((int)(value)));
+                global::Module1.bihx(this.@unmanaged(), ((value)));
             }
         }
         #endregion
@@ -1114,7 +1114,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HitMesh.__ConvertToUnmanaged(((Autodesk.Max.IHitMesh)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HitMesh.__ConvertToUnmanaged(((Autodesk.Max.IHitMesh)(managed))))));
             }
             return @unmanaged;
         }
@@ -1176,7 +1176,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HitRecord.__ConvertToUnmanaged(((Autodesk.Max.IHitRecord)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HitRecord.__ConvertToUnmanaged(((Autodesk.Max.IHitRecord)(managed))))));
             }
             return @unmanaged;
         }
@@ -1227,7 +1227,7 @@ namespace Autodesk.Max.Wrappers
             // nothing.
             if ((this.owning_ && this.@unmanaged() != null))
             {
-                global::Module1.biuj(((void*)(this.@unmanaged())));
+                global::Module1.biuj(((this.@unmanaged())));
                 this.owning_ = false;
             }
         }
@@ -1258,11 +1258,11 @@ namespace Autodesk.Max.Wrappers
         
         static unsafe public global::CIRCLE* __ConvertToUnmanaged(Autodesk.Max.ICIRCLE @managed)
         {
-            if (((Autodesk.Max.ICIRCLE)(@managed) == null))
+            if (((@managed) == null))
             {
                 return null;
             }
-            return ((IUnmanagedContainerCIRCLE)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedCIRCLE();
+            return ((IUnmanagedContainerCIRCLE)(((@managed)).Implementation)).unmanagedCIRCLE();
         }
         
         unsafe public virtual global::CIRCLE* unmanagedCIRCLE()
@@ -1276,7 +1276,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return new System.IntPtr(((void*)(this.@unmanaged())));
+                return new System.IntPtr(((this.@unmanaged())));
             }
         }
         
@@ -1290,17 +1290,17 @@ namespace Autodesk.Max.Wrappers
         
         unsafe public override int GetHashCode()
         {
-            System.IntPtr ptrVal_ = new System.IntPtr(((void*)(this.@unmanaged())));
+            System.IntPtr ptrVal_ = new System.IntPtr(((this.@unmanaged())));
             return ptrVal_.GetHashCode();
         }
         
         public virtual bool Equals(Autodesk.Max.ICIRCLE other)
         {
-            if (((Autodesk.Max.ICIRCLE)(other) == null))
+            if (((other) == null))
             {
                 return false;
             }
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         public override bool Equals(object obj)
@@ -1327,7 +1327,7 @@ namespace Autodesk.Max.Wrappers
             }
             set
             {
-                *(((int*)(@unmanaged()))) = ((int)(value));
+                *(((int*)(@unmanaged()))) = ((value));
             }
         }
         #endregion
@@ -1382,7 +1382,7 @@ namespace Autodesk.Max.Wrappers
             }
             else
             {
-                @unmanaged = new System.IntPtr(((void*)(Autodesk.Max.Wrappers.HitRegion.__ConvertToUnmanaged(((Autodesk.Max.IHitRegion)(managed))))));
+                @unmanaged = new System.IntPtr(((Autodesk.Max.Wrappers.HitRegion.__ConvertToUnmanaged(((Autodesk.Max.IHitRegion)(managed))))));
             }
             return @unmanaged;
         }
@@ -1437,7 +1437,7 @@ namespace Autodesk.Max.Wrappers
                 if (impPtr_ != null)
                 {
                     global::Module1.bcbb(impPtr_);
-                    global::Module1.biuj(((void*)(impPtr_)));
+                    global::Module1.biuj(((impPtr_)));
                 }
                 this.owning_ = false;
             }
@@ -1469,13 +1469,13 @@ namespace Autodesk.Max.Wrappers
         
         static unsafe public global::OperationDesc* __ConvertToUnmanaged(Autodesk.Max.IOperationDesc @managed)
         {
-            if (((Autodesk.Max.IOperationDesc)(@managed) == null))
+            if (((@managed) == null))
             {
                 return null;
             }
             // The argument's Implementation must implement IUnmanagedContainerOperationDesc, or
             // the cast throws.
-            return ((IUnmanagedContainerOperationDesc)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedOperationDesc();
+            return ((IUnmanagedContainerOperationDesc)(((@managed)).Implementation)).unmanagedOperationDesc();
         }
         
         unsafe public virtual global::OperationDesc* unmanagedOperationDesc()
@@ -1489,7 +1489,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return new System.IntPtr(((void*)(this.@unmanaged())));
+                return new System.IntPtr(((this.@unmanaged())));
             }
         }
         
@@ -1503,17 +1503,17 @@ namespace Autodesk.Max.Wrappers
         
         unsafe public override int GetHashCode()
         {
-            System.IntPtr ptrVal_ = new System.IntPtr(((void*)(this.@unmanaged())));
+            System.IntPtr ptrVal_ = new System.IntPtr(((this.@unmanaged())));
             return ptrVal_.GetHashCode();
         }
         
         public virtual bool Equals(Autodesk.Max.IOperationDesc other)
         {
-            if (((Autodesk.Max.IOperationDesc)(other) == null))
+            if (((other) == null))
             {
                 return false;
             }
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         public override bool Equals(object obj)
@@ -1543,7 +1543,7 @@ namespace Autodesk.Max.Wrappers
             get
             {
                 // This is a raw native handle. The wrapper does not own it and never releases it.
-                return new System.IntPtr(((void*)(global::Module1.bcaw(this.@unmanaged()))));
+                return new System.IntPtr(((global::Module1.bcaw(this.@unmanaged()))));
             }
         }
         
@@ -1553,7 +1553,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // The native value is cast through int to SClass_ID, so values outside the enum's
                 // named members pass through unchanged.
-                return ((Autodesk.Max.SClass_ID)(((int)(global::Module1.bcax(this.@unmanaged())))));
+                return ((Autodesk.Max.SClass_ID)(((global::Module1.bcax(this.@unmanaged())))));
             }
         }
         #endregion

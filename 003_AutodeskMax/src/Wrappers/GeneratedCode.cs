@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 			// The managed object must implement IImplementable and its Implementation must be an
 			// IUnmanagedContainerIRendParams2, or these casts throw InvalidCastException. A null
 			// argument gives a null pointer.
-			return (managed == null) ? null : (((IUnmanagedContainerIRendParams2)((IImplementable)managed).Implementation).unmanagedIRendParams2());
+			return (managed == null) ? null : (((IUnmanagedContainerIRendParams2)managed.Implementation).unmanagedIRendParams2());
 		}
 
 		public unsafe virtual global::IRendParams2* unmanagedIRendParams2()

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe new global::Generic * __ConvertToUnmanaged(IGeneric managed) {
       if (managed == null) return null;
       // It will throw an exception if cast to IUnmanagedContainer fails
-      return ((IUnmanagedContainerGeneric)((IImplementable)managed).Implementation).unmanagedGeneric(); 
+      return ((IUnmanagedContainerGeneric)managed.Implementation).unmanagedGeneric(); 
     }
     
     public virtual unsafe global::Generic* unmanagedGeneric() {

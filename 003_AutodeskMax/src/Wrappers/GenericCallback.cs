@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers {
     
     
     public virtual unsafe global::GenericCallback* @unmanaged() {
-      return (global::GenericCallback*)unmanaged_;
+      return unmanaged_;
     }
 
     /// <summary>
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::GenericCallback * __ConvertToUnmanaged(IGenericCallback managed) {
       if (managed == null) return null;
       // It will throw an exception if cast to IUnmanagedContainer fails
-      return ((IUnmanagedContainerGenericCallback)((IImplementable)managed).Implementation).unmanagedGenericCallback(); 
+      return ((IUnmanagedContainerGenericCallback)managed.Implementation).unmanagedGenericCallback(); 
     }
     
     public virtual unsafe global::GenericCallback* unmanagedGenericCallback() {
@@ -77,7 +77,7 @@ ptr = NativePointer;
     public virtual bool Equals(IGenericCallback other) {
       if (other == null) return false;
       return 
-      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
                       
     [return:  MarshalAs(UnmanagedType.U1)]

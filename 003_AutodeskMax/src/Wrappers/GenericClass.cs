@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe new global::GenericClass * __ConvertToUnmanaged(IGenericClass managed) {
       if (managed == null) return null;
       // It will throw an exception if cast to IUnmanagedContainer fails
-      return ((IUnmanagedContainerGenericClass)((IImplementable)managed).Implementation).unmanagedGenericClass(); 
+      return ((IUnmanagedContainerGenericClass)managed.Implementation).unmanagedGenericClass(); 
     }
     
     public virtual unsafe global::GenericClass* unmanagedGenericClass() {

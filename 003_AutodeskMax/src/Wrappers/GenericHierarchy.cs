@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers {
         /// </summary>
         public static unsafe global::GenericHierarchy* __ConvertToUnmanaged(IGenericHierarchy managed) {
             if (managed == null) return null;
-            return ((IUnmanagedContainerGenericHierarchy)((IImplementable)managed).Implementation).unmanagedGenericHierarchy();
+            return ((IUnmanagedContainerGenericHierarchy)managed.Implementation).unmanagedGenericHierarchy();
         }
         public virtual unsafe global::GenericHierarchy* unmanagedGenericHierarchy() {
             return this.@unmanaged();
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers {
 
         public virtual unsafe System.IntPtr NativePointer => (System.IntPtr) this.@unmanaged();
 
-        public virtual object Implementation => (object) this;
+        public virtual object Implementation => this;
 
         /// <summary>
         /// The hash comes from the native address. Two wrappers around the same native object
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers {
             if (other == null) {
                 return false;
             }
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -65,13 +65,13 @@ namespace Autodesk.Max.Wrappers
           global::BitArray* set = Module1.biky(unmanaged(), id);
           // A null native result becomes null rather than a wrapper around a null pointer, so
           // callers must check for null. A found set is not owned by the wrapper.
-          return set != null ? (IBitArray) new BitArray(set, false) : (IBitArray) null;
+          return set != null ? new BitArray(set, false) : null;
         }
 
         public virtual unsafe IBitArray GetSetByIndex(int index)
         {
           global::BitArray* setByIndex = Module1.bikx(unmanaged(), index);
-          return setByIndex != null ? (IBitArray) new BitArray(setByIndex, false) : (IBitArray) null;
+          return setByIndex != null ? new BitArray(setByIndex, false) : null;
         }
         
         public virtual unsafe bool RemoveSet(uint id)
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Wrappers
         public void Dispose()
         {
           this.Dispose(true);
-          GC.SuppressFinalize((object) this);
+          GC.SuppressFinalize(this);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers {
         /// </summary>
         public static unsafe global::GeomPipelineEnumProc* __ConvertToUnmanaged(IGeomPipelineEnumProc managed) {
             if (managed == null) return null;
-            return ((IUnmanagedContainerGeomPipelineEnumProc)((IImplementable)managed).Implementation).unmanagedGeomPipelineEnumProc();
+            return ((IUnmanagedContainerGeomPipelineEnumProc)managed.Implementation).unmanagedGeomPipelineEnumProc();
         }
         public virtual unsafe global::GeomPipelineEnumProc* unmanagedGeomPipelineEnumProc() {
             return this.@unmanaged();

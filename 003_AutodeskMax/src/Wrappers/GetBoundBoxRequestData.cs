@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (owning_ && @unmanaged() != null)
             {
-                global::Module1.biuj((void*) @unmanaged());
+                global::Module1.biuj(@unmanaged());
                 owning_ = false;
             }
         }
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
         {
             return (@managed == null) 
                 ? (global::GetBoundBoxRequestData*) 0 
-                : ((Wrappers.IUnmanagedContainerGetBoundBoxRequestData) ((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedGetBoundBoxRequestData();
+                : ((Wrappers.IUnmanagedContainerGetBoundBoxRequestData) @managed.Implementation).unmanagedGetBoundBoxRequestData();
         }
 
         unsafe public virtual global::GetBoundBoxRequestData* unmanagedGetBoundBoxRequestData()
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IGetBoundBoxRequestData other)
         {
-            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) (Autodesk.Max.IGetBoundBoxRequestData) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

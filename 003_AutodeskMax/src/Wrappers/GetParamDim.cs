@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
         private unsafe void PrivateDestroyUnmanaged()
         {
             if( owning_ && this.unmanaged() != null ) {
-                NativeMethods.Delete((void*) this.unmanaged());
+                NativeMethods.Delete(this.unmanaged());
                 owning_ = false;
             }
         }
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerGetParamDim)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedGetParamDim();
+            return ((IUnmanagedContainerGetParamDim)managed.Implementation).unmanagedGetParamDim();
         }
 
 
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
             {
                 get
                 {
-                    return (Autodesk.Max.Wrappers.GetParamDim) this;
+                    return this;
                 }
             }
 
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Wrappers
 
             // Equality is decided by the native pointers, so two separate wrappers of one native
             // struct compare equal. other must implement IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Wrappers
 }
                 else
                     mmanagedresult = null;
-                return (Autodesk.Max.IParamDimension) mmanagedresult;
+                return mmanagedresult;
             }
             set
             {

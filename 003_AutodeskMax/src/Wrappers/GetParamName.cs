@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
                         // freed memory.
                         NativeMethods.WStrDestructor((global::WStr*) mname);
                     
-                        NativeMethods.Delete((void*) mname);
+                        NativeMethods.Delete(mname);
                     }
                 // Cleared so that a repeated call does nothing.
                 owning_ = false;
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerGetParamName)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedGetParamName();
+            return ((IUnmanagedContainerGetParamName)managed.Implementation).unmanagedGetParamName();
         }
 
 
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Wrappers
             {
                 get
                 {
-                    return (Autodesk.Max.Wrappers.GetParamName) this;
+                    return this;
                 }
             }
 
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Wrappers
 
             // Equal exactly when the native pointers match, which makes two wrappers of one native
             // name equal. other must implement IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

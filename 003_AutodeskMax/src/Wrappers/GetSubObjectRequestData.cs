@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (owning_ && @unmanaged() != null)
             {
-                global::Module1.biuj((void*) @unmanaged());
+                global::Module1.biuj(@unmanaged());
                 owning_ = false;
             }
         }
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
         {
             return (@managed == null) 
                 ? (global::GetSubObjectRequestData*) 0 
-                : ((Wrappers.IUnmanagedContainerGetSubObjectRequestData) ((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedGetSubObjectRequestData();
+                : ((Wrappers.IUnmanagedContainerGetSubObjectRequestData) @managed.Implementation).unmanagedGetSubObjectRequestData();
         }
 
         unsafe public virtual global::GetSubObjectRequestData* unmanagedGetSubObjectRequestData()
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IGetSubObjectRequestData other)
         {
-            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) (Autodesk.Max.IGetSubObjectRequestData) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

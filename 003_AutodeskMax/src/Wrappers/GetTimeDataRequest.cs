@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (owning_ && @unmanaged() != null)
             {
-                global::Module1.biuj((void*) @unmanaged());
+                global::Module1.biuj(@unmanaged());
                 owning_ = false;
             }
         }
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
         {
             return (@managed == null) 
                 ? (global::GetTimeDataRequest*) 0 
-                : ((Wrappers.IUnmanagedContainerGetTimeDataRequest) ((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedGetTimeDataRequest();
+                : ((Wrappers.IUnmanagedContainerGetTimeDataRequest) @managed.Implementation).unmanagedGetTimeDataRequest();
         }
 
         unsafe public virtual global::GetTimeDataRequest* unmanagedGetTimeDataRequest()
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IGetTimeDataRequest other)
         {
-            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) (Autodesk.Max.IGetTimeDataRequest) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
             // after Dispose.
             if (owning_ && unmanaged() != null)
             {
-                global::Module1.delete((void*)unmanaged(), 12);
+                global::Module1.delete(unmanaged(), 12);
                 owning_ = false;
             }
         }
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
         public static unsafe global::GfxPickResult* __ConvertToUnmanaged(IGfxPickResult managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerGfxPickResult)((IImplementable)managed).Implementation).unmanagedGfxPickResult();
+            return ((IUnmanagedContainerGfxPickResult)managed.Implementation).unmanagedGfxPickResult();
         }
         public virtual unsafe global::GfxPickResult* unmanagedGfxPickResult()
         {
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
         /// Equal native addresses give equal hashes, and Equals compares those addresses.
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
-        public virtual bool Equals(IGfxPickResult other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(IGfxPickResult other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IGfxPickResult); }
         #endregion
         #endregion

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 
             // Returns the pointer the wrapper already holds, so no native object is created or
             // copied.
-            return ((IUnmanagedContainerGizmoClass)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedGizmoClass();
+            return ((IUnmanagedContainerGizmoClass)managed.Implementation).unmanagedGizmoClass();
         }
 
 

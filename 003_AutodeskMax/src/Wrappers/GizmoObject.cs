@@ -19,7 +19,7 @@ public class GizmoObject : global::Autodesk.Max.Wrappers.HelperObject, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerGizmoObject)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGizmoObject();
+    return ((IUnmanagedContainerGizmoObject)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGizmoObject();
   }
   unsafe public virtual global::GizmoObject *unmanagedGizmoObject()
   {

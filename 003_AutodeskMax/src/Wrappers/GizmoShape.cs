@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerGizmoShape)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedGizmoShape();
+            return ((IUnmanagedContainerGizmoShape)managed.Implementation).unmanagedGizmoShape();
         }
 
 
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
                 else
                     mmanagedresult = null;
 
-                return (Autodesk.Max.IPolyShape) mmanagedresult;
+                return mmanagedresult;
 
             }
         }

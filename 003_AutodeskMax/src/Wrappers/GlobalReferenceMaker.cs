@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerGlobalReferenceMaker)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedGlobalReferenceMaker();
+            return ((IUnmanagedContainerGlobalReferenceMaker)managed.Implementation).unmanagedGlobalReferenceMaker();
         }
 
 
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
             {
                 get
                 {
-                    return (Autodesk.Max.Wrappers.GlobalReferenceMaker) this;
+                    return this;
                 }
             }
 
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Wrappers
 
             // Matching native pointers count as equal, so two wrappers of one native maker compare
             // equal. other must implement IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

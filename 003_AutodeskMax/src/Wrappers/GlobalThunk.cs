@@ -10,7 +10,7 @@ unsafe public partial class GlobalThunk : Thunk, IUnmanagedContainerGlobalThunk,
 unsafe public new virtual global::GlobalThunk* unmanaged() { return (global::GlobalThunk*) base.unmanaged(); }
 unsafe public static global::GlobalThunk* __ConvertToUnmanaged(IGlobalThunk managed)
 {
-    return null == (managed) ? null : (global::GlobalThunk*) ((IUnmanagedContainerGlobalThunk)((Autodesk.Max.IImplementable)(managed)).Implementation).unmanagedGlobalThunk();
+    return null == (managed) ? null : ((IUnmanagedContainerGlobalThunk)((managed)).Implementation).unmanagedGlobalThunk();
 }
 unsafe public virtual global::GlobalThunk* unmanagedGlobalThunk() { return unmanaged(); }
 /// <summary>

@@ -10,9 +10,9 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Null maps to null. Subclasses of Implemented, but not Implemented itself, go through
             // Module1.bbma; others through their Implementation's container.
-            return (((global::System.Object)(@managed)).GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)))
+            return (((@managed)).GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)))
             ? ((global::GradTex *)(Module1.bbma((global::Autodesk.Max.Plugins.Implemented)(@managed))))
-            : ((global::GradTex *)(((global::Autodesk.Max.Wrappers.IUnmanagedContainerGradTex)(@managed.Implementation)).unmanagedGradTex()));
+            : ((((global::Autodesk.Max.Wrappers.IUnmanagedContainerGradTex)(@managed.Implementation)).unmanagedGradTex()));
         }
         
         public virtual unsafe global::GradTex * unmanagedGradTex() {

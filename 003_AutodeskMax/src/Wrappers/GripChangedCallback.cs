@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
             // Null maps to null. Any other value must expose an
             // IUnmanagedContainerGripChangedCallback as its Implementation.
             if (managed == null) return null;
-            return ((IUnmanagedContainerGripChangedCallback)((IImplementable)managed).Implementation).unmanagedGripChangedCallback();
+            return ((IUnmanagedContainerGripChangedCallback)managed.Implementation).unmanagedGripChangedCallback();
         }
         public virtual unsafe global::GripChangedCallback* unmanagedGripChangedCallback()
         {
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
         /// Identity is the native address, so wrappers over one callback compare equal.
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
-        public virtual bool Equals(IGripChangedCallback other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(IGripChangedCallback other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IGripChangedCallback); }
         #endregion
         #endregion

@@ -8,7 +8,7 @@ public class HSERVER : global::Autodesk.Max.IImplementable, IUnmanagedContainerH
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class HSERVER : global::Autodesk.Max.IImplementable, IUnmanagedContainerH
     {
       return null;
     }
-    return ((IUnmanagedContainerHSERVER)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHSERVER();
+    return ((IUnmanagedContainerHSERVER)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHSERVER();
   }
   unsafe public virtual global::HSERVER *unmanagedHSERVER()
   {

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Plain wrappers yield their own stored pointer via Implementation; subclasses of
 			// Plugins.Implemented are managed implementations and go through Module1.bbma instead.
-			void* result = ((!((object)@managed).GetType().IsSubclassOf(typeof(Plugins.Implemented))) ? ((void*)((IUnmanagedContainerHSVCallback)((IImplementable)@managed).Implementation).unmanagedHSVCallback()) : global::Module1.bbma((Plugins.Implemented)(object)@managed));
+			void* result = ((!@managed.GetType().IsSubclassOf(typeof(Plugins.Implemented))) ? (((IUnmanagedContainerHSVCallback)@managed.Implementation).unmanagedHSVCallback()) : global::Module1.bbma((Plugins.Implemented)(object)@managed));
 			return (global::HSVCallback*)result;
 		}
 
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality compares native addresses, so two wrappers over the same native object are
 			// equal.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -37,7 +37,7 @@ public class HardwareMaterial : IImplementable, IUnmanagedContainerHardwareMater
 		}
 		// Resolves through Implementation rather than a cast to this class, so other
 		// implementations of the container interface also convert.
-		return ((IUnmanagedContainerHardwareMaterial)((IImplementable)managed).Implementation).unmanagedHardwareMaterial();
+		return ((IUnmanagedContainerHardwareMaterial)managed.Implementation).unmanagedHardwareMaterial();
 	}
 
 	public virtual unsafe global::HardwareMaterial* unmanagedHardwareMaterial()
@@ -64,7 +64,7 @@ public class HardwareMaterial : IImplementable, IUnmanagedContainerHardwareMater
 		{
 			return false;
 		}
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Goes through Implementation, so any IImplementable whose Implementation is this
             // container type converts. Null gives a null pointer.
-            return managed == null ? null : ((IUnmanagedContainerHashTabMapper)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedHashTabMapper();
+            return managed == null ? null : ((IUnmanagedContainerHashTabMapper)managed.Implementation).unmanagedHashTabMapper();
         }
 
         #region IUnmanagedContainerHashTabMapper Members
@@ -74,13 +74,13 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null) return false;
             // Equality rests on the native address. Two wrappers of one pointer are equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null ? Equals(obj as Autodesk.Max.IHashTabMapper) : (bool)false;
+            return obj != null ? Equals(obj as Autodesk.Max.IHashTabMapper) : false;
         }
 
         #endregion IEquatable members

@@ -8,7 +8,7 @@ public class HelperObject : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class HelperObject : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerHelperObject)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHelperObject();
+    return ((IUnmanagedContainerHelperObject)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHelperObject();
   }
   unsafe public virtual global::HelperObject *unmanagedHelperObject()
   {
@@ -1035,7 +1035,7 @@ public class HelperObject : global::Autodesk.Max.IImplementable, IUnmanagedConta
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.HelperObject_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.HelperObject_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -1138,7 +1138,7 @@ public class HelperObject : global::Autodesk.Max.IImplementable, IUnmanagedConta
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.HelperObject_GetProperty(this.unmanaged(), id);
+    return NativeMethods.HelperObject_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

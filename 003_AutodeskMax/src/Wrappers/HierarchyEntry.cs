@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers {
     
     
     public virtual unsafe global::HierarchyEntry* @unmanaged() {
-      return (global::HierarchyEntry*)unmanaged_;
+      return unmanaged_;
     }
 
     /// <summary>
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::HierarchyEntry * __ConvertToUnmanaged(IHierarchyEntry managed) {
       if (managed == null) return null;
       // It will throw an exception if cast to IUnmanagedContainer fails
-      return ((IUnmanagedContainerHierarchyEntry)((IImplementable)managed).Implementation).unmanagedHierarchyEntry(); 
+      return ((IUnmanagedContainerHierarchyEntry)managed.Implementation).unmanagedHierarchyEntry(); 
     }
     
     public virtual unsafe global::HierarchyEntry* unmanagedHierarchyEntry() {
@@ -76,7 +76,7 @@ ptr = NativePointer;
     public virtual bool Equals(IHierarchyEntry other) {
       if (other == null) return false;
       return 
-      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
                       
     [return:  MarshalAs(UnmanagedType.U1)]
@@ -94,11 +94,11 @@ ptr = NativePointer;
       get { 
       int __result0;
       __result0 = *(int*)@unmanaged();
-      return ((int)__result0);
+      return __result0;
       }
 
       set { 
-      *(int*)@unmanaged() = ((int)value);
+      *(int*)@unmanaged() = (value);
       }
     }
 
@@ -106,7 +106,7 @@ ptr = NativePointer;
       get { 
       int __result0;
       __result0 = Module1.biiq(@unmanaged());
-      return ((int)__result0);
+      return __result0;
       }
     }
     
@@ -127,7 +127,7 @@ ptr = NativePointer;
     public virtual unsafe int GetChild(int index) {
       int __result0;
       __result0 = Module1.biio(@unmanaged(), index);
-      return ((int)__result0);
+      return __result0;
     }
     
     public virtual unsafe void Sort() {

@@ -8,7 +8,7 @@ public class HitData : global::Autodesk.Max.IImplementable, IUnmanagedContainerH
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class HitData : global::Autodesk.Max.IImplementable, IUnmanagedContainerH
     {
       return null;
     }
-    return ((IUnmanagedContainerHitData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHitData();
+    return ((IUnmanagedContainerHitData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHitData();
   }
   unsafe public virtual global::HitData *unmanagedHitData()
   {

@@ -8,7 +8,7 @@ public class HitRecord : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class HitRecord : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerHitRecord)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHitRecord();
+    return ((IUnmanagedContainerHitRecord)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHitRecord();
   }
   unsafe public virtual global::HitRecord *unmanagedHitRecord()
   {

@@ -8,7 +8,7 @@ public class HitRegion : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class HitRegion : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerHitRegion)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHitRegion();
+    return ((IUnmanagedContainerHitRegion)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHitRegion();
   }
   unsafe public virtual global::HitRegion *unmanagedHitRegion()
   {
@@ -136,7 +136,7 @@ public class HitRegion : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.HitRegion_get_Pts(this.unmanaged());
+      return NativeMethods.HitRegion_get_Pts(this.unmanaged());
     }
     set
     {

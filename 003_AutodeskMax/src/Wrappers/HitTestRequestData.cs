@@ -8,7 +8,7 @@ public class HitTestRequestData : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class HitTestRequestData : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerHitTestRequestData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHitTestRequestData();
+    return ((IUnmanagedContainerHitTestRequestData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHitTestRequestData();
   }
   unsafe public virtual global::HitTestRequestData *unmanagedHitTestRequestData()
   {

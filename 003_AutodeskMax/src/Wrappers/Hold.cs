@@ -15,7 +15,7 @@ public class Hold : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerHold)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHold();
+    return ((IUnmanagedContainerHold)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHold();
   }
   unsafe public virtual global::Hold *unmanagedHold()
   {
@@ -151,7 +151,7 @@ public class Hold : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmanage
   }
   public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3)
   {
-    return (global::System.IntPtr)NativeMethods.Hold_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
+    return NativeMethods.Hold_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
   }
   public virtual unsafe global::System.UIntPtr Size
   {

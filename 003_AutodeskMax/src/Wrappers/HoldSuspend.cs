@@ -8,7 +8,7 @@ public class HoldSuspend : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -31,7 +31,7 @@ public class HoldSuspend : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerHoldSuspend)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHoldSuspend();
+    return ((IUnmanagedContainerHoldSuspend)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHoldSuspend();
   }
   unsafe public virtual global::HoldSuspend *unmanagedHoldSuspend()
   {

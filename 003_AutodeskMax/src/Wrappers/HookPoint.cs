@@ -8,7 +8,7 @@ public class HookPoint : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class HookPoint : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerHookPoint)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHookPoint();
+    return ((IUnmanagedContainerHookPoint)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedHookPoint();
   }
   unsafe public virtual global::HookPoint *unmanagedHookPoint()
   {

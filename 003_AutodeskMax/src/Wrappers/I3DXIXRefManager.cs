@@ -8,7 +8,7 @@ public class I3DXIXRefManager : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class I3DXIXRefManager : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerI3DXIXRefManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedI3DXIXRefManager();
+    return ((IUnmanagedContainerI3DXIXRefManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedI3DXIXRefManager();
   }
   unsafe public virtual global::I3DXIXRefManager *unmanagedI3DXIXRefManager()
   {

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 			} else {
 				// Other objects need an Implementation that holds a native IADTCategory, or the
 				// cast throws InvalidCastException.
-				return (global::IADTCategory*) ((IUnmanagedContainerIADTCategory) managed.Implementation).unmanagedIADTCategory();
+				return ((IUnmanagedContainerIADTCategory) managed.Implementation).unmanagedIADTCategory();
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) return false;
 			// Equality depends only on matching native pointers; the other object is cast to
 			// IImplementable, and its Implementation is compared.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 	}

@@ -19,7 +19,7 @@ public class IADTObjMgr : global::Autodesk.Max.Wrappers.FPStaticInterface, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerIADTObjMgr)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIADTObjMgr();
+    return ((IUnmanagedContainerIADTObjMgr)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIADTObjMgr();
   }
   unsafe public virtual global::IADTObjMgr *unmanagedIADTObjMgr()
   {
@@ -309,7 +309,7 @@ public class IADTObjMgr : global::Autodesk.Max.Wrappers.FPStaticInterface, IUnma
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.IADTObjMgr_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.IADTObjMgr_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -412,7 +412,7 @@ public class IADTObjMgr : global::Autodesk.Max.Wrappers.FPStaticInterface, IUnma
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.IADTObjMgr_GetProperty(this.unmanaged(), id);
+    return NativeMethods.IADTObjMgr_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 			} else {
 				// Any other object must expose an Implementation that holds a native IADTStyle; a
 				// different implementation makes this cast throw.
-				return (global::IADTStyle*) ((IUnmanagedContainerIADTStyle) managed.Implementation).unmanagedIADTStyle();
+				return ((IUnmanagedContainerIADTStyle) managed.Implementation).unmanagedIADTStyle();
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) return false;
 			// Two wrappers are equal when their native pointers match; the other side is compared
 			// through its Implementation, so it must be IImplementable.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 	}

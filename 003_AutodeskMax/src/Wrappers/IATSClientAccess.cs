@@ -17,7 +17,7 @@ public partial class IATSClientAccess : IImplementable , IUnmanagedContainerIATS
 			return unmanaged_;
 		}
 		unsafe public static  global::IATSClientAccess* __ConvertToUnmanaged (IIATSClientAccess managed ) {
-			if ( (object)managed == null ) return (global::IATSClientAccess *)0;
+			if ( managed == null ) return (global::IATSClientAccess *)0;
 			return ((IUnmanagedContainerIATSClientAccess )managed.Implementation).unmanagedIATSClientAccess();
 		}
 		unsafe public virtual global::IATSClientAccess* unmanagedIATSClientAccess() {
@@ -39,9 +39,9 @@ public partial class IATSClientAccess : IImplementable , IUnmanagedContainerIATS
 			 return p.GetHashCode();
 		}
 		public  virtual bool Equals(IIATSClientAccess other) {
-			if ((object)other==null) return false;
+			if (other==null) return false;
 			 // Equal when the native addresses match. A null other is never equal.
-			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			 return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)

@@ -26,7 +26,7 @@ public partial class IATSMax : FPStaticInterface, IUnmanagedContainerIATSMax, Au
     if (managed == null) {
       return null;
     }
-    return ((IUnmanagedContainerIATSMax) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedIATSMax();
+    return ((IUnmanagedContainerIATSMax) managed.Implementation).unmanagedIATSMax();
   }
   
   

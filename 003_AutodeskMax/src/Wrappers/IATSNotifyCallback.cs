@@ -8,7 +8,7 @@ public class IATSNotifyCallback : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IATSNotifyCallback : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerIATSNotifyCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIATSNotifyCallback();
+    return ((IUnmanagedContainerIATSNotifyCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIATSNotifyCallback();
   }
   unsafe public virtual global::IATSNotifyCallback *unmanagedIATSNotifyCallback()
   {

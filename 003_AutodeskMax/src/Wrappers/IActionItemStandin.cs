@@ -18,7 +18,7 @@ public class IActionItemStandin : global::Autodesk.Max.Wrappers.BaseInterface, I
     {
       return null;
     }
-    return ((IUnmanagedContainerIActionItemStandin)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIActionItemStandin();
+    return ((IUnmanagedContainerIActionItemStandin)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIActionItemStandin();
   }
   unsafe public virtual global::IActionItemStandin *unmanagedIActionItemStandin()
   {

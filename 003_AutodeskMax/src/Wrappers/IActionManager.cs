@@ -15,7 +15,7 @@ public class IActionManager : global::Autodesk.Max.Wrappers.FPStaticInterface, I
     {
       return null;
     }
-    return ((IUnmanagedContainerIActionManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIActionManager();
+    return ((IUnmanagedContainerIActionManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIActionManager();
   }
   unsafe public virtual global::IActionManager *unmanagedIActionManager()
   {

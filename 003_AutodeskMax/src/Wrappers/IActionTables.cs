@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe global::ActionTable* __ConvertToUnmanaged(Autodesk.Max.IActionTable @managed)
 		{
-			return @managed == null ? null : ((IUnmanagedContainerActionTable)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedActionTable();
+			return @managed == null ? null : ((IUnmanagedContainerActionTable)@managed.Implementation).unmanagedActionTable();
 		}
 
 		public virtual unsafe global::ActionTable* unmanagedActionTable()
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Equality rests on the native pointers of this wrapper and the other's Implementation
 			// rather than on reference identity.
-			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		private void DestroyNative()
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Managed subclasses of Implemented map through Module1.bbma; other objects are
 			// unwrapped through their IUnmanagedContainerActionCallback implementation.
-			return @managed == null ? null : (global::ActionCallback*)(((object)@managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ? global::Module1.bbma((Autodesk.Max.Plugins.Implemented)@managed) : (void*)((IUnmanagedContainerActionCallback)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedActionCallback());
+			return @managed == null ? null : (global::ActionCallback*)(@managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ? global::Module1.bbma((Autodesk.Max.Plugins.Implemented)@managed) : ((IUnmanagedContainerActionCallback)@managed.Implementation).unmanagedActionCallback());
 		}
 
 		public virtual unsafe global::ActionCallback* unmanagedActionCallback()

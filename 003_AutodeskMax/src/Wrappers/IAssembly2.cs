@@ -8,7 +8,7 @@ public class IAssembly2 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IAssembly2 : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerIAssembly2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAssembly2();
+    return ((IUnmanagedContainerIAssembly2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAssembly2();
   }
   unsafe public virtual global::IAssembly2 *unmanagedIAssembly2()
   {

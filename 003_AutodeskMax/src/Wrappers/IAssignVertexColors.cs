@@ -15,7 +15,7 @@ public class IAssignVertexColors : global::Autodesk.Max.Wrappers.FPStaticInterfa
     {
       return null;
     }
-    return ((IUnmanagedContainerIAssignVertexColors)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAssignVertexColors();
+    return ((IUnmanagedContainerIAssignVertexColors)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAssignVertexColors();
   }
   unsafe public virtual global::IAssignVertexColors *unmanagedIAssignVertexColors()
   {

@@ -15,7 +15,7 @@ public class IAssignVertexColors_R7 : global::Autodesk.Max.Wrappers.IAssignVerte
     {
       return null;
     }
-    return ((IUnmanagedContainerIAssignVertexColors_R7)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAssignVertexColors_R7();
+    return ((IUnmanagedContainerIAssignVertexColors_R7)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAssignVertexColors_R7();
   }
   unsafe public virtual global::IAssignVertexColors_R7 *unmanagedIAssignVertexColors_R7()
   {

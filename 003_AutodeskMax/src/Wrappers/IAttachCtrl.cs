@@ -15,7 +15,7 @@ public class IAttachCtrl : global::Autodesk.Max.Wrappers.BaseInterface, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerIAttachCtrl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAttachCtrl();
+    return ((IUnmanagedContainerIAttachCtrl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAttachCtrl();
   }
   unsafe public virtual global::IAttachCtrl *unmanagedIAttachCtrl()
   {

@@ -15,7 +15,7 @@ public class IAutoBackup : global::Autodesk.Max.Wrappers.FPStaticInterface, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerIAutoBackup)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAutoBackup();
+    return ((IUnmanagedContainerIAutoBackup)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAutoBackup();
   }
   unsafe public virtual global::IAutoBackup *unmanagedIAutoBackup()
   {

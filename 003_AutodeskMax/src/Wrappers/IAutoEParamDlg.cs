@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::IAutoEParamDlg* __ConvertToUnmanaged(Autodesk.Max.IIAutoEParamDlg managed) {
       if (managed == null)
         return default(global::IAutoEParamDlg*);
-      return ((IUnmanagedContainerIAutoEParamDlg)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIAutoEParamDlg();
+      return ((IUnmanagedContainerIAutoEParamDlg)managed.Implementation).unmanagedIAutoEParamDlg();
     }
     public virtual unsafe global::IAutoEParamDlg* unmanagedIAutoEParamDlg() { return this.unmanaged(); } 
   }

@@ -15,7 +15,7 @@ public class IAutoRendererParamDlg : global::Autodesk.Max.Wrappers.RendParamDlg,
     {
       return null;
     }
-    return ((IUnmanagedContainerIAutoRendererParamDlg)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAutoRendererParamDlg();
+    return ((IUnmanagedContainerIAutoRendererParamDlg)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAutoRendererParamDlg();
   }
   unsafe public virtual global::IAutoRendererParamDlg *unmanagedIAutoRendererParamDlg()
   {

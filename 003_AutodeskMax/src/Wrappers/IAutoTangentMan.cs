@@ -15,7 +15,7 @@ public class IAutoTangentMan : global::Autodesk.Max.Wrappers.FPStaticInterface, 
     {
       return null;
     }
-    return ((IUnmanagedContainerIAutoTangentMan)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAutoTangentMan();
+    return ((IUnmanagedContainerIAutoTangentMan)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAutoTangentMan();
   }
   unsafe public virtual global::IAutoTangentMan *unmanagedIAutoTangentMan()
   {

@@ -15,7 +15,7 @@ public class IAutodesk360 : global::Autodesk.Max.Wrappers.FPStaticInterface, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerIAutodesk360)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAutodesk360();
+    return ((IUnmanagedContainerIAutodesk360)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAutodesk360();
   }
   unsafe public virtual global::IAutodesk360 *unmanagedIAutodesk360()
   {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
         public static unsafe global::IBaseGrip* __ConvertToUnmanaged(IIBaseGrip managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerIBaseGrip)((IImplementable)managed).Implementation).unmanagedIBaseGrip();
+            return ((IUnmanagedContainerIBaseGrip)managed.Implementation).unmanagedIBaseGrip();
         }
         public virtual unsafe global::IBaseGrip* unmanagedIBaseGrip()
         {

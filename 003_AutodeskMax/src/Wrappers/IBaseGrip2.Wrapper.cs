@@ -15,7 +15,7 @@ public class IBaseGrip2 : global::Autodesk.Max.Wrappers.IBaseGrip, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerIBaseGrip2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBaseGrip2();
+    return ((IUnmanagedContainerIBaseGrip2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBaseGrip2();
   }
   unsafe public virtual global::IBaseGrip2 *unmanagedIBaseGrip2()
   {

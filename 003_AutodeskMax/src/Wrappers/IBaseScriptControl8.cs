@@ -11,9 +11,9 @@ namespace Autodesk.Max.Wrappers
             // Null gives null. Strict subclasses of Implemented are resolved by Module1.bbma; any
             // other value needs an Implementation implementing
             // IUnmanagedContainerIBaseScriptControl8.
-            return (((global::System.Object)(@managed)).GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)))
+            return (((@managed)).GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)))
             ? ((global::IBaseScriptControl8 *)(Module1.bbma((global::Autodesk.Max.Plugins.Implemented)(@managed))))
-            : ((global::IBaseScriptControl8 *)(((global::Autodesk.Max.Wrappers.IUnmanagedContainerIBaseScriptControl8)(@managed.Implementation)).unmanagedIBaseScriptControl8()));
+            : ((((global::Autodesk.Max.Wrappers.IUnmanagedContainerIBaseScriptControl8)(@managed.Implementation)).unmanagedIBaseScriptControl8()));
         }
         
         public virtual unsafe global::IBaseScriptControl8 * unmanagedIBaseScriptControl8() {

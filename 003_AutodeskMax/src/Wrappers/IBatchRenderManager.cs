@@ -15,7 +15,7 @@ public class IBatchRenderManager : global::Autodesk.Max.Wrappers.FPStaticInterfa
     {
       return null;
     }
-    return ((IUnmanagedContainerIBatchRenderManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBatchRenderManager();
+    return ((IUnmanagedContainerIBatchRenderManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBatchRenderManager();
   }
   unsafe public virtual global::IBatchRenderManager *unmanagedIBatchRenderManager()
   {

@@ -8,7 +8,7 @@ public class IBatchRenderView : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IBatchRenderView : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerIBatchRenderView)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBatchRenderView();
+    return ((IUnmanagedContainerIBatchRenderView)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBatchRenderView();
   }
   unsafe public virtual global::IBatchRenderView *unmanagedIBatchRenderView()
   {

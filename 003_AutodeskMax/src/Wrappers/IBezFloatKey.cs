@@ -15,7 +15,7 @@ public class IBezFloatKey : global::Autodesk.Max.Wrappers.IKey, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerIBezFloatKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBezFloatKey();
+    return ((IUnmanagedContainerIBezFloatKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBezFloatKey();
   }
   unsafe public virtual global::IBezFloatKey *unmanagedIBezFloatKey()
   {

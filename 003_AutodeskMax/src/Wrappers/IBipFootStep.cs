@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
 
         unsafe public static global::IBipFootStep* __ConvertToUnmanaged(IIBipFootStep managed)
         {
-            return ((managed == null) ? null : ((IUnmanagedContainerIBipFootStep) ((IImplementable) managed).Implementation).unmanagedIBipFootStep());
+            return ((managed == null) ? null : ((IUnmanagedContainerIBipFootStep) managed.Implementation).unmanagedIBipFootStep());
         }
 
         unsafe public virtual global::IBipFootStep* unmanagedIBipFootStep()
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Compares against other's Implementation, so a proxy matches the wrapper it stands
             // for. A null other gives false.
-            return ((other != null) ? ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false) : false);
+            return ((other != null) ? ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false) : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

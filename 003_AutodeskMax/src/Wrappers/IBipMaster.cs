@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
 			// Goes through Implementation so any IIBipMaster whose implementation is a container
 			// can be converted. If the implementation is not one, the cast throws
 			// InvalidCastException.
-			return ((IUnmanagedContainerIBipMaster)((IImplementable)managed).Implementation).unmanagedIBipMaster();
+			return ((IUnmanagedContainerIBipMaster)managed.Implementation).unmanagedIBipMaster();
 		}
 
 		public virtual unsafe global::IBipMaster* unmanagedIBipMaster()
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
 			if (other is null) return false;
 			// Two wrappers count as equal when the other's implementation has the same native
 			// pointer as this one.
-			if (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) return true;
+			if (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) return true;
 			return false;
 		}
 

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
 			// or the cast throws.
 			if (managed is null) return null;
 			
-			return ((IUnmanagedContainerIBipMaster8)((IImplementable)managed).Implementation).unmanagedIBipMaster8();
+			return ((IUnmanagedContainerIBipMaster8)managed.Implementation).unmanagedIBipMaster8();
 		}
 
 		public virtual unsafe global::IBipMaster8* unmanagedIBipMaster8()

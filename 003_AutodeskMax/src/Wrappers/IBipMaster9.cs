@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			// the cast throw.
 			if (managed is null) return null;
 			
-			return ((IUnmanagedContainerIBipMaster9)((IImplementable)managed).Implementation).unmanagedIBipMaster9();
+			return ((IUnmanagedContainerIBipMaster9)managed.Implementation).unmanagedIBipMaster9();
 		}
 
 		public virtual unsafe global::IBipMaster9* unmanagedIBipMaster9()

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
             // skip the pointer already freed.
             if (owning_ && @unmanaged() != null)
             {
-                global::NativeHelpers.ReleaseNative((void*)@unmanaged());
+                global::NativeHelpers.ReleaseNative(@unmanaged());
                 owning_ = false;
             }
         }

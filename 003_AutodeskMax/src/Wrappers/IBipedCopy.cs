@@ -64,17 +64,17 @@ namespace Autodesk.Max.Wrappers
         public unsafe override int GetHashCode()
         {
             var nptr = (System.IntPtr)@unmanaged();
-            return (int)nptr.GetHashCode();
+            return nptr.GetHashCode();
         }
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IIBipedCopy other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
             // other.Implementation must be this concrete IBipedCopy type. Two wrappers are equal
             // when their native pointers match.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.Wrappers.IBipedCopy)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? (bool)true : (bool)false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.Wrappers.IBipedCopy)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -64,17 +64,17 @@ namespace Autodesk.Max.Wrappers
         public unsafe override int GetHashCode()
         {
             var nptr = (System.IntPtr)@unmanaged();
-            return (int)nptr.GetHashCode();
+            return nptr.GetHashCode();
         }
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IIBipedExport other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
             // other.Implementation must be the concrete IBipedExport wrapper. Equality compares
             // native pointers.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.Wrappers.IBipedExport)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? (bool)true : (bool)false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.Wrappers.IBipedExport)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
             // pointer to Module1.biuj twice. A null pointer is skipped.
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.biuj((void*) this.@unmanaged());
+                global::Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
             // A null argument gives null. Any other argument must be IImplementable, and its
             // Implementation must be an IUnmanagedContainerIBipedHeadKey, or the cast throws
             // InvalidCastException.
-            return ((managed == null) ? null : ((IUnmanagedContainerIBipedHeadKey) ((IImplementable) managed).Implementation).unmanagedIBipedHeadKey());
+            return ((managed == null) ? null : ((IUnmanagedContainerIBipedHeadKey) managed.Implementation).unmanagedIBipedHeadKey());
         }
 
         public virtual unsafe global::IBipedHeadKey* unmanagedIBipedHeadKey()

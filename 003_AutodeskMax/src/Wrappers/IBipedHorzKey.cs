@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
             // the pointer to Module1.biuj again. A null pointer does nothing.
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.biuj((void*) this.@unmanaged());
+                global::Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
             // Resolves the argument through Implementation, so a proxy maps to the wrapper behind
             // it. An argument that is neither IImplementable nor backed by an
             // IUnmanagedContainerIBipedHorzKey throws InvalidCastException.
-            return ((managed == null) ? null : ((IUnmanagedContainerIBipedHorzKey) ((IImplementable) managed).Implementation).unmanagedIBipedHorzKey());
+            return ((managed == null) ? null : ((IUnmanagedContainerIBipedHorzKey) managed.Implementation).unmanagedIBipedHorzKey());
         }
 
         public virtual unsafe global::IBipedHorzKey* unmanagedIBipedHorzKey()

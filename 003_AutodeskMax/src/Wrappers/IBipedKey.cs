@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
             // across derived wrappers.
             if (owning_ && @unmanaged() != null)
             {
-                global::NativeHelpers.ReleaseNative((void*)@unmanaged());
+                global::NativeHelpers.ReleaseNative(@unmanaged());
                 owning_ = false;
             }
         }

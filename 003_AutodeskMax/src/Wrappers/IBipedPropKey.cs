@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
             // is never passed on.
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.biuj((void*) this.@unmanaged());
+                global::Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null maps to null. Otherwise the object's Implementation must be an
             // IUnmanagedContainerIBipedPropKey, or the cast throws InvalidCastException.
-            return ((managed == null) ? null : ((IUnmanagedContainerIBipedPropKey) ((IImplementable) managed).Implementation).unmanagedIBipedPropKey());
+            return ((managed == null) ? null : ((IUnmanagedContainerIBipedPropKey) managed.Implementation).unmanagedIBipedPropKey());
         }
 
         public virtual unsafe global::IBipedPropKey* unmanagedIBipedPropKey()

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
             // pointer is skipped.
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.biuj((void*) this.@unmanaged());
+                global::Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
             // Goes through Implementation. A non-IImplementable argument, or one whose
             // Implementation is not an IUnmanagedContainerIBipedTurnKey, throws
             // InvalidCastException. Null gives null.
-            return ((managed == null) ? null : ((IUnmanagedContainerIBipedTurnKey) ((IImplementable) managed).Implementation).unmanagedIBipedTurnKey());
+            return ((managed == null) ? null : ((IUnmanagedContainerIBipedTurnKey) managed.Implementation).unmanagedIBipedTurnKey());
         }
 
         public virtual unsafe global::IBipedTurnKey* unmanagedIBipedTurnKey()

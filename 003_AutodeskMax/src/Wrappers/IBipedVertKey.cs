@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
             // once. A null pointer is ignored.
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.biuj((void*) this.@unmanaged());
+                global::Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
             // Requires an IImplementable whose Implementation is an
             // IUnmanagedContainerIBipedVertKey, otherwise InvalidCastException is thrown. Null
             // yields null.
-            return ((managed == null) ? null : ((IUnmanagedContainerIBipedVertKey) ((IImplementable) managed).Implementation).unmanagedIBipedVertKey());
+            return ((managed == null) ? null : ((IUnmanagedContainerIBipedVertKey) managed.Implementation).unmanagedIBipedVertKey());
         }
 
         public virtual unsafe global::IBipedVertKey* unmanagedIBipedVertKey()

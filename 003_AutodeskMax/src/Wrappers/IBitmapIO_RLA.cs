@@ -15,7 +15,7 @@ public class IBitmapIO_RLA : global::Autodesk.Max.Wrappers.FPStaticInterface, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerIBitmapIO_RLA)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBitmapIO_RLA();
+    return ((IUnmanagedContainerIBitmapIO_RLA)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBitmapIO_RLA();
   }
   unsafe public virtual global::IBitmapIO_RLA *unmanagedIBitmapIO_RLA()
   {

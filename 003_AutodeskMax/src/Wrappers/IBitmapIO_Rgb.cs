@@ -15,7 +15,7 @@ public class IBitmapIO_Rgb : global::Autodesk.Max.Wrappers.FPStaticInterface, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerIBitmapIO_Rgb)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBitmapIO_Rgb();
+    return ((IUnmanagedContainerIBitmapIO_Rgb)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBitmapIO_Rgb();
   }
   unsafe public virtual global::IBitmapIO_Rgb *unmanagedIBitmapIO_Rgb()
   {

@@ -15,7 +15,7 @@ public class IBitmapIO_Tga : global::Autodesk.Max.Wrappers.FPStaticInterface, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerIBitmapIO_Tga)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBitmapIO_Tga();
+    return ((IUnmanagedContainerIBitmapIO_Tga)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBitmapIO_Tga();
   }
   unsafe public virtual global::IBitmapIO_Tga *unmanagedIBitmapIO_Tga()
   {

@@ -18,7 +18,7 @@ public class IBitmapPager : global::Autodesk.Max.Wrappers.FPStaticInterface, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerIBitmapPager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBitmapPager();
+    return ((IUnmanagedContainerIBitmapPager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBitmapPager();
   }
   unsafe public virtual global::IBitmapPager *unmanagedIBitmapPager()
   {

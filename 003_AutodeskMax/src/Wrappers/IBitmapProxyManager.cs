@@ -18,7 +18,7 @@ public class IBitmapProxyManager : global::Autodesk.Max.Wrappers.FPStaticInterfa
     {
       return null;
     }
-    return ((IUnmanagedContainerIBitmapProxyManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBitmapProxyManager();
+    return ((IUnmanagedContainerIBitmapProxyManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBitmapProxyManager();
   }
   unsafe public virtual global::IBitmapProxyManager *unmanagedIBitmapProxyManager()
   {

@@ -8,7 +8,7 @@ public class IBlobMesh : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IBlobMesh : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerIBlobMesh)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBlobMesh();
+    return ((IUnmanagedContainerIBlobMesh)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBlobMesh();
   }
   unsafe public virtual global::IBlobMesh *unmanagedIBlobMesh()
   {

@@ -19,7 +19,7 @@ public class IBlockMgr : global::Autodesk.Max.Wrappers.FPStaticInterface, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerIBlockMgr)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBlockMgr();
+    return ((IUnmanagedContainerIBlockMgr)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBlockMgr();
   }
   unsafe public virtual global::IBlockMgr *unmanagedIBlockMgr()
   {

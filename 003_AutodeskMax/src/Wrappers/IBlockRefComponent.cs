@@ -8,7 +8,7 @@ public class IBlockRefComponent : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IBlockRefComponent : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerIBlockRefComponent)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBlockRefComponent();
+    return ((IUnmanagedContainerIBlockRefComponent)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBlockRefComponent();
   }
   unsafe public virtual global::IBlockRefComponent *unmanagedIBlockRefComponent()
   {

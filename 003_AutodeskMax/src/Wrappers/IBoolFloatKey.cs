@@ -15,7 +15,7 @@ public class IBoolFloatKey : global::Autodesk.Max.Wrappers.IKey, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerIBoolFloatKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBoolFloatKey();
+    return ((IUnmanagedContainerIBoolFloatKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIBoolFloatKey();
   }
   unsafe public virtual global::IBoolFloatKey *unmanagedIBoolFloatKey()
   {

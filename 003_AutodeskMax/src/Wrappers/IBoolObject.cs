@@ -10,9 +10,9 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Null gives null. Strict subclasses of Implemented use Module1.bbma; otherwise
             // Implementation must be an IUnmanagedContainerIBoolObject or the cast throws.
-            return (((global::System.Object)(@managed)).GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)))
+            return (((@managed)).GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)))
             ? ((global::IBoolObject *)(Module1.bbma((global::Autodesk.Max.Plugins.Implemented)(@managed))))
-            : ((global::IBoolObject *)(((global::Autodesk.Max.Wrappers.IUnmanagedContainerIBoolObject)(@managed.Implementation)).unmanagedIBoolObject()));
+            : ((((global::Autodesk.Max.Wrappers.IUnmanagedContainerIBoolObject)(@managed.Implementation)).unmanagedIBoolObject()));
         }
         
         public virtual unsafe global::IBoolObject * unmanagedIBoolObject() {

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     public partial class ICUIFrame : ICustomControl, IUnmanagedContainerICUIFrame, IICUIFrame
     {
-        public unsafe ICUIFrame(global::ICUIFrame* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::ICustomControl*)@unmanaged, (bool)owning)
+        public unsafe ICUIFrame(global::ICUIFrame* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::ICustomControl*)@unmanaged, owning)
         {
         }
         
@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::ICUIFrame* __ConvertToUnmanaged(IICUIFrame @managed)
         {
-            global::ICUIFrame* _result__; if ((object)@managed == null) { _result__ = default(global::ICUIFrame*); } else { _result__ = default(global::ICUIFrame*); _result__ = ((IUnmanagedContainerICUIFrame)((IImplementable)@managed).Implementation).unmanagedICUIFrame(); }
+            global::ICUIFrame* _result__; if (@managed == null) { _result__ = default(global::ICUIFrame*); } else { _result__ = default(global::ICUIFrame*); _result__ = ((IUnmanagedContainerICUIFrame)@managed.Implementation).unmanagedICUIFrame(); }
             return _result__;
         }
 

@@ -8,7 +8,7 @@ public class ICUIFrameDestructorPolicy : global::Autodesk.Max.IImplementable, IU
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ICUIFrameDestructorPolicy : global::Autodesk.Max.IImplementable, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerICUIFrameDestructorPolicy)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedICUIFrameDestructorPolicy();
+    return ((IUnmanagedContainerICUIFrameDestructorPolicy)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedICUIFrameDestructorPolicy();
   }
   unsafe public virtual global::ICUIFrameDestructorPolicy *unmanagedICUIFrameDestructorPolicy()
   {

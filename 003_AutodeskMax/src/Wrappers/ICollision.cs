@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::ICollision*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::ICollision*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::ICollision*)((IUnmanagedContainerICollision)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedICollision();
+				((IUnmanagedContainerICollision)managed.Implementation).unmanagedICollision();
 		}
 		public virtual unsafe global::ICollision* unmanagedICollision()
 		{

@@ -14,7 +14,7 @@ unsafe public new virtual global::IColorSwatch* unmanaged() { return (global::IC
 /// </summary>
 unsafe public static global::IColorSwatch* __ConvertToUnmanaged(IIColorSwatch managed)
 {
-    return null == (managed) ? null : (global::IColorSwatch*) ((IUnmanagedContainerIColorSwatch)((Autodesk.Max.IImplementable)(managed)).Implementation).unmanagedIColorSwatch();
+    return null == (managed) ? null : ((IUnmanagedContainerIColorSwatch)((managed)).Implementation).unmanagedIColorSwatch();
 }
 unsafe public virtual global::IColorSwatch* unmanagedIColorSwatch() { return unmanaged(); }
 } // IColorSwatch

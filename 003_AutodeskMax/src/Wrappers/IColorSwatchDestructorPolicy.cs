@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers {
       if (! owning_ || (IntPtr) unmanaged() == IntPtr.Zero) {
         return ;
       }
-      Module1.BiDelete((void*) unmanaged());
+      Module1.BiDelete(unmanaged());
       owning_ = false;
     }
 

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::ICurve*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::ICurve*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::ICurve*)((IUnmanagedContainerICurve)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedICurve();
+				((IUnmanagedContainerICurve)managed.Implementation).unmanagedICurve();
 		}
 		public virtual unsafe global::ICurve* unmanagedICurve()
 		{

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::ICurveCtl*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::ICurveCtl*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::ICurveCtl*)((IUnmanagedContainerICurveCtl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedICurveCtl();
+				((IUnmanagedContainerICurveCtl)managed.Implementation).unmanagedICurveCtl();
 		}
 		public virtual unsafe global::ICurveCtl* unmanagedICurveCtl()
 		{

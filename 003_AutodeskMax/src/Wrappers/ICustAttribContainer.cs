@@ -8,7 +8,7 @@ public class ICustAttribContainer : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ICustAttribContainer : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerICustAttribContainer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedICustAttribContainer();
+    return ((IUnmanagedContainerICustAttribContainer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedICustAttribContainer();
   }
   unsafe public virtual global::ICustAttribContainer *unmanagedICustAttribContainer()
   {
@@ -331,7 +331,7 @@ public class ICustAttribContainer : global::Autodesk.Max.IImplementable, IUnmana
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.ICustAttribContainer_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.ICustAttribContainer_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -434,7 +434,7 @@ public class ICustAttribContainer : global::Autodesk.Max.IImplementable, IUnmana
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.ICustAttribContainer_GetProperty(this.unmanaged(), id);
+    return NativeMethods.ICustAttribContainer_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

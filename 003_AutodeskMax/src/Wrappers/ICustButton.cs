@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// A null wrapper yields a null pointer. Otherwise the pointer is read from the
 			// implementation object behind the interface.
-			return ((@managed == null) ? null : ((IUnmanagedContainerICustButton)((IImplementable)@managed).Implementation).unmanagedICustButton());
+			return ((@managed == null) ? null : ((IUnmanagedContainerICustButton)@managed.Implementation).unmanagedICustButton());
 		}
 
 		public virtual unsafe global::ICustButton* unmanagedICustButton()

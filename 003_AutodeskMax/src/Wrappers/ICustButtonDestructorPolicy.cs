@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers {
 
       public static global::ICustButtonDestructorPolicy* __ConvertToUnmanaged(Autodesk.Max.IICustButtonDestructorPolicy managed ) {
          if (managed == null)  return null ;
-         return ((IUnmanagedContainerICustButtonDestructorPolicy) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustButtonDestructorPolicy() ;
+         return ((IUnmanagedContainerICustButtonDestructorPolicy) managed.Implementation).unmanagedICustButtonDestructorPolicy() ;
       }
             
       public virtual global::ICustButtonDestructorPolicy* unmanagedICustButtonDestructorPolicy() {
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers {
       /// </summary>
       public virtual bool Equals(Autodesk.Max.IICustButtonDestructorPolicy other) {
          if (other == null) return false;
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       public override bool Equals(object obj) {

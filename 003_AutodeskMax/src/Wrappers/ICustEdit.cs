@@ -20,7 +20,7 @@ public unsafe partial class ICustEdit : Autodesk.Max.Wrappers.ICustomControl, IU
       /// </summary>
       public static global::ICustEdit* __ConvertToUnmanaged(Autodesk.Max.IICustEdit managed ) {
          if (managed == null)  return null ;
-         return ((IUnmanagedContainerICustEdit) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustEdit() ;
+         return ((IUnmanagedContainerICustEdit) managed.Implementation).unmanagedICustEdit() ;
       }
             
       public virtual new global::ICustEdit* unmanagedICustEdit() {

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers {
 
       public static global::ICustEditDestructorPolicy* __ConvertToUnmanaged(Autodesk.Max.IICustEditDestructorPolicy managed ) {
          if (managed == null)  return null ;
-         return ((IUnmanagedContainerICustEditDestructorPolicy) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustEditDestructorPolicy() ;
+         return ((IUnmanagedContainerICustEditDestructorPolicy) managed.Implementation).unmanagedICustEditDestructorPolicy() ;
       }
             
       public virtual global::ICustEditDestructorPolicy* unmanagedICustEditDestructorPolicy() {
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers {
       /// </summary>
       public virtual bool Equals(Autodesk.Max.IICustEditDestructorPolicy other) {
          if (other == null) return false;
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       public override bool Equals(object obj) {

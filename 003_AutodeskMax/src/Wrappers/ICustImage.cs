@@ -20,7 +20,7 @@ public unsafe partial class ICustImage : Autodesk.Max.Wrappers.ICustomControl, I
       /// </summary>
       public static global::ICustImage* __ConvertToUnmanaged(Autodesk.Max.IICustImage managed ) {
          if (managed == null)  return null ;
-         return ((IUnmanagedContainerICustImage) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustImage() ;
+         return ((IUnmanagedContainerICustImage) managed.Implementation).unmanagedICustImage() ;
       }
             
       public virtual new global::ICustImage* unmanagedICustImage() {

@@ -20,7 +20,7 @@ public unsafe partial class ICustImage2D : Autodesk.Max.Wrappers.ICustomControl,
       /// </summary>
       public static global::ICustImage2D* __ConvertToUnmanaged(Autodesk.Max.IICustImage2D managed ) {
          if (managed == null)  return null ;
-         return ((IUnmanagedContainerICustImage2D) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustImage2D() ;
+         return ((IUnmanagedContainerICustImage2D) managed.Implementation).unmanagedICustImage2D() ;
       }
             
       public virtual new global::ICustImage2D* unmanagedICustImage2D() {

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers {
 
       public static global::ICustImageDestructorPolicy* __ConvertToUnmanaged(Autodesk.Max.IICustImageDestructorPolicy managed ) {
          if (managed == null)  return null ;
-         return ((IUnmanagedContainerICustImageDestructorPolicy) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustImageDestructorPolicy() ;
+         return ((IUnmanagedContainerICustImageDestructorPolicy) managed.Implementation).unmanagedICustImageDestructorPolicy() ;
       }
             
       public virtual global::ICustImageDestructorPolicy* unmanagedICustImageDestructorPolicy() {
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers {
       /// </summary>
       public virtual bool Equals(Autodesk.Max.IICustImageDestructorPolicy other) {
          if (other == null) return false;
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       public override bool Equals(object obj) {

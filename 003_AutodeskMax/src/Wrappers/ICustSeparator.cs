@@ -20,7 +20,7 @@ public unsafe partial class ICustSeparator : Autodesk.Max.Wrappers.ICustomContro
       /// </summary>
       public static global::ICustSeparator* __ConvertToUnmanaged(Autodesk.Max.IICustSeparator managed ) {
          if (managed == null)  return null ;
-         return ((IUnmanagedContainerICustSeparator) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustSeparator() ;
+         return ((IUnmanagedContainerICustSeparator) managed.Implementation).unmanagedICustSeparator() ;
       }
             
       public virtual new global::ICustSeparator* unmanagedICustSeparator() {

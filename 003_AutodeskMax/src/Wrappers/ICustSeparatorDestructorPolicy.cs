@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers {
 
       public static global::ICustSeparatorDestructorPolicy* __ConvertToUnmanaged(Autodesk.Max.IICustSeparatorDestructorPolicy managed ) {
          if (managed == null)  return null ;
-         return ((IUnmanagedContainerICustSeparatorDestructorPolicy) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustSeparatorDestructorPolicy() ;
+         return ((IUnmanagedContainerICustSeparatorDestructorPolicy) managed.Implementation).unmanagedICustSeparatorDestructorPolicy() ;
       }
             
       public virtual global::ICustSeparatorDestructorPolicy* unmanagedICustSeparatorDestructorPolicy() {
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers {
       /// </summary>
       public virtual bool Equals(Autodesk.Max.IICustSeparatorDestructorPolicy other) {
          if (other == null) return false;
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       public override bool Equals(object obj) {

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// A null wrapper yields a null pointer. Otherwise the pointer is read from the
 			// implementation object behind the interface.
-			return ((@managed == null) ? null : ((IUnmanagedContainerICustStatus)((IImplementable)@managed).Implementation).unmanagedICustStatus());
+			return ((@managed == null) ? null : ((IUnmanagedContainerICustStatus)@managed.Implementation).unmanagedICustStatus());
 		}
 
 		public virtual unsafe global::ICustStatus* unmanagedICustStatus()

@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
       if (managed == null)
         return null;
       
-      return ((IUnmanagedContainerICustStatusDestructorPolicy)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustStatusDestructorPolicy();
+      return ((IUnmanagedContainerICustStatusDestructorPolicy)managed.Implementation).unmanagedICustStatusDestructorPolicy();
     }
     
     public unsafe virtual global::ICustStatusDestructorPolicy* unmanagedICustStatusDestructorPolicy()
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Wrappers
       
       // Equality is address equality. Wrappers created separately for one native object, such as
       // by repeated marshaling, compare equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return:  System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
       
       // A null argument gives a null pointer. Otherwise Implementation must be an ICustStatusEdit
       // container, or the cast throws.
-      return ((IUnmanagedContainerICustStatusEdit)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustStatusEdit();
+      return ((IUnmanagedContainerICustStatusEdit)managed.Implementation).unmanagedICustStatusEdit();
     }
     
     public unsafe virtual global::ICustStatusEdit* unmanagedICustStatusEdit()

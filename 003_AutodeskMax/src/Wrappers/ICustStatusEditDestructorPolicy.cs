@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
       
       // A null argument returns a null pointer. A non-null argument must implement IImplementable,
       // and its Implementation must be a container of this type, or the cast throws.
-      return ((IUnmanagedContainerICustStatusEditDestructorPolicy)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustStatusEditDestructorPolicy();
+      return ((IUnmanagedContainerICustStatusEditDestructorPolicy)managed.Implementation).unmanagedICustStatusEditDestructorPolicy();
     }
     
     public unsafe virtual global::ICustStatusEditDestructorPolicy* unmanagedICustStatusEditDestructorPolicy()
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Wrappers
       
       // Two wrappers compare equal when they point at the same native object, even if they were
       // created by separate marshaling calls.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return:  System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers
       // A null argument returns a null pointer. Otherwise the argument must implement
       // IImplementable, and its Implementation must be a container of this type, or the cast
       // throws.
-      return ((IUnmanagedContainerICustToolbarDestructorPolicy)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustToolbarDestructorPolicy();
+      return ((IUnmanagedContainerICustToolbarDestructorPolicy)managed.Implementation).unmanagedICustToolbarDestructorPolicy();
     }
     
     public unsafe virtual global::ICustToolbarDestructorPolicy* unmanagedICustToolbarDestructorPolicy()
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Wrappers
       
       // This compares native addresses. Two wrappers built separately for the same policy object
       // compare equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return:  System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -18,7 +18,7 @@ unsafe public ICustomControl(IntPtr unmanaged, [MarshalAs(UnmanagedType.U1)] boo
 unsafe public new virtual global::ICustomControl* unmanaged() { return (global::ICustomControl*) base.unmanaged(); }
 unsafe public static global::ICustomControl* __ConvertToUnmanaged(IICustomControl managed)
 {
-    return null == (managed) ? null : (global::ICustomControl*) ((IUnmanagedContainerICustomControl)((Autodesk.Max.IImplementable)(managed)).Implementation).unmanagedICustomControl();
+    return null == (managed) ? null : ((IUnmanagedContainerICustomControl)((managed)).Implementation).unmanagedICustomControl();
 }
 unsafe public virtual global::ICustomControl* unmanagedICustomControl() { return unmanaged(); }
 /// <summary>

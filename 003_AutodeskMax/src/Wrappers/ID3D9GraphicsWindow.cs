@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
       
       // A null argument yields a null pointer. Otherwise Implementation must be an
       // ID3D9GraphicsWindow container, or the cast throws.
-      return ((IUnmanagedContainerID3D9GraphicsWindow)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedID3D9GraphicsWindow();
+      return ((IUnmanagedContainerID3D9GraphicsWindow)managed.Implementation).unmanagedID3D9GraphicsWindow();
     }
     
     public unsafe virtual global::ID3D9GraphicsWindow* unmanagedID3D9GraphicsWindow()

@@ -27,7 +27,7 @@ using System.Runtime.InteropServices ;
             {
                 return ((global::ID3DHWMeshCacheManager*)(0L));
             }
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerID3DHWMeshCacheManager)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedID3DHWMeshCacheManager();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerID3DHWMeshCacheManager)@managed.Implementation).unmanagedID3DHWMeshCacheManager();
         }
         
         public virtual unsafe global::ID3DHWMeshCacheManager* unmanagedID3DHWMeshCacheManager()

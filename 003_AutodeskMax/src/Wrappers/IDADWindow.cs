@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 		virtual public unsafe global::IDADWindow* unmanaged() { return ((global::IDADWindow*)(base.unmanaged())); }
 		static public unsafe global::IDADWindow* __ConvertToUnmanaged(Autodesk.Max.IIDADWindow managed)
 		{
-			return managed != null ? ((IUnmanagedContainerIDADWindow)((IImplementable)managed).Implementation).unmanagedIDADWindow() : null;
+			return managed != null ? ((IUnmanagedContainerIDADWindow)managed.Implementation).unmanagedIDADWindow() : null;
 		}
 		virtual public unsafe global::IDADWindow* unmanagedIDADWindow() { return unmanaged(); }
 	}

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (owning_ == true && this.unmanaged() != null)
 			{
-				global::Module1.biuj(((void*)(this.unmanaged())));
+				global::Module1.biuj(((this.unmanaged())));
 				// Clearing owning_ makes a second Dispose a no-op, so the same pointer is not
 				// passed to Module1.biuj again.
 				owning_ = false;
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual unsafe global::IDADWindowDestructorPolicy* unmanaged() { return unmanaged_; }
 		static public unsafe global::IDADWindowDestructorPolicy* __ConvertToUnmanaged(Autodesk.Max.IIDADWindowDestructorPolicy managed)
 		{
-			return managed != null ? ((IUnmanagedContainerIDADWindowDestructorPolicy)((IImplementable)managed).Implementation).unmanagedIDADWindowDestructorPolicy() : null;
+			return managed != null ? ((IUnmanagedContainerIDADWindowDestructorPolicy)managed.Implementation).unmanagedIDADWindowDestructorPolicy() : null;
 		}
 		virtual public unsafe global::IDADWindowDestructorPolicy* unmanagedIDADWindowDestructorPolicy() { return unmanaged(); }
 		virtual public unsafe System.IntPtr NativePointer 

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 		virtual public unsafe global::IDX9DataBridge* unmanaged() { return ((global::IDX9DataBridge*)(base.unmanaged())); }
 		static public unsafe global::IDX9DataBridge* __ConvertToUnmanaged(Autodesk.Max.IIDX9DataBridge managed)
 		{
-			return managed != null ? ((IUnmanagedContainerIDX9DataBridge)((IImplementable)managed).Implementation).unmanagedIDX9DataBridge() : null;
+			return managed != null ? ((IUnmanagedContainerIDX9DataBridge)managed.Implementation).unmanagedIDX9DataBridge() : null;
 		}
 		virtual public unsafe global::IDX9DataBridge* unmanagedIDX9DataBridge() { return unmanaged(); }
 	}

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 		virtual public unsafe global::IDX9PixelShader* unmanaged() { return ((global::IDX9PixelShader*)(base.unmanaged())); }
 		static public unsafe global::IDX9PixelShader* __ConvertToUnmanaged(Autodesk.Max.IIDX9PixelShader managed)
 		{
-			return managed != null ? ((IUnmanagedContainerIDX9PixelShader)((IImplementable)managed).Implementation).unmanagedIDX9PixelShader() : null;
+			return managed != null ? ((IUnmanagedContainerIDX9PixelShader)managed.Implementation).unmanagedIDX9PixelShader() : null;
 		}
 		virtual public unsafe global::IDX9PixelShader* unmanagedIDX9PixelShader() { return unmanaged(); }
 	}

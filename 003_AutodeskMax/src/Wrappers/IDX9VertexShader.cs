@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
 		virtual public unsafe global::IDX9VertexShader* unmanaged() { return ((global::IDX9VertexShader*)(base.unmanaged())); }
         static public unsafe global::IDX9VertexShader* __ConvertToUnmanaged(Autodesk.Max.IIDX9VertexShader managed)
 		{
-			return managed != null ? ((IUnmanagedContainerIDX9VertexShader)((IImplementable)managed).Implementation).unmanagedIDX9VertexShader() : null;
+			return managed != null ? ((IUnmanagedContainerIDX9VertexShader)managed.Implementation).unmanagedIDX9VertexShader() : null;
 		}
 		virtual public unsafe global::IDX9VertexShader* unmanagedIDX9VertexShader() { return unmanaged(); }
 		/// <summary>

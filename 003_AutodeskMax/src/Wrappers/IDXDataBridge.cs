@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 		virtual public unsafe global::IDXDataBridge* unmanaged() { return ((global::IDXDataBridge*)(base.unmanaged())); }
 		static public unsafe global::IDXDataBridge* __ConvertToUnmanaged(Autodesk.Max.IIDXDataBridge managed)
 		{
-			return managed != null ? ((IUnmanagedContainerIDXDataBridge)((IImplementable)managed).Implementation).unmanagedIDXDataBridge() : null;
+			return managed != null ? ((IUnmanagedContainerIDXDataBridge)managed.Implementation).unmanagedIDXDataBridge() : null;
 		}
 		virtual public unsafe global::IDXDataBridge* unmanagedIDXDataBridge() { return unmanaged(); }
 	}

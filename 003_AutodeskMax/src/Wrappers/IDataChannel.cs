@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return ((global::IDataChannel*)(0L));
             }
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDataChannel)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIDataChannel();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDataChannel)@managed.Implementation).unmanagedIDataChannel();
         }
         
         public virtual unsafe global::IDataChannel* unmanagedIDataChannel()

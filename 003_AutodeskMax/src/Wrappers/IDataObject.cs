@@ -37,7 +37,7 @@ public class IDataObject : IImplementable, IUnmanagedContainerIDataObject, IIDat
 		}
 		// Goes through Implementation, so any IImplementable whose Implementation is an
 		// IUnmanagedContainerIDataObject converts, not only this class.
-		return ((IUnmanagedContainerIDataObject)((IImplementable)managed).Implementation).unmanagedIDataObject();
+		return ((IUnmanagedContainerIDataObject)managed.Implementation).unmanagedIDataObject();
 	}
 
 	public virtual unsafe global::IDataObject* unmanagedIDataObject()
@@ -63,7 +63,7 @@ public class IDataObject : IImplementable, IUnmanagedContainerIDataObject, IIDat
 			return false;
 		}
 		// Two wrappers around the same native pointer compare equal.
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return ((global::IDaylightControlledLightSystem*)(0L));
             }
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightControlledLightSystem)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIDaylightControlledLightSystem();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightControlledLightSystem)@managed.Implementation).unmanagedIDaylightControlledLightSystem();
         }
         
         public virtual unsafe global::IDaylightControlledLightSystem* unmanagedIDaylightControlledLightSystem()
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return ((global::IDaylightSystem3*)(0L));
             }
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystem3)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIDaylightSystem3();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystem3)@managed.Implementation).unmanagedIDaylightSystem3();
         }
         
         public virtual unsafe new global::IDaylightSystem3* unmanagedIDaylightSystem3()
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return ((global::IDaylightSystemFactory*)(0L));
             }
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystemFactory)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIDaylightSystemFactory();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystemFactory)@managed.Implementation).unmanagedIDaylightSystemFactory();
         }
         
         public virtual unsafe global::IDaylightSystemFactory* unmanagedIDaylightSystemFactory()
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return ((global::IDaylightSystemFactory2*)(0L));
             }
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystemFactory2)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIDaylightSystemFactory2();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystemFactory2)@managed.Implementation).unmanagedIDaylightSystemFactory2();
         }
         
         public virtual unsafe global::IDaylightSystemFactory2* unmanagedIDaylightSystemFactory2()

@@ -21,7 +21,7 @@ using System.Runtime.ExceptionServices ;
             {
                 return ((global::IDaylightSystem*)(0L));
             }
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystem)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIDaylightSystem();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystem)@managed.Implementation).unmanagedIDaylightSystem();
         }
         
         public virtual unsafe global::IDaylightSystem* unmanagedIDaylightSystem()
@@ -49,7 +49,7 @@ using System.Runtime.ExceptionServices ;
             {
                 return ((global::IDaylightSystem2*)(0L));
             }
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystem2)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIDaylightSystem2();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystem2)@managed.Implementation).unmanagedIDaylightSystem2();
         }
         
         public virtual unsafe new global::IDaylightSystem2* unmanagedIDaylightSystem2()

@@ -33,7 +33,7 @@ using System.Runtime.InteropServices ;
             {
                 return ((global::IDelegate*)(0L));
             }
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDelegate)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIDelegate();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerIDelegate)@managed.Implementation).unmanagedIDelegate();
         }
         
         public virtual unsafe global::IDelegate* unmanagedIDelegate()
@@ -75,7 +75,7 @@ using System.Runtime.InteropServices ;
                 return false;
             }
             // Equality follows the native pointer, not the wrapper reference.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class IDerivedObject : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IDerivedObject : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerIDerivedObject)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIDerivedObject();
+    return ((IUnmanagedContainerIDerivedObject)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIDerivedObject();
   }
   unsafe public virtual global::IDerivedObject *unmanagedIDerivedObject()
   {
@@ -1081,7 +1081,7 @@ public class IDerivedObject : global::Autodesk.Max.IImplementable, IUnmanagedCon
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.IDerivedObject_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.IDerivedObject_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -1184,7 +1184,7 @@ public class IDerivedObject : global::Autodesk.Max.IImplementable, IUnmanagedCon
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.IDerivedObject_GetProperty(this.unmanaged(), id);
+    return NativeMethods.IDerivedObject_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

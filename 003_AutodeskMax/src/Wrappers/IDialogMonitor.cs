@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers {
         public static unsafe global::IDialogMonitor* __ConvertToUnmanaged(Autodesk.Max.IIDialogMonitor managed) {
             // A null value yields a null pointer. Any other value must expose one of these
             // wrappers as its Implementation, or the cast throws.
-            return (null == managed) ? null : ((IUnmanagedContainerIDialogMonitor)((IImplementable)managed).Implementation).unmanagedIDialogMonitor();
+            return (null == managed) ? null : ((IUnmanagedContainerIDialogMonitor)managed.Implementation).unmanagedIDialogMonitor();
         }
 
         public virtual unsafe global::IDialogMonitor* unmanagedIDialogMonitor() {

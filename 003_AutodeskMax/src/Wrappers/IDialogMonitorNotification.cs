@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers {
             // The managed value is resolved through its Implementation, so any IImplementable
             // whose Implementation is one of these wrappers can be converted. A null value yields
             // a null pointer.
-            return (null == managed) ? null : ((IUnmanagedContainerIDialogMonitorNotification)((IImplementable)managed).Implementation).unmanagedIDialogMonitorNotification();
+            return (null == managed) ? null : ((IUnmanagedContainerIDialogMonitorNotification)managed.Implementation).unmanagedIDialogMonitorNotification();
         }
 
         public virtual unsafe global::IDialogMonitorNotification* unmanagedIDialogMonitorNotification() {

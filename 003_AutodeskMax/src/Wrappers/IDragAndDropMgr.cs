@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers {
         public static unsafe global::IDragAndDropMgr* __ConvertToUnmanaged(Autodesk.Max.IIDragAndDropMgr managed) {
             // A null value yields a null pointer. Any other value must expose one of these
             // wrappers as its Implementation, or the cast throws.
-            return (null == managed) ? null : ((IUnmanagedContainerIDragAndDropMgr)((IImplementable)managed).Implementation).unmanagedIDragAndDropMgr();
+            return (null == managed) ? null : ((IUnmanagedContainerIDragAndDropMgr)managed.Implementation).unmanagedIDragAndDropMgr();
         }
 
         public virtual unsafe global::IDragAndDropMgr* unmanagedIDragAndDropMgr() {

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers {
         public static unsafe global::IDropPackageClipFmt* __ConvertToUnmanaged(Autodesk.Max.IIDropPackageClipFmt managed) {
             // A null value yields a null pointer. Any other value must expose one of these
             // wrappers as its Implementation, or the cast throws.
-            return (null == managed) ? null : ((IUnmanagedContainerIDropPackageClipFmt)((IImplementable)managed).Implementation).unmanagedIDropPackageClipFmt();
+            return (null == managed) ? null : ((IUnmanagedContainerIDropPackageClipFmt)managed.Implementation).unmanagedIDropPackageClipFmt();
         }
 
         public virtual unsafe global::IDropPackageClipFmt* unmanagedIDropPackageClipFmt() {

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
         public static unsafe global::IDxMaterial* __ConvertToUnmanaged(Autodesk.Max.IIDxMaterial managed) {
             // A null value yields a null pointer. Any other value must expose one of these
             // wrappers as its Implementation, or the cast throws.
-            return (null == managed) ? null : ((IUnmanagedContainerIDxMaterial)((IImplementable)managed).Implementation).unmanagedIDxMaterial();
+            return (null == managed) ? null : ((IUnmanagedContainerIDxMaterial)managed.Implementation).unmanagedIDxMaterial();
         }
 
         public virtual unsafe global::IDxMaterial* unmanagedIDxMaterial() {

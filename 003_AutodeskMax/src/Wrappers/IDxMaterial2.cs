@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers {
         public static unsafe global::IDxMaterial2* __ConvertToUnmanaged(Autodesk.Max.IIDxMaterial2 managed) {
             // A null value yields a null pointer. Any other value must expose one of these
             // wrappers as its Implementation, or the cast throws.
-            return (null == managed) ? null : ((IUnmanagedContainerIDxMaterial2)((IImplementable)managed).Implementation).unmanagedIDxMaterial2();
+            return (null == managed) ? null : ((IUnmanagedContainerIDxMaterial2)managed.Implementation).unmanagedIDxMaterial2();
         }
 
         public virtual unsafe global::IDxMaterial2* unmanagedIDxMaterial2() {

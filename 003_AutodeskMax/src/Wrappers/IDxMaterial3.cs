@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
         public static unsafe global::IDxMaterial3* __ConvertToUnmanaged(Autodesk.Max.IIDxMaterial3 managed) {
             // A null value yields a null pointer. Any other value must expose one of these
             // wrappers as its Implementation, or the cast throws.
-            return (null == managed) ? null : ((IUnmanagedContainerIDxMaterial3)((IImplementable)managed).Implementation).unmanagedIDxMaterial3();
+            return (null == managed) ? null : ((IUnmanagedContainerIDxMaterial3)managed.Implementation).unmanagedIDxMaterial3();
         }
 
         public virtual unsafe global::IDxMaterial3* unmanagedIDxMaterial3() {

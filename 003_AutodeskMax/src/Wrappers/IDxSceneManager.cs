@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null passes through as a null pointer. Otherwise the pointer comes from the object's
 			// Implementation, which must implement IUnmanagedContainerIDxSceneManager.
-			return managed != null ? ((IUnmanagedContainerIDxSceneManager)((IImplementable)managed).Implementation).unmanagedIDxSceneManager() : null;
+			return managed != null ? ((IUnmanagedContainerIDxSceneManager)managed.Implementation).unmanagedIDxSceneManager() : null;
 		}
 		virtual public unsafe global::IDxSceneManager* unmanagedIDxSceneManager() { return unmanaged(); }
 		virtual public unsafe System.IntPtr NativePointer 

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual unsafe global::IDxSceneTransformManager* unmanaged() { return unmanaged_; }
 		static public unsafe global::IDxSceneTransformManager* __ConvertToUnmanaged(Autodesk.Max.IIDxSceneTransformManager managed)
 		{
-			return managed != null ? ((IUnmanagedContainerIDxSceneTransformManager)((IImplementable)managed).Implementation).unmanagedIDxSceneTransformManager() : null;
+			return managed != null ? ((IUnmanagedContainerIDxSceneTransformManager)managed.Implementation).unmanagedIDxSceneTransformManager() : null;
 		}
 		virtual public unsafe global::IDxSceneTransformManager* unmanagedIDxSceneTransformManager() { return unmanaged(); }
 		virtual public unsafe System.IntPtr NativePointer 

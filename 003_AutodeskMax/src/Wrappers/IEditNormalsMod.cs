@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
     public unsafe static global::IEditNormalsMod* __ConvertToUnmanaged(Autodesk.Max.IIEditNormalsMod @managed)
     {
       if (@managed is null) return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerIEditNormalsMod)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIEditNormalsMod();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerIEditNormalsMod)@managed.Implementation).unmanagedIEditNormalsMod();
     }
     
     public unsafe virtual global::IEditNormalsMod* unmanagedIEditNormalsMod()

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
     public unsafe static global::IEffectFile* __ConvertToUnmanaged(Autodesk.Max.IIEffectFile @managed)
     {
       if (@managed is null) return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerIEffectFile)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIEffectFile();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerIEffectFile)@managed.Implementation).unmanagedIEffectFile();
     }
     
     public unsafe virtual global::IEffectFile* unmanagedIEffectFile()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Two wrappers are equal when they hold the same native address; compares against the
             // other side's Implementation.
-            return ((other != null) && (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+            return ((other != null) && (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Goes through Implementation so any IImplementable whose implementation holds a
                 // native pointer can be converted; null maps to a null pointer.
-                return ((IUnmanagedContainerIEffectManager) ((IImplementable) managed).Implementation).unmanagedIEffectManager();
+                return ((IUnmanagedContainerIEffectManager) managed.Implementation).unmanagedIEffectManager();
             }
             return null;
         }

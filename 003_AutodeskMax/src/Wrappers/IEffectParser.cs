@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerIEffectParser)((IImplementable)managed).Implementation).unmanagedIEffectParser();
+			return ((IUnmanagedContainerIEffectParser)managed.Implementation).unmanagedIEffectParser();
 		}
 
 		public virtual unsafe global::IEffectParser* unmanagedIEffectParser()
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
 
 			// Equal when other's implementation has this native pointer, so two wrappers of one
 			// native parser compare equal.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

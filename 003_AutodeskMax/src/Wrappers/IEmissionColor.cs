@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
     public unsafe static global::IEmissionColor* __ConvertToUnmanaged(Autodesk.Max.IIEmissionColor @managed)
     {
       if (@managed is null) return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerIEmissionColor)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIEmissionColor();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerIEmissionColor)@managed.Implementation).unmanagedIEmissionColor();
     }
     
     public unsafe virtual global::IEmissionColor* unmanagedIEmissionColor()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::IEnumAuxAssetsCallback* __ConvertToUnmanaged(IIEnumAuxAssetsCallback managed)
         {
-            return managed == null ? (global::IEnumAuxAssetsCallback*)null : ((IUnmanagedContainerIEnumAuxAssetsCallback)((IIEnumAuxAssetsCallback)managed).Implementation).unmanagedIEnumAuxAssetsCallback();
+            return managed == null ? (global::IEnumAuxAssetsCallback*)null : ((IUnmanagedContainerIEnumAuxAssetsCallback)managed.Implementation).unmanagedIEnumAuxAssetsCallback();
         }
 
         public unsafe virtual global::IEnumAuxAssetsCallback* unmanagedIEnumAuxAssetsCallback()

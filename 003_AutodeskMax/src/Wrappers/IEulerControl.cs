@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Goes through Implementation, so the pointer comes from the object Implementation
             // returns, which need not be the argument itself.
-            return managed == null ? (global::IEulerControl*)null : ((IUnmanagedContainerIEulerControl)((IIEulerControl)managed).Implementation).unmanagedIEulerControl();
+            return managed == null ? (global::IEulerControl*)null : ((IUnmanagedContainerIEulerControl)managed.Implementation).unmanagedIEulerControl();
         }
 
         public unsafe virtual global::IEulerControl* unmanagedIEulerControl()
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Compares the native pointers of both Implementation objects, which for these wrappers
             // are their native addresses.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

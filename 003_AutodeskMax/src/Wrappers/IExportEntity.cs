@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Goes through Implementation, so the pointer comes from the object Implementation
             // returns. A null argument maps to a null pointer.
-            return managed == null ? (global::IExportEntity*)null : ((IUnmanagedContainerIExportEntity)((IIExportEntity)managed).Implementation).unmanagedIExportEntity();
+            return managed == null ? (global::IExportEntity*)null : ((IUnmanagedContainerIExportEntity)managed.Implementation).unmanagedIExportEntity();
         }
 
         public unsafe virtual global::IExportEntity* unmanagedIExportEntity()
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Compares the native pointers of both Implementation objects, which here are their
             // native addresses.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         /// Implementation, or the cast throws.
         /// </summary>
         public static unsafe global::IFPLayerManager* __ConvertToUnmanaged( Autodesk.Max.IIFPLayerManager managed ) {
-            return (managed == null) ? null : ((IUnmanagedContainerIFPLayerManager) ((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIFPLayerManager();
+            return (managed == null) ? null : ((IUnmanagedContainerIFPLayerManager) managed.Implementation).unmanagedIFPLayerManager();
         }
         /// <summary>
         /// The same pointer as unmanaged(), under the container interface.

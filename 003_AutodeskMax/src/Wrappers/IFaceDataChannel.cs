@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::IFaceDataChannel* __ConvertToUnmanaged(IIFaceDataChannel managed)
         {
-            return managed == null ? (global::IFaceDataChannel*)null : ((IUnmanagedContainerIFaceDataChannel)((IIFaceDataChannel)managed).Implementation).unmanagedIFaceDataChannel();
+            return managed == null ? (global::IFaceDataChannel*)null : ((IUnmanagedContainerIFaceDataChannel)managed.Implementation).unmanagedIFaceDataChannel();
         }
 
         public unsafe virtual global::IFaceDataChannel* unmanagedIFaceDataChannel()

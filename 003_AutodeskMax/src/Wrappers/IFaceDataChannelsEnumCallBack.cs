@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Reads the pointer from the object Implementation returns, not from the argument
             // itself. A null argument gives a null pointer.
-            return managed == null ? (global::IFaceDataChannelsEnumCallBack*)null : ((IUnmanagedContainerIFaceDataChannelsEnumCallBack)((IIFaceDataChannelsEnumCallBack)managed).Implementation).unmanagedIFaceDataChannelsEnumCallBack();
+            return managed == null ? (global::IFaceDataChannelsEnumCallBack*)null : ((IUnmanagedContainerIFaceDataChannelsEnumCallBack)managed.Implementation).unmanagedIFaceDataChannelsEnumCallBack();
         }
 
         public unsafe virtual global::IFaceDataChannelsEnumCallBack* unmanagedIFaceDataChannelsEnumCallBack()
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Equal when both Implementation objects have the same native pointer, which for these
             // wrappers means the same native address.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

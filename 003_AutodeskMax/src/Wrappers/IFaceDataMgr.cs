@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::IFaceDataMgr* __ConvertToUnmanaged(IIFaceDataMgr managed)
         {
-            return managed == null ? (global::IFaceDataMgr*)null : ((IUnmanagedContainerIFaceDataMgr)((IIFaceDataMgr)managed).Implementation).unmanagedIFaceDataMgr();
+            return managed == null ? (global::IFaceDataMgr*)null : ((IUnmanagedContainerIFaceDataMgr)managed.Implementation).unmanagedIFaceDataMgr();
         }
 
         public unsafe virtual global::IFaceDataMgr* unmanagedIFaceDataMgr()

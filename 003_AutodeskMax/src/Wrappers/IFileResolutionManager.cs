@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers {
             // The argument must implement IImplementable and its Implementation must be an
             // IUnmanagedContainerIFileResolutionManager; otherwise the casts throw
             // InvalidCastException rather than returning null.
-            return ((IUnmanagedContainerIFileResolutionManager)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIFileResolutionManager();
+            return ((IUnmanagedContainerIFileResolutionManager)managed.Implementation).unmanagedIFileResolutionManager();
 			}
 
 		/// <summary>
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers {
             } else {
                 // Equality rests only on native pointers, compared between this wrapper and the
                 // implementation behind the other object.
-                return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+                return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 			}
         }
 	}

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
         /// Implementation that is an IUnmanagedContainerIFilter, or the cast throws.
         /// </summary>
         public static unsafe global::IFilter* __ConvertToUnmanaged( Autodesk.Max.IIFilter managed ) {
-            return (managed == null) ? null : ((IUnmanagedContainerIFilter) ((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIFilter();
+            return (managed == null) ? null : ((IUnmanagedContainerIFilter) managed.Implementation).unmanagedIFilter();
         }
         /// <summary>
         /// Returns the same pointer as unmanaged(), typed for IFilter.

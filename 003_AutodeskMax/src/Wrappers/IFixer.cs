@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
         /// IUnmanagedContainerIFixer, or the cast throws.
         /// </summary>
         public static unsafe global::IFixer* __ConvertToUnmanaged( Autodesk.Max.IIFixer managed ) {
-            return (managed == null) ? null : ((IUnmanagedContainerIFixer) ((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIFixer();
+            return (managed == null) ? null : ((IUnmanagedContainerIFixer) managed.Implementation).unmanagedIFixer();
         }
         /// <summary>
         /// Same pointer as unmanaged(), exposed under the IFixer container interface.

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null maps to null. Otherwise the object's Implementation must be an
 			// IUnmanagedContainerIFrameTagManager, or the cast throws InvalidCastException.
-			return (null!=managed?((IUnmanagedContainerIFrameTagManager)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIFrameTagManager():null);
+			return (null!=managed?((IUnmanagedContainerIFrameTagManager)managed.Implementation).unmanagedIFrameTagManager():null);
 		}
 
 		public virtual unsafe global::IFrameTagManager* unmanagedIFrameTagManager()

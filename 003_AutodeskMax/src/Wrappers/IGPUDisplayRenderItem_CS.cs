@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Throws InvalidCastException when Implementation lacks
             // IUnmanagedContainerIGPUDisplayRenderItem.
-            return ((IUnmanagedContainerIGPUDisplayRenderItem)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIGPUDisplayRenderItem();
+            return ((IUnmanagedContainerIGPUDisplayRenderItem)managed.Implementation).unmanagedIGPUDisplayRenderItem();
         }
 
         public unsafe virtual global::IGPUDisplayRenderItem* unmanagedIGPUDisplayRenderItem()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (owning_ && unmanaged()!=null)
 			{
-				Module1.biuj((void*)unmanaged());
+				Module1.biuj(unmanaged());
 				owning_ = false;
 			}
 		}
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe static global::IGameBezierKey* __ConvertToUnmanaged(Autodesk.Max.IIGameBezierKey managed)
 		{
-			return (null!=managed?((IUnmanagedContainerIGameBezierKey)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIGameBezierKey():null);
+			return (null!=managed?((IUnmanagedContainerIGameBezierKey)managed.Implementation).unmanagedIGameBezierKey():null);
 		}
 
 		public virtual unsafe global::IGameBezierKey* unmanagedIGameBezierKey()

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe static global::IGameCamera* __ConvertToUnmanaged(Autodesk.Max.IIGameCamera managed)
 		{
-			return (null!=managed?((IUnmanagedContainerIGameCamera)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIGameCamera():null);
+			return (null!=managed?((IUnmanagedContainerIGameCamera)managed.Implementation).unmanagedIGameCamera():null);
 		}
 
 		public virtual unsafe global::IGameCamera* unmanagedIGameCamera()

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null maps to null. Otherwise the Implementation must be an
 			// IUnmanagedContainerIGameConstraint, or InvalidCastException is thrown.
-			return (null!=managed?((IUnmanagedContainerIGameConstraint)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIGameConstraint():null);
+			return (null!=managed?((IUnmanagedContainerIGameConstraint)managed.Implementation).unmanagedIGameConstraint():null);
 		}
 
 		public virtual unsafe global::IGameConstraint* unmanagedIGameConstraint()

@@ -8,7 +8,7 @@ public class IGameControl : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameControl : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameControl();
+    return ((IUnmanagedContainerIGameControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameControl();
   }
   unsafe public virtual global::IGameControl *unmanagedIGameControl()
   {

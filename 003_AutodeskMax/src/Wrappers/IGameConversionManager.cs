@@ -8,7 +8,7 @@ public class IGameConversionManager : global::Autodesk.Max.IImplementable, IUnma
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameConversionManager : global::Autodesk.Max.IImplementable, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameConversionManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameConversionManager();
+    return ((IUnmanagedContainerIGameConversionManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameConversionManager();
   }
   unsafe public virtual global::IGameConversionManager *unmanagedIGameConversionManager()
   {

@@ -8,7 +8,7 @@ public class IGameErrorCallBack : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameErrorCallBack : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameErrorCallBack)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameErrorCallBack();
+    return ((IUnmanagedContainerIGameErrorCallBack)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameErrorCallBack();
   }
   unsafe public virtual global::IGameErrorCallBack *unmanagedIGameErrorCallBack()
   {

@@ -15,7 +15,7 @@ public class IGameGenMod : global::Autodesk.Max.Wrappers.IGameModifier, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameGenMod)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameGenMod();
+    return ((IUnmanagedContainerIGameGenMod)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameGenMod();
   }
   unsafe public virtual global::IGameGenMod *unmanagedIGameGenMod()
   {

@@ -15,7 +15,7 @@ public class IGameGenObject : global::Autodesk.Max.Wrappers.IGameObject, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameGenObject)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameGenObject();
+    return ((IUnmanagedContainerIGameGenObject)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameGenObject();
   }
   unsafe public virtual global::IGameGenObject *unmanagedIGameGenObject()
   {

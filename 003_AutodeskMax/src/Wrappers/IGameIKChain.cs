@@ -15,7 +15,7 @@ public class IGameIKChain : global::Autodesk.Max.Wrappers.IGameObject, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameIKChain)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameIKChain();
+    return ((IUnmanagedContainerIGameIKChain)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameIKChain();
   }
   unsafe public virtual global::IGameIKChain *unmanagedIGameIKChain()
   {

@@ -8,7 +8,7 @@ public class IGameKey : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameKey : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameKey();
+    return ((IUnmanagedContainerIGameKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameKey();
   }
   unsafe public virtual global::IGameKey *unmanagedIGameKey()
   {

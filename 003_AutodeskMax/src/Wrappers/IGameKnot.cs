@@ -8,7 +8,7 @@ public class IGameKnot : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameKnot : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameKnot)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameKnot();
+    return ((IUnmanagedContainerIGameKnot)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameKnot();
   }
   unsafe public virtual global::IGameKnot *unmanagedIGameKnot()
   {

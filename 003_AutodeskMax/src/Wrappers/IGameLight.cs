@@ -15,7 +15,7 @@ public class IGameLight : global::Autodesk.Max.Wrappers.IGameObject, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameLight)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameLight();
+    return ((IUnmanagedContainerIGameLight)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameLight();
   }
   unsafe public virtual global::IGameLight *unmanagedIGameLight()
   {

@@ -8,7 +8,7 @@ public class IGameLinearKey : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameLinearKey : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameLinearKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameLinearKey();
+    return ((IUnmanagedContainerIGameLinearKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameLinearKey();
   }
   unsafe public virtual global::IGameLinearKey *unmanagedIGameLinearKey()
   {

@@ -15,7 +15,7 @@ public class IGameMaterial : global::Autodesk.Max.Wrappers.IExportEntity, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameMaterial)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameMaterial();
+    return ((IUnmanagedContainerIGameMaterial)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameMaterial();
   }
   unsafe public virtual global::IGameMaterial *unmanagedIGameMaterial()
   {

@@ -15,7 +15,7 @@ public class IGameMesh : global::Autodesk.Max.Wrappers.IGameObject, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameMesh)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameMesh();
+    return ((IUnmanagedContainerIGameMesh)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameMesh();
   }
   unsafe public virtual global::IGameMesh *unmanagedIGameMesh()
   {

@@ -15,7 +15,7 @@ public class IGameModifier : global::Autodesk.Max.Wrappers.IExportEntity, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameModifier)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameModifier();
+    return ((IUnmanagedContainerIGameModifier)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameModifier();
   }
   unsafe public virtual global::IGameModifier *unmanagedIGameModifier()
   {

@@ -15,7 +15,7 @@ public class IGameMorpher : global::Autodesk.Max.Wrappers.IGameModifier, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameMorpher)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameMorpher();
+    return ((IUnmanagedContainerIGameMorpher)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameMorpher();
   }
   unsafe public virtual global::IGameMorpher *unmanagedIGameMorpher()
   {

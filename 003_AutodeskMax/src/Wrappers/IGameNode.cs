@@ -8,7 +8,7 @@ public class IGameNode : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameNode : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameNode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameNode();
+    return ((IUnmanagedContainerIGameNode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameNode();
   }
   unsafe public virtual global::IGameNode *unmanagedIGameNode()
   {

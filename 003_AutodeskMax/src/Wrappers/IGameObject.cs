@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe static global::IGameObject* __ConvertToUnmanaged(Autodesk.Max.IIGameObject managed)
 		{
-			return (null!=managed?((IUnmanagedContainerIGameObject)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIGameObject():null);
+			return (null!=managed?((IUnmanagedContainerIGameObject)managed.Implementation).unmanagedIGameObject():null);
 		}
 
 		public virtual unsafe global::IGameObject* unmanagedIGameObject()

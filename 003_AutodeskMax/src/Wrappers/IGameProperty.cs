@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe static global::IGameProperty* __ConvertToUnmanaged(Autodesk.Max.IIGameProperty managed)
 		{
-			return (null!=managed?((IUnmanagedContainerIGameProperty)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIGameProperty():null);
+			return (null!=managed?((IUnmanagedContainerIGameProperty)managed.Implementation).unmanagedIGameProperty():null);
 		}
 
 		public virtual unsafe global::IGameProperty* unmanagedIGameProperty()

@@ -8,7 +8,7 @@ public class IGameRenderedSurface : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameRenderedSurface : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameRenderedSurface)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameRenderedSurface();
+    return ((IUnmanagedContainerIGameRenderedSurface)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameRenderedSurface();
   }
   unsafe public virtual global::IGameRenderedSurface *unmanagedIGameRenderedSurface()
   {

@@ -8,7 +8,7 @@ public class IGameSampleKey : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameSampleKey : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameSampleKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameSampleKey();
+    return ((IUnmanagedContainerIGameSampleKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameSampleKey();
   }
   unsafe public virtual global::IGameSampleKey *unmanagedIGameSampleKey()
   {

@@ -8,7 +8,7 @@ public class IGameScene : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameScene : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameScene)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameScene();
+    return ((IUnmanagedContainerIGameScene)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameScene();
   }
   unsafe public virtual global::IGameScene *unmanagedIGameScene()
   {

@@ -15,7 +15,7 @@ public class IGameSkin : global::Autodesk.Max.Wrappers.IGameModifier, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameSkin)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameSkin();
+    return ((IUnmanagedContainerIGameSkin)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameSkin();
   }
   unsafe public virtual global::IGameSkin *unmanagedIGameSkin()
   {

@@ -15,7 +15,7 @@ public class IGameSpline : global::Autodesk.Max.Wrappers.IGameObject, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameSpline)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameSpline();
+    return ((IUnmanagedContainerIGameSpline)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameSpline();
   }
   unsafe public virtual global::IGameSpline *unmanagedIGameSpline()
   {

@@ -8,7 +8,7 @@ public class IGameSpline3D : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameSpline3D : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameSpline3D)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameSpline3D();
+    return ((IUnmanagedContainerIGameSpline3D)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameSpline3D();
   }
   unsafe public virtual global::IGameSpline3D *unmanagedIGameSpline3D()
   {

@@ -15,7 +15,7 @@ public class IGameSupportObject : global::Autodesk.Max.Wrappers.IGameObject, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameSupportObject)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameSupportObject();
+    return ((IUnmanagedContainerIGameSupportObject)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameSupportObject();
   }
   unsafe public virtual global::IGameSupportObject *unmanagedIGameSupportObject()
   {

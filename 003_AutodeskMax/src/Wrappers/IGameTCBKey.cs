@@ -8,7 +8,7 @@ public class IGameTCBKey : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IGameTCBKey : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameTCBKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameTCBKey();
+    return ((IUnmanagedContainerIGameTCBKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameTCBKey();
   }
   unsafe public virtual global::IGameTCBKey *unmanagedIGameTCBKey()
   {

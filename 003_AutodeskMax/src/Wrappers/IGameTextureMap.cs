@@ -15,7 +15,7 @@ public class IGameTextureMap : global::Autodesk.Max.Wrappers.IExportEntity, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameTextureMap)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameTextureMap();
+    return ((IUnmanagedContainerIGameTextureMap)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameTextureMap();
   }
   unsafe public virtual global::IGameTextureMap *unmanagedIGameTextureMap()
   {

@@ -15,7 +15,7 @@ public class IGameUVGen : global::Autodesk.Max.Wrappers.IExportEntity, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameUVGen)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameUVGen();
+    return ((IUnmanagedContainerIGameUVGen)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameUVGen();
   }
   unsafe public virtual global::IGameUVGen *unmanagedIGameUVGen()
   {

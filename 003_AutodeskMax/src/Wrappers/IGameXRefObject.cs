@@ -15,7 +15,7 @@ public class IGameXRefObject : global::Autodesk.Max.Wrappers.IGameObject, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerIGameXRefObject)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameXRefObject();
+    return ((IUnmanagedContainerIGameXRefObject)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameXRefObject();
   }
   unsafe public virtual global::IGameXRefObject *unmanagedIGameXRefObject()
   {

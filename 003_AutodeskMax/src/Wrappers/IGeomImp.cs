@@ -36,7 +36,7 @@ public class IGeomImp : IImplementable, IUnmanagedContainerIGeomImp, IIGeomImp
 			return result;
 		}
 		// Any IImplementable whose Implementation is an IUnmanagedContainerIGeomImp resolves here.
-		return ((IUnmanagedContainerIGeomImp)((IImplementable)managed).Implementation).unmanagedIGeomImp();
+		return ((IUnmanagedContainerIGeomImp)managed.Implementation).unmanagedIGeomImp();
 	}
 
 	public virtual unsafe global::IGeomImp* unmanagedIGeomImp()
@@ -61,7 +61,7 @@ public class IGeomImp : IImplementable, IUnmanagedContainerIGeomImp, IIGeomImp
 			return false;
 		}
 		// Equal when the other side's implementation has the same native address.
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

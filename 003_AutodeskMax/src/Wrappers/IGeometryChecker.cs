@@ -18,7 +18,7 @@ public class IGeometryChecker : global::Autodesk.Max.Wrappers.BaseInterface, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerIGeometryChecker)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGeometryChecker();
+    return ((IUnmanagedContainerIGeometryChecker)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGeometryChecker();
   }
   unsafe public virtual global::IGeometryChecker *unmanagedIGeometryChecker()
   {

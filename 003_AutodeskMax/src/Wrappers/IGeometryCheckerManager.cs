@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         {
             if(managed == null)
                 return null;
-            return ((IUnmanagedContainerIGeometryCheckerManager)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedIGeometryCheckerManager();
+            return ((IUnmanagedContainerIGeometryCheckerManager)managed.Implementation).unmanagedIGeometryCheckerManager();
         }
 
         unsafe public virtual global::IGeometryCheckerManager* unmanagedIGeometryCheckerManager()

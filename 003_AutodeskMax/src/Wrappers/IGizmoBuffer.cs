@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerIGizmoBuffer)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIGizmoBuffer();
+            return ((IUnmanagedContainerIGizmoBuffer)managed.Implementation).unmanagedIGizmoBuffer();
         }
 
 
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
             {
                 get
                 {
-                    return (Autodesk.Max.Wrappers.IGizmoBuffer) this;
+                    return this;
                 }
             }
 
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
 
             // Equal when the native pointers match, which means two wrappers of one buffer compare
             // equal. other must implement IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

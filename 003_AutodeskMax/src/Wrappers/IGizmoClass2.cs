@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
         {
             if(managed == null)
                 return null;
-            return ((IUnmanagedContainerIGizmoClass2)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedIGizmoClass2();
+            return ((IUnmanagedContainerIGizmoClass2)managed.Implementation).unmanagedIGizmoClass2();
         }
 
         unsafe public virtual global::IGizmoClass2* unmanagedIGizmoClass2()
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Compares the two native addresses. The other side's Implementation supplies its
             // address.
-            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

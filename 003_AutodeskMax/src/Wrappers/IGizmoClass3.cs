@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
         {
             if(managed == null)
                 return null;
-            return ((IUnmanagedContainerIGizmoClass3)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedIGizmoClass3();
+            return ((IUnmanagedContainerIGizmoClass3)managed.Implementation).unmanagedIGizmoClass3();
         }
 
         unsafe public virtual global::IGizmoClass3* unmanagedIGizmoClass3()
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
             if(other == null)
                 return false;
             // Equality compares native addresses, using the other side's Implementation.
-            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Null in, null out. Otherwise Implementation must implement the container interface,
             // or the cast throws.
-            return ((IUnmanagedContainerIGlobalDXDisplayManager)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedIGlobalDXDisplayManager();
+            return ((IUnmanagedContainerIGlobalDXDisplayManager)managed.Implementation).unmanagedIGlobalDXDisplayManager();
         }
 
         unsafe public virtual global::IGlobalDXDisplayManager* unmanagedIGlobalDXDisplayManager()

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
         {
             if(managed == null)
                 return null;
-            return ((IUnmanagedContainerIGlobalDXDisplayManager2)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedIGlobalDXDisplayManager2();
+            return ((IUnmanagedContainerIGlobalDXDisplayManager2)managed.Implementation).unmanagedIGlobalDXDisplayManager2();
         }
 
         unsafe public virtual global::IGlobalDXDisplayManager2* unmanagedIGlobalDXDisplayManager2()

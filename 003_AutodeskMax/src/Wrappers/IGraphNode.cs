@@ -8,7 +8,7 @@ public class IGraphNode : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class IGraphNode : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerIGraphNode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGraphNode();
+    return ((IUnmanagedContainerIGraphNode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGraphNode();
   }
   unsafe public virtual global::IGraphNode *unmanagedIGraphNode()
   {

@@ -8,7 +8,7 @@ public class IGraphObjectManager : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class IGraphObjectManager : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerIGraphObjectManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGraphObjectManager();
+    return ((IUnmanagedContainerIGraphObjectManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGraphObjectManager();
   }
   unsafe public virtual global::IGraphObjectManager *unmanagedIGraphObjectManager()
   {
@@ -142,7 +142,7 @@ public class IGraphObjectManager : global::Autodesk.Max.IImplementable, IUnmanag
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IGraphObjectManager_get_HWnd(this.unmanaged());
+      return NativeMethods.IGraphObjectManager_get_HWnd(this.unmanaged());
     }
   }
   public virtual unsafe bool Equals(global::Autodesk.Max.IIGraphObjectManager other)

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
         unsafe private void __End__()
         {
             if(this.owning_ && @unmanaged() != null) {
-                Module1.biuj((void*) @unmanaged());
+                Module1.biuj(@unmanaged());
                 this.owning_ = false; }
         }
 
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
         {
             if(managed == null)
                 return null;
-            return ((IUnmanagedContainerIGraphRef)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedIGraphRef();
+            return ((IUnmanagedContainerIGraphRef)managed.Implementation).unmanagedIGraphRef();
         }
 
         unsafe public virtual global::IGraphRef* unmanagedIGraphRef()
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
         {
             if(other == null)
                 return false;
-            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Null yields null. Any other argument must expose an Implementation implementing
             // IUnmanagedContainerIGripManager.
-            return ((IUnmanagedContainerIGripManager)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedIGripManager();
+            return ((IUnmanagedContainerIGripManager)managed.Implementation).unmanagedIGripManager();
         }
 
         unsafe public virtual global::IGripManager* unmanagedIGripManager()

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // The cast goes through Implementation, so a managed object that delegates to a
             // wrapper still resolves. A null argument gives a null pointer.
-            return ((IUnmanagedContainerIGuest)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIGuest();
+            return ((IUnmanagedContainerIGuest)managed.Implementation).unmanagedIGuest();
         }
 
         public unsafe virtual global::IGuest* unmanagedIGuest()
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {

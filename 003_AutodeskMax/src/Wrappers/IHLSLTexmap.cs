@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
 			// The pointer comes from the Implementation object, not from the argument itself, so
 			// any IIHLSLTexmap that is not IImplementable, or whose Implementation lacks the
 			// container interface, throws InvalidCastException.
-			unmanaged = ((IUnmanagedContainerIHLSLTexmap)((IImplementable)@managed).Implementation).unmanagedIHLSLTexmap();
+			unmanaged = ((IUnmanagedContainerIHLSLTexmap)@managed.Implementation).unmanagedIHLSLTexmap();
 
 			return unmanaged;
 		}

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (managed == null)
                 return null;
-            return ((IUnmanagedContainerIHardwareMNMesh)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIHardwareMNMesh();
+            return ((IUnmanagedContainerIHardwareMNMesh)managed.Implementation).unmanagedIHardwareMNMesh();
         }
 
         public unsafe virtual global::IHardwareMNMesh* unmanagedIHardwareMNMesh()

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Throws InvalidCastException when Implementation lacks
             // IUnmanagedContainerIHardwareMaterial2.
-            return ((IUnmanagedContainerIHardwareMaterial2)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIHardwareMaterial2();
+            return ((IUnmanagedContainerIHardwareMaterial2)managed.Implementation).unmanagedIHardwareMaterial2();
         }
 
         public unsafe virtual global::IHardwareMaterial2* unmanagedIHardwareMaterial2()

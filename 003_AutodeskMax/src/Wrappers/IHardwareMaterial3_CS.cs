@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Throws InvalidCastException when Implementation lacks
             // IUnmanagedContainerIHardwareMaterial3.
-            return ((IUnmanagedContainerIHardwareMaterial3)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIHardwareMaterial3();
+            return ((IUnmanagedContainerIHardwareMaterial3)managed.Implementation).unmanagedIHardwareMaterial3();
         }
 
         public unsafe virtual global::IHardwareMaterial3* unmanagedIHardwareMaterial3()

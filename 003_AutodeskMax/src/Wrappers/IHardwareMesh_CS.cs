@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (managed == null)
                 return null;
-            return ((IUnmanagedContainerIHardwareMesh)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIHardwareMesh();
+            return ((IUnmanagedContainerIHardwareMesh)managed.Implementation).unmanagedIHardwareMesh();
         }
 
         public unsafe virtual global::IHardwareMesh* unmanagedIHardwareMesh()

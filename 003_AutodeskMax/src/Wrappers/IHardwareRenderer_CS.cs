@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (managed == null)
                 return null;
-            return ((IUnmanagedContainerIHardwareShader)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIHardwareShader();
+            return ((IUnmanagedContainerIHardwareShader)managed.Implementation).unmanagedIHardwareShader();
         }
 
         public unsafe virtual global::IHardwareShader* unmanagedIHardwareShader()
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (managed == null)
                 return null;
-            return ((IUnmanagedContainerIHardwareRenderer)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIHardwareRenderer();
+            return ((IUnmanagedContainerIHardwareRenderer)managed.Implementation).unmanagedIHardwareRenderer();
         }
 
         public unsafe virtual global::IHardwareRenderer* unmanagedIHardwareRenderer()
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Throws InvalidCastException when Implementation lacks
             // IUnmanagedContainerIHardwareRendererST.
-            return ((IUnmanagedContainerIHardwareRendererST)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIHardwareRendererST();
+            return ((IUnmanagedContainerIHardwareRendererST)managed.Implementation).unmanagedIHardwareRendererST();
         }
 
         public unsafe virtual global::IHardwareRendererST* unmanagedIHardwareRendererST()

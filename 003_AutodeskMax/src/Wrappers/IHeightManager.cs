@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Goes through Implementation rather than the object itself; it must yield an
 			// IUnmanagedContainerIHeightManager or the cast throws.
-			return _managed == null ? null : ((IUnmanagedContainerIHeightManager)((Autodesk.Max.IImplementable)_managed).Implementation).unmanagedIHeightManager();
+			return _managed == null ? null : ((IUnmanagedContainerIHeightManager)_managed.Implementation).unmanagedIHeightManager();
 		}
 		/// <summary>
 		/// Standard unmanaged getter for unmanaged Autodesk.Max.IHeightManager_Directorable

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (managed == null)
                 return null;
-            return ((IUnmanagedContainerIHost)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIHost();
+            return ((IUnmanagedContainerIHost)managed.Implementation).unmanagedIHost();
         }
 
         public unsafe virtual global::IHost* unmanagedIHost()
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             // Compares the native pointer of this wrapper with that of the other's Implementation.
-            var container = ((Autodesk.Max.IImplementable)other).Implementation as IUnmanagedContainerIHost;
+            var container = other.Implementation as IUnmanagedContainerIHost;
             return container != null && container.unmanagedIHost() == unmanaged();
         }
         public override bool Equals(object obj)

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
 	{
 	    if (managed == null)
 			return null;
-	    return ((IUnmanagedContainerIICEFlowFileBirthSetup)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIICEFlowFileBirthSetup();
+	    return ((IUnmanagedContainerIICEFlowFileBirthSetup)managed.Implementation).unmanagedIICEFlowFileBirthSetup();
 	}
 	
 

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
 	{
 	    if (managed == null)
 			return null;
-	    return ((IUnmanagedContainerIICEFlowParticleFactory)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIICEFlowParticleFactory();
+	    return ((IUnmanagedContainerIICEFlowParticleFactory)managed.Implementation).unmanagedIICEFlowParticleFactory();
 	}
 	
 

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
 	{
 	    if (managed == null)
 			return null;
-	    return ((IUnmanagedContainerIICEFlowShapeControl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIICEFlowShapeControl();
+	    return ((IUnmanagedContainerIICEFlowShapeControl)managed.Implementation).unmanagedIICEFlowShapeControl();
 	}
 	
 

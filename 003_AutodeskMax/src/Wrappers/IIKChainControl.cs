@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
 	{
 	    if (managed == null)
 			return null;
-	    return ((IUnmanagedContainerIIKChainControl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIIKChainControl();
+	    return ((IUnmanagedContainerIIKChainControl)managed.Implementation).unmanagedIIKChainControl();
 	}
 	
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
 	/// </summary>
 	unsafe virtual public bool Equals(Autodesk.Max.IIIKChainControl other)
 	{
-	    if (((object)other) == null)
+	    if ((other) == null)
             return false;
         return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}

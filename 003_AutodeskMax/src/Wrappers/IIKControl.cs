@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 	{
 	    if (managed == null)
 			return null;
-	    return ((IUnmanagedContainerIIKControl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIIKControl();
+	    return ((IUnmanagedContainerIIKControl)managed.Implementation).unmanagedIIKControl();
 	}
 	
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 	/// </summary>
 	unsafe virtual public bool Equals(Autodesk.Max.IIIKControl other)
 	{
-	    if (((object)other) == null)
+	    if ((other) == null)
             return false;
         return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
 	{
 	    if (managed == null)
 			return null;
-	    return ((IUnmanagedContainerIIKKeyProp)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIIKKeyProp();
+	    return ((IUnmanagedContainerIIKKeyProp)managed.Implementation).unmanagedIIKKeyProp();
 	}
 	
 

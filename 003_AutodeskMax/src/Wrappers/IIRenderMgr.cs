@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null returns null; otherwise the Implementation must be an
 			// IUnmanagedContainerIIRenderMgr, or an InvalidCastException results.
-			return _managed == null ? null : ((IUnmanagedContainerIIRenderMgr)((Autodesk.Max.IImplementable)_managed).Implementation).unmanagedIIRenderMgr();
+			return _managed == null ? null : ((IUnmanagedContainerIIRenderMgr)_managed.Implementation).unmanagedIIRenderMgr();
 		}
 		/// <summary>
 		/// Standard unmanaged getter for unmanaged Autodesk.Max.IIRenderMgr_Directorable

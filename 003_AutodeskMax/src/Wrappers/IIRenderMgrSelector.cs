@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
 	{
 	    if (managed == null)
 			return null;
-	    return ((IUnmanagedContainerIIRenderMgrSelector)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIIRenderMgrSelector();
+	    return ((IUnmanagedContainerIIRenderMgrSelector)managed.Implementation).unmanagedIIRenderMgrSelector();
 	}
 	
 

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null gives null; otherwise the object's Implementation must be an
 			// IUnmanagedContainerIIlluminationComponents, or an InvalidCastException is thrown.
-			return _managed == null ? null : ((IUnmanagedContainerIIlluminationComponents)((Autodesk.Max.IImplementable)_managed).Implementation).unmanagedIIlluminationComponents();
+			return _managed == null ? null : ((IUnmanagedContainerIIlluminationComponents)_managed.Implementation).unmanagedIIlluminationComponents();
 		}
 		/// <summary>
 		/// Standard unmanaged getter for unmanaged Autodesk.Max.IIlluminationComponents_Directorable

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::IIndirectRefTargContainer*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::IIndirectRefTargContainer*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::IIndirectRefTargContainer*)((IUnmanagedContainerIIndirectRefTargContainer)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIIndirectRefTargContainer();
+				((IUnmanagedContainerIIndirectRefTargContainer)managed.Implementation).unmanagedIIndirectRefTargContainer();
 		}
 		public virtual unsafe global::IIndirectRefTargContainer* unmanagedIIndirectRefTargContainer()
 		{

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Returns null for null; the Implementation must implement
 			// IUnmanagedContainerIInstanceMgr, or the cast throws.
-			return _managed == null ? null : ((IUnmanagedContainerIInstanceMgr)((Autodesk.Max.IImplementable)_managed).Implementation).unmanagedIInstanceMgr();
+			return _managed == null ? null : ((IUnmanagedContainerIInstanceMgr)_managed.Implementation).unmanagedIInstanceMgr();
 		}
 		/// <summary>
 		/// Standard unmanaged getter for unmanaged Autodesk.Max.IInstanceMgr_Directorable

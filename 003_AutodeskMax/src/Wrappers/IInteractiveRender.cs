@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null maps to null; the pointer is taken from Implementation, which must implement
 			// IUnmanagedContainerIInteractiveRender or the cast throws.
-			return _managed == null ? null : ((IUnmanagedContainerIInteractiveRender)((Autodesk.Max.IImplementable)_managed).Implementation).unmanagedIInteractiveRender();
+			return _managed == null ? null : ((IUnmanagedContainerIInteractiveRender)_managed.Implementation).unmanagedIInteractiveRender();
 		}
 		/// <summary>
 		/// Standard unmanaged getter for unmanaged Autodesk.Max.IInteractiveRender_Directorable

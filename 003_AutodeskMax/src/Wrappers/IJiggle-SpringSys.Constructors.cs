@@ -25,6 +25,6 @@ partial class IKeyControl2
 partial class SpringSys
 {
   unsafe public SpringSys(global::SpringSys* unmanaged, bool owning) : base((global::BaseInterfaceServer*)unmanaged, owning) {}
-  unsafe private void bmma() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void bmma() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

@@ -36,9 +36,9 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public unsafe static global::IKClipObject* __ConvertToUnmanaged(IIKClipObject @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 				return null;
-			return ((IUnmanagedContainerIKClipObject)((IImplementable) @managed).Implementation).unmanagedIKClipObject();
+			return ((IUnmanagedContainerIKClipObject)@managed.Implementation).unmanagedIKClipObject();
 		}
 
 		public virtual unsafe global::IKClipObject* unmanagedIKClipObject()
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 
@@ -74,9 +74,9 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IIKClipObject other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

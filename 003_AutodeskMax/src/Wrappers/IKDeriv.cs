@@ -8,7 +8,7 @@ public class IKDeriv : global::Autodesk.Max.IImplementable, IUnmanagedContainerI
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class IKDeriv : global::Autodesk.Max.IImplementable, IUnmanagedContainerI
     {
       return null;
     }
-    return ((IUnmanagedContainerIKDeriv)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIKDeriv();
+    return ((IUnmanagedContainerIKDeriv)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIKDeriv();
   }
   unsafe public virtual global::IKDeriv *unmanagedIKDeriv()
   {

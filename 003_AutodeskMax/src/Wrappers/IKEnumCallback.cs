@@ -8,7 +8,7 @@ public class IKEnumCallback : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class IKEnumCallback : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerIKEnumCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIKEnumCallback();
+    return ((IUnmanagedContainerIKEnumCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIKEnumCallback();
   }
   unsafe public virtual global::IKEnumCallback *unmanagedIKEnumCallback()
   {

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::IKMasterControl*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::IKMasterControl*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::IKMasterControl*)((IUnmanagedContainerIKMasterControl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIKMasterControl();
+				((IUnmanagedContainerIKMasterControl)managed.Implementation).unmanagedIKMasterControl();
 		}
 		public virtual unsafe global::IKMasterControl* unmanagedIKMasterControl()
 		{

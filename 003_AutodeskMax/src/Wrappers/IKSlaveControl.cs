@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::IKSlaveControl*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::IKSlaveControl*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::IKSlaveControl*)((IUnmanagedContainerIKSlaveControl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIKSlaveControl();
+				((IUnmanagedContainerIKSlaveControl)managed.Implementation).unmanagedIKSlaveControl();
 		}
 		public virtual unsafe global::IKSlaveControl* unmanagedIKSlaveControl()
 		{

@@ -8,7 +8,7 @@ public class IKey : global::Autodesk.Max.IImplementable, IUnmanagedContainerIKey
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class IKey : global::Autodesk.Max.IImplementable, IUnmanagedContainerIKey
     {
       return null;
     }
-    return ((IUnmanagedContainerIKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIKey();
+    return ((IUnmanagedContainerIKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIKey();
   }
   unsafe public virtual global::IKey *unmanagedIKey()
   {

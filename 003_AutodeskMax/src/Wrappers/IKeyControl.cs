@@ -101,7 +101,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             
             // Equal native pointers count as equality.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 	{
 	    if (managed == null)
 			return null;
-	    return ((IUnmanagedContainerIKeyProperty)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIKeyProperty();
+	    return ((IUnmanagedContainerIKeyProperty)managed.Implementation).unmanagedIKeyProperty();
 	}
 	
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 	/// </summary>
 	unsafe virtual public bool Equals(Autodesk.Max.IIKeyProperty other)
 	{
-	    if (((object)other) == null)
+	    if ((other) == null)
             return false;
         return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}

@@ -8,7 +8,7 @@ public class ILayerManager : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class ILayerManager : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerILayerManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILayerManager();
+    return ((IUnmanagedContainerILayerManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILayerManager();
   }
   unsafe public virtual global::ILayerManager *unmanagedILayerManager()
   {
@@ -372,7 +372,7 @@ public class ILayerManager : global::Autodesk.Max.IImplementable, IUnmanagedCont
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.ILayerManager_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.ILayerManager_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -475,7 +475,7 @@ public class ILayerManager : global::Autodesk.Max.IImplementable, IUnmanagedCont
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.ILayerManager_GetProperty(this.unmanaged(), id);
+    return NativeMethods.ILayerManager_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         /// IUnmanagedContainerILayerProperties, or the cast throws.
         /// </summary>
         public static unsafe global::ILayerProperties* __ConvertToUnmanaged( Autodesk.Max.IILayerProperties managed ) {
-            return (managed == null) ? null : ((IUnmanagedContainerILayerProperties) ((Autodesk.Max.IImplementable)managed).Implementation).unmanagedILayerProperties();
+            return (managed == null) ? null : ((IUnmanagedContainerILayerProperties) managed.Implementation).unmanagedILayerProperties();
         }
         /// <summary>
         /// Same pointer as unmanaged(), reached through the container interface.

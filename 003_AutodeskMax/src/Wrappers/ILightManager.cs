@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers {
         public static unsafe global::ILightManager* __ConvertToUnmanaged(Autodesk.Max.IILightManager managed) {
             // A null value yields a null pointer. Any other value must expose one of these
             // wrappers as its Implementation, or the cast throws.
-            return (null == managed) ? null : ((IUnmanagedContainerILightManager)((IImplementable)managed).Implementation).unmanagedILightManager();
+            return (null == managed) ? null : ((IUnmanagedContainerILightManager)managed.Implementation).unmanagedILightManager();
         }
 
         public virtual unsafe global::ILightManager* unmanagedILightManager() {

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) {
         return false;
       }
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     public override System.Boolean Equals(object obj) {

@@ -18,7 +18,7 @@ public class ILinFloatKey : global::Autodesk.Max.Wrappers.IKey, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerILinFloatKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILinFloatKey();
+    return ((IUnmanagedContainerILinFloatKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILinFloatKey();
   }
   unsafe public virtual global::ILinFloatKey *unmanagedILinFloatKey()
   {

@@ -18,7 +18,7 @@ public class ILinPoint3Key : global::Autodesk.Max.Wrappers.IKey, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerILinPoint3Key)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILinPoint3Key();
+    return ((IUnmanagedContainerILinPoint3Key)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILinPoint3Key();
   }
   unsafe public virtual global::ILinPoint3Key *unmanagedILinPoint3Key()
   {

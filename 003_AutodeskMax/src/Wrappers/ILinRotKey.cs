@@ -18,7 +18,7 @@ public class ILinRotKey : global::Autodesk.Max.Wrappers.IKey, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerILinRotKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILinRotKey();
+    return ((IUnmanagedContainerILinRotKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILinRotKey();
   }
   unsafe public virtual global::ILinRotKey *unmanagedILinRotKey()
   {

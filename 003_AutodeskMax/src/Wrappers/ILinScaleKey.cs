@@ -18,7 +18,7 @@ public class ILinScaleKey : global::Autodesk.Max.Wrappers.IKey, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerILinScaleKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILinScaleKey();
+    return ((IUnmanagedContainerILinScaleKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILinScaleKey();
   }
   unsafe public virtual global::ILinScaleKey *unmanagedILinScaleKey()
   {

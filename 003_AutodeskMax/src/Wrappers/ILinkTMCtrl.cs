@@ -8,7 +8,7 @@ public class ILinkTMCtrl : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class ILinkTMCtrl : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerILinkTMCtrl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILinkTMCtrl();
+    return ((IUnmanagedContainerILinkTMCtrl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILinkTMCtrl();
   }
   unsafe public virtual global::ILinkTMCtrl *unmanagedILinkTMCtrl()
   {

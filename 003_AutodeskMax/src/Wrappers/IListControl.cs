@@ -18,7 +18,7 @@ public class IListControl : global::Autodesk.Max.Wrappers.Control, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerIListControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIListControl();
+    return ((IUnmanagedContainerIListControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIListControl();
   }
   unsafe public virtual global::IListControl *unmanagedIListControl()
   {

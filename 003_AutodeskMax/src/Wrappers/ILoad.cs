@@ -15,7 +15,7 @@ public class ILoad : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerILoad)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILoad();
+    return ((IUnmanagedContainerILoad)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedILoad();
   }
   unsafe public virtual global::ILoad *unmanagedILoad()
   {
@@ -23,7 +23,7 @@ public class ILoad : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedCo
   }
   public virtual unsafe global::System.IntPtr GetAddr(int imaker)
   {
-    return (global::System.IntPtr)NativeMethods.ILoad_GetAddr(this.unmanaged(), imaker);
+    return NativeMethods.ILoad_GetAddr(this.unmanaged(), imaker);
   }
   public virtual unsafe void RecordBackpatch(int imaker, global::System.IntPtr patchThis, uint flags)
   {
@@ -33,7 +33,7 @@ public class ILoad : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedCo
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ILoad_get_RootAddr(this.unmanaged());
+      return NativeMethods.ILoad_get_RootAddr(this.unmanaged());
     }
     set
     {
@@ -366,7 +366,7 @@ public class ILoad : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedCo
   }
   public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3)
   {
-    return (global::System.IntPtr)NativeMethods.ILoad_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
+    return NativeMethods.ILoad_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
   }
   public virtual unsafe uint FileSaveVersion
   {

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 		}
 			// Going through Implementation lets a wrapper that is not this class itself still
 			// yield the native pointer.
-			return (global::ILoadSaveAnimation*)((IUnmanagedContainerILoadSaveAnimation) ((IImplementable) @managed).Implementation).unmanagedILoadSaveAnimation();
+			return ((IUnmanagedContainerILoadSaveAnimation) @managed.Implementation).unmanagedILoadSaveAnimation();
 		}
 
 		public virtual unsafe global::ILoadSaveAnimation* unmanagedILoadSaveAnimation()

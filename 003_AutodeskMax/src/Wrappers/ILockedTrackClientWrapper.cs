@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
     public static unsafe global::ILockedTrackClient* __ConvertToUnmanaged(IILockedTrackClient managed)
     {
       if (managed == null) return null;
-      return ((IUnmanagedContainerILockedTrackClient)((IImplementable)managed).Implementation).unmanagedILockedTrackClient();
+      return ((IUnmanagedContainerILockedTrackClient)managed.Implementation).unmanagedILockedTrackClient();
     }
 
     public virtual unsafe global::ILockedTrackClient* unmanagedILockedTrackClient()
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
       unsafe
       {
         // Two separate wrappers built around the same native pointer count as equal.
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
     }
 

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
     public static unsafe global::ILookAtConstRotation* __ConvertToUnmanaged(IILookAtConstRotation managed)
     {
       if (managed == null) return null;
-      return ((IUnmanagedContainerILookAtConstRotation)((IImplementable)managed).Implementation).unmanagedILookAtConstRotation();
+      return ((IUnmanagedContainerILookAtConstRotation)managed.Implementation).unmanagedILookAtConstRotation();
     }
 
     public virtual unsafe global::ILookAtConstRotation* unmanagedILookAtConstRotation()

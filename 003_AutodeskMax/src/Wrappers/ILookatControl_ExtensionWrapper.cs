@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
     public static unsafe global::ILookatControl_Extension* __ConvertToUnmanaged(IILookatControl_Extension managed)
     {
       if (managed == null) return null;
-      return ((IUnmanagedContainerILookatControl_Extension)((IImplementable)managed).Implementation).unmanagedILookatControl_Extension();
+      return ((IUnmanagedContainerILookatControl_Extension)managed.Implementation).unmanagedILookatControl_Extension();
     }
 
     public virtual unsafe global::ILookatControl_Extension* unmanagedILookatControl_Extension()

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
       public static unsafe global::ILuminaire* __ConvertToUnmanaged(IILuminaire managed)
       {
          if (managed == null) return null;
-         return ((IUnmanagedContainerILuminaire)((IImplementable)managed).Implementation).unmanagedILuminaire();
+         return ((IUnmanagedContainerILuminaire)managed.Implementation).unmanagedILuminaire();
       }
 
       public virtual unsafe global::ILuminaire* unmanagedILuminaire() {return unmanaged();}

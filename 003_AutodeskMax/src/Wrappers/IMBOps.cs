@@ -15,7 +15,7 @@ public class IMBOps : global::Autodesk.Max.Wrappers.FPStaticInterface, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerIMBOps)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMBOps();
+    return ((IUnmanagedContainerIMBOps)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMBOps();
   }
   unsafe public virtual global::IMBOps *unmanagedIMBOps()
   {

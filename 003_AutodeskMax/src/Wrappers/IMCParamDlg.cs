@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::IMCParamDlg*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::IMCParamDlg*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::IMCParamDlg*)((IUnmanagedContainerIMCParamDlg)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIMCParamDlg();
+				((IUnmanagedContainerIMCParamDlg)managed.Implementation).unmanagedIMCParamDlg();
 		}
 		/// <summary>
 		/// Typed access to the wrapped pointer for code that only knows the container interface.

@@ -8,7 +8,7 @@ public class IMCapManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IMCapManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerIMCapManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMCapManager();
+    return ((IUnmanagedContainerIMCapManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMCapManager();
   }
   unsafe public virtual global::IMCapManager *unmanagedIMCapManager()
   {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers {
       if (@managed == null) {
         return null;
       }
-      return ((IUnmanagedContainerIMNMeshUtilities18)((IImplementable)@managed).Implementation).unmanagedIMNMeshUtilities18();
+      return ((IUnmanagedContainerIMNMeshUtilities18)@managed.Implementation).unmanagedIMNMeshUtilities18();
     }
     public virtual unsafe global::IMNMeshUtilities18* unmanagedIMNMeshUtilities18() {
       return @unmanaged();

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers {
       if (@managed == null) {
         return null;
       }
-      return ((IUnmanagedContainerIMNMeshUtilities8)((IImplementable)@managed).Implementation).unmanagedIMNMeshUtilities8();
+      return ((IUnmanagedContainerIMNMeshUtilities8)@managed.Implementation).unmanagedIMNMeshUtilities8();
     }
     public virtual unsafe global::IMNMeshUtilities8* unmanagedIMNMeshUtilities8() {
       return @unmanaged();

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers {
       if (@managed == null) {
         return null;
       }
-      return ((IUnmanagedContainerIMNTempData10)((IImplementable)@managed).Implementation).unmanagedIMNTempData10();
+      return ((IUnmanagedContainerIMNTempData10)@managed.Implementation).unmanagedIMNTempData10();
     }
     public virtual unsafe global::IMNTempData10* unmanagedIMNTempData10() {
       return @unmanaged();

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       }
       // Null gives a null pointer.
-      return ((IUnmanagedContainerIMSZipMgr)((IImplementable)@managed).Implementation).unmanagedIMSZipMgr();
+      return ((IUnmanagedContainerIMSZipMgr)@managed.Implementation).unmanagedIMSZipMgr();
     }
     public virtual unsafe global::IMSZipMgr* unmanagedIMSZipMgr() {
       return @unmanaged();

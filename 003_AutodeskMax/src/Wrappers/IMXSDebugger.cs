@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
         {
             
         if (managed == null) return null;
-        return ((IUnmanagedContainerIMXSDebugger)(managed as IImplementable).Implementation).unmanagedIMXSDebugger();
+        return ((IUnmanagedContainerIMXSDebugger)managed.Implementation).unmanagedIMXSDebugger();
         }
         
         public virtual unsafe global::IMXSDebugger* unmanagedIMXSDebugger() {

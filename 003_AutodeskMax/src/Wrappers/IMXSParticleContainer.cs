@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
         {
             
         if (managed == null) return null;
-        return ((IUnmanagedContainerIMXSParticleContainer)(managed as IImplementable).Implementation).unmanagedIMXSParticleContainer();
+        return ((IUnmanagedContainerIMXSParticleContainer)managed.Implementation).unmanagedIMXSParticleContainer();
         }
         
         public virtual unsafe global::IMXSParticleContainer* unmanagedIMXSParticleContainer() {

@@ -8,7 +8,7 @@ public class IMXclip : global::Autodesk.Max.IImplementable, IUnmanagedContainerI
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IMXclip : global::Autodesk.Max.IImplementable, IUnmanagedContainerI
     {
       return null;
     }
-    return ((IUnmanagedContainerIMXclip)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMXclip();
+    return ((IUnmanagedContainerIMXclip)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMXclip();
   }
   unsafe public virtual global::IMXclip *unmanagedIMXclip()
   {

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       }
       // Null gives a null pointer.
-      return ((IUnmanagedContainerIMXclip8)((IImplementable)@managed).Implementation).unmanagedIMXclip8();
+      return ((IUnmanagedContainerIMXclip8)@managed.Implementation).unmanagedIMXclip8();
     }
     public virtual unsafe global::IMXclip8* unmanagedIMXclip8() {
       return @unmanaged();

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
       }
       // Requires an Implementation that is an IMXtrack container. A null argument gives a null
       // pointer.
-      return ((IUnmanagedContainerIMXtrack)((IImplementable)@managed).Implementation).unmanagedIMXtrack();
+      return ((IUnmanagedContainerIMXtrack)@managed.Implementation).unmanagedIMXtrack();
     }
     public virtual unsafe global::IMXtrack* unmanagedIMXtrack() {
       return @unmanaged();
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers {
       }
       // Uses the other object's Implementation pointer, so a derived wrapper at the same address
       // also matches.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) {
       if (obj != null) {

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       }
       // Null gives a null pointer.
-      return ((IUnmanagedContainerIMXtrack8)((IImplementable)@managed).Implementation).unmanagedIMXtrack8();
+      return ((IUnmanagedContainerIMXtrack8)@managed.Implementation).unmanagedIMXtrack8();
     }
     public virtual unsafe global::IMXtrack8* unmanagedIMXtrack8() {
       return @unmanaged();

@@ -8,7 +8,7 @@ public class IMXtrackgroup : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IMXtrackgroup : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerIMXtrackgroup)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMXtrackgroup();
+    return ((IUnmanagedContainerIMXtrackgroup)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMXtrackgroup();
   }
   unsafe public virtual global::IMXtrackgroup *unmanagedIMXtrackgroup()
   {

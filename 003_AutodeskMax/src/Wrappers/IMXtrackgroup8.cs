@@ -15,7 +15,7 @@ public class IMXtrackgroup8 : global::Autodesk.Max.Wrappers.IMXtrackgroup, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerIMXtrackgroup8)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMXtrackgroup8();
+    return ((IUnmanagedContainerIMXtrackgroup8)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMXtrackgroup8();
   }
   unsafe public virtual global::IMXtrackgroup8 *unmanagedIMXtrackgroup8()
   {

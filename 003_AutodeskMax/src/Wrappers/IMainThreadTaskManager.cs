@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
          // Null maps to a null pointer. Otherwise Implementation must be an
          // IUnmanagedContainerIMainThreadTaskManager, or the cast throws.
          if (managed == null) return null;   
-         return ((IUnmanagedContainerIMainThreadTaskManager)((IImplementable)managed).Implementation).unmanagedIMainThreadTaskManager();
+         return ((IUnmanagedContainerIMainThreadTaskManager)managed.Implementation).unmanagedIMainThreadTaskManager();
       }
 
       public virtual unsafe global::IMainThreadTaskManager* unmanagedIMainThreadTaskManager() {return unmanaged();}

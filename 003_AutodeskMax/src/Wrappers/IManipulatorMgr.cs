@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
       public static unsafe global::IManipulatorMgr* __ConvertToUnmanaged(IIManipulatorMgr managed)
       {
          if (managed == null) return null;   
-         return ((IUnmanagedContainerIManipulatorMgr)((IImplementable)managed).Implementation).unmanagedIManipulatorMgr();
+         return ((IUnmanagedContainerIManipulatorMgr)managed.Implementation).unmanagedIManipulatorMgr();
       }
 
       public virtual unsafe global::IManipulatorMgr* unmanagedIManipulatorMgr() {return unmanaged();}

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
       public static unsafe global::IMaterial* __ConvertToUnmanaged(IIMaterial managed)
       {
          if (managed == null) return null;   
-         return ((IUnmanagedContainerIMaterial)((IImplementable)managed).Implementation).unmanagedIMaterial();
+         return ((IUnmanagedContainerIMaterial)managed.Implementation).unmanagedIMaterial();
       }
 
       public virtual unsafe global::IMaterial* unmanagedIMaterial() {return unmanaged();}

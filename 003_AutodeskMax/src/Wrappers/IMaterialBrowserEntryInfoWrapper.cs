@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
       public static unsafe global::IMaterialBrowserEntryInfo* __ConvertToUnmanaged(IIMaterialBrowserEntryInfo managed)
       {
          if (managed == null) return null;
-         return ((IUnmanagedContainerIMaterialBrowserEntryInfo)((IImplementable)managed).Implementation).unmanagedIMaterialBrowserEntryInfo();
+         return ((IUnmanagedContainerIMaterialBrowserEntryInfo)managed.Implementation).unmanagedIMaterialBrowserEntryInfo();
       }
 
       public virtual unsafe global::IMaterialBrowserEntryInfo* unmanagedIMaterialBrowserEntryInfo() {return unmanaged();}

@@ -15,7 +15,7 @@ public class IMaterialViewportShading : global::Autodesk.Max.Wrappers.BaseInterf
     {
       return null;
     }
-    return ((IUnmanagedContainerIMaterialViewportShading)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMaterialViewportShading();
+    return ((IUnmanagedContainerIMaterialViewportShading)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMaterialViewportShading();
   }
   unsafe public virtual global::IMaterialViewportShading *unmanagedIMaterialViewportShading()
   {

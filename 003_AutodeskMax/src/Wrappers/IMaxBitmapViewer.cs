@@ -15,7 +15,7 @@ public class IMaxBitmapViewer : global::Autodesk.Max.Wrappers.IImageViewer, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerIMaxBitmapViewer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMaxBitmapViewer();
+    return ((IUnmanagedContainerIMaxBitmapViewer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMaxBitmapViewer();
   }
   unsafe public virtual global::IMaxBitmapViewer *unmanagedIMaxBitmapViewer()
   {

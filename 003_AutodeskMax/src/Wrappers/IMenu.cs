@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 			// Managed plugin implementations get a native pointer from Module1.bbma; any other
 			// object must expose an implementation that implements IUnmanagedContainerIMenu, or
 			// the cast throws.
-			return @managed == null ? null : (global::IMenu*)(((object)@managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ? global::Module1.bbma((Autodesk.Max.Plugins.Implemented)@managed) : (void*)((IUnmanagedContainerIMenu)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIMenu());
+			return @managed == null ? null : (global::IMenu*)(@managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ? global::Module1.bbma((Autodesk.Max.Plugins.Implemented)@managed) : ((IUnmanagedContainerIMenu)@managed.Implementation).unmanagedIMenu());
 		}
 
 		public virtual unsafe global::IMenu* unmanagedIMenu()
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 			// Identity is compared through native pointers against the other element's
 			// Implementation, so two distinct wrappers count as equal when their native pointers
 			// match.
-			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 	}
 }

@@ -15,7 +15,7 @@ public class IMenuBar : global::Autodesk.Max.Wrappers.IMultiMenu, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerIMenuBar)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuBar();
+    return ((IUnmanagedContainerIMenuBar)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuBar();
   }
   unsafe public virtual global::IMenuBar *unmanagedIMenuBar()
   {

@@ -15,7 +15,7 @@ public class IMenuBarContext : global::Autodesk.Max.Wrappers.IMenuContext, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerIMenuBarContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuBarContext();
+    return ((IUnmanagedContainerIMenuBarContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuBarContext();
   }
   unsafe public virtual global::IMenuBarContext *unmanagedIMenuBarContext()
   {
@@ -34,7 +34,7 @@ public class IMenuBarContext : global::Autodesk.Max.Wrappers.IMenuContext, IUnma
   }
   public virtual unsafe global::System.IntPtr CreateWindowsMenu()
   {
-    return (global::System.IntPtr)NativeMethods.IMenuBarContext_CreateWindowsMenu(this.unmanaged());
+    return NativeMethods.IMenuBarContext_CreateWindowsMenu(this.unmanaged());
   }
   public virtual unsafe void UpdateWindowsMenu()
   {
@@ -44,7 +44,7 @@ public class IMenuBarContext : global::Autodesk.Max.Wrappers.IMenuContext, IUnma
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IMenuBarContext_get_CurWindowsMenu(this.unmanaged());
+      return NativeMethods.IMenuBarContext_get_CurWindowsMenu(this.unmanaged());
     }
   }
   public virtual unsafe void ExecuteAction(int cmdId)

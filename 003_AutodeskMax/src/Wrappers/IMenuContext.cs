@@ -15,7 +15,7 @@ public class IMenuContext : global::Autodesk.Max.Wrappers.InterfaceServer, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerIMenuContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuContext();
+    return ((IUnmanagedContainerIMenuContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuContext();
   }
   unsafe public virtual global::IMenuContext *unmanagedIMenuContext()
   {

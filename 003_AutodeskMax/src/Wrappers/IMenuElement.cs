@@ -8,7 +8,7 @@ public class IMenuElement : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IMenuElement : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerIMenuElement)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuElement();
+    return ((IUnmanagedContainerIMenuElement)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuElement();
   }
   unsafe public virtual global::IMenuElement *unmanagedIMenuElement()
   {

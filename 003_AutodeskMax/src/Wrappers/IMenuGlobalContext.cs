@@ -8,7 +8,7 @@ public class IMenuGlobalContext : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IMenuGlobalContext : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerIMenuGlobalContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuGlobalContext();
+    return ((IUnmanagedContainerIMenuGlobalContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuGlobalContext();
   }
   unsafe public virtual global::IMenuGlobalContext *unmanagedIMenuGlobalContext()
   {
@@ -103,7 +103,7 @@ public class IMenuGlobalContext : global::Autodesk.Max.IImplementable, IUnmanage
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IMenuGlobalContext_get_HDisplayWnd(this.unmanaged());
+      return NativeMethods.IMenuGlobalContext_get_HDisplayWnd(this.unmanaged());
     }
     set
     {
@@ -114,7 +114,7 @@ public class IMenuGlobalContext : global::Autodesk.Max.IImplementable, IUnmanage
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IMenuGlobalContext_get_HMessageWnd(this.unmanaged());
+      return NativeMethods.IMenuGlobalContext_get_HMessageWnd(this.unmanaged());
     }
     set
     {
@@ -125,7 +125,7 @@ public class IMenuGlobalContext : global::Autodesk.Max.IImplementable, IUnmanage
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IMenuGlobalContext_get_HDisplayDC(this.unmanaged());
+      return NativeMethods.IMenuGlobalContext_get_HDisplayDC(this.unmanaged());
     }
     set
     {
@@ -136,7 +136,7 @@ public class IMenuGlobalContext : global::Autodesk.Max.IImplementable, IUnmanage
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IMenuGlobalContext_get_TitleHFont(this.unmanaged());
+      return NativeMethods.IMenuGlobalContext_get_TitleHFont(this.unmanaged());
     }
     set
     {
@@ -147,7 +147,7 @@ public class IMenuGlobalContext : global::Autodesk.Max.IImplementable, IUnmanage
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IMenuGlobalContext_get_ItemHFont(this.unmanaged());
+      return NativeMethods.IMenuGlobalContext_get_ItemHFont(this.unmanaged());
     }
     set
     {
@@ -158,7 +158,7 @@ public class IMenuGlobalContext : global::Autodesk.Max.IImplementable, IUnmanage
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IMenuGlobalContext_get_AcceleratorHFont(this.unmanaged());
+      return NativeMethods.IMenuGlobalContext_get_AcceleratorHFont(this.unmanaged());
     }
     set
     {

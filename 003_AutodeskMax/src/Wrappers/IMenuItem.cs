@@ -8,7 +8,7 @@ public class IMenuItem : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -31,7 +31,7 @@ public class IMenuItem : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerIMenuItem)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuItem();
+    return ((IUnmanagedContainerIMenuItem)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuItem();
   }
   unsafe public virtual global::IMenuItem *unmanagedIMenuItem()
   {

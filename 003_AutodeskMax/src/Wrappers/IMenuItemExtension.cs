@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed is null) return null;
             // Implementation must implement IUnmanagedContainerIMenuItemExtension, or the cast
             // throws InvalidCastException.
-            return ((IUnmanagedContainerIMenuItemExtension)((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedIMenuItemExtension();
+            return ((IUnmanagedContainerIMenuItemExtension)@managed.Implementation).unmanagedIMenuItemExtension();
         }
 #pragma warning restore 1591
         

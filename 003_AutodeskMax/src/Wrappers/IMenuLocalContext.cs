@@ -8,7 +8,7 @@ public class IMenuLocalContext : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IMenuLocalContext : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerIMenuLocalContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuLocalContext();
+    return ((IUnmanagedContainerIMenuLocalContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuLocalContext();
   }
   unsafe public virtual global::IMenuLocalContext *unmanagedIMenuLocalContext()
   {
@@ -59,7 +59,7 @@ public class IMenuLocalContext : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IMenuLocalContext_get_HDrawDC(this.unmanaged());
+      return NativeMethods.IMenuLocalContext_get_HDrawDC(this.unmanaged());
     }
     set
     {

@@ -15,7 +15,7 @@ public class IMenuManager : global::Autodesk.Max.Wrappers.FPStaticInterface, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerIMenuManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuManager();
+    return ((IUnmanagedContainerIMenuManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMenuManager();
   }
   unsafe public virtual global::IMenuManager *unmanagedIMenuManager()
   {

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed is null) return null;
             // Implementation must implement IUnmanagedContainerIMenuManagerExtension, or the cast
             // throws InvalidCastException.
-            return ((IUnmanagedContainerIMenuManagerExtension)((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedIMenuManagerExtension();
+            return ((IUnmanagedContainerIMenuManagerExtension)@managed.Implementation).unmanagedIMenuManagerExtension();
         }
 #pragma warning restore 1591
         

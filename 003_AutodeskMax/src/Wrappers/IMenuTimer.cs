@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed is null) return null;
             // This resolves through Implementation, so any IImplementable whose implementation
             // holds the pointer converts. Other objects fail the cast with InvalidCastException.
-            return ((IUnmanagedContainerIMenuTimer)((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedIMenuTimer();
+            return ((IUnmanagedContainerIMenuTimer)@managed.Implementation).unmanagedIMenuTimer();
         }
 #pragma warning restore 1591
         
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // Equality compares the native addresses, not the managed references.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
         }
         
         /// <summary>Compares the wrapped native objects.</summary>

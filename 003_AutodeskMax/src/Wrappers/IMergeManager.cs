@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerIMergeManager)((IImplementable)managed).Implementation).unmanagedIMergeManager();
+			return ((IUnmanagedContainerIMergeManager)managed.Implementation).unmanagedIMergeManager();
 		}
 
 		public virtual unsafe global::IMergeManager* unmanagedIMergeManager()

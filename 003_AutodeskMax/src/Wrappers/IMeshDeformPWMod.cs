@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed is null) return null;
             // Implementation must implement IUnmanagedContainerIMeshDeformPWMod, or the cast
             // throws InvalidCastException.
-            return ((IUnmanagedContainerIMeshDeformPWMod)((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedIMeshDeformPWMod();
+            return ((IUnmanagedContainerIMeshDeformPWMod)@managed.Implementation).unmanagedIMeshDeformPWMod();
         }
 #pragma warning restore 1591
         

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed is null) return null;
             // This goes through Implementation, so any IImplementable whose implementation holds
             // the pointer converts. Other objects fail the cast with InvalidCastException.
-            return ((IUnmanagedContainerIMeshSelect)((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedIMeshSelect();
+            return ((IUnmanagedContainerIMeshSelect)@managed.Implementation).unmanagedIMeshSelect();
         }
 #pragma warning restore 1591
         
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // Equality rests on the native addresses, not on managed references.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
         }
         
         /// <summary>Compares the wrapped native objects.</summary>

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed is null) return null;
             // This resolves through Implementation, so any IImplementable whose implementation
             // holds the pointer converts. Anything else fails the cast with InvalidCastException.
-            return ((IUnmanagedContainerIMeshSelectData)((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedIMeshSelectData();
+            return ((IUnmanagedContainerIMeshSelectData)@managed.Implementation).unmanagedIMeshSelectData();
         }
 #pragma warning restore 1591
         
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // The two are equal when their native addresses match.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer? true : false;
         }
         
         /// <summary>Compares the wrapped native objects.</summary>

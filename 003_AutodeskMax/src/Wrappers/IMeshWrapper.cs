@@ -8,7 +8,7 @@ public class IMeshWrapper : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IMeshWrapper : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerIMeshWrapper)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMeshWrapper();
+    return ((IUnmanagedContainerIMeshWrapper)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMeshWrapper();
   }
   unsafe public virtual global::IMeshWrapper *unmanagedIMeshWrapper()
   {

@@ -19,7 +19,7 @@ public class IMetaDataManager : global::Autodesk.Max.Wrappers.FPStaticInterface,
     {
       return null;
     }
-    return ((IUnmanagedContainerIMetaDataManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMetaDataManager();
+    return ((IUnmanagedContainerIMetaDataManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMetaDataManager();
   }
   unsafe public virtual global::IMetaDataManager *unmanagedIMetaDataManager()
   {

@@ -8,7 +8,7 @@ public partial class IMixSlave : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public partial class IMixSlave : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerIMixSlave)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMixSlave();
+    return ((IUnmanagedContainerIMixSlave)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMixSlave();
   }
   unsafe public virtual global::IMixSlave *unmanagedIMixSlave()
   {

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 
         unsafe public static global::IMixer* __ConvertToUnmanaged(IIMixer managed)
         {
-            return ((managed == null) ? null : ((IUnmanagedContainerIMixer) ((IImplementable) managed).Implementation).unmanagedIMixer());
+            return ((managed == null) ? null : ((IUnmanagedContainerIMixer) managed.Implementation).unmanagedIMixer());
         }
 
         unsafe public virtual global::IMixer* unmanagedIMixer()
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Matches through other's Implementation, so proxies compare by the wrapper behind
             // them. Null gives false.
-            return ((other != null) ? ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false) : false);
+            return ((other != null) ? ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false) : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

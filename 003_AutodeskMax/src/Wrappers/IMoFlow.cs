@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 
         unsafe public static global::IMoFlow* __ConvertToUnmanaged(IIMoFlow managed)
         {
-            return ((managed == null) ? null : ((IUnmanagedContainerIMoFlow) ((IImplementable) managed).Implementation).unmanagedIMoFlow());
+            return ((managed == null) ? null : ((IUnmanagedContainerIMoFlow) managed.Implementation).unmanagedIMoFlow());
         }
 
         unsafe public virtual global::IMoFlow* unmanagedIMoFlow()
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Compares with other's Implementation, so a proxy matches its wrapper. Null gives
             // false.
-            return ((other != null) ? ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false) : false);
+            return ((other != null) ? ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false) : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe explicit operator global::IMorphByBone*(global::Autodesk.Max.Wrappers.IMorphByBone managed) =>
             // ReSharper disable once PossiblyMistakenUseOfParamsMethod
-            (global::IMorphByBone*)(__ConvertToUnmanaged(managed));
+            (__ConvertToUnmanaged(managed));
 
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe explicit operator Autodesk.Max.Wrappers.IMorphByBone(global::IMorphByBone* unmanaged) =>
             // ReSharper disable once PossiblyMistakenUseOfParamsMethod
-            (Autodesk.Max.Wrappers.IMorphByBone)(__ConvertToManaged(unmanaged));
+            (__ConvertToManaged(unmanaged));
 
         /// <summary>
         /// Used as a helper function in implicit conversion between managed/unmanaged
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
         public unsafe static global::IMorphByBone* __ConvertToUnmanaged(Autodesk.Max.IIMorphByBone managed) => managed == null ?
                 null :
                 ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIMorphByBone)
-                    ((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIMorphByBone();
+                    managed.Implementation).unmanagedIMorphByBone();
 
 
 #pragma warning disable 108

@@ -15,7 +15,7 @@ public class IMtlBrowserFilter : global::Autodesk.Max.Wrappers.BaseInterface, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerIMtlBrowserFilter)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMtlBrowserFilter();
+    return ((IUnmanagedContainerIMtlBrowserFilter)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMtlBrowserFilter();
   }
   unsafe public virtual global::IMtlBrowserFilter *unmanagedIMtlBrowserFilter()
   {

@@ -15,7 +15,7 @@ public class IMtlBrowserFilter_Manager : global::Autodesk.Max.Wrappers.FPStaticI
     {
       return null;
     }
-    return ((IUnmanagedContainerIMtlBrowserFilter_Manager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMtlBrowserFilter_Manager();
+    return ((IUnmanagedContainerIMtlBrowserFilter_Manager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMtlBrowserFilter_Manager();
   }
   unsafe public virtual global::IMtlBrowserFilter_Manager *unmanagedIMtlBrowserFilter_Manager()
   {

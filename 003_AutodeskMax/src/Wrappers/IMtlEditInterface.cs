@@ -15,7 +15,7 @@ public class IMtlEditInterface : global::Autodesk.Max.Wrappers.FPStaticInterface
     {
       return null;
     }
-    return ((IUnmanagedContainerIMtlEditInterface)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMtlEditInterface();
+    return ((IUnmanagedContainerIMtlEditInterface)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMtlEditInterface();
   }
   unsafe public virtual global::IMtlEditInterface *unmanagedIMtlEditInterface()
   {

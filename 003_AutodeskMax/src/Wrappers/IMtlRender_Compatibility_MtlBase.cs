@@ -15,7 +15,7 @@ public class IMtlRender_Compatibility_MtlBase : global::Autodesk.Max.Wrappers.FP
     {
       return null;
     }
-    return ((IUnmanagedContainerIMtlRender_Compatibility_MtlBase)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMtlRender_Compatibility_MtlBase();
+    return ((IUnmanagedContainerIMtlRender_Compatibility_MtlBase)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMtlRender_Compatibility_MtlBase();
   }
   unsafe public virtual global::IMtlRender_Compatibility_MtlBase *unmanagedIMtlRender_Compatibility_MtlBase()
   {

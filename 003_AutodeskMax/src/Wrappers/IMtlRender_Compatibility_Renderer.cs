@@ -15,7 +15,7 @@ public class IMtlRender_Compatibility_Renderer : global::Autodesk.Max.Wrappers.F
     {
       return null;
     }
-    return ((IUnmanagedContainerIMtlRender_Compatibility_Renderer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMtlRender_Compatibility_Renderer();
+    return ((IUnmanagedContainerIMtlRender_Compatibility_Renderer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIMtlRender_Compatibility_Renderer();
   }
   unsafe public virtual global::IMtlRender_Compatibility_Renderer *unmanagedIMtlRender_Compatibility_Renderer()
   {

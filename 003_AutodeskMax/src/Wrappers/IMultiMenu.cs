@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
 		public static unsafe global::IMultiMenu* __ConvertToUnmanaged(Autodesk.Max.IIMultiMenu managed)
 		{
 			if (managed is null) return (global::IMultiMenu*) null;
-			return ((IUnmanagedContainerIMultiMenu)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIMultiMenu();
+			return ((IUnmanagedContainerIMultiMenu)managed.Implementation).unmanagedIMultiMenu();
 		}
 		public virtual unsafe global::IMultiMenu* unmanagedIMultiMenu()
 		{
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.IIMultiMenu other)
 		{
 			if (other is null) return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		public override bool Equals(object obj)
 		{

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerIMultiTile)((IImplementable)managed).Implementation).unmanagedIMultiTile();
+                ptr = ((IUnmanagedContainerIMultiTile)managed.Implementation).unmanagedIMultiTile();
             }
             return (global::IMultiTile*)ptr;
         }

@@ -23,7 +23,7 @@ public static unsafe global::INamedSelectionSetManager* __ConvertToUnmanaged(IIN
 if (managed == null)
 return null;
  else
- return ((IUnmanagedContainerINamedSelectionSetManager)((IImplementable)managed).Implementation).unmanagedINamedSelectionSetManager();
+ return ((IUnmanagedContainerINamedSelectionSetManager)managed.Implementation).unmanagedINamedSelectionSetManager();
 }
 public virtual unsafe global::INamedSelectionSetManager* unmanagedINamedSelectionSetManager() {
 return @unmanaged();

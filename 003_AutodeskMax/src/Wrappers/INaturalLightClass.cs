@@ -23,7 +23,7 @@ public static unsafe global::INaturalLightClass* __ConvertToUnmanaged(IINaturalL
 if (managed == null)
 return null;
  else
- return ((IUnmanagedContainerINaturalLightClass)((IImplementable)managed).Implementation).unmanagedINaturalLightClass();
+ return ((IUnmanagedContainerINaturalLightClass)managed.Implementation).unmanagedINaturalLightClass();
 }
 public virtual unsafe global::INaturalLightClass* unmanagedINaturalLightClass() {
 return @unmanaged();

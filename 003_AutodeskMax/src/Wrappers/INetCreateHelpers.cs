@@ -22,7 +22,7 @@ public static unsafe global::INetCreateHelpers* __ConvertToUnmanaged(IINetCreate
 if (managed == null)
 return null;
  else
- return ((IUnmanagedContainerINetCreateHelpers)((IImplementable)managed).Implementation).unmanagedINetCreateHelpers();
+ return ((IUnmanagedContainerINetCreateHelpers)managed.Implementation).unmanagedINetCreateHelpers();
 }
 public virtual unsafe global::INetCreateHelpers* unmanagedINetCreateHelpers() {
 return @unmanaged();

@@ -23,7 +23,7 @@ public static unsafe global::INewSubTexmapNotification* __ConvertToUnmanaged(IIN
 if (managed == null)
 return null;
  else
- return ((IUnmanagedContainerINewSubTexmapNotification)((IImplementable)managed).Implementation).unmanagedINewSubTexmapNotification();
+ return ((IUnmanagedContainerINewSubTexmapNotification)managed.Implementation).unmanagedINewSubTexmapNotification();
 }
 public virtual unsafe global::INewSubTexmapNotification* unmanagedINewSubTexmapNotification() {
 return @unmanaged();

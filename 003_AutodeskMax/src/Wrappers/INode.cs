@@ -34,11 +34,11 @@ namespace Autodesk.Max.Wrappers {
                 void* Result;
                 if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
                 {
-                    Result = ((void*)(Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
+                    Result = ((Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
                 }
                 else
                 {
-                    Result = ((global::INode*)(((IUnmanagedContainerINode)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedINode()));
+                    Result = ((((IUnmanagedContainerINode)(((managed)).Implementation)).unmanagedINode()));
                 }
                 return ((global::INode*)(Result));
             }
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers {
             if (other == null)
                 return false;
             // Identity is the native address, the same rule Noncopyable uses.
-            return base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return base.NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
     }

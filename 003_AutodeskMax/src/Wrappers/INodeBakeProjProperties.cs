@@ -18,7 +18,7 @@ public static unsafe global::INodeBakeProjProperties* __ConvertToUnmanaged(IINod
 if (managed == null)
 return null;
  else
- return ((IUnmanagedContainerINodeBakeProjProperties)((IImplementable)managed).Implementation).unmanagedINodeBakeProjProperties();
+ return ((IUnmanagedContainerINodeBakeProjProperties)managed.Implementation).unmanagedINodeBakeProjProperties();
 }
 public virtual unsafe global::INodeBakeProjProperties* unmanagedINodeBakeProjProperties() {
 return @unmanaged();

@@ -18,7 +18,7 @@ public static unsafe global::INodeBakeProperties* __ConvertToUnmanaged(IINodeBak
 if (managed == null)
 return null;
  else
- return ((IUnmanagedContainerINodeBakeProperties)((IImplementable)managed).Implementation).unmanagedINodeBakeProperties();
+ return ((IUnmanagedContainerINodeBakeProperties)managed.Implementation).unmanagedINodeBakeProperties();
 }
 public virtual unsafe global::INodeBakeProperties* unmanagedINodeBakeProperties() {
 return @unmanaged();

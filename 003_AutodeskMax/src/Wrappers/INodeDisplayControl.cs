@@ -23,7 +23,7 @@ public static unsafe global::INodeDisplayControl* __ConvertToUnmanaged(IINodeDis
 if (managed == null)
 return null;
  else
- return ((IUnmanagedContainerINodeDisplayControl)((IImplementable)managed).Implementation).unmanagedINodeDisplayControl();
+ return ((IUnmanagedContainerINodeDisplayControl)managed.Implementation).unmanagedINodeDisplayControl();
 }
 public virtual unsafe global::INodeDisplayControl* unmanagedINodeDisplayControl() {
 return @unmanaged();

@@ -18,7 +18,7 @@ public static unsafe global::INodeDisplayProperties* __ConvertToUnmanaged(IINode
 if (managed == null)
 return null;
  else
- return ((IUnmanagedContainerINodeDisplayProperties)((IImplementable)managed).Implementation).unmanagedINodeDisplayProperties();
+ return ((IUnmanagedContainerINodeDisplayProperties)managed.Implementation).unmanagedINodeDisplayProperties();
 }
 public virtual unsafe global::INodeDisplayProperties* unmanagedINodeDisplayProperties() {
 return @unmanaged();

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::INodeEventCallback*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::INodeEventCallback*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::INodeEventCallback*)((IUnmanagedContainerINodeEventCallback)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedINodeEventCallback();
+				((IUnmanagedContainerINodeEventCallback)managed.Implementation).unmanagedINodeEventCallback();
 		}
 		public virtual unsafe global::INodeEventCallback* unmanagedINodeEventCallback()
 		{

@@ -17,11 +17,11 @@ namespace Autodesk.Max.Wrappers
 		}
 		public static unsafe global::INodeTab* __ConvertToUnmanaged(global::Autodesk.Max.IINodeTab managed)
 		{
-			if (((object)managed == null))
+			if ((managed == null))
 			{
 				return (global::INodeTab*)(0L);
 			}
-			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerINodeTab)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedINodeTab();
+			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerINodeTab)managed.Implementation).unmanagedINodeTab();
 		}
 		public virtual unsafe global::INodeTab* unmanagedINodeTab()
 		{
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual unsafe bool Contains(global::Autodesk.Max.IINode node)
 		{
 			// Only a negative index counts as missing, so a node at index zero is present.
-			return ((((global::Module1.awzn(this.@unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node))) < (0)) ? (int)(0) : (int)(1)) != 0);
+			return ((((global::Module1.awzn(this.@unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node))) < (0)) ? (0) : (1)) != 0);
 		}
 		/// <summary>
 		/// allowDups and allocExtra pass to native code unchanged, and the native return value

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Throws InvalidCastException if the argument is not IImplementable or its
             // implementation lacks the container interface.
-            return managed == null ? null : ((IUnmanagedContainerINodeTransformed)((IImplementable)managed).Implementation).unmanagedINodeTransformed();
+            return managed == null ? null : ((IUnmanagedContainerINodeTransformed)managed.Implementation).unmanagedINodeTransformed();
         }
 
         public virtual unsafe global::INodeTransformed* unmanagedINodeTransformed()

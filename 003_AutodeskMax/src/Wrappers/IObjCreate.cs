@@ -15,7 +15,7 @@ public class IObjCreate : global::Autodesk.Max.Wrappers.IObjParam, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerIObjCreate)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIObjCreate();
+    return ((IUnmanagedContainerIObjCreate)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIObjCreate();
   }
   unsafe public virtual global::IObjCreate *unmanagedIObjCreate()
   {
@@ -47,7 +47,7 @@ public class IObjCreate : global::Autodesk.Max.Wrappers.IObjParam, IUnmanagedCon
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IObjCreate_get_Description(this.unmanaged());
+      return NativeMethods.IObjCreate_get_Description(this.unmanaged());
     }
     set
     {
@@ -163,7 +163,7 @@ public class IObjCreate : global::Autodesk.Max.Wrappers.IObjParam, IUnmanagedCon
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IObjCreate_get_HInstance(this.unmanaged());
+      return NativeMethods.IObjCreate_get_HInstance(this.unmanaged());
     }
   }
   public virtual unsafe string GetRsrcString(global::System.IntPtr id)

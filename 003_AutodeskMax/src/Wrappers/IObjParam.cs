@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Requires an argument whose Implementation holds an IObjParam pointer; null returns null.
 		/// </summary>
-		public static unsafe global::IObjParam* __ConvertToUnmanaged(Autodesk.Max.IIObjParam @managed) { if(@managed == null) return null; return ((IUnmanagedContainerIObjParam)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIObjParam(); }
+		public static unsafe global::IObjParam* __ConvertToUnmanaged(Autodesk.Max.IIObjParam @managed) { if(@managed == null) return null; return ((IUnmanagedContainerIObjParam)@managed.Implementation).unmanagedIObjParam(); }
 		public virtual unsafe global::IObjParam* unmanagedIObjParam() { return this.@unmanaged(); }
 	}
 }

@@ -8,7 +8,7 @@ public class IObjXRefRecord : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -31,7 +31,7 @@ public class IObjXRefRecord : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerIObjXRefRecord)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIObjXRefRecord();
+    return ((IUnmanagedContainerIObjXRefRecord)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIObjXRefRecord();
   }
   unsafe public virtual global::IObjXRefRecord *unmanagedIObjXRefRecord()
   {

@@ -17,14 +17,14 @@ partial class IXRefObject8
 partial class OsnapHit
 {
   unsafe public OsnapHit(global::OsnapHit* unmanaged, bool owning) : base((global::BaseInterfaceServer*)unmanaged, owning) {}
-  unsafe private void __DisposeCall() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void __DisposeCall() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 partial class kw
 {
-  unsafe private void __DisposeCall() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void __DisposeCall() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 partial class kx
 {
-  unsafe private void __DisposeCall() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void __DisposeCall() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

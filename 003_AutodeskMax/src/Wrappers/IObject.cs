@@ -20,7 +20,7 @@ public partial class IObject : BaseInterfaceServer,IUnmanagedContainerIObject,II
     {
       return null;
     }
-    return ((IUnmanagedContainerIObject)(object)((IImplementable)(object)managed).Implementation).unmanagedIObject();
+    return ((IUnmanagedContainerIObject)((IImplementable)(object)managed).Implementation).unmanagedIObject();
   }
   unsafe public virtual global::IObject *unmanagedIObject()
   {

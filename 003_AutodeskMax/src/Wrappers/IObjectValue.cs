@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::IObjectValue* __ConvertToUnmanaged(Autodesk.Max.IIObjectValue managed)
         {
-            return managed == null ? null : ((IUnmanagedContainerIObjectValue)((IImplementable)managed).Implementation).unmanagedIObjectValue();
+            return managed == null ? null : ((IUnmanagedContainerIObjectValue)managed.Implementation).unmanagedIObjectValue();
         }
 
         public virtual unsafe global::IObjectValue* unmanagedIObjectValue()

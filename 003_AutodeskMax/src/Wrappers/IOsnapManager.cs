@@ -15,7 +15,7 @@ public class IOsnapManager : global::Autodesk.Max.Wrappers.BaseInterface, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerIOsnapManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIOsnapManager();
+    return ((IUnmanagedContainerIOsnapManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIOsnapManager();
   }
   unsafe public virtual global::IOsnapManager *unmanagedIOsnapManager()
   {

@@ -20,7 +20,7 @@ public partial class IOsnapManager7 : IOsnapManager, IUnmanagedContainerIOsnapMa
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerIOsnapManager7)(@managed as IImplementable).Implementation).unmanagedIOsnapManager7();
+		return ((IUnmanagedContainerIOsnapManager7)@managed.Implementation).unmanagedIOsnapManager7();
 	}
 	
 	public virtual unsafe global::IOsnapManager7* unmanagedIOsnapManager7()

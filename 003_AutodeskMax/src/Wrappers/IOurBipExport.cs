@@ -31,7 +31,7 @@ public partial class IOurBipExport : IImplementable, IUnmanagedContainerIOurBipE
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerIOurBipExport)(@managed as IImplementable).Implementation).unmanagedIOurBipExport();
+		return ((IUnmanagedContainerIOurBipExport)@managed.Implementation).unmanagedIOurBipExport();
 	}
 	
 	public virtual unsafe global::IOurBipExport* unmanagedIOurBipExport()
@@ -69,7 +69,7 @@ public partial class IOurBipExport : IImplementable, IUnmanagedContainerIOurBipE
 			return false;
 		}
 		// Equal when the native pointers match; other must implement IImplementable.
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class IPFAction : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IPFAction : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerIPFAction)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIPFAction();
+    return ((IUnmanagedContainerIPFAction)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIPFAction();
   }
   unsafe public virtual global::IPFAction *unmanagedIPFAction()
   {

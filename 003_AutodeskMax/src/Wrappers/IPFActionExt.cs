@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
 
             // Throws InvalidCastException unless managed implements IImplementable and its
             // Implementation implements IUnmanagedContainerIPFActionExt.
-            var container = (IUnmanagedContainerIPFActionExt)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFActionExt)managed.Implementation;
             return container.unmanagedIPFActionExt();
         }
 

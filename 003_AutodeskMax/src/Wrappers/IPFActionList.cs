@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 
             // Goes through the container's virtual accessor, so a subclass can supply a different
             // native pointer. A managed object lacking IImplementable throws InvalidCastException.
-            var container = (IUnmanagedContainerIPFActionList)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFActionList)managed.Implementation;
             return container.unmanagedIPFActionList();
         }
 

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 
             // Both casts throw InvalidCastException if managed does not expose a matching
             // container through IImplementable.
-            var container = (IUnmanagedContainerIPFActionListMaterialHolder)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFActionListMaterialHolder)managed.Implementation;
             return container.unmanagedIPFActionListMaterialHolder();
         }
 

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 
             // Requires managed to implement IImplementable with an Implementation that is an
             // IUnmanagedContainerIPFActionListPool. Otherwise the cast throws.
-            var container = (IUnmanagedContainerIPFActionListPool)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFActionListPool)managed.Implementation;
             return container.unmanagedIPFActionListPool();
         }
 

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IPFActionListSet*)null;
             }
 
-            var container = (IUnmanagedContainerIPFActionListSet)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFActionListSet)managed.Implementation;
             return container.unmanagedIPFActionListSet();
         }
 

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 
             // Conversion fails with InvalidCastException for objects whose Implementation is not
             // an IUnmanagedContainerIPFActionState.
-            var container = (IUnmanagedContainerIPFActionState)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFActionState)managed.Implementation;
             return container.unmanagedIPFActionState();
         }
 

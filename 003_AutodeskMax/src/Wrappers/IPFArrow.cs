@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IPFArrow*)null;
             }
 
-            var container = (IUnmanagedContainerIPFArrow)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFArrow)managed.Implementation;
             return container.unmanagedIPFArrow();
         }
 

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IPFIntegrator*)null;
             }
 
-            var container = (IUnmanagedContainerIPFIntegrator)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFIntegrator)managed.Implementation;
             return container.unmanagedIPFIntegrator();
         }
 
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // timeTicks must be backed by TabInt, or any other ITab<int> implementation throws
                 // InvalidCastException. The table's own native pointer is passed.
-                var impl = (TabInt)((global::Autodesk.Max.IImplementable)timeTicks).Implementation;
+                var impl = (TabInt)timeTicks.Implementation;
                 native_timeTicks = impl.unmanaged();
             }
             else
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
             if (timeFractions != null)
             {
                 // Same requirement for timeFractions, which must be backed by TabFloat.
-                var impl = (TabFloat)((global::Autodesk.Max.IImplementable)timeFractions).Implementation;
+                var impl = (TabFloat)timeFractions.Implementation;
                 native_timeFractions = impl.unmanaged();
             }
             else
@@ -186,14 +186,14 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual unsafe IntPtr Addr(int i)
         {
-            return (IntPtr)Module1.TabPreciseTimeValueAddr(unmanaged(), i);
+            return Module1.TabPreciseTimeValueAddr(unmanaged(), i);
         }
 
         public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.IPreciseTimeValue> Assign(Autodesk.Max.ITab<Autodesk.Max.IPreciseTimeValue> tb)
         {
             // tb must be backed by a TabPreciseTimeValue, or the cast throws. The result is a new
             // wrapper built with owning false, not this instance.
-            return new TabPreciseTimeValue(Module1.TabPreciseTimeValueAssign(unmanaged(), ((TabPreciseTimeValue)((global::Autodesk.Max.IImplementable)tb).Implementation).unmanaged()), false);
+            return new TabPreciseTimeValue(Module1.TabPreciseTimeValueAssign(unmanaged(), ((TabPreciseTimeValue)tb.Implementation).unmanaged()), false);
         }
 
         public virtual unsafe Autodesk.Max.IPreciseTimeValue this[int i]

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 
             // The managed object must expose an IUnmanagedContainerIPFOperator through
             // IImplementable.Implementation, or InvalidCastException is thrown.
-            var container = (IUnmanagedContainerIPFOperator)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFOperator)managed.Implementation;
             return container.unmanagedIPFOperator();
         }
 

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
             }
 
             // Throws InvalidCastException when the managed object lacks a matching container.
-            var container = (IUnmanagedContainerIPFOperatorPhysXWorld)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFOperatorPhysXWorld)managed.Implementation;
             return container.unmanagedIPFOperatorPhysXWorld();
         }
 

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
             }
 
             // Throws InvalidCastException without a matching IImplementable container.
-            var container = (IUnmanagedContainerIPFRender)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFRender)managed.Implementation;
             return container.unmanagedIPFRender();
         }
 

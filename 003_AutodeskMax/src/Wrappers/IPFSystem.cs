@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
 
             // The managed object must expose its container through IImplementable, or the cast
             // throws.
-            var container = (IUnmanagedContainerIPFSystem)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIPFSystem)managed.Implementation;
             return container.unmanagedIPFSystem();
         }
 

@@ -26,7 +26,7 @@ unsafe public partial class IPFTest : Autodesk.Max.Wrappers.FPMixinInterface, IU
 			return (global::IPFTest*)0;
 		// Goes through Implementation, so any IIPFTest must be backed by an
 		// IUnmanagedContainerIPFTest, or the cast throws.
-		return ((IUnmanagedContainerIPFTest)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIPFTest();
+		return ((IUnmanagedContainerIPFTest)@managed.Implementation).unmanagedIPFTest();
 	}
 	public virtual global::IPFTest* unmanagedIPFTest()
 	{

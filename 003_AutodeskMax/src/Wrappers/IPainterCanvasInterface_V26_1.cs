@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null) {
                 return false;
             }
-            bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object) other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             GC.KeepAlive(this);
             return result;
         }

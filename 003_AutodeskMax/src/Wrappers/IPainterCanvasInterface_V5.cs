@@ -32,7 +32,7 @@ public partial class IPainterCanvasInterface_V5 : IImplementable, IUnmanagedCont
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerIPainterCanvasInterface_V5)(@managed as IImplementable).Implementation).unmanagedIPainterCanvasInterface_V5();
+		return ((IUnmanagedContainerIPainterCanvasInterface_V5)@managed.Implementation).unmanagedIPainterCanvasInterface_V5();
 	}
 	
 	public virtual unsafe global::IPainterCanvasInterface_V5* unmanagedIPainterCanvasInterface_V5()
@@ -70,7 +70,7 @@ public partial class IPainterCanvasInterface_V5 : IImplementable, IUnmanagedCont
 			return false;
 		}
 		// Native pointer comparison; other must implement IImplementable.
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

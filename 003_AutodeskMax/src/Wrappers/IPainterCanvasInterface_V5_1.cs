@@ -31,7 +31,7 @@ public partial class IPainterCanvasInterface_V5_1 : IImplementable, IUnmanagedCo
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerIPainterCanvasInterface_V5_1)(@managed as IImplementable).Implementation).unmanagedIPainterCanvasInterface_V5_1();
+		return ((IUnmanagedContainerIPainterCanvasInterface_V5_1)@managed.Implementation).unmanagedIPainterCanvasInterface_V5_1();
 	}
 	
 	public virtual unsafe global::IPainterCanvasInterface_V5_1* unmanagedIPainterCanvasInterface_V5_1()
@@ -68,7 +68,7 @@ public partial class IPainterCanvasInterface_V5_1 : IImplementable, IUnmanagedCo
 		{
 			return false;
 		}
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -30,7 +30,7 @@ public partial class IPainterCanvasInterface_V7 : IImplementable, IUnmanagedCont
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerIPainterCanvasInterface_V7)(@managed as IImplementable).Implementation).unmanagedIPainterCanvasInterface_V7();
+		return ((IUnmanagedContainerIPainterCanvasInterface_V7)@managed.Implementation).unmanagedIPainterCanvasInterface_V7();
 	}
 	
 	public virtual unsafe global::IPainterCanvasInterface_V7* unmanagedIPainterCanvasInterface_V7()
@@ -67,7 +67,7 @@ public partial class IPainterCanvasInterface_V7 : IImplementable, IUnmanagedCont
 		{
 			return false;
 		}
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -20,7 +20,7 @@ public partial class IPainterInterface_V14 : IPainterInterface_V7, IUnmanagedCon
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerIPainterInterface_V14)(@managed as IImplementable).Implementation).unmanagedIPainterInterface_V14();
+		return ((IUnmanagedContainerIPainterInterface_V14)@managed.Implementation).unmanagedIPainterInterface_V14();
 	}
 	
 	public virtual unsafe global::IPainterInterface_V14* unmanagedIPainterInterface_V14()

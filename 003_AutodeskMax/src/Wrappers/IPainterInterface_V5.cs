@@ -32,7 +32,7 @@ public partial class IPainterInterface_V5 : IImplementable, IUnmanagedContainerI
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerIPainterInterface_V5)(@managed as IImplementable).Implementation).unmanagedIPainterInterface_V5();
+		return ((IUnmanagedContainerIPainterInterface_V5)@managed.Implementation).unmanagedIPainterInterface_V5();
 	}
 	
 	public virtual unsafe global::IPainterInterface_V5* unmanagedIPainterInterface_V5()
@@ -69,7 +69,7 @@ public partial class IPainterInterface_V5 : IImplementable, IUnmanagedContainerI
 		{
 			return false;
 		}
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

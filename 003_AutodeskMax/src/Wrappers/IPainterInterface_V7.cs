@@ -21,7 +21,7 @@ public partial class IPainterInterface_V7 : IPainterInterface_V5, IUnmanagedCont
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerIPainterInterface_V7)(@managed as IImplementable).Implementation).unmanagedIPainterInterface_V7();
+		return ((IUnmanagedContainerIPainterInterface_V7)@managed.Implementation).unmanagedIPainterInterface_V7();
 	}
 	
 	public virtual unsafe global::IPainterInterface_V7* unmanagedIPainterInterface_V7()

@@ -8,7 +8,7 @@ public class IPainterRightClickHandler : global::Autodesk.Max.IImplementable, IU
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IPainterRightClickHandler : global::Autodesk.Max.IImplementable, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerIPainterRightClickHandler)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIPainterRightClickHandler();
+    return ((IUnmanagedContainerIPainterRightClickHandler)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIPainterRightClickHandler();
   }
   unsafe public virtual global::IPainterRightClickHandler *unmanagedIPainterRightClickHandler()
   {

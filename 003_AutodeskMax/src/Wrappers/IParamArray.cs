@@ -8,7 +8,7 @@ public class IParamArray : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IParamArray : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerIParamArray)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIParamArray();
+    return ((IUnmanagedContainerIParamArray)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIParamArray();
   }
   unsafe public virtual global::IParamArray *unmanagedIParamArray()
   {

@@ -8,7 +8,7 @@ public class IParamBlock : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IParamBlock : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerIParamBlock)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIParamBlock();
+    return ((IUnmanagedContainerIParamBlock)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIParamBlock();
   }
   unsafe public virtual global::IParamBlock *unmanagedIParamBlock()
   {
@@ -405,7 +405,7 @@ public class IParamBlock : global::Autodesk.Max.IImplementable, IUnmanagedContai
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.IParamBlock_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.IParamBlock_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -508,7 +508,7 @@ public class IParamBlock : global::Autodesk.Max.IImplementable, IUnmanagedContai
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.IParamBlock_GetProperty(this.unmanaged(), id);
+    return NativeMethods.IParamBlock_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

@@ -8,11 +8,11 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe global::IParamBlock2* __ConvertToUnmanaged(global::Autodesk.Max.IIParamBlock2 managed)
 		{
-			if (((object)managed == null))
+			if ((managed == null))
 			{
 				return (global::IParamBlock2*)(0L);
 			}
-			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIParamBlock2)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParamBlock2();
+			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerIParamBlock2)managed.Implementation).unmanagedIParamBlock2();
 		}
 		public virtual unsafe global::IParamBlock2* unmanagedIParamBlock2()
 		{
@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			// A null native result yields null rather than a wrapper around a null pointer. A
 			// found definition is wrapped without ownership.
 			global::ParamDef* result = global::Module1.awyu(this.@unmanaged(), parameterIndex);
-			return ((((result) != (global::ParamDef*)(null))) ? new global::Autodesk.Max.Wrappers.ParamDef(result, false) : (global::Autodesk.Max.Wrappers.ParamDef)(null));
+			return ((((result) != (global::ParamDef*)(null))) ? new global::Autodesk.Max.Wrappers.ParamDef(result, false) : (null));
 		}
 	}
 }

@@ -15,7 +15,7 @@ public class IParamBlock2PostLoadInfo : global::Autodesk.Max.Wrappers.BaseInterf
     {
       return null;
     }
-    return ((IUnmanagedContainerIParamBlock2PostLoadInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIParamBlock2PostLoadInfo();
+    return ((IUnmanagedContainerIParamBlock2PostLoadInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIParamBlock2PostLoadInfo();
   }
   unsafe public virtual global::IParamBlock2PostLoadInfo *unmanagedIParamBlock2PostLoadInfo()
   {

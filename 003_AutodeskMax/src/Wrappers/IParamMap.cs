@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParamMap*)(0));
       }
-      return ((IUnmanagedContainerIParamMap)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParamMap();
+      return ((IUnmanagedContainerIParamMap)managed.Implementation).unmanagedIParamMap();
     }
     
     unsafe public virtual global::IParamMap* unmanagedIParamMap() {
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers {
       if ((other == null)) {
         return false;
       }
-      else if ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)) {
+      else if ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)) {
         return true;
       }
       else {

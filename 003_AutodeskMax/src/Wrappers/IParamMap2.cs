@@ -31,12 +31,12 @@ namespace Autodesk.Max.Wrappers
             }
             // An Implementation that is not an IUnmanagedContainerIParamMap2 throws
             // InvalidCastException.
-            return (global::IParamMap2*)((IUnmanagedContainerIParamMap2)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIParamMap2();
+            return ((IUnmanagedContainerIParamMap2)@managed.Implementation).unmanagedIParamMap2();
         }
 
         public virtual unsafe global::IParamMap2* unmanagedIParamMap2()
         {
-            return (global::IParamMap2*)this.@unmanaged();
+            return this.@unmanaged();
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParamPubMgr*)(0));
       }
-      return ((IUnmanagedContainerIParamPubMgr)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParamPubMgr();
+      return ((IUnmanagedContainerIParamPubMgr)managed.Implementation).unmanagedIParamPubMgr();
     }
     
     unsafe public virtual global::IParamPubMgr* unmanagedIParamPubMgr() {

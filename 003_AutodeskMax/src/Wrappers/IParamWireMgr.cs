@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParamWireMgr*)(0));
       }
-      return ((IUnmanagedContainerIParamWireMgr)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParamWireMgr();
+      return ((IUnmanagedContainerIParamWireMgr)managed.Implementation).unmanagedIParamWireMgr();
     }
     
     unsafe public virtual global::IParamWireMgr* unmanagedIParamWireMgr() {

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers {
         public static unsafe global::IParameterManager* __ConvertToUnmanaged(Autodesk.Max.IIParameterManager managed) {
             // A null value yields a null pointer. Any other value must expose one of these
             // wrappers as its Implementation, or the cast throws.
-            return (null == managed) ? null : ((IUnmanagedContainerIParameterManager)((IImplementable)managed).Implementation).unmanagedIParameterManager();
+            return (null == managed) ? null : ((IUnmanagedContainerIParameterManager)managed.Implementation).unmanagedIParameterManager();
         }
 
         public virtual unsafe global::IParameterManager* unmanagedIParameterManager() {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParserLoader*)(0));
       }
-      return ((IUnmanagedContainerIParserLoader)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParserLoader();
+      return ((IUnmanagedContainerIParserLoader)managed.Implementation).unmanagedIParserLoader();
     }
     
     unsafe public virtual global::IParserLoader* unmanagedIParserLoader() {

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParticleCache*)(0));
       }
-      return ((IUnmanagedContainerIParticleCache)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParticleCache();
+      return ((IUnmanagedContainerIParticleCache)managed.Implementation).unmanagedIParticleCache();
     }
     
     unsafe public virtual global::IParticleCache* unmanagedIParticleCache() {

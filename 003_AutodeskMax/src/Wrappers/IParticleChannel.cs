@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParticleChannel*)(0));
       }
-      return ((IUnmanagedContainerIParticleChannel)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParticleChannel();
+      return ((IUnmanagedContainerIParticleChannel)managed.Implementation).unmanagedIParticleChannel();
     }
     
     unsafe public virtual global::IParticleChannel* unmanagedIParticleChannel() {
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers {
       get {
         // The native owner arrives typed as Animatable*, so CreateManagedWrapper chooses the
         // wrapper type. The result must implement IObject, or the cast throws.
-        return ((Autodesk.Max.IObject)((object)(NativeMethods.CreateManagedWrapper(((global::Animatable*)(NativeMethods.IParticleChannel_GetPrivateOwner(this.unmanaged())))))));
+        return ((Autodesk.Max.IObject)((NativeMethods.CreateManagedWrapper(((global::Animatable*)(NativeMethods.IParticleChannel_GetPrivateOwner(this.unmanaged())))))));
       }
       set {
         // Uses the Object wrapper's converter, so value has to resolve to a native Object pointer.

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParticleChannelAmountR*)(0));
       }
-      return ((IUnmanagedContainerIParticleChannelAmountR)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParticleChannelAmountR();
+      return ((IUnmanagedContainerIParticleChannelAmountR)managed.Implementation).unmanagedIParticleChannelAmountR();
     }
     
     unsafe public virtual global::IParticleChannelAmountR* unmanagedIParticleChannelAmountR() {

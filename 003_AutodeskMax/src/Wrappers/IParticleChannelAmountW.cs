@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParticleChannelAmountW*)(0));
       }
-      return ((IUnmanagedContainerIParticleChannelAmountW)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParticleChannelAmountW();
+      return ((IUnmanagedContainerIParticleChannelAmountW)managed.Implementation).unmanagedIParticleChannelAmountW();
     }
     
     unsafe public virtual global::IParticleChannelAmountW* unmanagedIParticleChannelAmountW() {

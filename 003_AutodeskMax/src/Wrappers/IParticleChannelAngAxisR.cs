@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParticleChannelAngAxisR*)(0));
       }
-      return ((IUnmanagedContainerIParticleChannelAngAxisR)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParticleChannelAngAxisR();
+      return ((IUnmanagedContainerIParticleChannelAngAxisR)managed.Implementation).unmanagedIParticleChannelAngAxisR();
     }
     
     unsafe public virtual global::IParticleChannelAngAxisR* unmanagedIParticleChannelAngAxisR() {

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParticleChannelAngAxisW*)(0));
       }
-      return ((IUnmanagedContainerIParticleChannelAngAxisW)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParticleChannelAngAxisW();
+      return ((IUnmanagedContainerIParticleChannelAngAxisW)managed.Implementation).unmanagedIParticleChannelAngAxisW();
     }
     
     unsafe public virtual global::IParticleChannelAngAxisW* unmanagedIParticleChannelAngAxisW() {

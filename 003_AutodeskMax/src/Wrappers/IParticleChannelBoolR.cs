@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
       if ((managed == null)) {
         return ((global::IParticleChannelBoolR*)(0));
       }
-      return ((IUnmanagedContainerIParticleChannelBoolR)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIParticleChannelBoolR();
+      return ((IUnmanagedContainerIParticleChannelBoolR)managed.Implementation).unmanagedIParticleChannelBoolR();
     }
     
     unsafe public virtual global::IParticleChannelBoolR* unmanagedIParticleChannelBoolR() {

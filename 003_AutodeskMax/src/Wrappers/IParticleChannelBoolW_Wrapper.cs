@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelBoolW*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelBoolW) ((IImplementable) managed).Implementation).unmanagedIParticleChannelBoolW());
+                (((IUnmanagedContainerIParticleChannelBoolW) managed.Implementation).unmanagedIParticleChannelBoolW());
         }
 
         public virtual unsafe global::IParticleChannelBoolW* unmanagedIParticleChannelBoolW()

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelExt2*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelExt2) ((IImplementable) managed).Implementation).unmanagedIParticleChannelExt2());
+                (((IUnmanagedContainerIParticleChannelExt2) managed.Implementation).unmanagedIParticleChannelExt2());
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelExt*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelExt) ((IImplementable) managed).Implementation).unmanagedIParticleChannelExt());
+                (((IUnmanagedContainerIParticleChannelExt) managed.Implementation).unmanagedIParticleChannelExt());
         }
 
         public virtual unsafe global::IParticleChannelExt* unmanagedIParticleChannelExt()

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelFloatR*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelFloatR) ((IImplementable) managed).Implementation).unmanagedIParticleChannelFloatR());
+                (((IUnmanagedContainerIParticleChannelFloatR) managed.Implementation).unmanagedIParticleChannelFloatR());
         }
 
         public virtual unsafe global::IParticleChannelFloatR* unmanagedIParticleChannelFloatR()

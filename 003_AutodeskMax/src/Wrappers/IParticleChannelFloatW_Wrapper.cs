@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelFloatW*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelFloatW) ((IImplementable) managed).Implementation).unmanagedIParticleChannelFloatW());
+                (((IUnmanagedContainerIParticleChannelFloatW) managed.Implementation).unmanagedIParticleChannelFloatW());
         }
 
         public virtual unsafe global::IParticleChannelFloatW* unmanagedIParticleChannelFloatW()

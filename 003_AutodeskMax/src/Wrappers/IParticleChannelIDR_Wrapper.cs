@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelIDR*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelIDR) ((IImplementable) managed).Implementation).unmanagedIParticleChannelIDR());
+                (((IUnmanagedContainerIParticleChannelIDR) managed.Implementation).unmanagedIParticleChannelIDR());
         }
 
         public virtual unsafe global::IParticleChannelIDR* unmanagedIParticleChannelIDR()

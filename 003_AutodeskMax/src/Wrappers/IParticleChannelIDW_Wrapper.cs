@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelIDW*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelIDW) ((IImplementable) managed).Implementation).unmanagedIParticleChannelIDW());
+                (((IUnmanagedContainerIParticleChannelIDW) managed.Implementation).unmanagedIParticleChannelIDW());
         }
 
         public virtual unsafe global::IParticleChannelIDW* unmanagedIParticleChannelIDW()

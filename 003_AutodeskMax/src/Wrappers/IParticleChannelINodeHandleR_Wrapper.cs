@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelINodeHandleR*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelINodeHandleR) ((IImplementable) managed).Implementation).unmanagedIParticleChannelINodeHandleR());
+                (((IUnmanagedContainerIParticleChannelINodeHandleR) managed.Implementation).unmanagedIParticleChannelINodeHandleR());
         }
 
         public virtual unsafe global::IParticleChannelINodeHandleR* unmanagedIParticleChannelINodeHandleR()

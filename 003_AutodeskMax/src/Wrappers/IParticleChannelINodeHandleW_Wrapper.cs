@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelINodeHandleW*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelINodeHandleW) ((IImplementable) managed).Implementation).unmanagedIParticleChannelINodeHandleW());
+                (((IUnmanagedContainerIParticleChannelINodeHandleW) managed.Implementation).unmanagedIParticleChannelINodeHandleW());
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelINodeR*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelINodeR) ((IImplementable) managed).Implementation).unmanagedIParticleChannelINodeR());
+                (((IUnmanagedContainerIParticleChannelINodeR) managed.Implementation).unmanagedIParticleChannelINodeR());
         }
 
         public virtual unsafe global::IParticleChannelINodeR* unmanagedIParticleChannelINodeR()

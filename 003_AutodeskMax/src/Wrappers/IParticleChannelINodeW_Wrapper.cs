@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelINodeW*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelINodeW) ((IImplementable) managed).Implementation).unmanagedIParticleChannelINodeW());
+                (((IUnmanagedContainerIParticleChannelINodeW) managed.Implementation).unmanagedIParticleChannelINodeW());
         }
 
         public virtual unsafe global::IParticleChannelINodeW* unmanagedIParticleChannelINodeW()

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelIntR*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelIntR) ((IImplementable) managed).Implementation).unmanagedIParticleChannelIntR());
+                (((IUnmanagedContainerIParticleChannelIntR) managed.Implementation).unmanagedIParticleChannelIntR());
         }
 
         public virtual unsafe global::IParticleChannelIntR* unmanagedIParticleChannelIntR()

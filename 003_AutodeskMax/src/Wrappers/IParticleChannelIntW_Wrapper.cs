@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelIntW*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelIntW) ((IImplementable) managed).Implementation).unmanagedIParticleChannelIntW());
+                (((IUnmanagedContainerIParticleChannelIntW) managed.Implementation).unmanagedIParticleChannelIntW());
         }
 
         /// <summary>

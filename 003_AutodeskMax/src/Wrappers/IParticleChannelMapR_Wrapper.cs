@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
                 return (global::IParticleChannelMapR*) 0;
             }
             return
-                (((IUnmanagedContainerIParticleChannelMapR) ((IImplementable) managed).Implementation).unmanagedIParticleChannelMapR());
+                (((IUnmanagedContainerIParticleChannelMapR) managed.Implementation).unmanagedIParticleChannelMapR());
         }
 
         public virtual unsafe global::IParticleChannelMapR* unmanagedIParticleChannelMapR()

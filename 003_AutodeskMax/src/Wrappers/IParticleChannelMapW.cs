@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null gives a null pointer. Otherwise Implementation must implement
             // IUnmanagedContainerIParticleChannelMapW, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelMapW) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelMapW) managed.Implementation).unmanagedIParticleChannelMapW();
         }
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // Throws InvalidCastException if managed does not implement IIParticleChannelMapW.
             return (IntPtr) IParticleChannelMapW.__ConvertToUnmanaged((IIParticleChannelMapW) managed);
@@ -85,8 +85,8 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
-            return (object) new IParticleChannelMapW((global::IParticleChannelMapW*) unmanaged.ToPointer(), false);
+                return null;
+            return new IParticleChannelMapW((global::IParticleChannelMapW*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelMapW()
         {
-            CustomMarshalerIParticleChannelMapW.instance = (CustomMarshalerIParticleChannelMapW) null;
+            CustomMarshalerIParticleChannelMapW.instance = null;
         }
 
         public CustomMarshalerIParticleChannelMapW()
@@ -117,9 +117,9 @@ namespace Autodesk.Max.Wrappers
             // cookie is unused. The shared instance is created lazily without a lock, and any
             // extra instance behaves identically.
             if (CustomMarshalerIParticleChannelMapW.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelMapW.instance;
+                return CustomMarshalerIParticleChannelMapW.instance;
             CustomMarshalerIParticleChannelMapW.instance = new CustomMarshalerIParticleChannelMapW();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelMapW.instance;
+            return CustomMarshalerIParticleChannelMapW.instance;
         }
 
         private static CustomMarshalerIParticleChannelMapW instance;

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null stays null. Any other value must expose an Implementation that implements
             // IUnmanagedContainerIParticleChannelMatrix3R, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelMatrix3R) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelMatrix3R) managed.Implementation).unmanagedIParticleChannelMatrix3R();
         }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // A non-null argument of any other type throws InvalidCastException here.
             return (IntPtr) IParticleChannelMatrix3R.__ConvertToUnmanaged((IIParticleChannelMatrix3R) managed);
@@ -47,9 +47,9 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // The wrapper is created with ownership false over the incoming pointer.
-            return (object) new IParticleChannelMatrix3R((global::IParticleChannelMatrix3R*) unmanaged.ToPointer(), false);
+            return new IParticleChannelMatrix3R((global::IParticleChannelMatrix3R*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelMatrix3R()
         {
-            CustomMarshalerIParticleChannelMatrix3R.instance = (CustomMarshalerIParticleChannelMatrix3R) null;
+            CustomMarshalerIParticleChannelMatrix3R.instance = null;
         }
 
         public CustomMarshalerIParticleChannelMatrix3R()
@@ -79,9 +79,9 @@ namespace Autodesk.Max.Wrappers
             // The cookie argument is ignored. One instance is made on first use and reused after
             // that.
             if (CustomMarshalerIParticleChannelMatrix3R.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelMatrix3R.instance;
+                return CustomMarshalerIParticleChannelMatrix3R.instance;
             CustomMarshalerIParticleChannelMatrix3R.instance = new CustomMarshalerIParticleChannelMatrix3R();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelMatrix3R.instance;
+            return CustomMarshalerIParticleChannelMatrix3R.instance;
         }
 
         private static CustomMarshalerIParticleChannelMatrix3R instance;

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null maps to a null pointer. Otherwise Implementation must implement
             // IUnmanagedContainerIParticleChannelMatrix3W, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelMatrix3W) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelMatrix3W) managed.Implementation).unmanagedIParticleChannelMatrix3W();
         }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // Any non-null object that is not an IIParticleChannelMatrix3W throws
             // InvalidCastException.
@@ -48,9 +48,9 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // The new wrapper is non-owning and sits over the pointer native code passed in.
-            return (object) new IParticleChannelMatrix3W((global::IParticleChannelMatrix3W*) unmanaged.ToPointer(), false);
+            return new IParticleChannelMatrix3W((global::IParticleChannelMatrix3W*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelMatrix3W()
         {
-            CustomMarshalerIParticleChannelMatrix3W.instance = (CustomMarshalerIParticleChannelMatrix3W) null;
+            CustomMarshalerIParticleChannelMatrix3W.instance = null;
         }
 
         public CustomMarshalerIParticleChannelMatrix3W()
@@ -80,9 +80,9 @@ namespace Autodesk.Max.Wrappers
             // The cookie is never read. The first call creates the shared instance, and a race
             // yields equivalent stateless instances.
             if (CustomMarshalerIParticleChannelMatrix3W.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelMatrix3W.instance;
+                return CustomMarshalerIParticleChannelMatrix3W.instance;
             CustomMarshalerIParticleChannelMatrix3W.instance = new CustomMarshalerIParticleChannelMatrix3W();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelMatrix3W.instance;
+            return CustomMarshalerIParticleChannelMatrix3W.instance;
         }
 
         private static CustomMarshalerIParticleChannelMatrix3W instance;

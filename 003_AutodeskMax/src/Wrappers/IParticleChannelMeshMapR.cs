@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null stays null. Otherwise Implementation must implement
             // IUnmanagedContainerIParticleChannelMeshMapR, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelMeshMapR) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelMeshMapR) managed.Implementation).unmanagedIParticleChannelMeshMapR();
         }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // A non-null object of another type throws InvalidCastException.
             return (IntPtr) IParticleChannelMeshMapR.__ConvertToUnmanaged((IIParticleChannelMeshMapR) managed);
@@ -47,9 +47,9 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // The ownership flag is false because the pointer comes from the native caller.
-            return (object) new IParticleChannelMeshMapR((global::IParticleChannelMeshMapR*) unmanaged.ToPointer(), false);
+            return new IParticleChannelMeshMapR((global::IParticleChannelMeshMapR*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelMeshMapR()
         {
-            CustomMarshalerIParticleChannelMeshMapR.instance = (CustomMarshalerIParticleChannelMeshMapR) null;
+            CustomMarshalerIParticleChannelMeshMapR.instance = null;
         }
 
         public CustomMarshalerIParticleChannelMeshMapR()
@@ -80,9 +80,9 @@ namespace Autodesk.Max.Wrappers
             // The cookie is ignored. The shared instance is made lazily and unsynchronized, but
             // the class has no state.
             if (CustomMarshalerIParticleChannelMeshMapR.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelMeshMapR.instance;
+                return CustomMarshalerIParticleChannelMeshMapR.instance;
             CustomMarshalerIParticleChannelMeshMapR.instance = new CustomMarshalerIParticleChannelMeshMapR();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelMeshMapR.instance;
+            return CustomMarshalerIParticleChannelMeshMapR.instance;
         }
 
         private static CustomMarshalerIParticleChannelMeshMapR instance;

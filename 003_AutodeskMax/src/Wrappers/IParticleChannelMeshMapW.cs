@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null gives null. Any other value needs an Implementation that implements
             // IUnmanagedContainerIParticleChannelMeshMapW, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelMeshMapW) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelMeshMapW) managed.Implementation).unmanagedIParticleChannelMeshMapW();
         }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // Throws InvalidCastException for a non-null object that is not an
             // IIParticleChannelMeshMapW.
@@ -48,9 +48,9 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // The result is a non-owning wrapper over the native pointer.
-            return (object) new IParticleChannelMeshMapW((global::IParticleChannelMeshMapW*) unmanaged.ToPointer(), false);
+            return new IParticleChannelMeshMapW((global::IParticleChannelMeshMapW*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelMeshMapW()
         {
-            CustomMarshalerIParticleChannelMeshMapW.instance = (CustomMarshalerIParticleChannelMeshMapW) null;
+            CustomMarshalerIParticleChannelMeshMapW.instance = null;
         }
 
         public CustomMarshalerIParticleChannelMeshMapW()
@@ -80,9 +80,9 @@ namespace Autodesk.Max.Wrappers
             // The cookie is unused. One stateless instance is created on first call and shared
             // afterwards.
             if (CustomMarshalerIParticleChannelMeshMapW.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelMeshMapW.instance;
+                return CustomMarshalerIParticleChannelMeshMapW.instance;
             CustomMarshalerIParticleChannelMeshMapW.instance = new CustomMarshalerIParticleChannelMeshMapW();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelMeshMapW.instance;
+            return CustomMarshalerIParticleChannelMeshMapW.instance;
         }
 
         private static CustomMarshalerIParticleChannelMeshMapW instance;

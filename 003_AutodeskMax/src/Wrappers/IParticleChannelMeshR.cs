@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null stays null. Otherwise Implementation must implement
             // IUnmanagedContainerIParticleChannelMeshR, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelMeshR) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelMeshR) managed.Implementation).unmanagedIParticleChannelMeshR();
         }
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // A non-null object that is not an IIParticleChannelMeshR throws InvalidCastException.
             return (IntPtr) IParticleChannelMeshR.__ConvertToUnmanaged((IIParticleChannelMeshR) managed);
@@ -54,9 +54,9 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // The wrapper is built with ownership false over the incoming pointer.
-            return (object) new IParticleChannelMeshR((global::IParticleChannelMeshR*) unmanaged.ToPointer(), false);
+            return new IParticleChannelMeshR((global::IParticleChannelMeshR*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelMeshR()
         {
-            CustomMarshalerIParticleChannelMeshR.instance = (CustomMarshalerIParticleChannelMeshR) null;
+            CustomMarshalerIParticleChannelMeshR.instance = null;
         }
 
         public CustomMarshalerIParticleChannelMeshR()
@@ -86,9 +86,9 @@ namespace Autodesk.Max.Wrappers
             // The cookie is ignored. The instance is made lazily without locking, and the class
             // holds no state.
             if (CustomMarshalerIParticleChannelMeshR.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelMeshR.instance;
+                return CustomMarshalerIParticleChannelMeshR.instance;
             CustomMarshalerIParticleChannelMeshR.instance = new CustomMarshalerIParticleChannelMeshR();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelMeshR.instance;
+            return CustomMarshalerIParticleChannelMeshR.instance;
         }
 
         private static CustomMarshalerIParticleChannelMeshR instance;

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null maps to null. Otherwise Implementation must implement
             // IUnmanagedContainerIParticleChannelMeshW, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelMeshW) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelMeshW) managed.Implementation).unmanagedIParticleChannelMeshW();
         }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // Throws InvalidCastException for a non-null object of another type.
             return (IntPtr) IParticleChannelMeshW.__ConvertToUnmanaged((IIParticleChannelMeshW) managed);
@@ -47,9 +47,9 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // This creates a non-owning wrapper over the native pointer.
-            return (object) new IParticleChannelMeshW((global::IParticleChannelMeshW*) unmanaged.ToPointer(), false);
+            return new IParticleChannelMeshW((global::IParticleChannelMeshW*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelMeshW()
         {
-            CustomMarshalerIParticleChannelMeshW.instance = (CustomMarshalerIParticleChannelMeshW) null;
+            CustomMarshalerIParticleChannelMeshW.instance = null;
         }
 
         public CustomMarshalerIParticleChannelMeshW()
@@ -78,9 +78,9 @@ namespace Autodesk.Max.Wrappers
         {
             // The cookie is never read. The first call creates the shared stateless instance.
             if (CustomMarshalerIParticleChannelMeshW.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelMeshW.instance;
+                return CustomMarshalerIParticleChannelMeshW.instance;
             CustomMarshalerIParticleChannelMeshW.instance = new CustomMarshalerIParticleChannelMeshW();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelMeshW.instance;
+            return CustomMarshalerIParticleChannelMeshW.instance;
         }
 
         private static CustomMarshalerIParticleChannelMeshW instance;

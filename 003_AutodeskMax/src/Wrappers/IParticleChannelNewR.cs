@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null stays null. Otherwise Implementation must implement
             // IUnmanagedContainerIParticleChannelNewR, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelNewR) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelNewR) managed.Implementation).unmanagedIParticleChannelNewR();
         }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // A non-null object that is not an IIParticleChannelNewR throws InvalidCastException.
             return (IntPtr) IParticleChannelNewR.__ConvertToUnmanaged((IIParticleChannelNewR) managed);
@@ -47,9 +47,9 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // The ownership flag is false for wrappers built over a native caller's pointer.
-            return (object) new IParticleChannelNewR((global::IParticleChannelNewR*) unmanaged.ToPointer(), false);
+            return new IParticleChannelNewR((global::IParticleChannelNewR*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelNewR()
         {
-            CustomMarshalerIParticleChannelNewR.instance = (CustomMarshalerIParticleChannelNewR) null;
+            CustomMarshalerIParticleChannelNewR.instance = null;
         }
 
         public CustomMarshalerIParticleChannelNewR()
@@ -79,9 +79,9 @@ namespace Autodesk.Max.Wrappers
             // The cookie is ignored. The shared instance is created lazily and unsynchronized, but
             // it is stateless.
             if (CustomMarshalerIParticleChannelNewR.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelNewR.instance;
+                return CustomMarshalerIParticleChannelNewR.instance;
             CustomMarshalerIParticleChannelNewR.instance = new CustomMarshalerIParticleChannelNewR();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelNewR.instance;
+            return CustomMarshalerIParticleChannelNewR.instance;
         }
 
         private static CustomMarshalerIParticleChannelNewR instance;

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null gives null. Otherwise Implementation must implement
             // IUnmanagedContainerIParticleChannelNewW, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelNewW) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelNewW) managed.Implementation).unmanagedIParticleChannelNewW();
         }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // Throws InvalidCastException for a non-null object that is not an
             // IIParticleChannelNewW.
@@ -48,9 +48,9 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // The result is a non-owning wrapper over the incoming pointer.
-            return (object) new IParticleChannelNewW((global::IParticleChannelNewW*) unmanaged.ToPointer(), false);
+            return new IParticleChannelNewW((global::IParticleChannelNewW*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelNewW()
         {
-            CustomMarshalerIParticleChannelNewW.instance = (CustomMarshalerIParticleChannelNewW) null;
+            CustomMarshalerIParticleChannelNewW.instance = null;
         }
 
         public CustomMarshalerIParticleChannelNewW()
@@ -80,9 +80,9 @@ namespace Autodesk.Max.Wrappers
             // The cookie is unused. One stateless instance is made on first call and shared
             // afterwards.
             if (CustomMarshalerIParticleChannelNewW.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelNewW.instance;
+                return CustomMarshalerIParticleChannelNewW.instance;
             CustomMarshalerIParticleChannelNewW.instance = new CustomMarshalerIParticleChannelNewW();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelNewW.instance;
+            return CustomMarshalerIParticleChannelNewW.instance;
         }
 
         private static CustomMarshalerIParticleChannelNewW instance;

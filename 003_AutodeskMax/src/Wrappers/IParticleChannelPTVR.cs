@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null stays null. Otherwise Implementation must implement
             // IUnmanagedContainerIParticleChannelPTVR, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelPTVR) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelPTVR) managed.Implementation).unmanagedIParticleChannelPTVR();
         }

@@ -16,7 +16,7 @@ public partial class IParticleChannelPTVW : FPMixinInterface, IUnmanagedContaine
 	public unsafe static global::IParticleChannelPTVW* __ConvertToUnmanaged(IIParticleChannelPTVW managed)
 	{
 		// Resolves through Implementation; null gives null.
-		return (global::IParticleChannelPTVW*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelPTVW)((IImplementable)managed).Implementation).unmanagedIParticleChannelPTVW());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelPTVW)managed.Implementation).unmanagedIParticleChannelPTVW());
 	}
 
 	public unsafe virtual global::IParticleChannelPTVW* unmanagedIParticleChannelPTVW()

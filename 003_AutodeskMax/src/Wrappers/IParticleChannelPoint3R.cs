@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null stays null. Otherwise Implementation must implement
             // IUnmanagedContainerIParticleChannelPoint3R, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelPoint3R) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelPoint3R) managed.Implementation).unmanagedIParticleChannelPoint3R();
         }
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // A non-null object of another type throws InvalidCastException.
             return (IntPtr) IParticleChannelPoint3R.__ConvertToUnmanaged((IIParticleChannelPoint3R) managed);
@@ -54,9 +54,9 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // The wrapper is created with ownership false over the incoming pointer.
-            return (object) new IParticleChannelPoint3R((global::IParticleChannelPoint3R*) unmanaged.ToPointer(), false);
+            return new IParticleChannelPoint3R((global::IParticleChannelPoint3R*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelPoint3R()
         {
-            CustomMarshalerIParticleChannelPoint3R.instance = (CustomMarshalerIParticleChannelPoint3R) null;
+            CustomMarshalerIParticleChannelPoint3R.instance = null;
         }
 
         public CustomMarshalerIParticleChannelPoint3R()
@@ -86,9 +86,9 @@ namespace Autodesk.Max.Wrappers
             // The cookie is ignored. The instance is made lazily without a lock, and the class has
             // no state.
             if (CustomMarshalerIParticleChannelPoint3R.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelPoint3R.instance;
+                return CustomMarshalerIParticleChannelPoint3R.instance;
             CustomMarshalerIParticleChannelPoint3R.instance = new CustomMarshalerIParticleChannelPoint3R();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelPoint3R.instance;
+            return CustomMarshalerIParticleChannelPoint3R.instance;
         }
 
         private static CustomMarshalerIParticleChannelPoint3R instance;

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null maps to null. Otherwise Implementation must implement
             // IUnmanagedContainerIParticleChannelPoint3W, or the cast throws.
-            if (managed == (Autodesk.Max.IIParticleChannelPoint3W) null)
+            if (managed == null)
                 return null;
             return ((IUnmanagedContainerIParticleChannelPoint3W) managed.Implementation).unmanagedIParticleChannelPoint3W();
         }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
     {
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
-            if (managed == (object) null)
+            if (managed == null)
                 return IntPtr.Zero;
             // Throws InvalidCastException for a non-null object that is not an
             // IIParticleChannelPoint3W.
@@ -48,9 +48,9 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
-                return (object) null;
+                return null;
             // This creates a non-owning wrapper over the native pointer.
-            return (object) new IParticleChannelPoint3W((global::IParticleChannelPoint3W*) unmanaged.ToPointer(), false);
+            return new IParticleChannelPoint3W((global::IParticleChannelPoint3W*) unmanaged.ToPointer(), false);
         }
 
         public virtual int GetNativeDataSize()
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Wrappers
 
         static CustomMarshalerIParticleChannelPoint3W()
         {
-            CustomMarshalerIParticleChannelPoint3W.instance = (CustomMarshalerIParticleChannelPoint3W) null;
+            CustomMarshalerIParticleChannelPoint3W.instance = null;
         }
 
         public CustomMarshalerIParticleChannelPoint3W()
@@ -79,9 +79,9 @@ namespace Autodesk.Max.Wrappers
         {
             // The cookie is never read. The first call creates the shared stateless instance.
             if (CustomMarshalerIParticleChannelPoint3W.instance != null)
-                return (ICustomMarshaler) CustomMarshalerIParticleChannelPoint3W.instance;
+                return CustomMarshalerIParticleChannelPoint3W.instance;
             CustomMarshalerIParticleChannelPoint3W.instance = new CustomMarshalerIParticleChannelPoint3W();
-            return (ICustomMarshaler) CustomMarshalerIParticleChannelPoint3W.instance;
+            return CustomMarshalerIParticleChannelPoint3W.instance;
         }
 
         private static CustomMarshalerIParticleChannelPoint3W instance;

@@ -16,7 +16,7 @@ public partial class IParticleChannelQuatR : FPMixinInterface, IUnmanagedContain
 	public unsafe static global::IParticleChannelQuatR* __ConvertToUnmanaged(IIParticleChannelQuatR managed)
 	{
 		// Resolves through Implementation; null gives null.
-		return (global::IParticleChannelQuatR*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelQuatR)((IImplementable)managed).Implementation).unmanagedIParticleChannelQuatR());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelQuatR)managed.Implementation).unmanagedIParticleChannelQuatR());
 	}
 
 	public unsafe virtual global::IParticleChannelQuatR* unmanagedIParticleChannelQuatR()

@@ -16,7 +16,7 @@ public partial class IParticleChannelQuatW : FPMixinInterface, IUnmanagedContain
 	public unsafe static global::IParticleChannelQuatW* __ConvertToUnmanaged(IIParticleChannelQuatW managed)
 	{
 		// Resolves through Implementation; null gives null.
-		return (global::IParticleChannelQuatW*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelQuatW)((IImplementable)managed).Implementation).unmanagedIParticleChannelQuatW());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelQuatW)managed.Implementation).unmanagedIParticleChannelQuatW());
 	}
 
 	public unsafe virtual global::IParticleChannelQuatW* unmanagedIParticleChannelQuatW()

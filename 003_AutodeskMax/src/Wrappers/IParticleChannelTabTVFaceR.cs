@@ -17,7 +17,7 @@ public partial class IParticleChannelTabTVFaceR : FPMixinInterface, IUnmanagedCo
 	{
 		// Resolves through Implementation, which must implement the container interface; null
 		// gives null.
-		return (global::IParticleChannelTabTVFaceR*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTabTVFaceR)((IImplementable)managed).Implementation).unmanagedIParticleChannelTabTVFaceR());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTabTVFaceR)managed.Implementation).unmanagedIParticleChannelTabTVFaceR());
 	}
 
 	public unsafe virtual global::IParticleChannelTabTVFaceR* unmanagedIParticleChannelTabTVFaceR()

@@ -17,7 +17,7 @@ public partial class IParticleChannelTabTVFaceW : FPMixinInterface, IUnmanagedCo
 	{
 		// Resolves through Implementation, which must implement the container interface; null
 		// gives null.
-		return (global::IParticleChannelTabTVFaceW*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTabTVFaceW)((IImplementable)managed).Implementation).unmanagedIParticleChannelTabTVFaceW());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTabTVFaceW)managed.Implementation).unmanagedIParticleChannelTabTVFaceW());
 	}
 
 	public unsafe virtual global::IParticleChannelTabTVFaceW* unmanagedIParticleChannelTabTVFaceW()

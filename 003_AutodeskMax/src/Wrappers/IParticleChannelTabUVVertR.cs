@@ -17,7 +17,7 @@ public partial class IParticleChannelTabUVVertR : FPMixinInterface, IUnmanagedCo
 	{
 		// Resolves through Implementation, which must implement the container interface; null
 		// gives null.
-		return (global::IParticleChannelTabUVVertR*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTabUVVertR)((IImplementable)managed).Implementation).unmanagedIParticleChannelTabUVVertR());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTabUVVertR)managed.Implementation).unmanagedIParticleChannelTabUVVertR());
 	}
 
 	public unsafe virtual global::IParticleChannelTabUVVertR* unmanagedIParticleChannelTabUVVertR()

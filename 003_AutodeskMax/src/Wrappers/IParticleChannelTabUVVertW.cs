@@ -17,7 +17,7 @@ public partial class IParticleChannelTabUVVertW : FPMixinInterface, IUnmanagedCo
 	{
 		// Resolves through Implementation, which must implement the container interface; null
 		// gives null.
-		return (global::IParticleChannelTabUVVertW*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTabUVVertW)((IImplementable)managed).Implementation).unmanagedIParticleChannelTabUVVertW());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTabUVVertW)managed.Implementation).unmanagedIParticleChannelTabUVVertW());
 	}
 
 	public unsafe virtual global::IParticleChannelTabUVVertW* unmanagedIParticleChannelTabUVVertW()

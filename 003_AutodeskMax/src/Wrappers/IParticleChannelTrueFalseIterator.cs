@@ -17,7 +17,7 @@ public partial class IParticleChannelTrueFalseIterator : FPMixinInterface, IUnma
 	{
 		// Resolves through Implementation, which must implement the container interface; null
 		// gives null.
-		return (global::IParticleChannelTrueFalseIterator*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTrueFalseIterator)((IImplementable)managed).Implementation).unmanagedIParticleChannelTrueFalseIterator());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTrueFalseIterator)managed.Implementation).unmanagedIParticleChannelTrueFalseIterator());
 	}
 
 	public unsafe virtual global::IParticleChannelTrueFalseIterator* unmanagedIParticleChannelTrueFalseIterator()

@@ -17,7 +17,7 @@ public partial class IParticleChannelTrueFalseIterator2 : FPMixinInterface, IUnm
 	{
 		// Resolves through Implementation, which must implement the container interface; null
 		// gives null.
-		return (global::IParticleChannelTrueFalseIterator2*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTrueFalseIterator2)((IImplementable)managed).Implementation).unmanagedIParticleChannelTrueFalseIterator2());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTrueFalseIterator2)managed.Implementation).unmanagedIParticleChannelTrueFalseIterator2());
 	}
 
 	public unsafe virtual global::IParticleChannelTrueFalseIterator2* unmanagedIParticleChannelTrueFalseIterator2()

@@ -16,7 +16,7 @@ public partial class IParticleChannelVoidR : FPMixinInterface, IUnmanagedContain
 	public unsafe static global::IParticleChannelVoidR* __ConvertToUnmanaged(IIParticleChannelVoidR managed)
 	{
 		// Resolves through Implementation; null gives null.
-		return (global::IParticleChannelVoidR*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelVoidR)((IImplementable)managed).Implementation).unmanagedIParticleChannelVoidR());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelVoidR)managed.Implementation).unmanagedIParticleChannelVoidR());
 	}
 
 	public unsafe virtual global::IParticleChannelVoidR* unmanagedIParticleChannelVoidR()

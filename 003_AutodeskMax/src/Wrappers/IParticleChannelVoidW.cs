@@ -16,7 +16,7 @@ public partial class IParticleChannelVoidW : FPMixinInterface, IUnmanagedContain
 	public unsafe static global::IParticleChannelVoidW* __ConvertToUnmanaged(IIParticleChannelVoidW managed)
 	{
 		// Resolves through Implementation; null gives null.
-		return (global::IParticleChannelVoidW*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelVoidW)((IImplementable)managed).Implementation).unmanagedIParticleChannelVoidW());
+		return ((managed == null) ? null : ((IUnmanagedContainerIParticleChannelVoidW)managed.Implementation).unmanagedIParticleChannelVoidW());
 	}
 
 	public unsafe virtual global::IParticleChannelVoidW* unmanagedIParticleChannelVoidW()

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerIParticleContainer)((IImplementable)managed).Implementation).unmanagedIParticleContainer();
+			return ((IUnmanagedContainerIParticleContainer)managed.Implementation).unmanagedIParticleContainer();
 		}
 
 		public unsafe virtual global::IParticleContainer* unmanagedIParticleContainer()

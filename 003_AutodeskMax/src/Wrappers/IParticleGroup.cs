@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerIParticleGroup)((IImplementable)managed).Implementation).unmanagedIParticleGroup();
+			return ((IUnmanagedContainerIParticleGroup)managed.Implementation).unmanagedIParticleGroup();
 		}
 
 		public unsafe virtual global::IParticleGroup* unmanagedIParticleGroup()

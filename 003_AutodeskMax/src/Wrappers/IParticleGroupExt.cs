@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerIParticleGroupExt)((IImplementable)managed).Implementation).unmanagedIParticleGroupExt();
+			return ((IUnmanagedContainerIParticleGroupExt)managed.Implementation).unmanagedIParticleGroupExt();
 		}
 
 		public unsafe virtual global::IParticleGroupExt* unmanagedIParticleGroupExt()

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
         // This goes through Implementation, so any IIPhyContextExport whose Implementation is a
         // wrapper of this type can be unwrapped. An Implementation of another type makes the cast
         // throw. A null argument maps to a null native pointer.
-        return ((IUnmanagedContainerIPhyContextExport) ((Autodesk.Max.IImplementable) __managed).Implementation).unmanagedIPhyContextExport();
+        return ((IUnmanagedContainerIPhyContextExport) __managed.Implementation).unmanagedIPhyContextExport();
       }
 
     public virtual unsafe global::IPhyContextExport *unmanagedIPhyContextExport()
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
         // Equality is decided by the native pointer of the other side's Implementation, which for
         // these wrappers is the native address. Two wrappers built separately around one native
         // object therefore compare equal. other must implement IImplementable, or the cast throws.
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (__managed == null)
           return null;
-        return ((IUnmanagedContainerIPhysiqueExport) ((Autodesk.Max.IImplementable) __managed).Implementation).unmanagedIPhysiqueExport();
+        return ((IUnmanagedContainerIPhysiqueExport) __managed.Implementation).unmanagedIPhysiqueExport();
       }
 
     public virtual unsafe global::IPhysiqueExport *unmanagedIPhysiqueExport()
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -247,7 +247,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (__managed == null)
           return null;
-        return ((IUnmanagedContainerIPhyContextImport) ((Autodesk.Max.IImplementable) __managed).Implementation).unmanagedIPhyContextImport();
+        return ((IUnmanagedContainerIPhyContextImport) __managed.Implementation).unmanagedIPhyContextImport();
       }
 
     public virtual unsafe global::IPhyContextImport *unmanagedIPhyContextImport()
@@ -281,7 +281,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (__managed == null)
           return null;
-        return ((IUnmanagedContainerIPhysiqueImport) ((Autodesk.Max.IImplementable) __managed).Implementation).unmanagedIPhysiqueImport();
+        return ((IUnmanagedContainerIPhysiqueImport) __managed.Implementation).unmanagedIPhysiqueImport();
       }
 
     public virtual unsafe global::IPhysiqueImport *unmanagedIPhysiqueImport()
@@ -359,7 +359,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -450,7 +450,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (__managed == null)
           return null;
-        return ((IUnmanagedContainerIPhyVertexExport) ((Autodesk.Max.IImplementable) __managed).Implementation).unmanagedIPhyVertexExport();
+        return ((IUnmanagedContainerIPhyVertexExport) __managed.Implementation).unmanagedIPhyVertexExport();
       }
 
     public virtual unsafe global::IPhyVertexExport *unmanagedIPhyVertexExport()
@@ -484,7 +484,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -530,7 +530,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (__managed == null)
           return null;
-        return ((IUnmanagedContainerIPhyBlendedRigidVertex) ((Autodesk.Max.IImplementable) __managed).Implementation).unmanagedIPhyBlendedRigidVertex();
+        return ((IUnmanagedContainerIPhyBlendedRigidVertex) __managed.Implementation).unmanagedIPhyBlendedRigidVertex();
       }
 
     /// <summary>
@@ -614,7 +614,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (__managed == null)
           return null;
-        return ((IUnmanagedContainerIPhyVertexImport) ((Autodesk.Max.IImplementable) __managed).Implementation).unmanagedIPhyVertexImport();
+        return ((IUnmanagedContainerIPhyVertexImport) __managed.Implementation).unmanagedIPhyVertexImport();
       }
 
     public virtual unsafe global::IPhyVertexImport *unmanagedIPhyVertexImport()
@@ -648,7 +648,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (other == null)
           return false;
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -688,7 +688,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (__managed == null)
           return null;
-        return ((IUnmanagedContainerIPhyBlendedRigidVertexImport) ((Autodesk.Max.IImplementable) __managed).Implementation).unmanagedIPhyBlendedRigidVertexImport();
+        return ((IUnmanagedContainerIPhyBlendedRigidVertexImport) __managed.Implementation).unmanagedIPhyBlendedRigidVertexImport();
       }
 
     /// <summary>
@@ -768,7 +768,7 @@ namespace Autodesk.Max.Wrappers
       {
         if (__managed == null)
           return null;
-        return ((IUnmanagedContainerIPhyFloatingVertex) ((Autodesk.Max.IImplementable) __managed).Implementation).unmanagedIPhyFloatingVertex();
+        return ((IUnmanagedContainerIPhyFloatingVertex) __managed.Implementation).unmanagedIPhyFloatingVertex();
       }
 
     /// <summary>

@@ -17,9 +17,9 @@ public unsafe partial class IPhyDeformableOffsetVertex: IPhyVertexExport, IUnman
   public static unsafe global::IPhyDeformableOffsetVertex* __ConvertToUnmanaged(IIPhyDeformableOffsetVertex @managed) {
     // The object cast makes this a plain reference check, bypassing any overloaded equality
     // operator.
-    if ((object) @managed == null)
+    if (@managed == null)
       return null;
-    return ((IUnmanagedContainerIPhyDeformableOffsetVertex)((IImplementable) @managed).Implementation).unmanagedIPhyDeformableOffsetVertex();
+    return ((IUnmanagedContainerIPhyDeformableOffsetVertex)@managed.Implementation).unmanagedIPhyDeformableOffsetVertex();
   }
 
   public virtual unsafe global::IPhyDeformableOffsetVertex* unmanagedIPhyDeformableOffsetVertex() {

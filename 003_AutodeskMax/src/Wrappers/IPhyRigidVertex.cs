@@ -16,9 +16,9 @@ public unsafe partial class IPhyRigidVertex: IPhyVertexExport, IUnmanagedContain
   /// InvalidCastException is thrown.
   /// </summary>
   public static unsafe global::IPhyRigidVertex* __ConvertToUnmanaged(IIPhyRigidVertex @managed) {
-    if ((object) @managed == null)
+    if (@managed == null)
       return null;
-    return ((IUnmanagedContainerIPhyRigidVertex)((IImplementable) @managed).Implementation).unmanagedIPhyRigidVertex();
+    return ((IUnmanagedContainerIPhyRigidVertex)@managed.Implementation).unmanagedIPhyRigidVertex();
   }
 
   public virtual unsafe global::IPhyRigidVertex* unmanagedIPhyRigidVertex() {

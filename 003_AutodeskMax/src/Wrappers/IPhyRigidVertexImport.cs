@@ -14,9 +14,9 @@ public unsafe partial class IPhyRigidVertexImport: IPhyVertexImport, IUnmanagedC
   }
 
   public static unsafe global::IPhyRigidVertexImport* __ConvertToUnmanaged(IIPhyRigidVertexImport @managed) {
-    if ((object) @managed == null)
+    if (@managed == null)
       return null;
-    return ((IUnmanagedContainerIPhyRigidVertexImport)((IImplementable) @managed).Implementation).unmanagedIPhyRigidVertexImport();
+    return ((IUnmanagedContainerIPhyRigidVertexImport)@managed.Implementation).unmanagedIPhyRigidVertexImport();
   }
 
   /// <summary>

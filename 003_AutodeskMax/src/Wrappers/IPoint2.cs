@@ -8,7 +8,7 @@ public class IPoint2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerI
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -31,7 +31,7 @@ public class IPoint2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerI
     {
       return null;
     }
-    return ((IUnmanagedContainerIPoint2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIPoint2();
+    return ((IUnmanagedContainerIPoint2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIPoint2();
   }
   unsafe public virtual global::IPoint2 *unmanagedIPoint2()
   {

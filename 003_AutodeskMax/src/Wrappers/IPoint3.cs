@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
             // pointer again.
             if (owning_ && unmanaged() != null)
             {
-                global::Module1.biuj((void*)unmanaged());
+                global::Module1.biuj(unmanaged());
                 owning_ = false;
             }
         }

@@ -11,9 +11,9 @@ public unsafe partial class IPointCache: FPMixinInterface, IUnmanagedContainerIP
   /// an IPointCache container, or the casts throw.
   /// </summary>
   public static unsafe global::IPointCache* __ConvertToUnmanaged(IIPointCache @managed) {
-    if ((object) @managed == null)
+    if (@managed == null)
       return null;
-    return ((IUnmanagedContainerIPointCache)((IImplementable) @managed).Implementation).unmanagedIPointCache();
+    return ((IUnmanagedContainerIPointCache)@managed.Implementation).unmanagedIPointCache();
   }
 
   public virtual unsafe global::IPointCache* unmanagedIPointCache() {

@@ -11,9 +11,9 @@ public unsafe partial class IPointCacheWSM: FPMixinInterface, IUnmanagedContaine
   }
 
   public static unsafe global::IPointCacheWSM* __ConvertToUnmanaged(IIPointCacheWSM @managed) {
-    if ((object) @managed == null)
+    if (@managed == null)
       return null;
-    return ((IUnmanagedContainerIPointCacheWSM)((IImplementable) @managed).Implementation).unmanagedIPointCacheWSM();
+    return ((IUnmanagedContainerIPointCacheWSM)@managed.Implementation).unmanagedIPointCacheWSM();
   }
 
   public virtual unsafe global::IPointCacheWSM* unmanagedIPointCacheWSM() {

@@ -10,9 +10,9 @@ public unsafe partial class IPopupMenu: IMenu, IUnmanagedContainerIPopupMenu, II
   /// The object cast makes this a plain reference check, skipping any overloaded equality operator.
   /// </summary>
   public static unsafe global::IPopupMenu* __ConvertToUnmanaged(IIPopupMenu @managed) {
-    if ((object) @managed == null)
+    if (@managed == null)
       return null;
-    return ((IUnmanagedContainerIPopupMenu)((IImplementable) @managed).Implementation).unmanagedIPopupMenu();
+    return ((IUnmanagedContainerIPopupMenu)@managed.Implementation).unmanagedIPopupMenu();
   }
 
   public virtual unsafe global::IPopupMenu* unmanagedIPopupMenu() {

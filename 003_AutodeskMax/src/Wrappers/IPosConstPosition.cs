@@ -4,9 +4,9 @@ using Autodesk.Max;
 namespace Autodesk.Max.Wrappers {
 public unsafe partial class IPosConstPosition: Control, IUnmanagedContainerIPosConstPosition, IUnmanagedContainerFPMixinInterface, IUnmanagedContainerFPInterface, IUnmanagedContainerBaseInterface, IIPosConstPosition {
   public static unsafe global::IPosConstPosition* __ConvertToUnmanaged(IIPosConstPosition @managed) {
-    if ((object) @managed == null)
+    if (@managed == null)
       return null;
-    return ((IUnmanagedContainerIPosConstPosition)((IImplementable) @managed).Implementation).unmanagedIPosConstPosition();
+    return ((IUnmanagedContainerIPosConstPosition)@managed.Implementation).unmanagedIPosConstPosition();
   }
 
   /// <summary>

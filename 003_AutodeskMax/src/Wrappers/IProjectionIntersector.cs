@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = (void*)((IUnmanagedContainerIProjectionIntersector)managed.Implementation).unmanagedIProjectionIntersector();
+				result = ((IUnmanagedContainerIProjectionIntersector)managed.Implementation).unmanagedIProjectionIntersector();
 			}
 			return (global::IProjectionIntersector*)result;
 		}
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				void* value = (void*)unmanaged();
+				void* value = unmanaged();
 				return (IntPtr)value;
 			}
 		}

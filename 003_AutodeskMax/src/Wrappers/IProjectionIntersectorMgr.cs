@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = (void*)((IUnmanagedContainerIProjectionIntersectorMgr)managed.Implementation).unmanagedIProjectionIntersectorMgr();
+				result = ((IUnmanagedContainerIProjectionIntersectorMgr)managed.Implementation).unmanagedIProjectionIntersectorMgr();
 			}
 			return (global::IProjectionIntersectorMgr*)result;
 		}

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = (void*)((IUnmanagedContainerIProjectionMod)managed.Implementation).unmanagedIProjectionMod();
+				result = ((IUnmanagedContainerIProjectionMod)managed.Implementation).unmanagedIProjectionMod();
 			}
 			return (global::IProjectionMod*)result;
 		}

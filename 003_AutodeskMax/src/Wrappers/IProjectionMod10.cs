@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = (void*)((IUnmanagedContainerIProjectionMod10)managed.Implementation).unmanagedIProjectionMod10();
+				result = ((IUnmanagedContainerIProjectionMod10)managed.Implementation).unmanagedIProjectionMod10();
 			}
 			return (global::IProjectionMod10*)result;
 		}

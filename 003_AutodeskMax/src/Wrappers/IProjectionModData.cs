@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = (void*)((IUnmanagedContainerIProjectionModData)managed.Implementation).unmanagedIProjectionModData();
+				result = ((IUnmanagedContainerIProjectionModData)managed.Implementation).unmanagedIProjectionModData();
 			}
 			return (global::IProjectionModData*)result;
 		}

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::IProjectionModType*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::IProjectionModType*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::IProjectionModType*)((IUnmanagedContainerIProjectionModType)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIProjectionModType();
+				((IUnmanagedContainerIProjectionModType)managed.Implementation).unmanagedIProjectionModType();
 		}
 		public virtual unsafe global::IProjectionModType* unmanagedIProjectionModType()
 		{

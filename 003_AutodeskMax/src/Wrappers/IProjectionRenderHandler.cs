@@ -8,7 +8,7 @@ public class IProjectionRenderHandler : global::Autodesk.Max.IImplementable, IUn
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IProjectionRenderHandler : global::Autodesk.Max.IImplementable, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerIProjectionRenderHandler)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIProjectionRenderHandler();
+    return ((IUnmanagedContainerIProjectionRenderHandler)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIProjectionRenderHandler();
   }
   unsafe public virtual global::IProjectionRenderHandler *unmanagedIProjectionRenderHandler()
   {

@@ -15,7 +15,7 @@ public class IProjectionRenderMgr : global::Autodesk.Max.Wrappers.FPStaticInterf
     {
       return null;
     }
-    return ((IUnmanagedContainerIProjectionRenderMgr)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIProjectionRenderMgr();
+    return ((IUnmanagedContainerIProjectionRenderMgr)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIProjectionRenderMgr();
   }
   unsafe public virtual global::IProjectionRenderMgr *unmanagedIProjectionRenderMgr()
   {

@@ -19,7 +19,7 @@ public class IProjection_WorkingModelInfo : global::Autodesk.Max.Wrappers.BaseIn
     {
       return null;
     }
-    return ((IUnmanagedContainerIProjection_WorkingModelInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIProjection_WorkingModelInfo();
+    return ((IUnmanagedContainerIProjection_WorkingModelInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIProjection_WorkingModelInfo();
   }
   unsafe public virtual global::IProjection_WorkingModelInfo *unmanagedIProjection_WorkingModelInfo()
   {

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Reads the pointer from the object Implementation returns, not from the argument
             // directly. A null argument maps to a null pointer.
-            return managed == null ? (global::IPropertyContainer*)null : ((IUnmanagedContainerIPropertyContainer)((IIPropertyContainer)managed).Implementation).unmanagedIPropertyContainer();
+            return managed == null ? (global::IPropertyContainer*)null : ((IUnmanagedContainerIPropertyContainer)managed.Implementation).unmanagedIPropertyContainer();
         }
 
         public unsafe virtual global::IPropertyContainer* unmanagedIPropertyContainer()
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Equal when both Implementation objects have the same native pointer, which here means
             // the same native address.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

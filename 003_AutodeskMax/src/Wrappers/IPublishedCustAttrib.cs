@@ -15,7 +15,7 @@ public class IPublishedCustAttrib : global::Autodesk.Max.Wrappers.BaseInterface,
     {
       return null;
     }
-    return ((IUnmanagedContainerIPublishedCustAttrib)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIPublishedCustAttrib();
+    return ((IUnmanagedContainerIPublishedCustAttrib)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIPublishedCustAttrib();
   }
   unsafe public virtual global::IPublishedCustAttrib *unmanagedIPublishedCustAttrib()
   {

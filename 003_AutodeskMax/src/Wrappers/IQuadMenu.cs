@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::IQuadMenu*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::IQuadMenu*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::IQuadMenu*)((IUnmanagedContainerIQuadMenu)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIQuadMenu();
+				((IUnmanagedContainerIQuadMenu)managed.Implementation).unmanagedIQuadMenu();
 		}
 		public virtual unsafe global::IQuadMenu* unmanagedIQuadMenu()
 		{
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.IIMultiMenu other)
 		{
 			if (other is null) return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 	}
 }

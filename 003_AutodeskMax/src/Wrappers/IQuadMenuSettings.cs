@@ -15,7 +15,7 @@ public class IQuadMenuSettings : global::Autodesk.Max.Wrappers.FPStaticInterface
     {
       return null;
     }
-    return ((IUnmanagedContainerIQuadMenuSettings)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIQuadMenuSettings();
+    return ((IUnmanagedContainerIQuadMenuSettings)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIQuadMenuSettings();
   }
   unsafe public virtual global::IQuadMenuSettings *unmanagedIQuadMenuSettings()
   {

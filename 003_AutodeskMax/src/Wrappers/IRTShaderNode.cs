@@ -26,12 +26,12 @@ namespace Autodesk.Max.Wrappers
 		
 		public virtual unsafe global::IRTShaderNode* unmanaged()
 		{
-			return (global::IRTShaderNode*) unmanaged_;
+			return unmanaged_;
 		}
 		
 		public static unsafe global::IRTShaderNode* __ConvertToUnmanaged(Autodesk.Max.IIRTShaderNode managed)
 		{
-			return managed == null ? null : ((IUnmanagedContainerIRTShaderNode)((IImplementable)managed).Implementation).unmanagedIRTShaderNode();
+			return managed == null ? null : ((IUnmanagedContainerIRTShaderNode)managed.Implementation).unmanagedIRTShaderNode();
 		}
 		
 		public virtual unsafe global::IRTShaderNode* unmanagedIRTShaderNode()
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Compares native addresses. Two wrappers created separately for one pointer therefore
 			// compare equal.
-			return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+			return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -114,12 +114,12 @@ namespace Autodesk.Max.Wrappers
 		
 		public virtual unsafe global::IRTShaderManager* unmanaged()
 		{
-			return (global::IRTShaderManager*) unmanaged_;
+			return unmanaged_;
 		}
 		
 		public static unsafe global::IRTShaderManager* __ConvertToUnmanaged(Autodesk.Max.IIRTShaderManager managed)
 		{
-			return managed == null ? null : ((IUnmanagedContainerIRTShaderManager)((IImplementable)managed).Implementation).unmanagedIRTShaderManager();
+			return managed == null ? null : ((IUnmanagedContainerIRTShaderManager)managed.Implementation).unmanagedIRTShaderManager();
 		}
 		
 		public virtual unsafe global::IRTShaderManager* unmanagedIRTShaderManager()
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(IIRTShaderManager other)
 		{
 			// Uses the same address-based comparison as IRTShaderNode.Equals.
-			return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+			return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Wrappers
 		
 		public static unsafe global::IRTShaderManager2* __ConvertToUnmanaged(Autodesk.Max.IIRTShaderManager2 managed)
 		{
-			return managed == null ? null : ((IUnmanagedContainerIRTShaderManager2)((IImplementable)managed).Implementation).unmanagedIRTShaderManager2();
+			return managed == null ? null : ((IUnmanagedContainerIRTShaderManager2)managed.Implementation).unmanagedIRTShaderManager2();
 		}
 		
 		public virtual unsafe global::IRTShaderManager2* unmanagedIRTShaderManager2()
@@ -352,7 +352,7 @@ namespace Autodesk.Max.Wrappers
 		
 		public static unsafe global::IRTShaderParameterBinding* __ConvertToUnmanaged(Autodesk.Max.IIRTShaderParameterBinding managed)
 		{
-			return managed == null ? null : ((IUnmanagedContainerIRTShaderParameterBinding)((IImplementable)managed).Implementation).unmanagedIRTShaderParameterBinding();
+			return managed == null ? null : ((IUnmanagedContainerIRTShaderParameterBinding)managed.Implementation).unmanagedIRTShaderParameterBinding();
 		}
 		
 		public virtual unsafe global::IRTShaderParameterBinding* unmanagedIRTShaderParameterBinding()

@@ -15,7 +15,7 @@ public class IRadiosityEffectExtension : global::Autodesk.Max.Wrappers.BaseInter
     {
       return null;
     }
-    return ((IUnmanagedContainerIRadiosityEffectExtension)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRadiosityEffectExtension();
+    return ((IUnmanagedContainerIRadiosityEffectExtension)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRadiosityEffectExtension();
   }
   unsafe public virtual global::IRadiosityEffectExtension *unmanagedIRadiosityEffectExtension()
   {

@@ -15,7 +15,7 @@ public class IRadiosityPreferences : global::Autodesk.Max.Wrappers.FPStaticInter
     {
       return null;
     }
-    return ((IUnmanagedContainerIRadiosityPreferences)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRadiosityPreferences();
+    return ((IUnmanagedContainerIRadiosityPreferences)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRadiosityPreferences();
   }
   unsafe public virtual global::IRadiosityPreferences *unmanagedIRadiosityPreferences()
   {

@@ -15,7 +15,7 @@ public class IRadiosityRenderParameters : global::Autodesk.Max.Wrappers.BaseInte
     {
       return null;
     }
-    return ((IUnmanagedContainerIRadiosityRenderParameters)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRadiosityRenderParameters();
+    return ((IUnmanagedContainerIRadiosityRenderParameters)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRadiosityRenderParameters();
   }
   unsafe public virtual global::IRadiosityRenderParameters *unmanagedIRadiosityRenderParameters()
   {

@@ -15,7 +15,7 @@ public class IRayTexmap : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerIRayTexmap)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRayTexmap();
+    return ((IUnmanagedContainerIRayTexmap)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRayTexmap();
   }
   unsafe public virtual global::IRayTexmap *unmanagedIRayTexmap()
   {

@@ -15,7 +15,7 @@ public class IRefHierarchy : global::Autodesk.Max.Wrappers.FPStaticInterface, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerIRefHierarchy)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRefHierarchy();
+    return ((IUnmanagedContainerIRefHierarchy)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRefHierarchy();
   }
   unsafe public virtual global::IRefHierarchy *unmanagedIRefHierarchy()
   {

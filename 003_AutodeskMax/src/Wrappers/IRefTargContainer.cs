@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::IRefTargContainer*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::IRefTargContainer*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::IRefTargContainer*)((IUnmanagedContainerIRefTargContainer)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIRefTargContainer();
+				((IUnmanagedContainerIRefTargContainer)managed.Implementation).unmanagedIRefTargContainer();
 		}
 		public virtual unsafe global::IRefTargContainer* unmanagedIRefTargContainer()
 		{

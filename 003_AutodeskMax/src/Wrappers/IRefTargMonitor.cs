@@ -8,7 +8,7 @@ public class IRefTargMonitor : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IRefTargMonitor : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerIRefTargMonitor)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRefTargMonitor();
+    return ((IUnmanagedContainerIRefTargMonitor)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRefTargMonitor();
   }
   unsafe public virtual global::IRefTargMonitor *unmanagedIRefTargMonitor()
   {

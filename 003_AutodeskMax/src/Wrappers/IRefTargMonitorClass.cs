@@ -8,7 +8,7 @@ public class IRefTargMonitorClass : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IRefTargMonitorClass : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerIRefTargMonitorClass)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRefTargMonitorClass();
+    return ((IUnmanagedContainerIRefTargMonitorClass)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRefTargMonitorClass();
   }
   unsafe public virtual global::IRefTargMonitorClass *unmanagedIRefTargMonitorClass()
   {

@@ -8,7 +8,7 @@ public class IRefTargWrappingRefTarg : global::Autodesk.Max.IImplementable, IUnm
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IRefTargWrappingRefTarg : global::Autodesk.Max.IImplementable, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerIRefTargWrappingRefTarg)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRefTargWrappingRefTarg();
+    return ((IUnmanagedContainerIRefTargWrappingRefTarg)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRefTargWrappingRefTarg();
   }
   unsafe public virtual global::IRefTargWrappingRefTarg *unmanagedIRefTargWrappingRefTarg()
   {

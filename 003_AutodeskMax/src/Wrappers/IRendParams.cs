@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerIRendParams)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIRendParams();
+			return ((IUnmanagedContainerIRendParams)managed.Implementation).unmanagedIRendParams();
 		}
 		public virtual unsafe global::IRendParams* unmanagedIRendParams() {
 			return unmanaged();

@@ -19,13 +19,13 @@ public
     // Module1.bbma supplies the pointer for them.
     if ((managed.GetType ()).IsSubclassOf (typeof (Autodesk.Max.Plugins.Implemented)))
     {
-      pThis=(void*)global::Module1.bbma ((Autodesk.Max.Plugins.Implemented)(Autodesk.Max.IIRenderElement)managed);
+      pThis=global::Module1.bbma ((Autodesk.Max.Plugins.Implemented)managed);
     }
     else
     {
       // Anything else must be an IImplementable whose Implementation is a container of this type,
       // or the casts throw.
-      pThis=(void*)(((IUnmanagedContainerIRenderElement)(Autodesk.Max.IIRenderElement)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIRenderElement ());
+      pThis=(((IUnmanagedContainerIRenderElement)(Autodesk.Max.IIRenderElement)managed.Implementation).unmanagedIRenderElement ());
     }
     return (global::IRenderElement*)pThis;
   }

@@ -8,7 +8,7 @@ public class IRenderElementMgr : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IRenderElementMgr : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerIRenderElementMgr)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRenderElementMgr();
+    return ((IUnmanagedContainerIRenderElementMgr)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRenderElementMgr();
   }
   unsafe public virtual global::IRenderElementMgr *unmanagedIRenderElementMgr()
   {

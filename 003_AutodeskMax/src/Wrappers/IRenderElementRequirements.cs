@@ -15,7 +15,7 @@ public class IRenderElementRequirements : global::Autodesk.Max.Wrappers.BaseInte
     {
       return null;
     }
-    return ((IUnmanagedContainerIRenderElementRequirements)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRenderElementRequirements();
+    return ((IUnmanagedContainerIRenderElementRequirements)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRenderElementRequirements();
   }
   unsafe public virtual global::IRenderElementRequirements *unmanagedIRenderElementRequirements()
   {

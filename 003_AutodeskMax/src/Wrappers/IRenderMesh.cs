@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
     public unsafe static global::IRenderMesh* __ConvertToUnmanaged(Autodesk.Max.IIRenderMesh @managed)
     {
       if (@managed is null) return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerIRenderMesh)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIRenderMesh();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerIRenderMesh)@managed.Implementation).unmanagedIRenderMesh();
     }
     
     public unsafe virtual global::IRenderMesh* unmanagedIRenderMesh()
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
     public virtual bool Equals(Autodesk.Max.IIRenderMesh other)
     {
       if (other == null) return false;
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     public override bool Equals(object obj)

@@ -8,7 +8,7 @@ public class IRenderMeshCache : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -31,7 +31,7 @@ public class IRenderMeshCache : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerIRenderMeshCache)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRenderMeshCache();
+    return ((IUnmanagedContainerIRenderMeshCache)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRenderMeshCache();
   }
   unsafe public virtual global::IRenderMeshCache *unmanagedIRenderMeshCache()
   {

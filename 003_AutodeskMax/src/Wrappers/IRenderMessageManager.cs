@@ -8,7 +8,7 @@ public class IRenderMessageManager : global::Autodesk.Max.IImplementable, IUnman
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IRenderMessageManager : global::Autodesk.Max.IImplementable, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerIRenderMessageManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRenderMessageManager();
+    return ((IUnmanagedContainerIRenderMessageManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRenderMessageManager();
   }
   unsafe public virtual global::IRenderMessageManager *unmanagedIRenderMessageManager()
   {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Assumes the managed object is an IImplementable whose Implementation is an unmanaged
 			// container; any other type throws an InvalidCastException.
-			return ((IUnmanagedContainerIRenderPresetsManager)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIRenderPresetsManager();
+			return ((IUnmanagedContainerIRenderPresetsManager)managed.Implementation).unmanagedIRenderPresetsManager();
 		}
 
 		public virtual unsafe global::IRenderPresetsManager* unmanagedIRenderPresetsManager()
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
 			// Equality compares the held native addresses, so two wrappers are equal exactly when
 			// they wrap the same pointer. The other side is reached through its Implementation,
 			// which must be a wrapper keyed the same way.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class IRenderSSEControl : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IRenderSSEControl : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerIRenderSSEControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRenderSSEControl();
+    return ((IUnmanagedContainerIRenderSSEControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRenderSSEControl();
   }
   unsafe public virtual global::IRenderSSEControl *unmanagedIRenderSSEControl()
   {

@@ -15,7 +15,7 @@ public class IRendererRequirements : global::Autodesk.Max.Wrappers.BaseInterface
     {
       return null;
     }
-    return ((IUnmanagedContainerIRendererRequirements)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRendererRequirements();
+    return ((IUnmanagedContainerIRendererRequirements)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRendererRequirements();
   }
   unsafe public virtual global::IRendererRequirements *unmanagedIRendererRequirements()
   {

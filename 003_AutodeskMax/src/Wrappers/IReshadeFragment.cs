@@ -15,7 +15,7 @@ public class IReshadeFragment : global::Autodesk.Max.Wrappers.InterfaceServer, I
     {
       return null;
     }
-    return ((IUnmanagedContainerIReshadeFragment)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIReshadeFragment();
+    return ((IUnmanagedContainerIReshadeFragment)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIReshadeFragment();
   }
   unsafe public virtual global::IReshadeFragment *unmanagedIReshadeFragment()
   {

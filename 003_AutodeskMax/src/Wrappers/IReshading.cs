@@ -54,10 +54,10 @@ namespace Autodesk.Max.Wrappers
         
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IIReshading other) {
-            if ((object) other == null)
+            if (other == null)
                 return false;
             // Equal when both native pointers match; other must also be an IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -15,7 +15,7 @@ public class IRollupCallback : global::Autodesk.Max.Wrappers.InterfaceServer, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerIRollupCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupCallback();
+    return ((IUnmanagedContainerIRollupCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupCallback();
   }
   unsafe public virtual global::IRollupCallback *unmanagedIRollupCallback()
   {

@@ -15,7 +15,7 @@ public class IRollupPanel : global::Autodesk.Max.Wrappers.InterfaceServer, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerIRollupPanel)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupPanel();
+    return ((IUnmanagedContainerIRollupPanel)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupPanel();
   }
   unsafe public virtual global::IRollupPanel *unmanagedIRollupPanel()
   {
@@ -25,7 +25,7 @@ public class IRollupPanel : global::Autodesk.Max.Wrappers.InterfaceServer, IUnma
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IRollupPanel_get_HInst(this.unmanaged());
+      return NativeMethods.IRollupPanel_get_HInst(this.unmanaged());
     }
   }
   public virtual unsafe global::System.UIntPtr ResID
@@ -54,28 +54,28 @@ public class IRollupPanel : global::Autodesk.Max.Wrappers.InterfaceServer, IUnma
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IRollupPanel_get_HWnd(this.unmanaged());
+      return NativeMethods.IRollupPanel_get_HWnd(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr RollupWindowHWND
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IRollupPanel_get_RollupWindowHWND(this.unmanaged());
+      return NativeMethods.IRollupPanel_get_RollupWindowHWND(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr TitleWnd
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IRollupPanel_get_TitleWnd(this.unmanaged());
+      return NativeMethods.IRollupPanel_get_TitleWnd(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr PanelWnd
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IRollupPanel_get_PanelWnd(this.unmanaged());
+      return NativeMethods.IRollupPanel_get_PanelWnd(this.unmanaged());
     }
   }
   public virtual unsafe int DlgHeight

@@ -15,7 +15,7 @@ public class IRollupRCMenuItem : global::Autodesk.Max.Wrappers.InterfaceServer, 
     {
       return null;
     }
-    return ((IUnmanagedContainerIRollupRCMenuItem)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupRCMenuItem();
+    return ((IUnmanagedContainerIRollupRCMenuItem)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupRCMenuItem();
   }
   unsafe public virtual global::IRollupRCMenuItem *unmanagedIRollupRCMenuItem()
   {

@@ -15,7 +15,7 @@ public class IRollupSettings : global::Autodesk.Max.Wrappers.FPStaticInterface, 
     {
       return null;
     }
-    return ((IUnmanagedContainerIRollupSettings)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupSettings();
+    return ((IUnmanagedContainerIRollupSettings)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupSettings();
   }
   unsafe public virtual global::IRollupSettings *unmanagedIRollupSettings()
   {

@@ -15,7 +15,7 @@ public class IRollupWindow : global::Autodesk.Max.Wrappers.ICustomControl, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerIRollupWindow)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupWindow();
+    return ((IUnmanagedContainerIRollupWindow)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupWindow();
   }
   unsafe public virtual global::IRollupWindow *unmanagedIRollupWindow()
   {
@@ -39,7 +39,7 @@ public class IRollupWindow : global::Autodesk.Max.Wrappers.ICustomControl, IUnma
   }
   public virtual unsafe global::System.IntPtr GetPanelDlg(int index)
   {
-    return (global::System.IntPtr)NativeMethods.IRollupWindow_GetPanelDlg(this.unmanaged(), index);
+    return NativeMethods.IRollupWindow_GetPanelDlg(this.unmanaged(), index);
   }
   public virtual unsafe int GetPanelIndex(global::System.IntPtr hWnd)
   {

@@ -8,7 +8,7 @@ public class IRollupWindowDestructorPolicy : global::Autodesk.Max.IImplementable
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IRollupWindowDestructorPolicy : global::Autodesk.Max.IImplementable
     {
       return null;
     }
-    return ((IUnmanagedContainerIRollupWindowDestructorPolicy)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupWindowDestructorPolicy();
+    return ((IUnmanagedContainerIRollupWindowDestructorPolicy)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIRollupWindowDestructorPolicy();
   }
   unsafe public virtual global::IRollupWindowDestructorPolicy *unmanagedIRollupWindowDestructorPolicy()
   {

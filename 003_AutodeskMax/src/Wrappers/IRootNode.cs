@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Goes through Implementation so any managed IIRootNode reaches its wrapper. Null
 			// gives a null pointer, and the cast throws if Implementation is not a container.
-			return managed == null ? null : ((IUnmanagedContainerIRootNode)((IImplementable)managed).Implementation).unmanagedIRootNode();
+			return managed == null ? null : ((IUnmanagedContainerIRootNode)managed.Implementation).unmanagedIRootNode();
 		}
 		
 		public virtual unsafe global::IRootNode* unmanagedIRootNode()

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null gives a null pointer. Otherwise the cast throws InvalidCastException if
 			// Implementation is not an IUnmanagedContainerIRotWindup.
-			return managed == null ? null : ((IUnmanagedContainerIRotWindup)((IImplementable)managed).Implementation).unmanagedIRotWindup();
+			return managed == null ? null : ((IUnmanagedContainerIRotWindup)managed.Implementation).unmanagedIRotWindup();
 		}
 		
 		public virtual unsafe global::IRotWindup* unmanagedIRotWindup()

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
 		public static unsafe global::IScanRenderer2* __ConvertToUnmanaged(Autodesk.Max.IIScanRenderer2 managed)
 		{
 			// Resolves any IIScanRenderer2 through its Implementation. Null gives a null pointer.
-			return managed == null ? null : ((IUnmanagedContainerIScanRenderer2)((IImplementable)managed).Implementation).unmanagedIScanRenderer2();
+			return managed == null ? null : ((IUnmanagedContainerIScanRenderer2)managed.Implementation).unmanagedIScanRenderer2();
 		}
 		
 		public virtual unsafe global::IScanRenderer2* unmanagedIScanRenderer2()

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null gives a null pointer. Otherwise the cast throws if Implementation is not an
 			// IUnmanagedContainerISceneCallbackPriority.
-			return managed == null ? null : ((IUnmanagedContainerISceneCallbackPriority)((IImplementable)managed).Implementation).unmanagedISceneCallbackPriority();
+			return managed == null ? null : ((IUnmanagedContainerISceneCallbackPriority)managed.Implementation).unmanagedISceneCallbackPriority();
 		}
 		
 		public virtual unsafe global::ISceneCallbackPriority* unmanagedISceneCallbackPriority()

@@ -39,12 +39,12 @@ namespace Autodesk.Max.Wrappers
             void* temp = null;
             // Only strict subclasses of Implemented take this path.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Other objects must be IImplementable with an
                 // IUnmanagedContainerISceneEventCallback Implementation; a mismatch throws
                 // InvalidCastException.
-                temp = ((void*)(((IUnmanagedContainerISceneEventCallback)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedISceneEventCallback()));
+                temp = ((((IUnmanagedContainerISceneEventCallback)(((managed)).Implementation)).unmanagedISceneEventCallback()));
             }
             return ((global::ISceneEventCallback*)(temp));
         }

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null gives a null pointer. The cast throws if Implementation is not an
 			// IUnmanagedContainerISceneEventManager.
-			return managed == null ? null : ((IUnmanagedContainerISceneEventManager)((IImplementable)managed).Implementation).unmanagedISceneEventManager();
+			return managed == null ? null : ((IUnmanagedContainerISceneEventManager)managed.Implementation).unmanagedISceneEventManager();
 		}
 		
 		public virtual unsafe global::ISceneEventManager* unmanagedISceneEventManager()

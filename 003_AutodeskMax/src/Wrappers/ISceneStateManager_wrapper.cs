@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers {
 				return null;
 			// Resolving through Implementation lets a delegating wrapper still yield its
 			// underlying pointer.
-			return ((IUnmanagedContainerISceneStateManager)((IImplementable)managed).Implementation).unmanagedISceneStateManager();
+			return ((IUnmanagedContainerISceneStateManager)managed.Implementation).unmanagedISceneStateManager();
 		}
 	
 		public new virtual global::ISceneStateManager *unmanaged() {

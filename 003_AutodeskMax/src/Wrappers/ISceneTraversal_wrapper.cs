@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers {
 				return null;
 			// This throws InvalidCastException if Implementation is not an
 			// IUnmanagedContainerISceneTraversal.
-			return ((IUnmanagedContainerISceneTraversal)((IImplementable)managed).Implementation).unmanagedISceneTraversal();
+			return ((IUnmanagedContainerISceneTraversal)managed.Implementation).unmanagedISceneTraversal();
 		}
 	
 		public new virtual global::ISceneTraversal *unmanaged() {

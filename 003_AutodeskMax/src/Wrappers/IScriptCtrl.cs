@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Goes through the Implementation object to reach the native pointer, so any
             // IIScriptCtrl whose implementation is one of these wrappers converts.
-            return (global::IScriptCtrl*)((IUnmanagedContainerIScriptCtrl)((IImplementable)((IIScriptCtrl)managed)).Implementation).unmanagedIScriptCtrl();
+            return ((IUnmanagedContainerIScriptCtrl)((managed)).Implementation).unmanagedIScriptCtrl();
         }
 
         public unsafe virtual global::IScriptCtrl* unmanagedIScriptCtrl()

@@ -17,13 +17,13 @@ namespace Autodesk.Max.Wrappers {
 		/// </summary>
 		private void DisposeBase() {
 			if (this.owning_ && this.unmanaged() != null) {
-				global::ISectList *called = (global::ISectList*) this.unmanaged();
+				global::ISectList *called = this.unmanaged();
 				if(called != null)
 				{
 					// The list is reset with ISectList_Init before the release, and the pointer is
 					// not touched after BI_Release.
-					ISectList_Init((global::ISectList*) called);
-					BI_Release((void*) ((global::ISectList*) called));
+					ISectList_Init(called);
+					BI_Release((called));
 				}
 				this.owning_ = false;
 			}
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers {
 		public static global::ISectList *__ConvertToUnmanaged(IISectList managed) {
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerISectList)((IImplementable)managed).Implementation).unmanagedISectList();
+			return ((IUnmanagedContainerISectList)managed.Implementation).unmanagedISectList();
 		}
 	
 		public virtual global::ISectList *unmanaged() {
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers {
 		public virtual bool Equals(IISectList other) {
 			if(other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		
 		public override bool Equals(object obj) {
@@ -90,15 +90,15 @@ namespace Autodesk.Max.Wrappers {
 		
 		public virtual void Add(IISect is_) {
 			global::ISect *_is_ = is_ != null ? ISect.__ConvertToUnmanaged(is_) : null;
-			ISectList_Add((global::ISectList*) unmanaged(), _is_);
+			ISectList_Add(unmanaged(), _is_);
 		}
 		
 		public virtual void Prune(float a) {
-			ISectList_Prune((global::ISectList*) unmanaged(), a);
+			ISectList_Prune(unmanaged(), a);
 		}
 		
 		public virtual void Init() {
-			ISectList_Init((global::ISectList*) unmanaged());
+			ISectList_Init(unmanaged());
 		}
 		~ISectList() {
 			Dispose(false);

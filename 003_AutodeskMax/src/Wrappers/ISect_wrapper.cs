@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers {
 		/// </summary>
 		private void DisposeBase() {
 			if (this.owning_ && this.unmanaged() != null) {
-				BI_Release((void*) ((global::ISect*)this.unmanaged()));
+				BI_Release((this.unmanaged()));
 				this.owning_ = false;
 			}
 		}
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers {
 		public static global::ISect *__ConvertToUnmanaged(IISect managed) {
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerISect)((IImplementable)managed).Implementation).unmanagedISect();
+			return ((IUnmanagedContainerISect)managed.Implementation).unmanagedISect();
 		}
 	
 		public virtual global::ISect *unmanaged() {
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers {
 		public virtual bool Equals(IISect other) {
 			if(other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		
 		public override bool Equals(object obj) {

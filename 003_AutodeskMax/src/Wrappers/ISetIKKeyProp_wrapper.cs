@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers {
 		public static new global::ISetIKKeyProp *__ConvertToUnmanaged(IISetIKKeyProp managed) {
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerISetIKKeyProp)((IImplementable)managed).Implementation).unmanagedISetIKKeyProp();
+			return ((IUnmanagedContainerISetIKKeyProp)managed.Implementation).unmanagedISetIKKeyProp();
 		}
 	
 		public virtual global::ISetIKKeyProp *unmanagedISetIKKeyProp() {

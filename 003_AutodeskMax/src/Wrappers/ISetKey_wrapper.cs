@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
 		public static global::ISetKey *__ConvertToUnmanaged(IISetKey managed) {
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerISetKey)((IImplementable)managed).Implementation).unmanagedISetKey();
+			return ((IUnmanagedContainerISetKey)managed.Implementation).unmanagedISetKey();
 		}
 	
 		public virtual global::ISetKey *unmanaged() {
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers {
 		public virtual bool Equals(IISetKey other) {
 			if(other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		
 		public override bool Equals(object obj) {

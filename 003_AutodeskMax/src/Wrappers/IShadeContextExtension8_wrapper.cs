@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers {
 				return null;
 			// Going through Implementation means a delegating IImplementable still resolves to its
 			// underlying pointer.
-			return ((IUnmanagedContainerIShadeContextExtension8)((IImplementable)managed).Implementation).unmanagedIShadeContextExtension8();
+			return ((IUnmanagedContainerIShadeContextExtension8)managed.Implementation).unmanagedIShadeContextExtension8();
 		}
 	
 		public new virtual global::IShadeContextExtension8 *unmanaged() {

@@ -2,7 +2,7 @@ namespace Autodesk.Max.Wrappers
 {
 partial class IShapeRectRenderParams
 {
-  unsafe private void bmsx() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void bmsx() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 partial class ISimpleManipulator
 {
@@ -10,10 +10,10 @@ partial class ISimpleManipulator
 }
 partial class ManipHitData
 {
-  unsafe private void bmtb() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void bmtb() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 partial class SimpleFaceDataChannelTab
 {
-  unsafe private void bmsz() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void bmsz() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

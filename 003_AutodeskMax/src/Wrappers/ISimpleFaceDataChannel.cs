@@ -8,7 +8,7 @@ public class ISimpleFaceDataChannel : global::Autodesk.Max.IImplementable, IUnma
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ISimpleFaceDataChannel : global::Autodesk.Max.IImplementable, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerISimpleFaceDataChannel)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISimpleFaceDataChannel();
+    return ((IUnmanagedContainerISimpleFaceDataChannel)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISimpleFaceDataChannel();
   }
   unsafe public virtual global::ISimpleFaceDataChannel *unmanagedISimpleFaceDataChannel()
   {

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerISkin)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedISkin();
+            return ((IUnmanagedContainerISkin)managed.Implementation).unmanagedISkin();
         }
 
 
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
             {
                 get
                 {
-                    return (Autodesk.Max.Wrappers.ISkin) this;
+                    return this;
                 }
             }
 
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
 
             // Compares native pointers, so equality means sharing a native pointer. other must
             // implement IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer?true:false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class ISkin2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerIS
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ISkin2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerIS
     {
       return null;
     }
-    return ((IUnmanagedContainerISkin2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISkin2();
+    return ((IUnmanagedContainerISkin2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISkin2();
   }
   unsafe public virtual global::ISkin2 *unmanagedISkin2()
   {

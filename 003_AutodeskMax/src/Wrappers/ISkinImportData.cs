@@ -8,7 +8,7 @@ public class ISkinImportData : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ISkinImportData : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerISkinImportData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISkinImportData();
+    return ((IUnmanagedContainerISkinImportData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISkinImportData();
   }
   unsafe public virtual global::ISkinImportData *unmanagedISkinImportData()
   {

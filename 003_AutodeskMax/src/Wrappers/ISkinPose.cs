@@ -8,7 +8,7 @@ public class ISkinPose : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -31,7 +31,7 @@ public class ISkinPose : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerISkinPose)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISkinPose();
+    return ((IUnmanagedContainerISkinPose)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISkinPose();
   }
   unsafe public virtual global::ISkinPose *unmanagedISkinPose()
   {
@@ -234,7 +234,7 @@ public class ISkinPose : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   }
   public virtual unsafe global::System.IntPtr ObjectOf(global::System.IntPtr param0)
   {
-    return (global::System.IntPtr)NativeMethods.ISkinPose_ObjectOf(this.unmanaged(), param0);
+    return NativeMethods.ISkinPose_ObjectOf(this.unmanaged(), param0);
   }
   public virtual unsafe global::Autodesk.Max.IFPInterfaceDesc GetDescByID(global::Autodesk.Max.IInterface_ID id)
   {

@@ -15,7 +15,7 @@ public class ISkyLight : global::Autodesk.Max.Wrappers.BaseInterface, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerISkyLight)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISkyLight();
+    return ((IUnmanagedContainerISkyLight)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISkyLight();
   }
   unsafe public virtual global::ISkyLight *unmanagedISkyLight()
   {

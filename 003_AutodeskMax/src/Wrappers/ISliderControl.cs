@@ -15,7 +15,7 @@ public class ISliderControl : global::Autodesk.Max.Wrappers.ICustomControl, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerISliderControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISliderControl();
+    return ((IUnmanagedContainerISliderControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISliderControl();
   }
   unsafe public virtual global::ISliderControl *unmanagedISliderControl()
   {

@@ -8,7 +8,7 @@ public class ISliderControlDestructorPolicy : global::Autodesk.Max.IImplementabl
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ISliderControlDestructorPolicy : global::Autodesk.Max.IImplementabl
     {
       return null;
     }
-    return ((IUnmanagedContainerISliderControlDestructorPolicy)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISliderControlDestructorPolicy();
+    return ((IUnmanagedContainerISliderControlDestructorPolicy)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISliderControlDestructorPolicy();
   }
   unsafe public virtual global::ISliderControlDestructorPolicy *unmanagedISliderControlDestructorPolicy()
   {

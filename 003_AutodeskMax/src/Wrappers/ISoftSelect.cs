@@ -8,7 +8,7 @@ public class ISoftSelect : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ISoftSelect : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerISoftSelect)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISoftSelect();
+    return ((IUnmanagedContainerISoftSelect)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISoftSelect();
   }
   unsafe public virtual global::ISoftSelect *unmanagedISoftSelect()
   {

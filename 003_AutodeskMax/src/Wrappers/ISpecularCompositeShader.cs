@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Goes through Implementation so any object exposing the interface yields its native
 			// pointer; a mismatched Implementation throws InvalidCastException.
-			return ((IUnmanagedContainerISpecularCompositeShader)((IImplementable)managed).Implementation).unmanagedISpecularCompositeShader();
+			return ((IUnmanagedContainerISpecularCompositeShader)managed.Implementation).unmanagedISpecularCompositeShader();
 		}
 
 		public virtual unsafe global::ISpecularCompositeShader* unmanagedISpecularCompositeShader()
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
-			return new IntPtr(managed != null ? (global::ISpecularCompositeShader*)ISpecularCompositeShader.__ConvertToUnmanaged((IISpecularCompositeShader)managed) : (global::ISpecularCompositeShader*)0);
+			return new IntPtr(managed != null ? ISpecularCompositeShader.__ConvertToUnmanaged((IISpecularCompositeShader)managed) : (global::ISpecularCompositeShader*)0);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)

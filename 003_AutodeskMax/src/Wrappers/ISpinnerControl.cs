@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Null maps to a zero pointer; otherwise the Implementation must be a spinner
 			// container or the cast throws InvalidCastException.
-			return ((IUnmanagedContainerISpinnerControl)((IImplementable)managed).Implementation).unmanagedISpinnerControl();
+			return ((IUnmanagedContainerISpinnerControl)managed.Implementation).unmanagedISpinnerControl();
 		}
 
 		public virtual unsafe global::ISpinnerControl* unmanagedISpinnerControl()
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			// No memory is allocated here; the existing native pointer is handed over as is.
-			return new IntPtr(managed != null ? (global::ISpinnerControl*)ISpinnerControl.__ConvertToUnmanaged((IISpinnerControl)managed) : (global::ISpinnerControl*)0);
+			return new IntPtr(managed != null ? ISpinnerControl.__ConvertToUnmanaged((IISpinnerControl)managed) : (global::ISpinnerControl*)0);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)

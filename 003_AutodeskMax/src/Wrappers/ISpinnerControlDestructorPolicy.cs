@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			// nothing, and a null pointer is never passed to Module1.biuj.
 			if (owning_ && @unmanaged() != null)
 			{
-				Module1.biuj((void*)@unmanaged());
+				Module1.biuj(@unmanaged());
 				owning_ = false;
 			}
 		}
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return (global::ISpinnerControlDestructorPolicy*)0;
 			}
-			return ((IUnmanagedContainerISpinnerControlDestructorPolicy)((IImplementable)managed).Implementation).unmanagedISpinnerControlDestructorPolicy();
+			return ((IUnmanagedContainerISpinnerControlDestructorPolicy)managed.Implementation).unmanagedISpinnerControlDestructorPolicy();
 		}
 
 		public virtual unsafe global::ISpinnerControlDestructorPolicy* unmanagedISpinnerControlDestructorPolicy()
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers
 			return @unmanaged();
 		}
 
-		public virtual unsafe IntPtr NativePointer => new IntPtr((void*)@unmanaged());
+		public virtual unsafe IntPtr NativePointer => new IntPtr(@unmanaged());
 
 		public virtual object Implementation => this;
 
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// The hash comes from the native address, so two wrappers of the same pointer hash
 			// alike whatever their owning flag.
-			return new IntPtr((void*)@unmanaged()).GetHashCode();
+			return new IntPtr(@unmanaged()).GetHashCode();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality compares the native addresses, reached through the other object's
 			// Implementation; null is never equal.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
-			return new IntPtr(managed != null ? (global::ISpinnerControlDestructorPolicy*)ISpinnerControlDestructorPolicy.__ConvertToUnmanaged((IISpinnerControlDestructorPolicy)managed) : (global::ISpinnerControlDestructorPolicy*)0);
+			return new IntPtr(managed != null ? ISpinnerControlDestructorPolicy.__ConvertToUnmanaged((IISpinnerControlDestructorPolicy)managed) : (global::ISpinnerControlDestructorPolicy*)0);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Null yields a zero pointer; otherwise the Implementation must be a spline IK
 			// container or the cast throws.
-			return ((IUnmanagedContainerISplineIKControl)((IImplementable)managed).Implementation).unmanagedISplineIKControl();
+			return ((IUnmanagedContainerISplineIKControl)managed.Implementation).unmanagedISplineIKControl();
 		}
 
 		public virtual unsafe global::ISplineIKControl* unmanagedISplineIKControl()
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			// The managed object's own native pointer is returned; nothing is copied or allocated.
-			return new IntPtr(managed != null ? (global::ISplineIKControl*)ISplineIKControl.__ConvertToUnmanaged((IISplineIKControl)managed) : (global::ISplineIKControl*)0);
+			return new IntPtr(managed != null ? ISplineIKControl.__ConvertToUnmanaged((IISplineIKControl)managed) : (global::ISplineIKControl*)0);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Resolves through Implementation, so a wrapper that delegates to another object still
 			// yields the underlying pointer.
-			return ((IUnmanagedContainerISplineIKControl2)((IImplementable)managed).Implementation).unmanagedISplineIKControl2();
+			return ((IUnmanagedContainerISplineIKControl2)managed.Implementation).unmanagedISplineIKControl2();
 		}
 
 		public virtual unsafe global::ISplineIKControl2* unmanagedISplineIKControl2()
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
-			return new IntPtr(managed != null ? (global::ISplineIKControl2*)ISplineIKControl2.__ConvertToUnmanaged((IISplineIKControl2)managed) : (global::ISplineIKControl2*)0);
+			return new IntPtr(managed != null ? ISplineIKControl2.__ConvertToUnmanaged((IISplineIKControl2)managed) : (global::ISplineIKControl2*)0);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ISplineOps* __ConvertToUnmanaged(Autodesk.Max.IISplineOps managed) {
       if (managed == null)
         return default(global::ISplineOps*);
-      return ((IUnmanagedContainerISplineOps)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedISplineOps();
+      return ((IUnmanagedContainerISplineOps)managed.Implementation).unmanagedISplineOps();
     }
     public virtual unsafe global::ISplineOps* unmanagedISplineOps() { return this.unmanaged(); }
 
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) return false;
       // The other side is compared through its Implementation's pointer, so wrappers of different
       // types over one pointer match.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISplineOps); }
 

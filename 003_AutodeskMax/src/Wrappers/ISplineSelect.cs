@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ISplineSelect* __ConvertToUnmanaged(Autodesk.Max.IISplineSelect managed) {
       if (managed == null)
         return default(global::ISplineSelect*);
-      return ((IUnmanagedContainerISplineSelect)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedISplineSelect();
+      return ((IUnmanagedContainerISplineSelect)managed.Implementation).unmanagedISplineSelect();
     }
     public virtual unsafe global::ISplineSelect* unmanagedISplineSelect() { return this.unmanaged(); }
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) return false;
       // Compares against the native pointer of other's Implementation, so equality follows the
       // native address.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISplineSelect); }
 

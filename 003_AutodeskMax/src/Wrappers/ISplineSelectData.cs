@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ISplineSelectData* __ConvertToUnmanaged(Autodesk.Max.IISplineSelectData managed) {
       if (managed == null)
         return default(global::ISplineSelectData*);
-      return ((IUnmanagedContainerISplineSelectData)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedISplineSelectData();
+      return ((IUnmanagedContainerISplineSelectData)managed.Implementation).unmanagedISplineSelectData();
     }
     public virtual unsafe global::ISplineSelectData* unmanagedISplineSelectData() { return this.unmanaged(); }
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) return false;
       // The other pointer is taken from other's Implementation, so the result tracks the native
       // address.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISplineSelectData); }
 

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// The Implementation must be a status panel container, or the cast throws
 			// InvalidCastException.
-			return ((IUnmanagedContainerIStatusPanel)((IImplementable)managed).Implementation).unmanagedIStatusPanel();
+			return ((IUnmanagedContainerIStatusPanel)managed.Implementation).unmanagedIStatusPanel();
 		}
 
 		public virtual unsafe global::IStatusPanel* unmanagedIStatusPanel()
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
-			return new IntPtr(managed != null ? (global::IStatusPanel*)IStatusPanel.__ConvertToUnmanaged((IIStatusPanel)managed) : (global::IStatusPanel*)0);
+			return new IntPtr(managed != null ? IStatusPanel.__ConvertToUnmanaged((IIStatusPanel)managed) : (global::IStatusPanel*)0);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Null maps to a zero pointer; otherwise the Implementation must be a dual vertex
 			// shader container.
-			return ((IUnmanagedContainerIStdDualVS)((IImplementable)managed).Implementation).unmanagedIStdDualVS();
+			return ((IUnmanagedContainerIStdDualVS)managed.Implementation).unmanagedIStdDualVS();
 		}
 
 		public virtual unsafe global::IStdDualVS* unmanagedIStdDualVS()
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Accepts any vertex shader wrapper, not only IStdDualVS, and compares native addresses
 			// through its Implementation.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 	}
 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
-			return new IntPtr(managed != null ? (global::IStdDualVS*)IStdDualVS.__ConvertToUnmanaged((IIStdDualVS)managed) : (global::IStdDualVS*)0);
+			return new IntPtr(managed != null ? IStdDualVS.__ConvertToUnmanaged((IIStdDualVS)managed) : (global::IStdDualVS*)0);
 		}
 
 		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)

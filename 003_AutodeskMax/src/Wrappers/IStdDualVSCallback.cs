@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Goes through Implementation so a delegating object still yields the real native
 			// pointer.
-			return ((IUnmanagedContainerIStdDualVSCallback)((IImplementable)managed).Implementation).unmanagedIStdDualVSCallback();
+			return ((IUnmanagedContainerIStdDualVSCallback)managed.Implementation).unmanagedIStdDualVSCallback();
 		}
 
 		public virtual unsafe global::IStdDualVSCallback* unmanagedIStdDualVSCallback()
@@ -44,14 +44,14 @@ namespace Autodesk.Max.Wrappers
 			return @unmanaged();
 		}
 
-		public virtual unsafe IntPtr NativePointer => new IntPtr((void*)@unmanaged());
+		public virtual unsafe IntPtr NativePointer => new IntPtr(@unmanaged());
 
 		public virtual object Implementation => this;
 
 		public override unsafe int GetHashCode()
 		{
 			// Hashing the native address makes wrappers of the same pointer hash alike.
-			return new IntPtr((void*)@unmanaged()).GetHashCode();
+			return new IntPtr(@unmanaged()).GetHashCode();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality is a comparison of native addresses through the other object's
 			// Implementation; null is never equal.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -37,7 +37,7 @@ public class IStorage : IImplementable, IUnmanagedContainerIStorage, IIStorage
 		}
 		// Dispatches via Implementation, so any container of an IStorage pointer converts, not
 		// only this class.
-		return ((IUnmanagedContainerIStorage)((IImplementable)managed).Implementation).unmanagedIStorage();
+		return ((IUnmanagedContainerIStorage)managed.Implementation).unmanagedIStorage();
 	}
 
 	public virtual unsafe global::IStorage* unmanagedIStorage()
@@ -62,7 +62,7 @@ public class IStorage : IImplementable, IUnmanagedContainerIStorage, IIStorage
 		{
 			return false;
 		}
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers {
             }
             else
             {
-                return ((global::ISubMap*)(((IUnmanagedContainerISubMap)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedISubMap()));
+                return ((((IUnmanagedContainerISubMap)(((managed)).Implementation)).unmanagedISubMap()));
             }
         }
 
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers {
         {
             if (other == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object? obj)

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ISubMtlAPI* __ConvertToUnmanaged(Autodesk.Max.IISubMtlAPI managed) {
       if (managed == null)
         return default(global::ISubMtlAPI*);
-      return ((IUnmanagedContainerISubMtlAPI)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedISubMtlAPI();
+      return ((IUnmanagedContainerISubMtlAPI)managed.Implementation).unmanagedISubMtlAPI();
     }
     public virtual unsafe global::ISubMtlAPI* unmanagedISubMtlAPI() { return this.unmanaged(); }
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) return false;
       // Compares with the native pointer of other's Implementation, so equality follows the native
       // pointer.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISubMtlAPI); }
 

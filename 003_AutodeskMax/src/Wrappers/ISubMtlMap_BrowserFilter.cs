@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers {
           return null;
       // Throws InvalidCastException if the object's Implementation does not implement the
       // container interface.
-      return ((IUnmanagedContainerISubMtlMap_BrowserFilter)((IImplementable)managed).Implementation).unmanagedISubMtlMap_BrowserFilter();
+      return ((IUnmanagedContainerISubMtlMap_BrowserFilter)managed.Implementation).unmanagedISubMtlMap_BrowserFilter();
     }
 
     public virtual unsafe global::ISubMtlMap_BrowserFilter* unmanagedISubMtlMap_BrowserFilter() {

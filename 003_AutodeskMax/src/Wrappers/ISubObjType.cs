@@ -15,7 +15,7 @@ public class ISubObjType : global::Autodesk.Max.Wrappers.InterfaceServer, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerISubObjType)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISubObjType();
+    return ((IUnmanagedContainerISubObjType)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISubObjType();
   }
   unsafe public virtual global::ISubObjType *unmanagedISubObjType()
   {

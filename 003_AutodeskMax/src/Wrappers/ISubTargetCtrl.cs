@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ISubTargetCtrl* __ConvertToUnmanaged(IISubTargetCtrl managed) {
       if (managed == null)
           return null;
-      return ((IUnmanagedContainerISubTargetCtrl)((IImplementable)managed).Implementation).unmanagedISubTargetCtrl();
+      return ((IUnmanagedContainerISubTargetCtrl)managed.Implementation).unmanagedISubTargetCtrl();
     }
 
     public virtual unsafe global::ISubTargetCtrl* unmanagedISubTargetCtrl() {
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers {
           return false;
       // Compares with the other's Implementation, so two distinct wrappers over one native pointer
       // are equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

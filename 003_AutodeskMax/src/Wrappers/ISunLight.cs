@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ISunLight* __ConvertToUnmanaged(IISunLight managed) {
       if (managed == null)
           return null;
-      return ((IUnmanagedContainerISunLight)((IImplementable)managed).Implementation).unmanagedISunLight();
+      return ((IUnmanagedContainerISunLight)managed.Implementation).unmanagedISunLight();
     }
 
     public virtual unsafe global::ISunLight* unmanagedISunLight() {

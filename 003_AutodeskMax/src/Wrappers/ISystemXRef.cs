@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ISystemXRef* __ConvertToUnmanaged(IISystemXRef managed) {
       if (managed == null)
           return null;
-      return ((IUnmanagedContainerISystemXRef)((IImplementable)managed).Implementation).unmanagedISystemXRef();
+      return ((IUnmanagedContainerISystemXRef)managed.Implementation).unmanagedISystemXRef();
     }
 
     public virtual unsafe global::ISystemXRef* unmanagedISystemXRef() {
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers {
           return false;
       // Uses the other object's Implementation, so a wrapper and one made by the marshaler for the
       // same pointer compare equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
             // that base step from passing the same pointer to Module1.biuj a second time.
             if (this.owning_ && (this.@unmanaged() != null))
             {
-                Module1.biuj((void*) this.@unmanaged());
+                Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::ITCBFloatKey*) 0L;
             }
-            return ((IUnmanagedContainerITCBFloatKey) ((IImplementable) managed).Implementation).unmanagedITCBFloatKey();
+            return ((IUnmanagedContainerITCBFloatKey) managed.Implementation).unmanagedITCBFloatKey();
         }
 
         public virtual unsafe global::ITCBFloatKey* unmanagedITCBFloatKey()

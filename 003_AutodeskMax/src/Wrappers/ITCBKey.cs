@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
             // owning_ afterwards turns any later Dispose into a no-op.
             if (this.owning_ && (this.@unmanaged() != null))
             {
-                Module1.biuj((void*) this.@unmanaged());
+                Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::ITCBKey*) 0L;
             }
-            return ((IUnmanagedContainerITCBKey) ((IImplementable) managed).Implementation).unmanagedITCBKey();
+            return ((IUnmanagedContainerITCBKey) managed.Implementation).unmanagedITCBKey();
         }
 
         public virtual unsafe global::ITCBKey* unmanagedITCBKey()

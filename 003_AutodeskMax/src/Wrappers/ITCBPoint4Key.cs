@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
             // that base step from passing the same pointer to Module1.biuj a second time.
             if (this.owning_ && (this.@unmanaged() != null))
             {
-                Module1.biuj((void*) this.@unmanaged());
+                Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::ITCBPoint4Key*) 0L;
             }
-            return ((IUnmanagedContainerITCBPoint4Key) ((IImplementable) managed).Implementation).unmanagedITCBPoint4Key();
+            return ((IUnmanagedContainerITCBPoint4Key) managed.Implementation).unmanagedITCBPoint4Key();
         }
 
         public virtual unsafe global::ITCBPoint4Key* unmanagedITCBPoint4Key()

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
             // that base step from passing the same pointer to Module1.biuj again.
             if (this.owning_ && (this.@unmanaged() != null))
             {
-                Module1.biuj((void*) this.@unmanaged());
+                Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::ITCBRotKey*) 0L;
             }
-            return ((IUnmanagedContainerITCBRotKey) ((IImplementable) managed).Implementation).unmanagedITCBRotKey();
+            return ((IUnmanagedContainerITCBRotKey) managed.Implementation).unmanagedITCBRotKey();
         }
 
         public virtual unsafe global::ITCBRotKey* unmanagedITCBRotKey()

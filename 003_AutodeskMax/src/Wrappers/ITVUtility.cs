@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::ITVUtility*) 0L;
             }
-            return ((IUnmanagedContainerITVUtility) ((IImplementable) managed).Implementation).unmanagedITVUtility();
+            return ((IUnmanagedContainerITVUtility) managed.Implementation).unmanagedITVUtility();
         }
 
         public virtual unsafe global::ITVUtility* unmanagedITVUtility()

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
             // The pointer is read through Implementation. If the implementation is not an
             // IUnmanagedContainerITabDialogObject, the cast throws InvalidCastException.
             return ((IUnmanagedContainerITabDialogObject)
-                        ((IImplementable) managed).Implementation).unmanagedITabDialogObject();
+                        managed.Implementation).unmanagedITabDialogObject();
         }
         /// <summary>
         /// Returns the pointer to this object as an unmanaged type.

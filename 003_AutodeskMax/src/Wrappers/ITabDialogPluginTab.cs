@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ITabDialogPluginTab* __ConvertToUnmanaged(IITabDialogPluginTab managed) {
       if (managed == null)
           return null;
-      return ((IUnmanagedContainerITabDialogPluginTab)((IImplementable)managed).Implementation).unmanagedITabDialogPluginTab();
+      return ((IUnmanagedContainerITabDialogPluginTab)managed.Implementation).unmanagedITabDialogPluginTab();
     }
 
     public virtual unsafe global::ITabDialogPluginTab* unmanagedITabDialogPluginTab() {
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ITabDialogFilter* __ConvertToUnmanaged(IITabDialogFilter managed) {
       if (managed == null)
           return null;
-      return ((IUnmanagedContainerITabDialogFilter)((IImplementable)managed).Implementation).unmanagedITabDialogFilter();
+      return ((IUnmanagedContainerITabDialogFilter)managed.Implementation).unmanagedITabDialogFilter();
     }
 
     public virtual unsafe global::ITabDialogFilter* unmanagedITabDialogFilter() {
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ITabDialogProc* __ConvertToUnmanaged(IITabDialogProc managed) {
       if (managed == null)
           return null;
-      return ((IUnmanagedContainerITabDialogProc)((IImplementable)managed).Implementation).unmanagedITabDialogProc();
+      return ((IUnmanagedContainerITabDialogProc)managed.Implementation).unmanagedITabDialogProc();
     }
 
     public virtual unsafe global::ITabDialogProc* unmanagedITabDialogProc() {
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Wrappers {
       if (managed == null)
           return null;
       // Throws InvalidCastException if Implementation lacks IUnmanagedContainerITabDialogManager.
-      return ((IUnmanagedContainerITabDialogManager)((IImplementable)managed).Implementation).unmanagedITabDialogManager();
+      return ((IUnmanagedContainerITabDialogManager)managed.Implementation).unmanagedITabDialogManager();
     }
 
     public virtual unsafe global::ITabDialogManager* unmanagedITabDialogManager() {

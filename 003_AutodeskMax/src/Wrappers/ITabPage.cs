@@ -20,12 +20,12 @@ namespace Autodesk.Max.Wrappers
       
       public static global::ITabPage* __ConvertToUnmanaged(Autodesk.Max.IITabPage managed)
       {
-         if ((object)managed == null)
+         if (managed == null)
          {
             return null;
          }
          
-         return ((Autodesk.Max.Wrappers.IUnmanagedContainerITabPage)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedITabPage();
+         return ((Autodesk.Max.Wrappers.IUnmanagedContainerITabPage)managed.Implementation).unmanagedITabPage();
       }
       
       public virtual global::ITabPage* unmanagedITabPage()

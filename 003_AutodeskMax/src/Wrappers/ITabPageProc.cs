@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::ITabPageProc* __ConvertToUnmanaged(IITabPageProc managed) {
       if (managed == null)
           return null;
-      return ((IUnmanagedContainerITabPageProc)((IImplementable)managed).Implementation).unmanagedITabPageProc();
+      return ((IUnmanagedContainerITabPageProc)managed.Implementation).unmanagedITabPageProc();
     }
 
     public virtual unsafe global::ITabPageProc* unmanagedITabPageProc() {
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual bool Equals (IITabPageProc other) {
       if (other == null)
           return false;
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

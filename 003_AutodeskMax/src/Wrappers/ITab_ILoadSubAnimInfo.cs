@@ -41,14 +41,14 @@ namespace Autodesk.Max.Wrappers
       get;
     }
     public virtual unsafe IntPtr Addr(int i) {
-      return (IntPtr)(void*)global::Module1.arun(@unmanaged(), i);
+      return (IntPtr)global::Module1.arun(@unmanaged(), i);
     }
     /// <summary>
     /// tb must resolve through Implementation to an ITab_ILoadSubAnimInfo, or the cast throws. The
     /// returned tab does not own its pointer.
     /// </summary>
     public virtual unsafe ITab<ILoadSubAnimInfo> Assign(ITab<ILoadSubAnimInfo> tb) {
-      return new ITab_ILoadSubAnimInfo(global::Module1.arug(@unmanaged(), ((ITab_ILoadSubAnimInfo)((IImplementable)tb).Implementation).@unmanaged()), false);
+      return new ITab_ILoadSubAnimInfo(global::Module1.arug(@unmanaged(), ((ITab_ILoadSubAnimInfo)tb.Implementation).@unmanaged()), false);
     }
     /// <summary>
     /// Each access wraps the native element in a new non-owning LoadSubAnimInfo, so references from

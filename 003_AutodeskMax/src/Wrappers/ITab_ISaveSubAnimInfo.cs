@@ -41,14 +41,14 @@ namespace Autodesk.Max.Wrappers
       get;
     }
     public virtual unsafe IntPtr Addr(int i) {
-      return (IntPtr)(void*)global::Module1.arvc(@unmanaged(), i);
+      return (IntPtr)global::Module1.arvc(@unmanaged(), i);
     }
     /// <summary>
     /// tb must resolve through Implementation to an ITab_ISaveSubAnimInfo, or the cast throws. The
     /// native result is wrapped without ownership.
     /// </summary>
     public virtual unsafe ITab<ISaveSubAnimInfo> Assign(ITab<ISaveSubAnimInfo> tb) {
-      return new ITab_ISaveSubAnimInfo(global::Module1.aruv(@unmanaged(), ((ITab_ISaveSubAnimInfo)((IImplementable)tb).Implementation).@unmanaged()), false);
+      return new ITab_ISaveSubAnimInfo(global::Module1.aruv(@unmanaged(), ((ITab_ISaveSubAnimInfo)tb.Implementation).@unmanaged()), false);
     }
     /// <summary>
     /// Each read builds a new non-owning SaveSubAnimInfo, so two reads of one index give different

@@ -8,7 +8,7 @@ public class ITabbedDialog : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -31,7 +31,7 @@ public class ITabbedDialog : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerITabbedDialog)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedITabbedDialog();
+    return ((IUnmanagedContainerITabbedDialog)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedITabbedDialog();
   }
   unsafe public virtual global::ITabbedDialog *unmanagedITabbedDialog()
   {
@@ -98,7 +98,7 @@ public class ITabbedDialog : global::Autodesk.Max.IImplementable, IUnmanagedCont
   }
   public virtual unsafe global::System.IntPtr DoModal(global::Autodesk.Max.IClass_ID page)
   {
-    return (global::System.IntPtr)NativeMethods.ITabbedDialog_DoModal(this.unmanaged(), global::Autodesk.Max.Wrappers.Class_ID.__ConvertToUnmanaged(page));
+    return NativeMethods.ITabbedDialog_DoModal(this.unmanaged(), global::Autodesk.Max.Wrappers.Class_ID.__ConvertToUnmanaged(page));
   }
   public virtual unsafe bool DoFloater(global::Autodesk.Max.IClass_ID page)
   {
@@ -150,7 +150,7 @@ public class ITabbedDialog : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ITabbedDialog_get_Hwnd(this.unmanaged());
+      return NativeMethods.ITabbedDialog_get_Hwnd(this.unmanaged());
     }
   }
   public virtual unsafe bool OkToCommit
@@ -187,7 +187,7 @@ public class ITabbedDialog : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ITabbedDialog_get_TabHWND(this.unmanaged());
+      return NativeMethods.ITabbedDialog_get_TabHWND(this.unmanaged());
     }
   }
   public virtual unsafe bool Equals(global::Autodesk.Max.IITabbedDialog other)

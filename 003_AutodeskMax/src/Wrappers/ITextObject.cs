@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
             // If the implementation is not an IUnmanagedContainerITextObject, the cast throws
             // InvalidCastException.
             return ((IUnmanagedContainerITextObject)
-                        ((IImplementable) managed).Implementation).unmanagedITextObject();
+                        managed.Implementation).unmanagedITextObject();
         }
         /// <summary>
         /// Returns the pointer to this object as an unmanaged type.
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
 
             // If the native pointers are the same, they are the same.
-            return (((Autodesk.Max.IImplementable)other).Implementation as global::Autodesk.Max.INativeObject)?.NativePointer == ((global::Autodesk.Max.INativeObject)this).NativePointer;
+            return (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer == ((global::Autodesk.Max.INativeObject)this).NativePointer;
         }
 
         /// <summary>

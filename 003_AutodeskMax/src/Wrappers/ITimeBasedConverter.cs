@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
             // The pointer is read through Implementation. If the implementation is not an
             // IUnmanagedContainerITimeBasedConverter, the cast throws InvalidCastException.
             return ((IUnmanagedContainerITimeBasedConverter)
-                        ((IImplementable) managed).Implementation).unmanagedITimeBasedConverter();
+                        managed.Implementation).unmanagedITimeBasedConverter();
         }
         /// <summary>
         /// Returns the pointer to this object as an unmanaged type.

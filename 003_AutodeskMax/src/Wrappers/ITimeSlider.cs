@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
             // The pointer is read through Implementation. If the implementation is not an
             // IUnmanagedContainerITimeSlider, the cast throws InvalidCastException.
             return ((IUnmanagedContainerITimeSlider)
-                        ((IImplementable) managed).Implementation).unmanagedITimeSlider();
+                        managed.Implementation).unmanagedITimeSlider();
         }
         /// <summary>
         /// Returns the pointer to this object as an unmanaged type.

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
             // The pointer is read through Implementation. If the implementation is not an
             // IUnmanagedContainerIToneOperatorExtension, the cast throws InvalidCastException.
             return ((IUnmanagedContainerIToneOperatorExtension)
-                        ((IImplementable) managed).Implementation).unmanagedIToneOperatorExtension();
+                        managed.Implementation).unmanagedIToneOperatorExtension();
         }
         /// <summary>
         /// Returns the pointer to this object as an unmanaged type.

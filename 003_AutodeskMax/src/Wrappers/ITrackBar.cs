@@ -8,7 +8,7 @@ public class ITrackBar : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ITrackBar : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerITrackBar)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedITrackBar();
+    return ((IUnmanagedContainerITrackBar)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedITrackBar();
   }
   unsafe public virtual global::ITrackBar *unmanagedITrackBar()
   {

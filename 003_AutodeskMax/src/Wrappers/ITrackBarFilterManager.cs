@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers
             // implementation is this container can be converted. Any other implementation makes
             // the cast throw InvalidCastException.
             return ((IUnmanagedContainerITrackBarFilterManager)
-                        ((IImplementable) managed).Implementation).unmanagedITrackBarFilterManager();
+                        managed.Implementation).unmanagedITrackBarFilterManager();
         }
         /// <summary>
         /// Returns the pointer to this object as an unmanaged type.

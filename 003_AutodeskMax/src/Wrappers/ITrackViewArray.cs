@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
             // The pointer is read through Implementation. If the implementation is not an
             // IUnmanagedContainerITrackViewArray, the cast throws InvalidCastException.
             return ((IUnmanagedContainerITrackViewArray)
-                        ((IImplementable) managed).Implementation).unmanagedITrackViewArray();
+                        managed.Implementation).unmanagedITrackViewArray();
         }
         /// <summary>
         /// Returns the pointer to this object as an unmanaged type.

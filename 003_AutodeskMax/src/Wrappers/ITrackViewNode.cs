@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::ITrackViewNode*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::ITrackViewNode*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::ITrackViewNode*)((IUnmanagedContainerITrackViewNode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedITrackViewNode();
+				((IUnmanagedContainerITrackViewNode)managed.Implementation).unmanagedITrackViewNode();
 		}
 		public virtual unsafe global::ITrackViewNode* unmanagedITrackViewNode()
 		{

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
             // Reaches the pointer through Implementation rather than casting managed itself, so
             // any IImplementable whose Implementation is this container type converts. A null
             // argument gives a null pointer.
-            return managed == null ? null : ((IUnmanagedContainerITreeEnumProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedITreeEnumProc();
+            return managed == null ? null : ((IUnmanagedContainerITreeEnumProc)managed.Implementation).unmanagedITreeEnumProc();
         }
 
         #region IUnmanagedContainerITreeEnumProc Members
@@ -76,13 +76,13 @@ namespace Autodesk.Max.Wrappers
             if (other == null) return false;
             // Equality is decided by the native address. Two wrappers are equal when they hold the
             // same pointer.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null ? Equals(obj as Autodesk.Max.IITreeEnumProc) : (bool)false;
+            return obj != null ? Equals(obj as Autodesk.Max.IITreeEnumProc) : false;
         }
 
         #endregion IEquatable members

@@ -15,7 +15,7 @@ public class ITreeView : global::Autodesk.Max.Wrappers.ITreeViewOps, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerITreeView)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedITreeView();
+    return ((IUnmanagedContainerITreeView)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedITreeView();
   }
   unsafe public virtual global::ITreeView *unmanagedITreeView()
   {
@@ -78,7 +78,7 @@ public class ITreeView : global::Autodesk.Max.Wrappers.ITreeViewOps, IUnmanagedC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ITreeView_get_HWnd(this.unmanaged());
+      return NativeMethods.ITreeView_get_HWnd(this.unmanaged());
     }
   }
   public virtual unsafe int GetTrackViewParent(int index)

@@ -8,7 +8,7 @@ public class ITreeViewOps : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ITreeViewOps : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerITreeViewOps)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedITreeViewOps();
+    return ((IUnmanagedContainerITreeViewOps)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedITreeViewOps();
   }
   unsafe public virtual global::ITreeViewOps *unmanagedITreeViewOps()
   {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::ITreeViewUI*) 0L;
             }
-            return ((IUnmanagedContainerITreeViewUI) ((IImplementable) managed).Implementation).unmanagedITreeViewUI();
+            return ((IUnmanagedContainerITreeViewUI) managed.Implementation).unmanagedITreeViewUI();
         }
 
         public virtual unsafe global::ITreeViewUI* unmanagedITreeViewUI()

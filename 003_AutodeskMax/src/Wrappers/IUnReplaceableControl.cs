@@ -66,7 +66,7 @@ namespace Autodesk.Max.Wrappers {
          // Goes through Implementation, so a wrapper whose Implementation is another object yields
          // that object's pointer; the cast throws if it is not an
          // IUnmanagedContainerIUnReplaceableControl.
-         return ((IUnmanagedContainerIUnReplaceableControl)((IImplementable)managed).Implementation).unmanagedIUnReplaceableControl();
+         return ((IUnmanagedContainerIUnReplaceableControl)managed.Implementation).unmanagedIUnReplaceableControl();
       }
 
       /// <summary>
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Wrappers {
          if (object.ReferenceEquals(other, null)) return false;
          // Equality compares the native pointers, so two distinct wrappers over one native object
          // are equal.
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
            
       /// <summary>

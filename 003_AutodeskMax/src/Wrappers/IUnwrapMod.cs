@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
             // The wrapper itself is not cast; its Implementation is, so any IIUnwrapMod whose
             // implementation is not an IUnmanagedContainerIUnwrapMod throws InvalidCastException
             // here.
-            var container = (IUnmanagedContainerIUnwrapMod)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIUnwrapMod)managed.Implementation;
             return container.unmanagedIUnwrapMod();
         }
         public virtual unsafe global::IUnwrapMod* unmanagedIUnwrapMod()

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Same rule as the IUnwrapMod conversion: the Implementation must be an
             // IUnmanagedContainerIUnwrapMod2 or the cast throws.
-            var container = (IUnmanagedContainerIUnwrapMod2)((global::Autodesk.Max.IImplementable)managed).Implementation;
+            var container = (IUnmanagedContainerIUnwrapMod2)managed.Implementation;
             return container.unmanagedIUnwrapMod2();
         }
         public virtual unsafe global::IUnwrapMod2* unmanagedIUnwrapMod2()

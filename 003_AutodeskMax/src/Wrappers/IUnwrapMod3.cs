@@ -8,7 +8,7 @@ public class IUnwrapMod3 : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IUnwrapMod3 : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerIUnwrapMod3)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIUnwrapMod3();
+    return ((IUnmanagedContainerIUnwrapMod3)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIUnwrapMod3();
   }
   unsafe public virtual global::IUnwrapMod3 *unmanagedIUnwrapMod3()
   {

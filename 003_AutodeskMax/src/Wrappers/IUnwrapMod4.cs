@@ -8,7 +8,7 @@ public class IUnwrapMod4 : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IUnwrapMod4 : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerIUnwrapMod4)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIUnwrapMod4();
+    return ((IUnmanagedContainerIUnwrapMod4)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIUnwrapMod4();
   }
   unsafe public virtual global::IUnwrapMod4 *unmanagedIUnwrapMod4()
   {

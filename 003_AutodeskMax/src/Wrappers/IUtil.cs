@@ -8,7 +8,7 @@ public class IUtil : global::Autodesk.Max.IImplementable, IUnmanagedContainerIUt
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IUtil : global::Autodesk.Max.IImplementable, IUnmanagedContainerIUt
     {
       return null;
     }
-    return ((IUnmanagedContainerIUtil)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIUtil();
+    return ((IUnmanagedContainerIUtil)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIUtil();
   }
   unsafe public virtual global::IUtil *unmanagedIUtil()
   {

@@ -15,7 +15,7 @@ public class IUtilityPanel : global::Autodesk.Max.Wrappers.FPStaticInterface, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerIUtilityPanel)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIUtilityPanel();
+    return ((IUnmanagedContainerIUtilityPanel)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIUtilityPanel();
   }
   unsafe public virtual global::IUtilityPanel *unmanagedIUtilityPanel()
   {

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 			// A null wrapper gives a null pointer. Otherwise managed must be an IImplementable
 			// whose Implementation also implements IUnmanagedContainerIValidateNodeCallback, or
 			// the casts throw InvalidCastException.
-			return managed != null ? ((IUnmanagedContainerIValidateNodeCallback)((IImplementable)managed).Implementation).unmanagedIValidateNodeCallback() : null;
+			return managed != null ? ((IUnmanagedContainerIValidateNodeCallback)managed.Implementation).unmanagedIValidateNodeCallback() : null;
 		}
 		virtual public unsafe global::IValidateNodeCallback* unmanagedIValidateNodeCallback() { return unmanaged(); }
 		virtual public unsafe System.IntPtr NativePointer 

@@ -8,7 +8,7 @@ public class IValidityTokenImp : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IValidityTokenImp : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerIValidityTokenImp)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIValidityTokenImp();
+    return ((IUnmanagedContainerIValidityTokenImp)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIValidityTokenImp();
   }
   unsafe public virtual global::IValidityTokenImp *unmanagedIValidityTokenImp()
   {

@@ -15,7 +15,7 @@ public class IVertToolbar : global::Autodesk.Max.Wrappers.ICustomControl, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerIVertToolbar)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIVertToolbar();
+    return ((IUnmanagedContainerIVertToolbar)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIVertToolbar();
   }
   unsafe public virtual global::IVertToolbar *unmanagedIVertToolbar()
   {
@@ -51,7 +51,7 @@ public class IVertToolbar : global::Autodesk.Max.Wrappers.ICustomControl, IUnman
   }
   public virtual unsafe global::System.IntPtr GetItemHwnd(int id)
   {
-    return (global::System.IntPtr)NativeMethods.IVertToolbar_GetItemHwnd(this.unmanaged(), id);
+    return NativeMethods.IVertToolbar_GetItemHwnd(this.unmanaged(), id);
   }
 }
 }

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIVertToolbarDestructorPolicy)((IImplementable)managed).Implementation).unmanagedIVertToolbarDestructorPolicy();
+						return ((IUnmanagedContainerIVertToolbarDestructorPolicy)managed.Implementation).unmanagedIVertToolbarDestructorPolicy();
 				}
 				
 				public virtual unsafe global::IVertToolbarDestructorPolicy* unmanagedIVertToolbarDestructorPolicy()
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return false;
 						}
-						return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+						return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 				}
 				
 				[return: MarshalAs(UnmanagedType.U1)]

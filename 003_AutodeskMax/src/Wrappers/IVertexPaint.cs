@@ -8,7 +8,7 @@ public class IVertexPaint : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class IVertexPaint : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerIVertexPaint)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIVertexPaint();
+    return ((IUnmanagedContainerIVertexPaint)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIVertexPaint();
   }
   unsafe public virtual global::IVertexPaint *unmanagedIVertexPaint()
   {

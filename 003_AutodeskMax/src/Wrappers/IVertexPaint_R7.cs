@@ -15,7 +15,7 @@ public class IVertexPaint_R7 : global::Autodesk.Max.Wrappers.IVertexPaint, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerIVertexPaint_R7)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIVertexPaint_R7();
+    return ((IUnmanagedContainerIVertexPaint_R7)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIVertexPaint_R7();
   }
   unsafe public virtual global::IVertexPaint_R7 *unmanagedIVertexPaint_R7()
   {

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null stays null. Otherwise Implementation must implement
 			// IUnmanagedContainerIVertexShader, or the cast throws InvalidCastException.
-			return managed != null ? ((IUnmanagedContainerIVertexShader)((IImplementable)managed).Implementation).unmanagedIVertexShader() : null;
+			return managed != null ? ((IUnmanagedContainerIVertexShader)managed.Implementation).unmanagedIVertexShader() : null;
 		}
 		virtual public unsafe global::IVertexShader* unmanagedIVertexShader() { return unmanaged(); }
 		virtual public unsafe System.IntPtr NativePointer 

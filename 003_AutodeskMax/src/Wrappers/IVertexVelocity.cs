@@ -15,7 +15,7 @@ public class IVertexVelocity : global::Autodesk.Max.Wrappers.IPipelineClient, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerIVertexVelocity)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIVertexVelocity();
+    return ((IUnmanagedContainerIVertexVelocity)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIVertexVelocity();
   }
   unsafe public virtual global::IVertexVelocity *unmanagedIVertexVelocity()
   {

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIViewPanel)((IImplementable)managed).Implementation).unmanagedIViewPanel();
+						return ((IUnmanagedContainerIViewPanel)managed.Implementation).unmanagedIViewPanel();
 				}
 				
 				public virtual unsafe global::IViewPanel* unmanagedIViewPanel()

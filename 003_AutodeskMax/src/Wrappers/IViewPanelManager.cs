@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIViewPanelManager)((IImplementable)managed).Implementation).unmanagedIViewPanelManager();
+						return ((IUnmanagedContainerIViewPanelManager)managed.Implementation).unmanagedIViewPanelManager();
 				}
 				
 				public virtual unsafe global::IViewPanelManager* unmanagedIViewPanelManager()

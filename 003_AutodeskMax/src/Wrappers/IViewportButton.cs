@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIViewportButton)((IImplementable)managed).Implementation).unmanagedIViewportButton();
+						return ((IUnmanagedContainerIViewportButton)managed.Implementation).unmanagedIViewportButton();
 				}
 				
 				public virtual unsafe global::IViewportButton* unmanagedIViewportButton()
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 								return false;
 						}
 						// Separate wrappers of the same native button compare equal.
-						return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+						return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 				}
 				
 				[return: MarshalAs(UnmanagedType.U1)]

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIViewportButtonManager)((IImplementable)managed).Implementation).unmanagedIViewportButtonManager();
+						return ((IUnmanagedContainerIViewportButtonManager)managed.Implementation).unmanagedIViewportButtonManager();
 				}
 				
 				public virtual unsafe global::IViewportButtonManager* unmanagedIViewportButtonManager()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIViewportShaderManager)((IImplementable)managed).Implementation).unmanagedIViewportShaderManager();
+						return ((IUnmanagedContainerIViewportShaderManager)managed.Implementation).unmanagedIViewportShaderManager();
 				}
 				
 				public virtual unsafe global::IViewportShaderManager* unmanagedIViewportShaderManager()

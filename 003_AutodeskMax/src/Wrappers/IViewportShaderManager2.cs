@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIViewportShaderManager2)((IImplementable)managed).Implementation).unmanagedIViewportShaderManager2();
+						return ((IUnmanagedContainerIViewportShaderManager2)managed.Implementation).unmanagedIViewportShaderManager2();
 				}
 				
 				public virtual unsafe global::IViewportShaderManager2* unmanagedIViewportShaderManager2()

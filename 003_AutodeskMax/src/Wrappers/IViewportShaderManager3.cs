@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIViewportShaderManager3)((IImplementable)managed).Implementation).unmanagedIViewportShaderManager3();
+						return ((IUnmanagedContainerIViewportShaderManager3)managed.Implementation).unmanagedIViewportShaderManager3();
 				}
 				
 				public virtual unsafe global::IViewportShaderManager3* unmanagedIViewportShaderManager3()

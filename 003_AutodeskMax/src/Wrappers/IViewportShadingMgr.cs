@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIViewportShadingMgr)((IImplementable)managed).Implementation).unmanagedIViewportShadingMgr();
+						return ((IUnmanagedContainerIViewportShadingMgr)managed.Implementation).unmanagedIViewportShadingMgr();
 				}
 				
 				public virtual unsafe global::IViewportShadingMgr* unmanagedIViewportShadingMgr()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIViewportShadingMgr2)((IImplementable)managed).Implementation).unmanagedIViewportShadingMgr2();
+						return ((IUnmanagedContainerIViewportShadingMgr2)managed.Implementation).unmanagedIViewportShadingMgr2();
 				}
 				
 				public virtual unsafe global::IViewportShadingMgr2* unmanagedIViewportShadingMgr2()

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 						{
 								return null;
 						}
-						return ((IUnmanagedContainerIVisualMSCallback)((IImplementable)managed).Implementation).unmanagedIVisualMSCallback();
+						return ((IUnmanagedContainerIVisualMSCallback)managed.Implementation).unmanagedIVisualMSCallback();
 				}
 				
 				public virtual unsafe global::IVisualMSCallback* unmanagedIVisualMSCallback()

@@ -14,10 +14,10 @@ namespace Autodesk.Max.Wrappers
     {
         // Casting to object forces a reference check, so a null managed argument maps to a null
         // native pointer.
-        if ((object)managed == null) {
+        if (managed == null) {
             return null;
         }
-        return ((IUnmanagedContainerIVisualMSForm)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIVisualMSForm();
+        return ((IUnmanagedContainerIVisualMSForm)managed.Implementation).unmanagedIVisualMSForm();
     }
     public virtual unsafe global::IVisualMSForm* unmanagedIVisualMSForm()
     {

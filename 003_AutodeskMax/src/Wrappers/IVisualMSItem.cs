@@ -14,10 +14,10 @@ namespace Autodesk.Max.Wrappers
     {
         // Casting to object forces a reference check, so a null managed argument maps to a null
         // native pointer.
-        if ((object)managed == null) {
+        if (managed == null) {
             return null;
         }
-        return ((IUnmanagedContainerIVisualMSItem)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIVisualMSItem();
+        return ((IUnmanagedContainerIVisualMSItem)managed.Implementation).unmanagedIVisualMSItem();
     }
     public virtual unsafe global::IVisualMSItem* unmanagedIVisualMSItem()
     {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
         {
             // managed must be IImplementable, and its Implementation an
             // IUnmanagedContainerIVisualMSMgr, or a cast throws.
-            return managed == null ? null : ((IUnmanagedContainerIVisualMSMgr)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIVisualMSMgr();
+            return managed == null ? null : ((IUnmanagedContainerIVisualMSMgr)managed.Implementation).unmanagedIVisualMSMgr();
         }
 
         public virtual unsafe global::IVisualMSMgr* unmanagedIVisualMSMgr()

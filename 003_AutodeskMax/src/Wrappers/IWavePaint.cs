@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
         {
             // managed must be IImplementable, and its Implementation an
             // IUnmanagedContainerIWavePaint, or a cast throws.
-            return managed == null ? null : ((IUnmanagedContainerIWavePaint)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIWavePaint();
+            return managed == null ? null : ((IUnmanagedContainerIWavePaint)managed.Implementation).unmanagedIWavePaint();
         }
 
         public virtual unsafe global::IWavePaint* unmanagedIWavePaint()
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
             get
             {
                 // IntPtr.Zero when the wrapper was built with a null pointer.
-                return new System.IntPtr((void*)unmanaged());
+                return new System.IntPtr(unmanaged());
             }
         }
 
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
         public unsafe override int GetHashCode()
         {
             // Hashes the native address, so separate wrappers of one native object hash alike.
-            return new System.IntPtr((void*)unmanaged()).GetHashCode();
+            return new System.IntPtr(unmanaged()).GetHashCode();
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             // Wrappers are equal when their native pointers match. Null is never equal.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         {
             // managed must be IImplementable, and its Implementation an
             // IUnmanagedContainerIWorkBench, or a cast throws.
-            return managed == null ? null : ((IUnmanagedContainerIWorkBench)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIWorkBench();
+            return managed == null ? null : ((IUnmanagedContainerIWorkBench)managed.Implementation).unmanagedIWorkBench();
         }
 
         public virtual unsafe global::IWorkBench* unmanagedIWorkBench()

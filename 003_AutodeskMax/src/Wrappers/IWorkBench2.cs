@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
         {
             // managed must be IImplementable, and its Implementation an
             // IUnmanagedContainerIWorkBench2, or a cast throws.
-            return managed == null ? null : ((IUnmanagedContainerIWorkBench2)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIWorkBench2();
+            return managed == null ? null : ((IUnmanagedContainerIWorkBench2)managed.Implementation).unmanagedIWorkBench2();
         }
 
         public virtual unsafe global::IWorkBench2* unmanagedIWorkBench2()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
         {
             // managed must be IImplementable, and its Implementation an
             // IUnmanagedContainerIWorkingPivot, or a cast throws.
-            return managed == null ? null : ((IUnmanagedContainerIWorkingPivot)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIWorkingPivot();
+            return managed == null ? null : ((IUnmanagedContainerIWorkingPivot)managed.Implementation).unmanagedIWorkingPivot();
         }
 
         public virtual unsafe global::IWorkingPivot* unmanagedIWorkingPivot()

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
         {
             // managed must be IImplementable, and its Implementation an
             // IUnmanagedContainerIXRefAtmospheric, or a cast throws.
-            return managed == null ? null : ((IUnmanagedContainerIXRefAtmospheric)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIXRefAtmospheric();
+            return managed == null ? null : ((IUnmanagedContainerIXRefAtmospheric)managed.Implementation).unmanagedIXRefAtmospheric();
         }
 
         public virtual unsafe global::IXRefAtmospheric* unmanagedIXRefAtmospheric()

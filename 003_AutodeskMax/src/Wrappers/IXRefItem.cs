@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
         {
             // managed must be IImplementable, and its Implementation an
             // IUnmanagedContainerIXRefItem, or a cast throws.
-            return managed == null ? null : ((IUnmanagedContainerIXRefItem)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIXRefItem();
+            return managed == null ? null : ((IUnmanagedContainerIXRefItem)managed.Implementation).unmanagedIXRefItem();
         }
 
         public virtual unsafe global::IXRefItem* unmanagedIXRefItem()

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerIXRefMaterial18)((IImplementable)managed).Implementation).unmanagedIXRefMaterial18();
+                ptr = ((IUnmanagedContainerIXRefMaterial18)managed.Implementation).unmanagedIXRefMaterial18();
             }
             return (global::IXRefMaterial18*)ptr;
         }

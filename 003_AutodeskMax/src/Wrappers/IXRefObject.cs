@@ -15,7 +15,7 @@ public
   {
     if (managed == null)
       return (global::IXRefObject*)0;
-    return (global::IXRefObject*)((IUnmanagedContainerIXRefObject)(Autodesk.Max.IIXRefObject)((Autodesk.Max.IImplementable)managed
+    return ((IUnmanagedContainerIXRefObject)(Autodesk.Max.IIXRefObject)(managed
       ).Implementation).unmanagedIXRefObject ();
   }
   new public virtual unsafe global::IXRefObject* unmanagedIXRefObject ()

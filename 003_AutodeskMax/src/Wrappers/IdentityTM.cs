@@ -15,7 +15,7 @@ public class IdentityTM : global::Autodesk.Max.Wrappers.Matrix3, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerIdentityTM)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIdentityTM();
+    return ((IUnmanagedContainerIdentityTM)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIdentityTM();
   }
   unsafe public virtual global::IdentityTM *unmanagedIdentityTM()
   {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
 				return null;
 			// Goes through Implementation so that any IImplementable whose implementation is an
 			// IllumParams container converts; other types throw InvalidCastException.
-			return ((IUnmanagedContainerIllumParams)((IImplementable)managed).Implementation).unmanagedIllumParams();
+			return ((IUnmanagedContainerIllumParams)managed.Implementation).unmanagedIllumParams();
 		}
 
 				

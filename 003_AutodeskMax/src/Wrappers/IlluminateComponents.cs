@@ -15,7 +15,7 @@ public class IlluminateComponents : global::Autodesk.Max.Wrappers.BaseInterfaceS
     {
       return null;
     }
-    return ((IUnmanagedContainerIlluminateComponents)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIlluminateComponents();
+    return ((IUnmanagedContainerIlluminateComponents)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIlluminateComponents();
   }
   unsafe public virtual global::IlluminateComponents *unmanagedIlluminateComponents()
   {

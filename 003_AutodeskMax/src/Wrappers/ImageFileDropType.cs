@@ -15,7 +15,7 @@ public class ImageFileDropType : global::Autodesk.Max.Wrappers.FileDropType, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerImageFileDropType)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedImageFileDropType();
+    return ((IUnmanagedContainerImageFileDropType)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedImageFileDropType();
   }
   unsafe public virtual global::ImageFileDropType *unmanagedImageFileDropType()
   {

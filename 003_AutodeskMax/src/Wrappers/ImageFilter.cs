@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers
 			// Managed subclasses of Plugins.Implemented are converted through Module1.bbma; any
 			// other implementation must expose IUnmanagedContainerImageFilter through
 			// Implementation.
-			void* result = ((!((object)@managed).GetType().IsSubclassOf(typeof(Plugins.Implemented))) ? ((void*)((IUnmanagedContainerImageFilter)((IImplementable)@managed).Implementation).unmanagedImageFilter()) : global::Module1.bbma((Plugins.Implemented)(object)@managed));
+			void* result = ((!@managed.GetType().IsSubclassOf(typeof(Plugins.Implemented))) ? (((IUnmanagedContainerImageFilter)@managed.Implementation).unmanagedImageFilter()) : global::Module1.bbma((Plugins.Implemented)(object)@managed));
 			return (global::ImageFilter*)result;
 		}
 
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Two wrappers around one native filter compare equal because both hold the same
 			// IntPtr.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -59,11 +59,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::ImageFilterInfo * __ConvertToUnmanaged(IImageFilterInfo managed)
         {
-            if ((object) managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerImageFilterInfo) ((IImplementable) managed).Implementation).unmanagedImageFilterInfo();
+            return ((IUnmanagedContainerImageFilterInfo) managed.Implementation).unmanagedImageFilterInfo();
         }
 
         public virtual unsafe global::ImageFilterInfo * unmanagedImageFilterInfo()
@@ -100,12 +100,12 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IImageFilterInfo other)
         {
-            if ((object) other == null)
+            if (other == null)
             {
                 return false;
             }
             // Equality compares the native addresses, not the wrapper references.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Wrappers
         {
             get 
             {
-                return (IntPtr) global::Module1.bigp(@unmanaged());
+                return global::Module1.bigp(@unmanaged());
             }
             set 
             {
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Wrappers
         {
             global::ISave * nativeSave;
             // A null isave reaches native code as a null pointer.
-            if ((object) isave != null)
+            if (isave != null)
             {
                 nativeSave = Autodesk.Max.Wrappers.ISave.__ConvertToUnmanaged(isave);
             }
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Wrappers
             global::Interface * nativeMax;
             global::ILoad * nativeLoad;
             // Each null argument is passed on as a null pointer.
-            if ((object) iload != null)
+            if (iload != null)
             {
                 nativeLoad = Autodesk.Max.Wrappers.ILoad.__ConvertToUnmanaged(iload);
             }
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Wrappers
             {
                 nativeLoad = null;
             }
-            if ((object) max != null)
+            if (max != null)
             {
                 nativeMax = Autodesk.Max.Wrappers.Interface.__ConvertToUnmanaged(max);
             }

@@ -20,13 +20,13 @@ namespace Autodesk.Max.Wrappers
             // Strict subclasses of Implemented use Module1. Other objects must be IImplementable,
             // with an IUnmanagedContainerDynamModObject Implementation, or InvalidCastException is
             // thrown.
-            if (((object) managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
+            if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
             {
                 __result0 = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) managed);
             }
             else
             {
-                __result0 = ((IUnmanagedContainerDynamModObject) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedDynamModObject();
+                __result0 = ((IUnmanagedContainerDynamModObject) managed.Implementation).unmanagedDynamModObject();
             }
             return (global::DynamModObject*) __result0;
         }

@@ -20,13 +20,13 @@ namespace Autodesk.Max.Wrappers
             // Strict subclasses of Implemented use Module1. Other objects must be IImplementable,
             // with an IUnmanagedContainerGenBoxObject Implementation, or InvalidCastException is
             // thrown.
-            if (((object) managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
+            if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
             {
                 __result0 = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) managed);
             }
             else
             {
-                __result0 = ((IUnmanagedContainerGenBoxObject) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedGenBoxObject();
+                __result0 = ((IUnmanagedContainerGenBoxObject) managed.Implementation).unmanagedGenBoxObject();
             }
             return (global::GenBoxObject*) __result0;
         }

@@ -20,13 +20,13 @@ namespace Autodesk.Max.Wrappers
             // Strict subclasses of Implemented use Module1. Other objects must be IImplementable,
             // with an IUnmanagedContainerGenCylinder Implementation, or InvalidCastException is
             // thrown.
-            if (((object) managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
+            if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
             {
                 __result0 = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) managed);
             }
             else
             {
-                __result0 = ((IUnmanagedContainerGenCylinder) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedGenCylinder();
+                __result0 = ((IUnmanagedContainerGenCylinder) managed.Implementation).unmanagedGenCylinder();
             }
             return (global::GenCylinder*) __result0;
         }

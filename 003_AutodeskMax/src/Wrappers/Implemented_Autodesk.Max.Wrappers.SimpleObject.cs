@@ -19,13 +19,13 @@ namespace Autodesk.Max.Wrappers
             void* __result0;
             // Only strict subclasses of Implemented go through Module1. Everything else must be
             // IImplementable, with an Implementation that is an IUnmanagedContainerSimpleObject.
-            if (((object) managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
+            if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
             {
                 __result0 = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) managed);
             }
             else
             {
-                __result0 = ((IUnmanagedContainerSimpleObject) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedSimpleObject();
+                __result0 = ((IUnmanagedContainerSimpleObject) managed.Implementation).unmanagedSimpleObject();
             }
             return (global::SimpleObject*) __result0;
         }

@@ -20,13 +20,13 @@ namespace Autodesk.Max.Wrappers
             // Only strict subclasses of Implemented go through Module1. Everything else must be
             // IImplementable, with an IUnmanagedContainerSimpleObject2 Implementation, or a cast
             // throws.
-            if (((object) managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
+            if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
             {
                 __result0 = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) managed);
             }
             else
             {
-                __result0 = ((IUnmanagedContainerSimpleObject2) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedSimpleObject2();
+                __result0 = ((IUnmanagedContainerSimpleObject2) managed.Implementation).unmanagedSimpleObject2();
             }
             return (global::SimpleObject2*) __result0;
         }

@@ -30,13 +30,13 @@ namespace Autodesk.Max.Wrappers
             // Subclasses of Implemented are resolved through Module1. Any other type must expose
             // an Implementation that is an IUnmanagedContainerTriObject, or the casts throw
             // InvalidCastException.
-            if (((object) managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
+            if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
             {
                 __result0 = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) managed);
             }
             else
             {
-                __result0 = ((IUnmanagedContainerTriObject) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedTriObject();
+                __result0 = ((IUnmanagedContainerTriObject) managed.Implementation).unmanagedTriObject();
             }
             return (global::TriObject*) __result0;
         }

@@ -7,7 +7,7 @@ partial class ImportFileDropType
 partial class IncompatibleTypes
 {
   unsafe public IncompatibleTypes(global::IncompatibleTypes* unmanaged, bool owning) : base((global::MAXScriptRuntimeErrorException*)unmanaged, owning) {}
-  unsafe private void Dispose__Autodesk_Max_Wrappers_IncompatibleTypes() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void Dispose__Autodesk_Max_Wrappers_IncompatibleTypes() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 partial class IndexThunk
 {

@@ -8,7 +8,7 @@ public class InitJointData : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class InitJointData : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerInitJointData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInitJointData();
+    return ((IUnmanagedContainerInitJointData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInitJointData();
   }
   unsafe public virtual global::InitJointData *unmanagedInitJointData()
   {

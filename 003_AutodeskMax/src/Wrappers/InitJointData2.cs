@@ -36,9 +36,9 @@ namespace Autodesk.Max.Wrappers
 
 		public unsafe static global::InitJointData2* __ConvertToUnmanaged(IInitJointData2 @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 				return null;
-			return ((IUnmanagedContainerInitJointData2)((IImplementable) @managed).Implementation).unmanagedInitJointData2();
+			return ((IUnmanagedContainerInitJointData2)@managed.Implementation).unmanagedInitJointData2();
 		}
 
 		public virtual unsafe global::InitJointData2* unmanagedInitJointData2()

@@ -8,7 +8,7 @@ public class Inst : global::Autodesk.Max.IImplementable, IUnmanagedContainerInst
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Inst : global::Autodesk.Max.IImplementable, IUnmanagedContainerInst
     {
       return null;
     }
-    return ((IUnmanagedContainerInst)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInst();
+    return ((IUnmanagedContainerInst)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInst();
   }
   unsafe public virtual global::Inst *unmanagedInst()
   {

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
       // tb must expose an IntPtrTab through IImplementable, or the cast throws. The returned
       // wrapper is created with owning false.
       return new Autodesk.Max.Wrappers.IntPtrTab(global::Module1.arcf(@unmanaged(),
-        ((Autodesk.Max.Wrappers.IntPtrTab)((Autodesk.Max.IImplementable) tb).Implementation).unmanaged()), false);
+        ((Autodesk.Max.Wrappers.IntPtrTab)tb.Implementation).unmanaged()), false);
     }
 
     /// <summary>

@@ -15,7 +15,7 @@ public class Integer : global::Autodesk.Max.Wrappers.Number, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerInteger)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInteger();
+    return ((IUnmanagedContainerInteger)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInteger();
   }
   unsafe public virtual global::Integer *unmanagedInteger()
   {

@@ -15,7 +15,7 @@ public class Integer64 : global::Autodesk.Max.Wrappers.Number, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerInteger64)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInteger64();
+    return ((IUnmanagedContainerInteger64)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInteger64();
   }
   unsafe public virtual global::Integer64 *unmanagedInteger64()
   {

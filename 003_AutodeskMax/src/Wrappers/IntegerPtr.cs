@@ -15,7 +15,7 @@ public class IntegerPtr : global::Autodesk.Max.Wrappers.Number, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerIntegerPtr)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIntegerPtr();
+    return ((IUnmanagedContainerIntegerPtr)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIntegerPtr();
   }
   unsafe public virtual global::IntegerPtr *unmanagedIntegerPtr()
   {
@@ -25,7 +25,7 @@ public class IntegerPtr : global::Autodesk.Max.Wrappers.Number, IUnmanagedContai
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.IntegerPtr_get_Value(this.unmanaged());
+      return NativeMethods.IntegerPtr_get_Value(this.unmanaged());
     }
     set
     {

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 		/// Casts through IImplementable to its Implementation, so the argument must come from this
 		/// wrapper layer; null gives a null pointer.
 		/// </summary>
-		public static unsafe global::Interface* __ConvertToUnmanaged(Autodesk.Max.IInterface @managed) { if(@managed == null) return null; return ((IUnmanagedContainerInterface)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedInterface(); }
+		public static unsafe global::Interface* __ConvertToUnmanaged(Autodesk.Max.IInterface @managed) { if(@managed == null) return null; return ((IUnmanagedContainerInterface)@managed.Implementation).unmanagedInterface(); }
 		public virtual unsafe global::Interface* unmanagedInterface() { return this.@unmanaged(); }
 
 		/// <summary>
@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 		/// A null tx or mtl is passed on as a null pointer. ActivateTexture below takes the same
 		/// arguments, so the two calls pair up.
 		/// </summary>
-		public virtual unsafe void DeActivateTexture(Autodesk.Max.IMtlBase tx, Autodesk.Max.IMtl mtl, int subNum) { global::MtlBase* __tempArg_0 = MtlBase.__ConvertToUnmanaged(tx); global::Mtl* __tempArg_1 = Mtl.__ConvertToUnmanaged(mtl); global::Module1.bifz((global::Interface*)this.@unmanaged(), (global::MtlBase*)__tempArg_0, (global::Mtl*)__tempArg_1,subNum); }
-		public virtual unsafe void ActivateTexture(Autodesk.Max.IMtlBase tx, Autodesk.Max.IMtl mtl, int subNum) { global::MtlBase* __tempArg_0 = MtlBase.__ConvertToUnmanaged(tx); global::Mtl* __tempArg_1 = Mtl.__ConvertToUnmanaged(mtl); global::Module1.bify((global::Interface*)this.@unmanaged(), (global::MtlBase*)__tempArg_0, (global::Mtl*)__tempArg_1,subNum); }
+		public virtual unsafe void DeActivateTexture(Autodesk.Max.IMtlBase tx, Autodesk.Max.IMtl mtl, int subNum) { global::MtlBase* __tempArg_0 = MtlBase.__ConvertToUnmanaged(tx); global::Mtl* __tempArg_1 = Mtl.__ConvertToUnmanaged(mtl); global::Module1.bifz(this.@unmanaged(), __tempArg_0, __tempArg_1,subNum); }
+		public virtual unsafe void ActivateTexture(Autodesk.Max.IMtlBase tx, Autodesk.Max.IMtl mtl, int subNum) { global::MtlBase* __tempArg_0 = MtlBase.__ConvertToUnmanaged(tx); global::Mtl* __tempArg_1 = Mtl.__ConvertToUnmanaged(mtl); global::Module1.bify(this.@unmanaged(), __tempArg_0, __tempArg_1,subNum); }
 	}
 }

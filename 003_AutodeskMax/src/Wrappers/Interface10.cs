@@ -15,7 +15,7 @@ public class Interface10 : global::Autodesk.Max.Wrappers.Interface9, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerInterface10)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterface10();
+    return ((IUnmanagedContainerInterface10)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterface10();
   }
   unsafe public virtual global::Interface10 *unmanagedInterface10()
   {

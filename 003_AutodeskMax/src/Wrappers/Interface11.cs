@@ -18,7 +18,7 @@ public class Interface11 : global::Autodesk.Max.Wrappers.Interface10, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerInterface11)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterface11();
+    return ((IUnmanagedContainerInterface11)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterface11();
   }
   unsafe public virtual global::Interface11 *unmanagedInterface11()
   {

@@ -15,7 +15,7 @@ public class Interface12 : global::Autodesk.Max.Wrappers.Interface11, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerInterface12)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterface12();
+    return ((IUnmanagedContainerInterface12)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterface12();
   }
   unsafe public virtual global::Interface12 *unmanagedInterface12()
   {

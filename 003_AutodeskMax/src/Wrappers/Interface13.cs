@@ -18,7 +18,7 @@ public class Interface13 : global::Autodesk.Max.Wrappers.Interface12, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerInterface13)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterface13();
+    return ((IUnmanagedContainerInterface13)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterface13();
   }
   unsafe public virtual global::Interface13 *unmanagedInterface13()
   {

@@ -17,12 +17,12 @@ namespace Autodesk.Max.Wrappers
       /// </summary>
       public static global::Interface19* __ConvertToUnmanaged(Autodesk.Max.IInterface19 managed)
       {
-         if ((object)managed == null)
+         if (managed == null)
          {
             return null;
          }
          
-         return ((Autodesk.Max.Wrappers.IUnmanagedContainerInterface19)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterface19();
+         return ((Autodesk.Max.Wrappers.IUnmanagedContainerInterface19)managed.Implementation).unmanagedInterface19();
       }
       
       public virtual global::Interface19* unmanagedInterface19()

@@ -8,7 +8,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerInterface9)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterface9();
+    return ((IUnmanagedContainerInterface9)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterface9();
   }
   unsafe public virtual global::Interface9 *unmanagedInterface9()
   {
@@ -385,14 +385,14 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Interface9_get_StatusPanelHWnd(this.unmanaged());
+      return NativeMethods.Interface9_get_StatusPanelHWnd(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr ListenerMiniHWnd
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Interface9_get_ListenerMiniHWnd(this.unmanaged());
+      return NativeMethods.Interface9_get_ListenerMiniHWnd(this.unmanaged());
     }
     set
     {
@@ -724,7 +724,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Interface9_get_ViewPanelHWnd(this.unmanaged());
+      return NativeMethods.Interface9_get_ViewPanelHWnd(this.unmanaged());
     }
   }
   public virtual unsafe int ActiveViewportIndex
@@ -1093,7 +1093,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   }
   public virtual unsafe global::System.IntPtr GetDefaultImageListFilePrefix(global::Autodesk.Max.SClass_ID sid, global::Autodesk.Max.IClass_ID cid)
   {
-    return (global::System.IntPtr)NativeMethods.Interface9_GetDefaultImageListFilePrefix(this.unmanaged(), sid, global::Autodesk.Max.Wrappers.Class_ID.__ConvertToUnmanaged(cid));
+    return NativeMethods.Interface9_GetDefaultImageListFilePrefix(this.unmanaged(), sid, global::Autodesk.Max.Wrappers.Class_ID.__ConvertToUnmanaged(cid));
   }
   public virtual unsafe float GridIntens
   {
@@ -1747,7 +1747,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   }
   public virtual unsafe global::System.IntPtr AddRollupPage(global::System.IntPtr hInst, string dlgTemplate, global::System.IntPtr dlgProc, string title, global::System.IntPtr param, uint rollUpFlags, int category)
   {
-    return (global::System.IntPtr)NativeMethods.Interface9_AddRollupPage(this.unmanaged(), hInst, dlgTemplate, dlgProc, title, param, rollUpFlags, category);
+    return NativeMethods.Interface9_AddRollupPage(this.unmanaged(), hInst, dlgTemplate, dlgProc, title, param, rollUpFlags, category);
   }
   public virtual unsafe void DeleteRollupPage(global::System.IntPtr hRollup)
   {
@@ -1755,7 +1755,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   }
   public virtual unsafe global::System.IntPtr ReplaceRollupPage(global::System.IntPtr hOldRollup, global::System.IntPtr hInst, string dlgTemplate, global::System.IntPtr dlgProc, string title, global::System.IntPtr param, uint rollUpFlags, int category)
   {
-    return (global::System.IntPtr)NativeMethods.Interface9_ReplaceRollupPage(this.unmanaged(), hOldRollup, hInst, dlgTemplate, dlgProc, title, param, rollUpFlags, category);
+    return NativeMethods.Interface9_ReplaceRollupPage(this.unmanaged(), hOldRollup, hInst, dlgTemplate, dlgProc, title, param, rollUpFlags, category);
   }
   public virtual unsafe global::Autodesk.Max.IIRollupWindow CommandPanelRollup
   {
@@ -3077,7 +3077,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   }
   public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3, global::System.UIntPtr arg4, global::System.UIntPtr arg5, global::System.UIntPtr arg6)
   {
-    return (global::System.IntPtr)NativeMethods.Interface9_Execute(this.unmanaged(), cmd, arg1, arg2, arg3, arg4, arg5, arg6);
+    return NativeMethods.Interface9_Execute(this.unmanaged(), cmd, arg1, arg2, arg3, arg4, arg5, arg6);
   }
   public virtual unsafe global::Autodesk.Max.IReferenceTarget ScenePointer
   {
@@ -3491,7 +3491,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   }
   public virtual unsafe global::System.IntPtr GetInterface(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.Interface9_GetInterface(this.unmanaged(), id);
+    return NativeMethods.Interface9_GetInterface(this.unmanaged(), id);
   }
   public virtual unsafe global::Autodesk.Max.IShadowType GlobalShadowGenerator
   {
@@ -3529,12 +3529,12 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Interface9_get_AppHFont(this.unmanaged());
+      return NativeMethods.Interface9_get_AppHFont(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr GetSysCursor(int id)
   {
-    return (global::System.IntPtr)NativeMethods.Interface9_GetSysCursor(this.unmanaged(), id);
+    return NativeMethods.Interface9_GetSysCursor(this.unmanaged(), id);
   }
   public virtual unsafe bool CrossHairCur
   {
@@ -3652,7 +3652,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Interface9_get_MAXHWnd(this.unmanaged());
+      return NativeMethods.Interface9_get_MAXHWnd(this.unmanaged());
     }
   }
   public virtual unsafe bool DisplayActiveCameraViewWithMultiPassEffect
@@ -3808,7 +3808,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Interface9_get_Description(this.unmanaged());
+      return NativeMethods.Interface9_get_Description(this.unmanaged());
     }
     set
     {
@@ -3924,7 +3924,7 @@ public class Interface9 : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Interface9_get_HInstance(this.unmanaged());
+      return NativeMethods.Interface9_get_HInstance(this.unmanaged());
     }
   }
   public virtual unsafe string GetRsrcString(global::System.IntPtr id)

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers {
 			}
 			// Null gives a null pointer; a non-null object needs an Implementation implementing
 			// IUnmanagedContainerInterfaceFunction, else the cast throws.
-			return (global::InterfaceFunction*) ((Autodesk.Max.Wrappers.IUnmanagedContainerInterfaceFunction) @managed.Implementation).unmanagedInterfaceFunction();
+			return ((Autodesk.Max.Wrappers.IUnmanagedContainerInterfaceFunction) @managed.Implementation).unmanagedInterfaceFunction();
 		}
 
 		public virtual unsafe new global::InterfaceFunction* unmanagedInterfaceFunction() {

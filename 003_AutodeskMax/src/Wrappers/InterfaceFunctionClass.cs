@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe global::InterfaceFunctionClass* __ConvertToUnmanaged(IInterfaceFunctionClass @managed)
 		{
-			return (object)@managed == null ? null : ((IUnmanagedContainerInterfaceFunctionClass)((IImplementable)@managed).Implementation).unmanagedInterfaceFunctionClass();
+			return @managed == null ? null : ((IUnmanagedContainerInterfaceFunctionClass)@managed.Implementation).unmanagedInterfaceFunctionClass();
 		}
 
 		public unsafe virtual global::InterfaceFunctionClass* unmanagedInterfaceFunctionClass()

@@ -17,12 +17,12 @@ namespace Autodesk.Max.Wrappers
       /// </summary>
       public static global::InterfaceMethod* __ConvertToUnmanaged(Autodesk.Max.IInterfaceMethod managed)
       {
-         if ((object)managed == null)
+         if (managed == null)
          {
             return null;
          }
          
-         return ((Autodesk.Max.Wrappers.IUnmanagedContainerInterfaceMethod)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterfaceMethod();
+         return ((Autodesk.Max.Wrappers.IUnmanagedContainerInterfaceMethod)managed.Implementation).unmanagedInterfaceMethod();
       }
       
       public virtual global::InterfaceMethod* unmanagedInterfaceMethod()

@@ -8,7 +8,7 @@ public class InterfaceNotifyCallback : global::Autodesk.Max.IImplementable, IUnm
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class InterfaceNotifyCallback : global::Autodesk.Max.IImplementable, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerInterfaceNotifyCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterfaceNotifyCallback();
+    return ((IUnmanagedContainerInterfaceNotifyCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedInterfaceNotifyCallback();
   }
   unsafe public virtual global::InterfaceNotifyCallback *unmanagedInterfaceNotifyCallback()
   {

@@ -79,11 +79,11 @@ namespace Autodesk.Max.Wrappers
             // False for the Implemented type itself; only its subclasses go through bbma.
             if (@managed.GetType().IsSubclassOf(typeof(Implemented)))
             {
-                result = (void*)global::Module1.bbma((Autodesk.Max.Plugins.Implemented) @managed);
+                result = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) @managed);
             }
             else
             {
-                result = (void*)((IUnmanagedContainerInterfaceServer)@managed.Implementation).unmanagedInterfaceServer();
+                result = ((IUnmanagedContainerInterfaceServer)@managed.Implementation).unmanagedInterfaceServer();
             }
             return (global::InterfaceServer*)result;
         }
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality is decided by the wrapped native address; two wrappers of a null pointer
             // both give IntPtr.Zero and compare equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     private unsafe void release_fixups() {
       if (owning_ && unmanaged() != null) {
-        global::Module1.delete_unmanaged((void*)unmanaged());
+        global::Module1.delete_unmanaged(unmanaged());
         owning_ = false;
       }
     }
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       }
 
-      return ((IUnmanagedContainerInterface_ID)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedInterface_ID();
+      return ((IUnmanagedContainerInterface_ID)(((managed)).Implementation)).unmanagedInterface_ID();
     }
     
     public virtual unsafe global::Interface_ID* unmanagedInterface_ID() {
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
 
       // Two wrappers are equal when their native addresses match, whatever wrapper instances they
       // are.
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
 
             // Null maps to null. Otherwise Implementation must be an
             // IUnmanagedContainerILockedContainerUpdate or the cast throws.
-            return ((IUnmanagedContainerILockedContainerUpdate)((IImplementable)managed).Implementation).unmanagedILockedContainerUpdate();
+            return ((IUnmanagedContainerILockedContainerUpdate)managed.Implementation).unmanagedILockedContainerUpdate();
         }
 
         /// <summary>Return the unmanaged object associated with this interface as an IntPtr.</summary>
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
 
             // A non-null argument whose Implementation is not an
             // IUnmanagedContainerILockedTracksMan makes the cast throw.
-            return ((IUnmanagedContainerILockedTracksMan)((IImplementable)managed).Implementation).unmanagedILockedTracksMan();
+            return ((IUnmanagedContainerILockedTracksMan)managed.Implementation).unmanagedILockedTracksMan();
         }
 
         /// <summary>Return the unmanaged object associated with this interface as an IntPtr.</summary>

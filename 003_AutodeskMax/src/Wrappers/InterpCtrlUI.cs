@@ -26,12 +26,12 @@ namespace Autodesk.Max.Wrappers
       
       public static global::InterpCtrlUI* __ConvertToUnmanaged(Autodesk.Max.IInterpCtrlUI managed)
       {
-         if ((object)managed == null)
+         if (managed == null)
          {
             return null;
          }
          
-         return ((Autodesk.Max.Wrappers.IUnmanagedContainerInterpCtrlUI)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterpCtrlUI();
+         return ((Autodesk.Max.Wrappers.IUnmanagedContainerInterpCtrlUI)managed.Implementation).unmanagedInterpCtrlUI();
       }
       
       public virtual global::InterpCtrlUI* unmanagedInterpCtrlUI()

@@ -26,12 +26,12 @@ namespace Autodesk.Max.Wrappers
       
       public static global::InterpKeyInfo* __ConvertToUnmanaged(Autodesk.Max.IInterpKeyInfo managed)
       {
-         if ((object)managed == null)
+         if (managed == null)
          {
             return null;
          }
          
-         return ((Autodesk.Max.Wrappers.IUnmanagedContainerInterpKeyInfo)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInterpKeyInfo();
+         return ((Autodesk.Max.Wrappers.IUnmanagedContainerInterpKeyInfo)managed.Implementation).unmanagedInterpKeyInfo();
       }
       
       public virtual global::InterpKeyInfo* unmanagedInterpKeyInfo()

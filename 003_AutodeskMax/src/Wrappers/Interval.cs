@@ -19,7 +19,7 @@ public partial class Interval : IImplementable,IUnmanagedContainerInterval,IInte
     // second Dispose do nothing.
     if (this.owning_ && (this.unmanaged() != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged()));
+      NativeMethods.Delete((this.unmanaged()));
       this.owning_ = false;
     }
   }
@@ -46,7 +46,7 @@ public partial class Interval : IImplementable,IUnmanagedContainerInterval,IInte
     {
       return null;
     }
-    return ((IUnmanagedContainerInterval)(object)((IImplementable)(object)managed).Implementation).unmanagedInterval();
+    return ((IUnmanagedContainerInterval)((IImplementable)(object)managed).Implementation).unmanagedInterval();
   }
   unsafe public virtual global::Interval *unmanagedInterval()
   {

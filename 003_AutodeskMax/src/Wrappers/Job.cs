@@ -42,7 +42,7 @@ public static unsafe global::Job* __ConvertToUnmanaged(IJob managed) {
 if (managed == null)
 return null;
  else
- return ((IUnmanagedContainerJob)((IImplementable)managed).Implementation).unmanagedJob();
+ return ((IUnmanagedContainerJob)managed.Implementation).unmanagedJob();
 }
 public virtual unsafe global::Job* unmanagedJob() {
 return @unmanaged();
@@ -73,7 +73,7 @@ if (other == null)
 
 // Equality compares native pointers, so it follows the native object rather than the wrapper
 // instance.
-return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 }
 [return: MarshalAs(UnmanagedType.U1)]
 

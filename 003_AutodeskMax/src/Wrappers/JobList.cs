@@ -8,7 +8,7 @@ public class JobList : global::Autodesk.Max.IImplementable, IUnmanagedContainerJ
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class JobList : global::Autodesk.Max.IImplementable, IUnmanagedContainerJ
     {
       return null;
     }
-    return ((IUnmanagedContainerJobList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedJobList();
+    return ((IUnmanagedContainerJobList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedJobList();
   }
   unsafe public virtual global::JobList *unmanagedJobList()
   {

@@ -8,7 +8,7 @@ public class JobRenderElement : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class JobRenderElement : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerJobRenderElement)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedJobRenderElement();
+    return ((IUnmanagedContainerJobRenderElement)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedJobRenderElement();
   }
   unsafe public virtual global::JobRenderElement *unmanagedJobRenderElement()
   {

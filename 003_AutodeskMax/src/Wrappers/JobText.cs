@@ -52,7 +52,7 @@ using Autodesk.Max;
         * Internal access method only
         */
         public static unsafe global::JobText* __ConvertToUnmanaged(IJobText managed)
-        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerJobText)((IImplementable)managed).Implementation).unmanagedJobText();}
+        {if (managed == null) return null; return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerJobText)managed.Implementation).unmanagedJobText();}
         
         /** 
         * Internal access method only
@@ -90,7 +90,7 @@ using Autodesk.Max;
         virtual public bool Equals(IJobText other) {
             // The other object must implement IImplementable; null returns false.
             if(other == null) return false;
-            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            else return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAsAttribute(UnmanagedType.U1)]

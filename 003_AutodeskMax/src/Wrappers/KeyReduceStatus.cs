@@ -8,7 +8,7 @@ public class KeyReduceStatus : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class KeyReduceStatus : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerKeyReduceStatus)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedKeyReduceStatus();
+    return ((IUnmanagedContainerKeyReduceStatus)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedKeyReduceStatus();
   }
   unsafe public virtual global::KeyReduceStatus *unmanagedKeyReduceStatus()
   {

@@ -15,7 +15,7 @@ public class LabelControl : global::Autodesk.Max.Wrappers.RolloutControl, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerLabelControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLabelControl();
+    return ((IUnmanagedContainerLabelControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLabelControl();
   }
   unsafe public virtual global::LabelControl *unmanagedLabelControl()
   {

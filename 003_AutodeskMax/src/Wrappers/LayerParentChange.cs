@@ -8,7 +8,7 @@ public class LayerParentChange : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class LayerParentChange : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerLayerParentChange)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLayerParentChange();
+    return ((IUnmanagedContainerLayerParentChange)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLayerParentChange();
   }
   unsafe public virtual global::LayerParentChange *unmanagedLayerParentChange()
   {

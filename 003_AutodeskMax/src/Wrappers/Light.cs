@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerLight)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedLight();
+            return ((IUnmanagedContainerLight)managed.Implementation).unmanagedLight();
         }
 
 

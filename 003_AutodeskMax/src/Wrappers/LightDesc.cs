@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
         /// </summary>
         public static unsafe global::LightDesc* __ConvertToUnmanaged(ILightDesc managed) {
             if (managed == null) return null;
-            return ((IUnmanagedContainerLightDesc)((IImplementable)managed).Implementation).unmanagedLightDesc();
+            return ((IUnmanagedContainerLightDesc)managed.Implementation).unmanagedLightDesc();
         }
         public virtual unsafe global::LightDesc* unmanagedLightDesc() {
             return this.@unmanaged();

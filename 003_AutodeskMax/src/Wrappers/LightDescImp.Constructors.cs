@@ -3,6 +3,6 @@ namespace Autodesk.Max.Wrappers
 partial class LightDescImp
 {
   unsafe public LightDescImp(global::LightDescImp* unmanaged, bool owning) : base((global::LightDesc*)unmanaged, owning) {}
-  unsafe private void cleanup() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void cleanup() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
             if (m == null) return null;
             // Requires Implementation to be an IUnmanagedContainerLightDescImp; other
             // implementations throw on the cast.
-            return ((IUnmanagedContainerLightDescImp)((IImplementable)m).Implementation).unmanagedLightDescImp();
+            return ((IUnmanagedContainerLightDescImp)m.Implementation).unmanagedLightDescImp();
         }
 
         public virtual unsafe global::LightDescImp* unmanagedLightDescImp()

@@ -8,7 +8,7 @@ public class LightRayTraversal : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class LightRayTraversal : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerLightRayTraversal)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLightRayTraversal();
+    return ((IUnmanagedContainerLightRayTraversal)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLightRayTraversal();
   }
   unsafe public virtual global::LightRayTraversal *unmanagedLightRayTraversal()
   {

@@ -8,7 +8,7 @@ public class LightscapeLight : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class LightscapeLight : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerLightscapeLight)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLightscapeLight();
+    return ((IUnmanagedContainerLightscapeLight)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLightscapeLight();
   }
   unsafe public virtual global::LightscapeLight *unmanagedLightscapeLight()
   {
@@ -1953,7 +1953,7 @@ public class LightscapeLight : global::Autodesk.Max.IImplementable, IUnmanagedCo
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.LightscapeLight_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.LightscapeLight_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -2056,7 +2056,7 @@ public class LightscapeLight : global::Autodesk.Max.IImplementable, IUnmanagedCo
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.LightscapeLight_GetProperty(this.unmanaged(), id);
+    return NativeMethods.LightscapeLight_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

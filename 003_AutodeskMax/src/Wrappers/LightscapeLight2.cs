@@ -15,7 +15,7 @@ public class LightscapeLight2 : global::Autodesk.Max.Wrappers.LightscapeLight, I
     {
       return null;
     }
-    return ((IUnmanagedContainerLightscapeLight2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLightscapeLight2();
+    return ((IUnmanagedContainerLightscapeLight2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLightscapeLight2();
   }
   unsafe public virtual global::LightscapeLight2 *unmanagedLightscapeLight2()
   {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
             // finalizer cannot repeat the call after Dispose.
             if (owning_ && unmanaged() != null)
             {
-                global::Module1.biuj((void*)unmanaged());
+                global::Module1.biuj(unmanaged());
                 owning_ = false;
             }
         }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
         public static unsafe global::LineBuffer* __ConvertToUnmanaged(ILineBuffer managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerLineBuffer)((IImplementable)managed).Implementation).unmanagedLineBuffer();
+            return ((IUnmanagedContainerLineBuffer)managed.Implementation).unmanagedLineBuffer();
         }
         public virtual unsafe global::LineBuffer* unmanagedLineBuffer()
         {
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
         /// Two LineBuffer wrappers are equal when they hold the same native address.
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
-        public virtual bool Equals(ILineBuffer other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(ILineBuffer other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as ILineBuffer); }
         #endregion
         #endregion

@@ -8,7 +8,7 @@ public class LinearShape : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class LinearShape : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerLinearShape)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLinearShape();
+    return ((IUnmanagedContainerLinearShape)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLinearShape();
   }
   unsafe public virtual global::LinearShape *unmanagedLinearShape()
   {
@@ -1396,7 +1396,7 @@ public class LinearShape : global::Autodesk.Max.IImplementable, IUnmanagedContai
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.LinearShape_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.LinearShape_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -1499,7 +1499,7 @@ public class LinearShape : global::Autodesk.Max.IImplementable, IUnmanagedContai
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.LinearShape_GetProperty(this.unmanaged(), id);
+    return NativeMethods.LinearShape_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

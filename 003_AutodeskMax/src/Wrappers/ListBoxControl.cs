@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
 		public static unsafe global::ListBoxControl* __ConvertToUnmanaged(IListBoxControl managed)
 		{
 			// Implementation must implement IUnmanagedContainerListBoxControl.
-			return (managed != null) ? ((IUnmanagedContainerListBoxControl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedListBoxControl() : null;
+			return (managed != null) ? ((IUnmanagedContainerListBoxControl)managed.Implementation).unmanagedListBoxControl() : null;
 		}
 		
 		public virtual unsafe global::ListBoxControl* unmanagedListBoxControl()

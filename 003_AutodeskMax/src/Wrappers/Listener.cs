@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 		unsafe public static global::Listener* __ConvertToUnmanaged(Autodesk.Max.IListener managed)
 		{
 			if (managed == null) { return null; }
-			return ((IUnmanagedContainerListener)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedListener();
+			return ((IUnmanagedContainerListener)managed.Implementation).unmanagedListener();
 		}
 		unsafe public virtual global::Listener* unmanagedListener()
 		{

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 			if (owning_ && unmanaged() != null)
 			{
 				// Sized delete: the byte count passed must match the native object's size.
-				global::Module1.@delete((void*)unmanaged(), 24ul);
+				global::Module1.@delete(unmanaged(), 24ul);
 				owning_ = false;
 			}
 		}
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
 		
 		public static unsafe global::ListenerMessageData* __ConvertToUnmanaged(IListenerMessageData managed)
 		{
-			return (managed != null) ? ((IUnmanagedContainerListenerMessageData)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedListenerMessageData() : null;
+			return (managed != null) ? ((IUnmanagedContainerListenerMessageData)managed.Implementation).unmanagedListenerMessageData() : null;
 		}
 		
 		public virtual unsafe global::ListenerMessageData* unmanagedListenerMessageData()
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)(this);
+				return this;
 			}
 		}
 		
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) return false;
 			// Equality compares native pointers, so two wrappers over the same native pointer are
 			// equal.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((Autodesk.Max.IImplementable)other).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;			
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((other.Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;			
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]

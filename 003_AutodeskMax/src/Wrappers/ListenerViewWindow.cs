@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null maps to a null pointer; otherwise Implementation must implement
 			// IUnmanagedContainerListenerViewWindow, or the cast throws.
-			return (managed != null) ? ((IUnmanagedContainerListenerViewWindow)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedListenerViewWindow() : null;
+			return (managed != null) ? ((IUnmanagedContainerListenerViewWindow)managed.Implementation).unmanagedListenerViewWindow() : null;
 		}
 		
 		public virtual unsafe global::ListenerViewWindow* unmanagedListenerViewWindow()

@@ -8,7 +8,7 @@ public class LoadSaveRetargetData : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class LoadSaveRetargetData : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerLoadSaveRetargetData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLoadSaveRetargetData();
+    return ((IUnmanagedContainerLoadSaveRetargetData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLoadSaveRetargetData();
   }
   unsafe public virtual global::LoadSaveRetargetData *unmanagedLoadSaveRetargetData()
   {

@@ -8,7 +8,7 @@ public class LoadSubAnimInfo : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class LoadSubAnimInfo : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerLoadSubAnimInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLoadSubAnimInfo();
+    return ((IUnmanagedContainerLoadSubAnimInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLoadSubAnimInfo();
   }
   unsafe public virtual global::LoadSubAnimInfo *unmanagedLoadSubAnimInfo()
   {

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             
             // Equal native pointers count as equal.
-            return (base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (base.NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }
 }

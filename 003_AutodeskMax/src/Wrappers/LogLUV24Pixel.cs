@@ -8,7 +8,7 @@ public class LogLUV24Pixel : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class LogLUV24Pixel : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerLogLUV24Pixel)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLogLUV24Pixel();
+    return ((IUnmanagedContainerLogLUV24Pixel)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLogLUV24Pixel();
   }
   unsafe public virtual global::LogLUV24Pixel *unmanagedLogLUV24Pixel()
   {

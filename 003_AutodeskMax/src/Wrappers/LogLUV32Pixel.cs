@@ -8,7 +8,7 @@ public class LogLUV32Pixel : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class LogLUV32Pixel : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerLogLUV32Pixel)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLogLUV32Pixel();
+    return ((IUnmanagedContainerLogLUV32Pixel)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLogLUV32Pixel();
   }
   unsafe public virtual global::LogLUV32Pixel *unmanagedLogLUV32Pixel()
   {

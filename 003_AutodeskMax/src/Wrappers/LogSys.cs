@@ -8,7 +8,7 @@ public class LogSys : global::Autodesk.Max.IImplementable, IUnmanagedContainerLo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class LogSys : global::Autodesk.Max.IImplementable, IUnmanagedContainerLo
     {
       return null;
     }
-    return ((IUnmanagedContainerLogSys)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLogSys();
+    return ((IUnmanagedContainerLogSys)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedLogSys();
   }
   unsafe public virtual global::LogSys *unmanagedLogSys()
   {

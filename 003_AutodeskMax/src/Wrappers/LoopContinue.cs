@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 		
 		public static unsafe global::LoopContinue* __ConvertToUnmanaged(ILoopContinue managed)
 		{
-			return (managed != null) ? ((IUnmanagedContainerLoopContinue)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedLoopContinue() : null;
+			return (managed != null) ? ((IUnmanagedContainerLoopContinue)managed.Implementation).unmanagedLoopContinue() : null;
 		}
 		
 		public virtual unsafe global::LoopContinue* unmanagedLoopContinue()

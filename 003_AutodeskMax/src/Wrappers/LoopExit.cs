@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
 		public static unsafe global::LoopExit* __ConvertToUnmanaged(ILoopExit managed)
 		{
 			// Null gives a null pointer; other objects are resolved through Implementation.
-			return (managed != null) ? ((IUnmanagedContainerLoopExit)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedLoopExit() : null;
+			return (managed != null) ? ((IUnmanagedContainerLoopExit)managed.Implementation).unmanagedLoopExit() : null;
 		}
 		
 		public virtual unsafe global::LoopExit* unmanagedLoopExit()

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static global::MAXBitMapClass* __ConvertToUnmanaged(Autodesk.Max.IMAXBitMapClass managed)
         {
-            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXBitMapClass) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedMAXBitMapClass()) : ((global::MAXBitMapClass*) 0));
+            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXBitMapClass) managed.Implementation).unmanagedMAXBitMapClass()) : ((global::MAXBitMapClass*) 0));
         }
 
         public virtual global::MAXBitMapClass* unmanagedMAXBitMapClass()

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
 
         public static global::MAXClass* __ConvertToUnmanaged(Autodesk.Max.IMAXClass managed)
         {
-            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXClass) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedMAXClass()) : ((global::MAXClass*) 0));
+            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXClass) managed.Implementation).unmanagedMAXClass()) : ((global::MAXClass*) 0));
         }
 
         public virtual global::MAXClass* unmanagedMAXClass()

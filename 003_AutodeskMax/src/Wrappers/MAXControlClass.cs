@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static global::MAXControlClass* __ConvertToUnmanaged(Autodesk.Max.IMAXControlClass managed)
         {
-            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXControlClass) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedMAXControlClass()) : ((global::MAXControlClass*) 0));
+            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXControlClass) managed.Implementation).unmanagedMAXControlClass()) : ((global::MAXControlClass*) 0));
         }
 
         public virtual global::MAXControlClass* unmanagedMAXControlClass()

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
                 if (exceptionPtr != null)
                 {
                     global::Module1.WStr_Destruct((global::WStr*) exceptionPtr);
-                    global::Module1.DeleteMemory((void*) exceptionPtr);
+                    global::Module1.DeleteMemory(exceptionPtr);
                 }
                 // Clearing ownership makes repeated Dispose calls do nothing.
                 this.owning_ = false;
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
 
         public static global::MAXException* __ConvertToUnmanaged(Autodesk.Max.IMAXException managed)
         {
-            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXException) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedMAXException()) : ((global::MAXException*) 0));
+            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXException) managed.Implementation).unmanagedMAXException()) : ((global::MAXException*) 0));
         }
 
         public virtual global::MAXException* unmanagedMAXException()
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IMAXException other)
         {
-            return (((other != null) && (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)) ? true : false);
+            return (((other != null) && (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)) ? true : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

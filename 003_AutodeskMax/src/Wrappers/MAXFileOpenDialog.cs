@@ -8,7 +8,7 @@ public class MAXFileOpenDialog : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MAXFileOpenDialog : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerMAXFileOpenDialog)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMAXFileOpenDialog();
+    return ((IUnmanagedContainerMAXFileOpenDialog)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMAXFileOpenDialog();
   }
   unsafe public virtual global::MAXFileOpenDialog *unmanagedMAXFileOpenDialog()
   {

@@ -8,7 +8,7 @@ public class MAXFileSaveDialog : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MAXFileSaveDialog : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerMAXFileSaveDialog)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMAXFileSaveDialog();
+    return ((IUnmanagedContainerMAXFileSaveDialog)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMAXFileSaveDialog();
   }
   unsafe public virtual global::MAXFileSaveDialog *unmanagedMAXFileSaveDialog()
   {

@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static global::MAXKey* __ConvertToUnmanaged(Autodesk.Max.IMAXKey managed)
         {
-            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXKey) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedMAXKey()) : ((global::MAXKey*) 0));
+            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXKey) managed.Implementation).unmanagedMAXKey()) : ((global::MAXKey*) 0));
         }
 
         public virtual global::MAXKey* unmanagedMAXKey()

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static global::MAXKeyArray* __ConvertToUnmanaged(Autodesk.Max.IMAXKeyArray managed)
         {
-            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXKeyArray) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedMAXKeyArray()) : ((global::MAXKeyArray*) 0));
+            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXKeyArray) managed.Implementation).unmanagedMAXKeyArray()) : ((global::MAXKeyArray*) 0));
         }
 
         public virtual global::MAXKeyArray* unmanagedMAXKeyArray()

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static global::MAXKeyArrayClass* __ConvertToUnmanaged(Autodesk.Max.IMAXKeyArrayClass managed)
         {
-            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXKeyArrayClass) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedMAXKeyArrayClass()) : ((global::MAXKeyArrayClass*) 0));
+            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXKeyArrayClass) managed.Implementation).unmanagedMAXKeyArrayClass()) : ((global::MAXKeyArrayClass*) 0));
         }
 
         public virtual global::MAXKeyArrayClass* unmanagedMAXKeyArrayClass()

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Reads the pointer from the object that IImplementable reports as the implementation, which
       // must implement IUnmanagedContainerMAXKeyClass or the cast throws.
-      return ((IUnmanagedContainerMAXKeyClass)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXKeyClass();
+      return ((IUnmanagedContainerMAXKeyClass)(((managed)).Implementation)).unmanagedMAXKeyClass();
     }
 
     public unsafe virtual global::MAXKeyClass* unmanagedMAXKeyClass()

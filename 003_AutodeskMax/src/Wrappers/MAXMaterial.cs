@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null yields a null pointer; otherwise Implementation must implement
       // IUnmanagedContainerMAXMaterial, or InvalidCastException is thrown.
-      return ((IUnmanagedContainerMAXMaterial)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXMaterial();
+      return ((IUnmanagedContainerMAXMaterial)(((managed)).Implementation)).unmanagedMAXMaterial();
     }
 
     public unsafe virtual global::MAXMaterial* unmanagedMAXMaterial()

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
     {
       if ((managed == null))
         return null;
-      return ((IUnmanagedContainerMAXMaterialClass)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXMaterialClass();
+      return ((IUnmanagedContainerMAXMaterialClass)(((managed)).Implementation)).unmanagedMAXMaterialClass();
     }
 
     public unsafe virtual global::MAXMaterialClass* unmanagedMAXMaterialClass()

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // managed must implement IImplementable, and its Implementation must implement
       // IUnmanagedContainerMAXMaterialLibrary, or a cast throws.
-      return ((IUnmanagedContainerMAXMaterialLibrary)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXMaterialLibrary();
+      return ((IUnmanagedContainerMAXMaterialLibrary)(((managed)).Implementation)).unmanagedMAXMaterialLibrary();
     }
 
     public unsafe virtual global::MAXMaterialLibrary* unmanagedMAXMaterialLibrary()

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Both casts throw InvalidCastException if managed is not IImplementable or its
       // Implementation is not an IUnmanagedContainerMAXMaterialLibraryClass.
-      return ((IUnmanagedContainerMAXMaterialLibraryClass)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXMaterialLibraryClass();
+      return ((IUnmanagedContainerMAXMaterialLibraryClass)(((managed)).Implementation)).unmanagedMAXMaterialLibraryClass();
     }
 
     public unsafe virtual global::MAXMaterialLibraryClass* unmanagedMAXMaterialLibraryClass()

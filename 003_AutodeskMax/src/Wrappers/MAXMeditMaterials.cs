@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null short-circuits to a null pointer. Otherwise the pointer is taken from Implementation,
       // which must implement IUnmanagedContainerMAXMeditMaterials.
-      return ((IUnmanagedContainerMAXMeditMaterials)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXMeditMaterials();
+      return ((IUnmanagedContainerMAXMeditMaterials)(((managed)).Implementation)).unmanagedMAXMeditMaterials();
     }
 
     public unsafe virtual global::MAXMeditMaterials* unmanagedMAXMeditMaterials()

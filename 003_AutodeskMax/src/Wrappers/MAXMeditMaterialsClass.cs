@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Throws InvalidCastException when Implementation does not implement
       // IUnmanagedContainerMAXMeditMaterialsClass.
-      return ((IUnmanagedContainerMAXMeditMaterialsClass)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXMeditMaterialsClass();
+      return ((IUnmanagedContainerMAXMeditMaterialsClass)(((managed)).Implementation)).unmanagedMAXMeditMaterialsClass();
     }
 
     public unsafe virtual global::MAXMeditMaterialsClass* unmanagedMAXMeditMaterialsClass()

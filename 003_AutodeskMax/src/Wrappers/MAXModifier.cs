@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // The interface object is not cast directly. Its Implementation supplies the pointer and
       // must implement IUnmanagedContainerMAXModifier.
-      return ((IUnmanagedContainerMAXModifier)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXModifier();
+      return ((IUnmanagedContainerMAXModifier)(((managed)).Implementation)).unmanagedMAXModifier();
     }
 
     public unsafe virtual global::MAXModifier* unmanagedMAXModifier()

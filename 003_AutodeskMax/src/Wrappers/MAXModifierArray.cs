@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // managed must implement IImplementable with an Implementation that implements
       // IUnmanagedContainerMAXModifierArray, or the cast throws.
-      return ((IUnmanagedContainerMAXModifierArray)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXModifierArray();
+      return ((IUnmanagedContainerMAXModifierArray)(((managed)).Implementation)).unmanagedMAXModifierArray();
     }
 
     public unsafe virtual global::MAXModifierArray* unmanagedMAXModifierArray()

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
       if ((managed == null))
         return null;
       // The pointer comes via Implementation; a mismatched type throws InvalidCastException.
-      return ((IUnmanagedContainerMAXModifierArrayClass)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXModifierArrayClass();
+      return ((IUnmanagedContainerMAXModifierArrayClass)(((managed)).Implementation)).unmanagedMAXModifierArrayClass();
     }
 
     public unsafe virtual global::MAXModifierArrayClass* unmanagedMAXModifierArrayClass()

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null returns null; otherwise Implementation must implement
       // IUnmanagedContainerMAXModifierClass or the cast throws.
-      return ((IUnmanagedContainerMAXModifierClass)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXModifierClass();
+      return ((IUnmanagedContainerMAXModifierClass)(((managed)).Implementation)).unmanagedMAXModifierClass();
     }
 
     public unsafe virtual global::MAXModifierClass* unmanagedMAXModifierClass()

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMAXMtlBase)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXMtlBase();
+			return ((IUnmanagedContainerMAXMtlBase)managed.Implementation).unmanagedMAXMtlBase();
 		}
 		public unsafe virtual global::MAXMtlBase* unmanagedMAXMtlBase()
 		{

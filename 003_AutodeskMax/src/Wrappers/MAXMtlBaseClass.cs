@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMAXMtlBaseClass)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXMtlBaseClass();
+			return ((IUnmanagedContainerMAXMtlBaseClass)managed.Implementation).unmanagedMAXMtlBaseClass();
 		}
 		public unsafe virtual global::MAXMtlBaseClass* unmanagedMAXMtlBaseClass()
 		{

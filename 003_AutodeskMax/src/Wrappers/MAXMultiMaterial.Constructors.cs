@@ -4,6 +4,6 @@ partial class MAXMultiMaterial
 {
   unsafe public MAXMultiMaterial(global::MAXMultiMaterial* unmanaged, bool owning) : base((global::MAXMaterial*)unmanaged, owning) {}
   public new virtual unsafe global::MAXMultiMaterial* unmanaged() { return (global::MAXMultiMaterial*)base.unmanaged(); }
-  unsafe private void OnBeingDisposed() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void OnBeingDisposed() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMAXMultiMaterial)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXMultiMaterial();
+			return ((IUnmanagedContainerMAXMultiMaterial)managed.Implementation).unmanagedMAXMultiMaterial();
 		}
 		/// <summary>
 		/// Virtual so a derived wrapper can hand out a different native pointer; by default it is

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 				return null;
 			}
 			// The pointer comes from the argument's Implementation, not from the argument itself.
-			return ((IUnmanagedContainerMAXMultiMaterialClass)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXMultiMaterialClass();
+			return ((IUnmanagedContainerMAXMultiMaterialClass)managed.Implementation).unmanagedMAXMultiMaterialClass();
 		}
 		public unsafe virtual global::MAXMultiMaterialClass* unmanagedMAXMultiMaterialClass()
 		{

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMAXNamedSet)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXNamedSet();
+			return ((IUnmanagedContainerMAXNamedSet)managed.Implementation).unmanagedMAXNamedSet();
 		}
 		public unsafe virtual global::MAXNamedSet* unmanagedMAXNamedSet()
 		{
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 			// other's Implementation. Because the method is declared new, it is chosen only when
 			// the argument's static type is ICollection.
 			if(other==null) return false;
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
 		}
 	}
 

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMAXNamedSetArray)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXNamedSetArray();
+			return ((IUnmanagedContainerMAXNamedSetArray)managed.Implementation).unmanagedMAXNamedSetArray();
 		}
 		public unsafe virtual global::MAXNamedSetArray* unmanagedMAXNamedSetArray()
 		{
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
 			if(other==null) return false;
 			// A non-null other that is not IImplementable makes the cast throw instead of
 			// returning false.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
 		}
 	}
 

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Throws InvalidCastException when the argument, or its Implementation, lacks the
 			// expected interface.
-			return ((IUnmanagedContainerMAXNamedSetArrayClass)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXNamedSetArrayClass();
+			return ((IUnmanagedContainerMAXNamedSetArrayClass)managed.Implementation).unmanagedMAXNamedSetArrayClass();
 		}
 		public unsafe virtual global::MAXNamedSetArrayClass* unmanagedMAXNamedSetArrayClass()
 		{

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMAXNamedSetClass)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXNamedSetClass();
+			return ((IUnmanagedContainerMAXNamedSetClass)managed.Implementation).unmanagedMAXNamedSetClass();
 		}
 		/// <summary>
 		/// Virtual so a subclass can change which pointer marshaling sees; by default this is

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Implementation must implement IUnmanagedContainerMAXNode; a null argument returns a null
       // pointer without any cast.
-      return ((IUnmanagedContainerMAXNode)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMAXNode();
+      return ((IUnmanagedContainerMAXNode)(((managed)).Implementation)).unmanagedMAXNode();
     }
 
     public unsafe virtual global::MAXNode* unmanagedMAXNode()

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMAXNodeChildrenArray)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXNodeChildrenArray();
+			return ((IUnmanagedContainerMAXNodeChildrenArray)managed.Implementation).unmanagedMAXNodeChildrenArray();
 		}
 		public unsafe virtual global::MAXNodeChildrenArray* unmanagedMAXNodeChildrenArray()
 		{
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
 			if(other==null) return false;
 			// Compares this object's native pointer with that of other's Implementation. other must
 			// be IImplementable, otherwise the cast throws.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
 		}
 
 		/// <summary>

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMAXNodeChildrenArrayClass)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXNodeChildrenArrayClass();
+			return ((IUnmanagedContainerMAXNodeChildrenArrayClass)managed.Implementation).unmanagedMAXNodeChildrenArrayClass();
 		}
 		public unsafe virtual global::MAXNodeChildrenArrayClass* unmanagedMAXNodeChildrenArrayClass()
 		{

@@ -76,7 +76,7 @@ public partial class MAXNodeClass : ValueMetaClass, global::Autodesk.Max.IMAXNod
 		}
 		// A non-null argument must be IImplementable with an Implementation that is
 		// IUnmanagedContainerMAXNodeClass, or a cast throws InvalidCastException.
-		return ((IUnmanagedContainerMAXNodeClass)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMAXNodeClass();
+		return ((IUnmanagedContainerMAXNodeClass)@managed.Implementation).unmanagedMAXNodeClass();
 	}
 
 
@@ -87,7 +87,7 @@ public partial class MAXNodeClass : ValueMetaClass, global::Autodesk.Max.IMAXNod
 	///</summary>
 	public unsafe virtual global::MAXNodeClass* unmanagedMAXNodeClass()
 	{
-    	return (global::MAXNodeClass*)@unmanaged();
+    	return @unmanaged();
 	}
 }
 

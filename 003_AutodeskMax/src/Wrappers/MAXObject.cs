@@ -67,7 +67,7 @@ public partial class MAXObject : MAXWrapper, global::Autodesk.Max.IMAXObject, IU
 		}
 		// Null yields a null pointer; any other argument whose Implementation is not
 		// IUnmanagedContainerMAXObject makes the casts throw.
-		return ((IUnmanagedContainerMAXObject)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMAXObject();
+		return ((IUnmanagedContainerMAXObject)@managed.Implementation).unmanagedMAXObject();
 	}
 
 	//Properties

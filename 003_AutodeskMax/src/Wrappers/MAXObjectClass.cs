@@ -73,7 +73,7 @@ public partial class MAXObjectClass : ValueMetaClass, global::Autodesk.Max.IMAXO
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerMAXObjectClass)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMAXObjectClass();
+		return ((IUnmanagedContainerMAXObjectClass)@managed.Implementation).unmanagedMAXObjectClass();
 	}
 
 
@@ -86,7 +86,7 @@ public partial class MAXObjectClass : ValueMetaClass, global::Autodesk.Max.IMAXO
 	{
     	// Resolves through the virtual @unmanaged above, so an override there changes what this
     	// returns.
-    	return (global::MAXObjectClass*)@unmanaged();
+    	return @unmanaged();
 	}
 }
 

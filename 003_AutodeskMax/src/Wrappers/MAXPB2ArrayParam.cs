@@ -29,7 +29,7 @@ public partial class MAXPB2ArrayParam : MAXWrapper, global::Autodesk.Max.IMAXPB2
 		}
 		// Null maps to a null pointer; otherwise the Implementation must be
 		// IUnmanagedContainerMAXPB2ArrayParam or the cast throws.
-		return ((IUnmanagedContainerMAXPB2ArrayParam)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMAXPB2ArrayParam();
+		return ((IUnmanagedContainerMAXPB2ArrayParam)@managed.Implementation).unmanagedMAXPB2ArrayParam();
 	}
 
 	//Properties
@@ -53,7 +53,7 @@ public partial class MAXPB2ArrayParam : MAXWrapper, global::Autodesk.Max.IMAXPB2
 		}
 		// Equality is decided only by comparing this wrapper's native pointer with that of other's
 		// Implementation; other must implement IImplementable or the cast throws.
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 }
 

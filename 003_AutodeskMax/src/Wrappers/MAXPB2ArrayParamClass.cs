@@ -74,7 +74,7 @@ public partial class MAXPB2ArrayParamClass : ValueMetaClass, global::Autodesk.Ma
 		}
 		// Throws InvalidCastException if the argument's Implementation is not an
 		// IUnmanagedContainerMAXPB2ArrayParamClass; null short-circuits to a null pointer.
-		return ((IUnmanagedContainerMAXPB2ArrayParamClass)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMAXPB2ArrayParamClass();
+		return ((IUnmanagedContainerMAXPB2ArrayParamClass)@managed.Implementation).unmanagedMAXPB2ArrayParamClass();
 	}
 
 
@@ -85,7 +85,7 @@ public partial class MAXPB2ArrayParamClass : ValueMetaClass, global::Autodesk.Ma
 	///</summary>
 	public unsafe virtual global::MAXPB2ArrayParamClass* unmanagedMAXPB2ArrayParamClass()
 	{
-    	return (global::MAXPB2ArrayParamClass*)@unmanaged();
+    	return @unmanaged();
 	}
 }
 

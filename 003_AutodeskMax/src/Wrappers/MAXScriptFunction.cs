@@ -37,7 +37,7 @@ public partial class MAXScriptFunction : global::Autodesk.Max.Wrappers.Function,
 		}
 		// Null yields null; other arguments must carry an Implementation of type
 		// IUnmanagedContainerMAXScriptFunction or the casts throw.
-		return ((IUnmanagedContainerMAXScriptFunction)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMAXScriptFunction();
+		return ((IUnmanagedContainerMAXScriptFunction)@managed.Implementation).unmanagedMAXScriptFunction();
 	}
 
 	//Properties
@@ -47,7 +47,7 @@ public partial class MAXScriptFunction : global::Autodesk.Max.Wrappers.Function,
 	///</summary>
 	public unsafe virtual global::MAXScriptFunction* unmanagedMAXScriptFunction()
 	{
-    	return (global::MAXScriptFunction*)@unmanaged();
+    	return @unmanaged();
 	}
 }
 

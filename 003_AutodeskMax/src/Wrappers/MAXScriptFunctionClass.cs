@@ -74,7 +74,7 @@ public partial class MAXScriptFunctionClass : ValueMetaClass, global::Autodesk.M
 		}
 		// A non-null argument whose Implementation is not
 		// IUnmanagedContainerMAXScriptFunctionClass makes this throw InvalidCastException.
-		return ((IUnmanagedContainerMAXScriptFunctionClass)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMAXScriptFunctionClass();
+		return ((IUnmanagedContainerMAXScriptFunctionClass)@managed.Implementation).unmanagedMAXScriptFunctionClass();
 	}
 
 
@@ -87,7 +87,7 @@ public partial class MAXScriptFunctionClass : ValueMetaClass, global::Autodesk.M
 	{
     	// Goes through the virtual @unmanaged, so a subclass overriding it changes this result
     	// too.
-    	return (global::MAXScriptFunctionClass*)@unmanaged();
+    	return @unmanaged();
 	}
 }
 

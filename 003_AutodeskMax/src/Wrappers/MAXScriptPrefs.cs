@@ -34,12 +34,12 @@ namespace Autodesk.Max.Wrappers
       /// </summary>
       public static global::MAXScriptPrefs* __ConvertToUnmanaged(Autodesk.Max.IMAXScriptPrefs managed)
       {
-         if ((object)managed == null)
+         if (managed == null)
          {
             return null;
          }
          
-         return ((Autodesk.Max.Wrappers.IUnmanagedContainerMAXScriptPrefs)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXScriptPrefs();
+         return ((Autodesk.Max.Wrappers.IUnmanagedContainerMAXScriptPrefs)managed.Implementation).unmanagedMAXScriptPrefs();
       }
       
       public virtual global::MAXScriptPrefs* unmanagedMAXScriptPrefs()
@@ -75,12 +75,12 @@ namespace Autodesk.Max.Wrappers
       [return: System.Runtime.InteropServices.MarshalAsAttribute (System.Runtime.InteropServices.UnmanagedType.U1)]
       public virtual bool Equals(Autodesk.Max.IMAXScriptPrefs other)
       {
-         if ((object)other == null)
+         if (other == null)
          {
             return false;
          }
          
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
       }
       
       [return: System.Runtime.InteropServices.MarshalAsAttribute (System.Runtime.InteropServices.UnmanagedType.U1)]

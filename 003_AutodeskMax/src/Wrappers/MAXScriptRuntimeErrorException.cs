@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null gives null; otherwise the implementation must be an
 			// IUnmanagedContainerMAXScriptRuntimeErrorException.
-			return @managed == null ? null : ((IUnmanagedContainerMAXScriptRuntimeErrorException)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMAXScriptRuntimeErrorException();
+			return @managed == null ? null : ((IUnmanagedContainerMAXScriptRuntimeErrorException)@managed.Implementation).unmanagedMAXScriptRuntimeErrorException();
 		}
 
 		public virtual unsafe global::MAXScriptRuntimeErrorException* unmanagedMAXScriptRuntimeErrorException()

@@ -58,7 +58,7 @@ public partial class MAXScript_TLS :
 
     public unsafe MAXScript_TLS(global::MAXScript_TLS* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
     {
-        this.unmanaged_ = ((global::MAXScript_TLS*) @unmanaged);
+        this.unmanaged_ = (@unmanaged);
         this.owning_ = owning;
     }
 
@@ -69,7 +69,7 @@ public partial class MAXScript_TLS :
         // the chain.
         global::MAXScript_TLS* ___result_unmanaged = *(((global::MAXScript_TLS**) @unmanaged()));
         // The result does not own its pointer, so disposing it never frees a linked object.
-        return ___result_unmanaged == null ? null : new MAXScript_TLS(((global::MAXScript_TLS*) ___result_unmanaged), false);
+        return ___result_unmanaged == null ? null : new MAXScript_TLS((___result_unmanaged), false);
     }
     set
     {
@@ -81,7 +81,7 @@ public partial class MAXScript_TLS :
     {
         if (this.owning_ && @unmanaged() != null)
         {
-            global::Module1.delete(((void*) @unmanaged()), 392UL);
+            global::Module1.delete((@unmanaged()), 392UL);
             // Cleared so that repeated Dispose calls free the memory only once.
             this.owning_ = false;
         }

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
 
         public static global::MAXSuperClass* __ConvertToUnmanaged(Autodesk.Max.IMAXSuperClass managed)
         {
-            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXSuperClass) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedMAXSuperClass()) : ((global::MAXSuperClass*) 0));
+            return ((managed != null) ? (((Autodesk.Max.Wrappers.IUnmanagedContainerMAXSuperClass) managed.Implementation).unmanagedMAXSuperClass()) : ((global::MAXSuperClass*) 0));
         }
 
         public virtual global::MAXSuperClass* unmanagedMAXSuperClass()

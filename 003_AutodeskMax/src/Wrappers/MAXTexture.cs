@@ -28,7 +28,7 @@ public partial class MAXTexture : MAXWrapper, global::Autodesk.Max.IMAXTexture, 
 		}
 		// Null gives a null pointer; otherwise the Implementation must be
 		// IUnmanagedContainerMAXTexture or the casts throw InvalidCastException.
-		return ((IUnmanagedContainerMAXTexture)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMAXTexture();
+		return ((IUnmanagedContainerMAXTexture)@managed.Implementation).unmanagedMAXTexture();
 	}
 
 	//Properties

@@ -76,7 +76,7 @@ public partial class MAXTextureClass : ValueMetaClass, global::Autodesk.Max.IMAX
 		}
 		// Null short-circuits to null; a non-null argument needs an
 		// IUnmanagedContainerMAXTextureClass Implementation or the cast throws.
-		return ((IUnmanagedContainerMAXTextureClass)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMAXTextureClass();
+		return ((IUnmanagedContainerMAXTextureClass)@managed.Implementation).unmanagedMAXTextureClass();
 	}
 
 
@@ -87,7 +87,7 @@ public partial class MAXTextureClass : ValueMetaClass, global::Autodesk.Max.IMAX
 	///</summary>
 	public unsafe virtual global::MAXTextureClass* unmanagedMAXTextureClass()
 	{
-    	return (global::MAXTextureClass*)@unmanaged();
+    	return @unmanaged();
 	}
 }
 

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
 			// A managed value that is not wrapped by the implementation classes fails here with an
 			// InvalidCastException, because its Implementation must be both IImplementable and
 			// IUnmanagedContainerMAXWrapper.
-			var __result0 = ((Autodesk.Max.Wrappers.IUnmanagedContainerMAXWrapper)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMAXWrapper();
+			var __result0 = ((Autodesk.Max.Wrappers.IUnmanagedContainerMAXWrapper)managed.Implementation).unmanagedMAXWrapper();
 			return __result0;
 		}
 
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Wrappers
 			// Identity comes from comparing native pointers: this wrapper's pointer against the
 			// pointer of other's Implementation, so a foreign ICollectable is compared through what
 			// it wraps.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 	}
 }

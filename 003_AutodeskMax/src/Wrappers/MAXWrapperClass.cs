@@ -15,7 +15,7 @@ public class MAXWrapperClass : global::Autodesk.Max.Wrappers.ValueMetaClass, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerMAXWrapperClass)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMAXWrapperClass();
+    return ((IUnmanagedContainerMAXWrapperClass)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMAXWrapperClass();
   }
   unsafe public virtual global::MAXWrapperClass *unmanagedMAXWrapperClass()
   {

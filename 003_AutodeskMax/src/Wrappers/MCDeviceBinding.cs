@@ -8,7 +8,7 @@ public class MCDeviceBinding : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MCDeviceBinding : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerMCDeviceBinding)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMCDeviceBinding();
+    return ((IUnmanagedContainerMCDeviceBinding)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMCDeviceBinding();
   }
   unsafe public virtual global::MCDeviceBinding *unmanagedMCDeviceBinding()
   {
@@ -323,7 +323,7 @@ public class MCDeviceBinding : global::Autodesk.Max.IImplementable, IUnmanagedCo
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.MCDeviceBinding_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.MCDeviceBinding_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -426,7 +426,7 @@ public class MCDeviceBinding : global::Autodesk.Max.IImplementable, IUnmanagedCo
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.MCDeviceBinding_GetProperty(this.unmanaged(), id);
+    return NativeMethods.MCDeviceBinding_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

@@ -15,7 +15,7 @@ public class MCGFileDropType : global::Autodesk.Max.Wrappers.FileDropType, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerMCGFileDropType)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMCGFileDropType();
+    return ((IUnmanagedContainerMCGFileDropType)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMCGFileDropType();
   }
   unsafe public virtual global::MCGFileDropType *unmanagedMCGFileDropType()
   {

@@ -8,7 +8,7 @@ public class MCInputDevice : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MCInputDevice : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerMCInputDevice)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMCInputDevice();
+    return ((IUnmanagedContainerMCInputDevice)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMCInputDevice();
   }
   unsafe public virtual global::MCInputDevice *unmanagedMCInputDevice()
   {

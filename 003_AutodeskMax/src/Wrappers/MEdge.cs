@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (this.@owning_ && this.@unmanaged() != null)
             {
-                global::Module1.MaxCustomControls.MemoryModule.Delete((void*)this.@unmanaged());
+                global::Module1.MaxCustomControls.MemoryModule.Delete(this.@unmanaged());
                 // The flag is cleared after the delete, so a repeated release does nothing.
                 this.@owning_ = false;
             }
@@ -49,12 +49,12 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::MEdge*)0;
             }
-            return (global::MEdge*)((IUnmanagedContainerMEdge)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMEdge();
+            return ((IUnmanagedContainerMEdge)@managed.Implementation).unmanagedMEdge();
         }
 
         public virtual unsafe global::MEdge* unmanagedMEdge()
         {
-            return (global::MEdge*)this.@unmanaged();
+            return this.@unmanaged();
         }
 
         public virtual unsafe IntPtr NativePointer => (IntPtr)this.@unmanaged();
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Equality is identity of the wrapped edge, taken from the native addresses, not a
             // comparison of its vertices or faces.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((@other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Wrappers
         public void Dispose()
         {
             this.Dispose(true);
-            global::System.GC.SuppressFinalize((object)this);
+            global::System.GC.SuppressFinalize(this);
         }
     }
 }

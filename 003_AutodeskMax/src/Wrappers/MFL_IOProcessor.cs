@@ -8,7 +8,7 @@ public class MFL_IOProcessor : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MFL_IOProcessor : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerMFL_IOProcessor)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMFL_IOProcessor();
+    return ((IUnmanagedContainerMFL_IOProcessor)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMFL_IOProcessor();
   }
   unsafe public virtual global::MFL_IOProcessor *unmanagedMFL_IOProcessor()
   {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
                     // biek and biuj receive the same address, with biek first. owning_ is cleared
                     // only after both return, so if either throws, a later call repeats them.
                     global::Module1.biek(native);
-                    global::Module1.biuj(((void*)(native)));
+                    global::Module1.biuj(((native)));
                 }
                 // unmanaged_ keeps its value, so NativePointer and GetHashCode still report the
                 // old address after disposal.

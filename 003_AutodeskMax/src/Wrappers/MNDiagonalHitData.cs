@@ -17,8 +17,8 @@ public partial class MNDiagonalHitData : HitData, IUnmanagedContainerMNDiagonalH
     public virtual unsafe new global::MNDiagonalHitData* unmanaged() => (global::MNDiagonalHitData*)base.unmanaged();
     public static unsafe global::MNDiagonalHitData* __ConvertToUnmanaged(Autodesk.Max.IMNDiagonalHitData managed)
     {
-        if (((object)managed) == null) return null;
-        return (((IImplementable) managed).Implementation as
+        if ((managed) == null) return null;
+        return (managed.Implementation as
                 IUnmanagedContainerMNDiagonalHitData).unmanagedMNDiagonalHitData();
     }
     public virtual unsafe global::MNDiagonalHitData* unmanagedMNDiagonalHitData()

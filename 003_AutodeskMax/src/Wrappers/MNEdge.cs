@@ -19,7 +19,7 @@ public partial class MNEdge : FlagUser, IUnmanagedContainerMNEdge, Autodesk.Max.
     {
         if (owning_ && this.unmanaged() != null)
         {
-            global::Module1.biuj((void*)this.unmanaged());
+            global::Module1.biuj(this.unmanaged());
             owning_ = false;
         }
     }
@@ -31,8 +31,8 @@ public partial class MNEdge : FlagUser, IUnmanagedContainerMNEdge, Autodesk.Max.
     /// </summary>
     public static unsafe global::MNEdge* __ConvertToUnmanaged(Autodesk.Max.IMNEdge managed)
     {
-        if (((object)managed) == null) return null;
-        return (((IImplementable) managed).Implementation as
+        if ((managed) == null) return null;
+        return (managed.Implementation as
                 IUnmanagedContainerMNEdge).unmanagedMNEdge();
     }
     public virtual unsafe global::MNEdge* unmanagedMNEdge()

@@ -42,8 +42,8 @@ public partial class MNEdgeClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     public virtual unsafe global::MNEdgeClusters* unmanaged() => unmanaged_;
     public static unsafe global::MNEdgeClusters* __ConvertToUnmanaged(Autodesk.Max.IMNEdgeClusters managed)
     {
-        if (((object)managed) == null) return null;
-        return (((IImplementable) managed).Implementation as
+        if ((managed) == null) return null;
+        return (managed.Implementation as
                 IUnmanagedContainerMNEdgeClusters).unmanagedMNEdgeClusters();
     }
     public virtual unsafe global::MNEdgeClusters* unmanagedMNEdgeClusters()
@@ -68,13 +68,13 @@ public partial class MNEdgeClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     [return: MarshalAs (UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IMNEdgeClusters other)
     {
-        if (((object)other) == null)
+        if ((other) == null)
         {
             return false;
         }
         else
         {
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }
     [return: MarshalAs (UnmanagedType.U1)]

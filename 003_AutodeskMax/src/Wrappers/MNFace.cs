@@ -22,7 +22,7 @@ public partial class MNFace : FlagUser, IUnmanagedContainerMNFace, Autodesk.Max.
             if (native != null)
             {
                 global::Module1.awjr(native);
-                global::Module1.biuj((void*)native);
+                global::Module1.biuj(native);
             }
             owning_ = false;
         }
@@ -34,8 +34,8 @@ public partial class MNFace : FlagUser, IUnmanagedContainerMNFace, Autodesk.Max.
     public virtual unsafe new global::MNFace* unmanaged() => (global::MNFace*)base.unmanaged();
     public static unsafe global::MNFace* __ConvertToUnmanaged(Autodesk.Max.IMNFace managed)
     {
-        if (((object)managed) == null) return null;
-        return (((IImplementable) managed).Implementation as
+        if ((managed) == null) return null;
+        return (managed.Implementation as
                 IUnmanagedContainerMNFace).unmanagedMNFace();
     }
     public virtual unsafe global::MNFace* unmanagedMNFace()

@@ -38,8 +38,8 @@ public partial class MNFaceClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     public virtual unsafe global::MNFaceClusters* unmanaged() => unmanaged_;
     public static unsafe global::MNFaceClusters* __ConvertToUnmanaged(Autodesk.Max.IMNFaceClusters managed)
     {
-        if (((object)managed) == null) return null;
-        return (((IImplementable) managed).Implementation as
+        if ((managed) == null) return null;
+        return (managed.Implementation as
                 IUnmanagedContainerMNFaceClusters).unmanagedMNFaceClusters();
     }
     public virtual unsafe global::MNFaceClusters* unmanagedMNFaceClusters()
@@ -63,13 +63,13 @@ public partial class MNFaceClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     [return: MarshalAs (UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IMNFaceClusters other)
     {
-        if (((object)other) == null)
+        if ((other) == null)
         {
             return false;
         }
         else
         {
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }
     [return: MarshalAs (UnmanagedType.U1)]

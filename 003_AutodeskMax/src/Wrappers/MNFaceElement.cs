@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
             {
                 global::MNFaceElement* size = unmanaged();
                 if (size != null)
-                    global::Module1.akig(size, (uint)1);
+                    global::Module1.akig(size, 1);
                 // Clearing the flag makes a second Dispose do nothing, so the native calls never
                 // run twice through this wrapper.
                 owning_ = false;
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
             // implement IUnmanagedContainerMNFaceElement, or the cast throws InvalidCastException.
             if (managed == null) return null;
 
-            return ((IUnmanagedContainerMNFaceElement)((IImplementable)managed).Implementation).unmanagedMNFaceElement();
+            return ((IUnmanagedContainerMNFaceElement)managed.Implementation).unmanagedMNFaceElement();
         }
 
         public unsafe virtual global::MNFaceElement* unmanagedMNFaceElement()
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
                 
             // Two wrappers over the same native pointer compare equal, for example one made by the
             // marshaler and one made by the constructor.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     
         public override bool Equals(object obj)
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
           get { unsafe { return new hf((uk*)@unmanaged(), false); } }
           // value must not be null and its Implementation must be an hf, or the casts throw before
           // the native call is made.
-          set { unsafe { global::Module1.amkj((uk*)@unmanaged(), ((hf)((IImplementable)value).Implementation).@unmanaged()); } }
+          set { unsafe { global::Module1.amkj((uk*)@unmanaged(), ((hf)value.Implementation).@unmanaged()); } }
         }
 
         public virtual int this[int i] 

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (managed == null) return null;
 
-            return ((IUnmanagedContainerMNMap)((IImplementable)managed).Implementation).unmanagedMNMap();
+            return ((IUnmanagedContainerMNMap)managed.Implementation).unmanagedMNMap();
         }
 
         public unsafe virtual global::MNMap* unmanagedMNMap()

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (managed == null) return null;
 
-            return ((IUnmanagedContainerMNMapFace)((IImplementable)managed).Implementation).unmanagedMNMapFace();
+            return ((IUnmanagedContainerMNMapFace)managed.Implementation).unmanagedMNMapFace();
         }
 
         public unsafe virtual global::MNMapFace* unmanagedMNMapFace()
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
                 
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (managed == null) return null;
 
-            return ((IUnmanagedContainerMNMapPreserveData)((IImplementable)managed).Implementation).unmanagedMNMapPreserveData();
+            return ((IUnmanagedContainerMNMapPreserveData)managed.Implementation).unmanagedMNMapPreserveData();
         }
 
         public unsafe virtual global::MNMapPreserveData* unmanagedMNMapPreserveData()
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
                 
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

@@ -25,12 +25,12 @@ namespace Autodesk.Max.Wrappers {
     
     // METHOD CONVERSION FUNCTION
     public static unsafe global::MNMesh* __ConvertToUnmanaged(Autodesk.Max.IMNMesh managed) {
-      if (((object)(managed)) == null)
+      if (((managed)) == null)
         return null;
       // This goes through Implementation rather than casting managed directly, so an interface
       // object whose real wrapper sits behind Implementation still resolves to the right native
       // mesh.
-      return ((IUnmanagedContainerMNMesh)((object)(((Autodesk.Max.IImplementable)(managed)).Implementation))).unmanagedMNMesh();
+      return ((IUnmanagedContainerMNMesh)((((managed)).Implementation))).unmanagedMNMesh();
     }
     
     /// <summary>
@@ -164,13 +164,13 @@ namespace Autodesk.Max.Wrappers {
     /// here. Each Implementation must cast to hf.
     /// </summary>
     public virtual unsafe void FindEdgeListMapVerts(Autodesk.Max.ITab<int> lp, Autodesk.Max.ITab<int> mv, int mapChannel) {
-      global::Module1.bgtv(this.@unmanaged(), ((hf)((object)(((Autodesk.Max.IImplementable)(lp)).Implementation))).@unmanaged(), ((hf)((object)(((Autodesk.Max.IImplementable)(mv)).Implementation))).@unmanaged(), mapChannel);
+      global::Module1.bgtv(this.@unmanaged(), ((hf)((((lp)).Implementation))).@unmanaged(), ((hf)((((mv)).Implementation))).@unmanaged(), mapChannel);
     }
     
     public virtual unsafe void SetNumVData(int ct, [MarshalAs(UnmanagedType.U1)] bool keep) {
       // The native side takes an int flag here, unlike VAlloc and EAlloc, which pass the bool
       // straight through. true becomes 1 and false becomes 0 via the byte cast.
-      global::Module1.bgtu(this.@unmanaged(), ct, ((int)(((byte)(((keep == false) ? 0 : 1))))));
+      global::Module1.bgtu(this.@unmanaged(), ct, ((((byte)(((keep == false) ? 0 : 1))))));
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Wrappers {
     /// 1 through the same call.
     /// </summary>
     public virtual unsafe void SetVDataSupport(int vdChannel, [MarshalAs(UnmanagedType.U1)] bool support) {
-      global::Module1.bgts(this.@unmanaged(), vdChannel, ((int)(((byte)(((support == false) ? 0 : 1))))));
+      global::Module1.bgts(this.@unmanaged(), vdChannel, ((((byte)(((support == false) ? 0 : 1))))));
     }
     
     public virtual unsafe void FreeVData(int vdChannel) {
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe void SupportVertexWeights() {
       // Channel 1 and the flag 1 here must stay in step with FreeVertexWeights. Changing one
       // without the other makes support and release act on different channels.
-      global::Module1.bgts(this.@unmanaged(), 1, ((int)(((byte)(1)))));
+      global::Module1.bgts(this.@unmanaged(), 1, ((((byte)(1)))));
     }
     
     public virtual unsafe void FreeVertexWeights() {
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Wrappers {
     /// FreeVSelectionWeights releases.
     /// </summary>
     public virtual unsafe void SupportVSelectionWeights() {
-      global::Module1.bgts(this.@unmanaged(), 0, ((int)(((byte)(1)))));
+      global::Module1.bgts(this.@unmanaged(), 0, ((((byte)(1)))));
     }
     
     public virtual unsafe void FreeVSelectionWeights() {
@@ -226,7 +226,7 @@ namespace Autodesk.Max.Wrappers {
     /// keep becomes int 0 or 1, matching SetNumVData.
     /// </summary>
     public virtual unsafe void SetNumEData(int ct, [MarshalAs(UnmanagedType.U1)] bool keep) {
-      global::Module1.bgtp(this.@unmanaged(), ct, ((int)(((byte)(((keep == false) ? 0 : 1))))));
+      global::Module1.bgtp(this.@unmanaged(), ct, ((((byte)(((keep == false) ? 0 : 1))))));
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
@@ -238,7 +238,7 @@ namespace Autodesk.Max.Wrappers {
     /// support becomes int 0 or 1, the same form that SupportEdgeKnots passes as a literal.
     /// </summary>
     public virtual unsafe void SetEDataSupport(int edChannel, [MarshalAs(UnmanagedType.U1)] bool support) {
-      global::Module1.bgtn(this.@unmanaged(), edChannel, ((int)(((byte)(((support == false) ? 0 : 1))))));
+      global::Module1.bgtn(this.@unmanaged(), edChannel, ((((byte)(((support == false) ? 0 : 1))))));
     }
     
     public virtual unsafe void FreeEData(int edChannel) {
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Wrappers {
     /// releases.
     /// </summary>
     public virtual unsafe void SupportEdgeKnots() {
-      global::Module1.bgtn(this.@unmanaged(), 0, ((int)(((byte)(1)))));
+      global::Module1.bgtn(this.@unmanaged(), 0, ((((byte)(1)))));
     }
     
     public virtual unsafe void FreeEdgeKnots() {
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe int InsertSpur(int face, int vertIndex, Autodesk.Max.ITab<int> ptMapVertArray) {
       return global::Module1.bgsm(this.@unmanaged(), face, vertIndex, (((ptMapVertArray == null)
                           ? null
-                          : ((hf)((object)(((Autodesk.Max.IImplementable)(ptMapVertArray)).Implementation))).@unmanaged())));
+                          : ((hf)((((ptMapVertArray)).Implementation))).@unmanaged())));
     }
     
     public virtual unsafe void CollapseDeadVerts() {
@@ -509,7 +509,7 @@ namespace Autodesk.Max.Wrappers {
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool GetVertexSel(Autodesk.Max.IBitArray vsel) {
       global::BitArray * vsel0 = Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(vsel);
-      return global::Module1.bgro(this.@unmanaged(), vsel0, ((uint)(1)), ((uint)(0)));
+      return global::Module1.bgro(this.@unmanaged(), vsel0, ((1)), ((0)));
     }
     
     /// <summary>
@@ -518,7 +518,7 @@ namespace Autodesk.Max.Wrappers {
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool GetEdgeSel(Autodesk.Max.IBitArray esel) {
       global::BitArray * esel0 = Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(esel);
-      return global::Module1.bgrn(this.@unmanaged(), esel0, ((uint)(1)), ((uint)(0)));
+      return global::Module1.bgrn(this.@unmanaged(), esel0, ((1)), ((0)));
     }
     
     /// <summary>
@@ -527,7 +527,7 @@ namespace Autodesk.Max.Wrappers {
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool GetFaceSel(Autodesk.Max.IBitArray fsel) {
       global::BitArray * fsel0 = Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(fsel);
-      return global::Module1.bgrm(this.@unmanaged(), fsel0, ((uint)(1)), ((uint)(0)));
+      return global::Module1.bgrm(this.@unmanaged(), fsel0, ((1)), ((0)));
     }
     
     public virtual unsafe void SelectEdgeLoop(Autodesk.Max.IBitArray edgeSel) {
@@ -565,11 +565,11 @@ namespace Autodesk.Max.Wrappers {
     /// vis is converted to int 0 or 1. SetEdgeSel uses the same conversion.
     /// </summary>
     public virtual unsafe void SetEdgeVis(int ee, [MarshalAs(UnmanagedType.U1)] bool vis) {
-      global::Module1.bgrg(this.@unmanaged(), ee, ((int)(((byte)(((vis == false) ? 0 : 1))))));
+      global::Module1.bgrg(this.@unmanaged(), ee, ((((byte)(((vis == false) ? 0 : 1))))));
     }
     
     public virtual unsafe void SetEdgeSel(int ee, [MarshalAs(UnmanagedType.U1)] bool sel) {
-      global::Module1.bgrf(this.@unmanaged(), ee, ((int)(((byte)(((sel == false) ? 0 : 1))))));
+      global::Module1.bgrf(this.@unmanaged(), ee, ((((byte)(((sel == false) ? 0 : 1))))));
     }
     
     /// <summary>
@@ -644,7 +644,7 @@ namespace Autodesk.Max.Wrappers {
     /// NullReferenceException before any native call. Its Implementation must cast to hv.
     /// </summary>
     public virtual unsafe int DivideFace(int ff, Autodesk.Max.ITab<float> bary) {
-      return global::Module1.bgqt(this.@unmanaged(), ff, ((hv)((object)(((Autodesk.Max.IImplementable)(bary)).Implementation))).@unmanaged());
+      return global::Module1.bgqt(this.@unmanaged(), ff, ((hv)((((bary)).Implementation))).@unmanaged());
     }
     
     /// <summary>
@@ -652,7 +652,7 @@ namespace Autodesk.Max.Wrappers {
     /// The call goes to a separate native entry point.
     /// </summary>
     public virtual unsafe int DivideFace2015(int ff, Autodesk.Max.ITab<float> bary) {
-      return global::Module1.bgqs(this.@unmanaged(), ff, ((hv)((object)(((Autodesk.Max.IImplementable)(bary)).Implementation))).@unmanaged());
+      return global::Module1.bgqs(this.@unmanaged(), ff, ((hv)((((bary)).Implementation))).@unmanaged());
     }
     
     public virtual unsafe void FaceBBox(int ff, Autodesk.Max.IBox3 bbox) {
@@ -751,7 +751,7 @@ namespace Autodesk.Max.Wrappers {
     /// elsewhere.
     /// </summary>
     public virtual unsafe void MakePolyMesh(int maxdeg, [MarshalAs(UnmanagedType.U1)] bool elimCollin) {
-      global::Module1.bgqb(this.@unmanaged(), maxdeg, ((int)(((byte)(((elimCollin == false) ? 0 : 1))))));
+      global::Module1.bgqb(this.@unmanaged(), maxdeg, ((((byte)(((elimCollin == false) ? 0 : 1))))));
     }
     
     public virtual unsafe void MakeConvexPolyMesh(int maxdeg) {
@@ -778,7 +778,7 @@ namespace Autodesk.Max.Wrappers {
     /// illum is converted to int 0 or 1.
     /// </summary>
     public virtual unsafe void CheckNormals([MarshalAs(UnmanagedType.U1)] bool illum) {
-      global::Module1.bgpt(this.@unmanaged(), ((int)(((byte)(((illum == false) ? 0 : 1))))));
+      global::Module1.bgpt(this.@unmanaged(), ((((byte)(((illum == false) ? 0 : 1))))));
     }
     
     public virtual unsafe void BuildNormals() {
@@ -840,7 +840,7 @@ namespace Autodesk.Max.Wrappers {
     /// Both bools are converted to int 0 or 1 before the call.
     /// </summary>
     public virtual unsafe void AutoSmooth(float angle, [MarshalAs(UnmanagedType.U1)] bool useSel, [MarshalAs(UnmanagedType.U1)] bool preventIndirectSmoothing) {
-      global::Module1.bgpf(this.@unmanaged(), angle, ((int)(((byte)(((useSel == false) ? 0 : 1))))), ((int)(((byte)(((preventIndirectSmoothing == false) ? 0 : 1))))));
+      global::Module1.bgpf(this.@unmanaged(), angle, ((((byte)(((useSel == false) ? 0 : 1))))), ((((byte)(((preventIndirectSmoothing == false) ? 0 : 1))))));
     }
     
     public virtual unsafe uint FindAvailableSmoothingGroups(int faceIndex, uint excludeSmoothing) {
@@ -998,7 +998,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe int SplitEdge(int ee, float prop, Autodesk.Max.ITab<int> newTVerts) {
       return global::Module1.bgog(this.@unmanaged(), ee, prop, (((newTVerts == null)
                           ? null
-                          : ((hf)((object)(((Autodesk.Max.IImplementable)(newTVerts)).Implementation))).@unmanaged())));
+                          : ((hf)((((newTVerts)).Implementation))).@unmanaged())));
     }
     
     public virtual unsafe int SplitEdge(int ee, float prop) {
@@ -1110,7 +1110,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe void SabinDoo(float interp, int iSelLevel, Autodesk.Max.IMeshOpProgress mop, Autodesk.Max.ITab<Autodesk.Max.IPoint3> offsets) {
       global::Module1.bgnl(this.@unmanaged(), interp, iSelLevel, (((mop == null) ? null : Autodesk.Max.Wrappers.MeshOpProgress.__ConvertToUnmanaged(mop))), (((offsets == null)
                           ? null
-                          : ((hq)((object)(((Autodesk.Max.IImplementable)(offsets)).Implementation))).@unmanaged())));
+                          : ((hq)((((offsets)).Implementation))).@unmanaged())));
     }
     
     /// <summary>
@@ -1119,7 +1119,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe void SabinDooVert(int vid, float interp, int iSelLevel, Autodesk.Max.IPoint3 ctr, Autodesk.Max.ITab<Autodesk.Max.IPoint3> offsets) {
       global::Module1.bgnk(this.@unmanaged(), vid, interp, iSelLevel, (((ctr == null) ? null : Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(ctr))), (((offsets == null)
                           ? null
-                          : ((hq)((object)(((Autodesk.Max.IImplementable)(offsets)).Implementation))).@unmanaged())));
+                          : ((hq)((((offsets)).Implementation))).@unmanaged())));
     }
     
     /// <summary>
@@ -1128,7 +1128,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe void CubicNURMS(Autodesk.Max.IMeshOpProgress mop, Autodesk.Max.ITab<Autodesk.Max.IPoint3> offsets, uint subdivFlags) {
       global::Module1.bgnj(this.@unmanaged(), (((mop == null) ? null : Autodesk.Max.Wrappers.MeshOpProgress.__ConvertToUnmanaged(mop))), (((offsets == null)
                           ? null
-                          : ((hq)((object)(((Autodesk.Max.IImplementable)(offsets)).Implementation))).@unmanaged())), subdivFlags);
+                          : ((hq)((((offsets)).Implementation))).@unmanaged())), subdivFlags);
     }
     
     public virtual unsafe void PrepForBoolean() {
@@ -1151,7 +1151,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe void Connect(Autodesk.Max.IMNMeshBorder borderList, int segs, float tension, [MarshalAs(UnmanagedType.U1)] bool sm_bridge, [MarshalAs(UnmanagedType.U1)] bool sm_ends, Autodesk.Max.ITab<int> vsep) {
       global::Module1.bgnf(this.@unmanaged(), (((borderList == null) ? null : Autodesk.Max.Wrappers.MNMeshBorder.__ConvertToUnmanaged(borderList))), segs, tension, sm_bridge, sm_ends, (((vsep == null)
                           ? null
-                          : ((hf)((object)(((Autodesk.Max.IImplementable)(vsep)).Implementation))).@unmanaged())));
+                          : ((hf)((((vsep)).Implementation))).@unmanaged())));
     }
     
     /// <summary>
@@ -1159,7 +1159,7 @@ namespace Autodesk.Max.Wrappers {
     /// call. Unlike Connect, there is no null path for either tab.
     /// </summary>
     public virtual unsafe void ConnectLoops(Autodesk.Max.ITab<int> loop1, Autodesk.Max.ITab<int> loop2, int segs, float tension, uint smGroup, ushort mat, [MarshalAs(UnmanagedType.U1)] bool sm_ends) {
-      global::Module1.bgne(this.@unmanaged(), ((hf)((object)(((Autodesk.Max.IImplementable)(loop1)).Implementation))).@unmanaged(), ((hf)((object)(((Autodesk.Max.IImplementable)(loop2)).Implementation))).@unmanaged(), segs, tension, smGroup, mat, sm_ends);
+      global::Module1.bgne(this.@unmanaged(), ((hf)((((loop1)).Implementation))).@unmanaged(), ((hf)((((loop2)).Implementation))).@unmanaged(), segs, tension, smGroup, mat, sm_ends);
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1243,7 +1243,7 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool ExtrudeVertices(uint vertexFlag, Autodesk.Max.IMNChamferData pMCD, Autodesk.Max.ITab<Autodesk.Max.IPoint3> tUpDir) {
-      return global::Module1.bgmq(this.@unmanaged(), vertexFlag, (((pMCD == null) ? null : Autodesk.Max.Wrappers.MNChamferData.__ConvertToUnmanaged(pMCD))), ((hq)((object)(((Autodesk.Max.IImplementable)(tUpDir)).Implementation))).@unmanaged());
+      return global::Module1.bgmq(this.@unmanaged(), vertexFlag, (((pMCD == null) ? null : Autodesk.Max.Wrappers.MNChamferData.__ConvertToUnmanaged(pMCD))), ((hq)((((tUpDir)).Implementation))).@unmanaged());
     }
     
     /// <summary>
@@ -1251,7 +1251,7 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool ExtrudeEdges(uint edgeFlag, Autodesk.Max.IMNChamferData pMCD, Autodesk.Max.ITab<Autodesk.Max.IPoint3> tUpDir) {
-      return global::Module1.bgmp(this.@unmanaged(), edgeFlag, (((pMCD == null) ? null : Autodesk.Max.Wrappers.MNChamferData.__ConvertToUnmanaged(pMCD))), ((hq)((object)(((Autodesk.Max.IImplementable)(tUpDir)).Implementation))).@unmanaged());
+      return global::Module1.bgmp(this.@unmanaged(), edgeFlag, (((pMCD == null) ? null : Autodesk.Max.Wrappers.MNChamferData.__ConvertToUnmanaged(pMCD))), ((hq)((((tUpDir)).Implementation))).@unmanaged());
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1313,7 +1313,7 @@ namespace Autodesk.Max.Wrappers {
     /// native side as int 0 or 1.
     /// </summary>
     public virtual unsafe void ApplyMapper(Autodesk.Max.IUVWMapper mapChannel, int channel, [MarshalAs(UnmanagedType.U1)] bool useSel) {
-      global::Module1.bgmd(this.@unmanaged(), Autodesk.Max.Wrappers.UVWMapper.__ConvertToUnmanaged(mapChannel), channel, ((int)(((byte)(((useSel == false) ? 0 : 1))))));
+      global::Module1.bgmd(this.@unmanaged(), Autodesk.Max.Wrappers.UVWMapper.__ConvertToUnmanaged(mapChannel), channel, ((((byte)(((useSel == false) ? 0 : 1))))));
     }
     
     public virtual unsafe void InvalidateGeomCache() {
@@ -1395,7 +1395,7 @@ namespace Autodesk.Max.Wrappers {
     /// zeroOthers is converted to int 0 or 1 for the native side.
     /// </summary>
     public virtual unsafe void FreeChannels(uint channels, [MarshalAs(UnmanagedType.U1)] bool zeroOthers) {
-      global::Module1.bglj(this.@unmanaged(), channels, ((int)(((byte)(((zeroOthers == false) ? 0 : 1))))));
+      global::Module1.bglj(this.@unmanaged(), channels, ((((byte)(((zeroOthers == false) ? 0 : 1))))));
     }
     
     /// <summary>
@@ -1426,7 +1426,7 @@ namespace Autodesk.Max.Wrappers {
     /// threaded is converted to int 0 or 1. gw and ma may be null.
     /// </summary>
     public virtual unsafe void BuildGWCache(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, int numMat, [MarshalAs(UnmanagedType.U1)] bool threaded) {
-      global::Module1.bgle(this.@unmanaged(), (((gw == null) ? null : Autodesk.Max.Wrappers.GraphicsWindow.__ConvertToUnmanaged(gw))), (((ma == null) ? null : Autodesk.Max.Wrappers.Material.__ConvertToUnmanaged(ma))), numMat, ((int)(((byte)(((threaded == false) ? 0 : 1))))));
+      global::Module1.bgle(this.@unmanaged(), (((gw == null) ? null : Autodesk.Max.Wrappers.GraphicsWindow.__ConvertToUnmanaged(gw))), (((ma == null) ? null : Autodesk.Max.Wrappers.Material.__ConvertToUnmanaged(ma))), numMat, ((((byte)(((threaded == false) ? 0 : 1))))));
     }
     
     public virtual unsafe void InvalidateHardwareMesh(uint keepFlags) {
@@ -1524,21 +1524,21 @@ namespace Autodesk.Max.Wrappers {
     /// BitArray converter.
     /// </summary>
     public virtual unsafe void FaceFindEdgeAdjacentFaces(int faceIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes, [MarshalAs(UnmanagedType.U1)] bool includeFaceIndex) {
-      global::Module1.bgkr(this.@unmanaged(), faceIndex, Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(adjacentFaces), ((hf)((object)(((Autodesk.Max.IImplementable)(adjacentFaceIndexes)).Implementation))).@unmanaged(), includeFaceIndex);
+      global::Module1.bgkr(this.@unmanaged(), faceIndex, Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(adjacentFaces), ((hf)((((adjacentFaceIndexes)).Implementation))).@unmanaged(), includeFaceIndex);
     }
     
     /// <summary>
     /// The argument rules match FaceFindEdgeAdjacentFaces. Only the native entry point differs.
     /// </summary>
     public virtual unsafe void FaceFindAdjacentFaces(int faceIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes, [MarshalAs(UnmanagedType.U1)] bool includeFaceIndex) {
-      global::Module1.bgkq(this.@unmanaged(), faceIndex, Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(adjacentFaces), ((hf)((object)(((Autodesk.Max.IImplementable)(adjacentFaceIndexes)).Implementation))).@unmanaged(), includeFaceIndex);
+      global::Module1.bgkq(this.@unmanaged(), faceIndex, Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(adjacentFaces), ((hf)((((adjacentFaceIndexes)).Implementation))).@unmanaged(), includeFaceIndex);
     }
     
     /// <summary>
     /// adjacentFaceIndexes is required here as well. There is no includeFaceIndex option.
     /// </summary>
     public virtual unsafe void VertexFindAdjacentFaces(int vertexIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes) {
-      global::Module1.bgkp(this.@unmanaged(), vertexIndex, Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(adjacentFaces), ((hf)((object)(((Autodesk.Max.IImplementable)(adjacentFaceIndexes)).Implementation))).@unmanaged());
+      global::Module1.bgkp(this.@unmanaged(), vertexIndex, Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(adjacentFaces), ((hf)((((adjacentFaceIndexes)).Implementation))).@unmanaged());
     }
     
     /// <summary>
@@ -1572,7 +1572,7 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     public virtual unsafe System.IntPtr SpaceAccelHandle {
       get {
-        return ((global::System.IntPtr)(global::Module1.bgkh(this.@unmanaged())));
+        return ((global::Module1.bgkh(this.@unmanaged())));
       }
     }
     
@@ -1581,21 +1581,21 @@ namespace Autodesk.Max.Wrappers {
     /// with no null check in this method.
     /// </summary>
     public virtual unsafe void FacePointBary(int ff, Autodesk.Max.IPoint3 p, Autodesk.Max.ITab<float> bary) {
-      global::Module1.bgkg(this.@unmanaged(), ff, Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p), ((hv)((object)(((Autodesk.Max.IImplementable)(bary)).Implementation))).@unmanaged());
+      global::Module1.bgkg(this.@unmanaged(), ff, Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p), ((hv)((((bary)).Implementation))).@unmanaged());
     }
     
     /// <summary>
     /// tBary follows the same rule as bary in FacePointBary: non-null, with an hv Implementation.
     /// </summary>
     public virtual unsafe void FindFaceBaryVector(int face, int vertIndex, Autodesk.Max.IPoint3 vector, Autodesk.Max.ITab<float> tBary) {
-      global::Module1.bgkf(this.@unmanaged(), face, vertIndex, Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(vector), ((hv)((object)(((Autodesk.Max.IImplementable)(tBary)).Implementation))).@unmanaged());
+      global::Module1.bgkf(this.@unmanaged(), face, vertIndex, Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(vector), ((hv)((((tBary)).Implementation))).@unmanaged());
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IFlagUser other) {
-      if (((object)(other)) == null)
+      if (((other)) == null)
         return false;
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((Autodesk.Max.IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((((other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     /// <summary>

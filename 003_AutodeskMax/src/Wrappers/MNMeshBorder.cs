@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (managed == null) return null;
 
-            return ((IUnmanagedContainerMNMeshBorder)((IImplementable)managed).Implementation).unmanagedMNMeshBorder();
+            return ((IUnmanagedContainerMNMeshBorder)managed.Implementation).unmanagedMNMeshBorder();
         }
 
         public unsafe virtual global::MNMeshBorder* unmanagedMNMeshBorder()
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
                 
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

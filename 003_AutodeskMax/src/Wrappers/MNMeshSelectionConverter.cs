@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
             // A null managed reference maps to a null native pointer. Otherwise Implementation
             // must implement IUnmanagedContainerMNMeshSelectionConverter, or this cast throws
             // InvalidCastException before any native call.
-            return (global::MNMeshSelectionConverter*)((Autodesk.Max.Wrappers.IUnmanagedContainerMNMeshSelectionConverter)managed.Implementation).unmanagedMNMeshSelectionConverter();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerMNMeshSelectionConverter)managed.Implementation).unmanagedMNMeshSelectionConverter();
         }
 
         /// <summary>

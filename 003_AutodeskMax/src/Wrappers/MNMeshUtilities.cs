@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // A null reference gives a null pointer. Any other value must have an Implementation
             // that implements IUnmanagedContainerMNMeshUtilities, or the cast throws.
-            return (global::MNMeshUtilities*)((Autodesk.Max.Wrappers.IUnmanagedContainerMNMeshUtilities)managed.Implementation).unmanagedMNMeshUtilities();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerMNMeshUtilities)managed.Implementation).unmanagedMNMeshUtilities();
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Equality here means the native pointers match. Two separate wrappers over one native
             // object therefore compare equal.
-            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 
         /// <summary>Tests for equality between native pointers.</summary>

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
                     // awhi receives the typed pointer before biuj receives the same address as
                     // void*. biuj stays last, because the pointer is not used again after it.
                     global::Module1.awhi(tempthis);
-                    global::Module1.biuj(((void*)(tempthis)));
+                    global::Module1.biuj(((tempthis)));
                 }
 
                 // Cleared inside the owning branch, so a repeated Dispose skips both native calls.
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Null gives a null pointer. A non-null value must have an Implementation that
             // implements IUnmanagedContainerMNNormalFace.
-            return (global::MNNormalFace*)((Autodesk.Max.Wrappers.IUnmanagedContainerMNNormalFace)managed.Implementation).unmanagedMNNormalFace();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerMNNormalFace)managed.Implementation).unmanagedMNNormalFace();
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Wrappers are equal when their native pointers match, so separate wrappers of one face
             // compare equal.
-            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
         }
 
         /// <summary>Tests for equality between native pointers.</summary>

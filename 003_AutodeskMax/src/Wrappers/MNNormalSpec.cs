@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
     public unsafe static global::MNNormalSpec* __ConvertToUnmanaged(Autodesk.Max.IMNNormalSpec @managed)
     {
       if (@managed is null) return null;
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerMNNormalSpec)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMNNormalSpec();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerMNNormalSpec)@managed.Implementation).unmanagedMNNormalSpec();
     }
     
     public unsafe virtual global::MNNormalSpec* unmanagedMNNormalSpec()
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Wrappers
     {
       // faceIndexMap must not be null, and its Implementation must be a TabInt. Otherwise the cast
       // throws before any native call is made.
-      return global::NativeMethods.MNNormalSpec_CopySpecified(@unmanaged(), __ConvertToUnmanaged(sourceNormals), ((TabInt)((Autodesk.Max.IImplementable)faceIndexMap).Implementation).@unmanaged());
+      return global::NativeMethods.MNNormalSpec_CopySpecified(@unmanaged(), __ConvertToUnmanaged(sourceNormals), ((TabInt)faceIndexMap.Implementation).@unmanaged());
     }
     
     public unsafe virtual void CopySpecified(Autodesk.Max.IMNNormalSpec from)
@@ -283,7 +283,7 @@ namespace Autodesk.Max.Wrappers
       if (other == null) return false;
       // Wrappers count as equal when their native pointers match, so equality follows NativePointer
       // rather than the managed reference. other must implement IImplementable or the cast throws.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     /// <summary>

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((owning_ && (this.@unmanaged() != null)))
             {
-                global::Module1.biuj(((void*)(this.@unmanaged())));
+                global::Module1.biuj(((this.@unmanaged())));
                 owning_ = false;
             }
         }

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers {
         // Frees through Module1.biuj only when this wrapper owns a non-null pointer. Clearing
         // owning_ stops a later call from freeing it twice.
         if (owning_ && @unmanaged() != null) {
-          global::Module1.biuj((void*) @unmanaged());
+          global::Module1.biuj(@unmanaged());
           owning_ = false;
         }
       }
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers {
       }
       // The object's Implementation must be a container of this type, otherwise the cast throws. A
       // null argument gives a null pointer.
-      return ((IUnmanagedContainerMNQuadVertexChamferParameters)((IImplementable)@managed).Implementation).unmanagedMNQuadVertexChamferParameters();
+      return ((IUnmanagedContainerMNQuadVertexChamferParameters)@managed.Implementation).unmanagedMNQuadVertexChamferParameters();
     }
     public virtual unsafe global::MNQuadVertexChamferParameters* unmanagedMNQuadVertexChamferParameters() {
       return @unmanaged();
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers {
         return false;
       }
       // Equality compares the address, so two wrappers of the same native object compare equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public override bool Equals(object obj) {
       if (obj != null) {

@@ -15,7 +15,7 @@ public class MNVert : global::Autodesk.Max.Wrappers.FlagUser, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerMNVert)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMNVert();
+    return ((IUnmanagedContainerMNVert)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMNVert();
   }
   unsafe public virtual global::MNVert *unmanagedMNVert()
   {

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerMSAutoEParamDlg)((IImplementable)managed).Implementation)
+            return ((IUnmanagedContainerMSAutoEParamDlg)managed.Implementation)
                 .unmanagedMSAutoEParamDlg();
         }
 

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerMSAutoMParamDlg)((IImplementable)managed).Implementation)
+            return ((IUnmanagedContainerMSAutoMParamDlg)managed.Implementation)
                 .unmanagedMSAutoMParamDlg();
         }
 

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
         return false;
       // Compares against other.Implementation. An object whose Implementation wraps the same
       // address therefore compares equal.
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

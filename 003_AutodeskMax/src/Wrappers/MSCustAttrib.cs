@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     public new virtual bool Equals(Autodesk.Max.IISubMap other) {
       if (other == null) return false; 
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
   }
 }

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
       if(other == null)
         return false;
       // Equal when the other's Implementation has the same native address.
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

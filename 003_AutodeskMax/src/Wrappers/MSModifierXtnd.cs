@@ -8,13 +8,13 @@ public partial class MSModifierXtnd : MSPluginModifier, IUnmanagedContainerMSMod
   /// </summary>
   public static unsafe global::MSModifierXtnd* __ConvertToUnmanaged(Autodesk.Max.IMSModifierXtnd @managed)
   {
-    if ((object)@managed == null)
+    if (@managed == null)
     {
       return ((global::MSModifierXtnd*)(void*)System.IntPtr.Zero);
     }
     // The argument must expose Implementation as an IUnmanagedContainerMSModifierXtnd, otherwise a
     // cast here throws InvalidCastException.
-    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSModifierXtnd)((Autodesk.Max.IImplementable)((Autodesk.Max.IMSModifierXtnd)@managed)).Implementation).unmanagedMSModifierXtnd();
+    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSModifierXtnd)((@managed)).Implementation).unmanagedMSModifierXtnd();
   }
 
   public virtual unsafe global::MSModifierXtnd* unmanagedMSModifierXtnd()
@@ -31,13 +31,13 @@ public class CustomMarshalerMSModifierXtnd : System.Runtime.InteropServices.ICus
   {
     // A zero pointer becomes null; any other pointer gets a new wrapper each call, so two calls on
     // one pointer give distinct wrapper objects.
-    MSModifierXtnd returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSModifierXtnd((global::MSModifierXtnd*)@unmanaged.ToPointer(), false)) : ((Autodesk.Max.Wrappers.MSModifierXtnd)null);
+    MSModifierXtnd returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSModifierXtnd((global::MSModifierXtnd*)@unmanaged.ToPointer(), false)) : (null);
     return returnVal;
   }
 
   public virtual unsafe System.IntPtr MarshalManagedToNative(object @managed)
   {
-    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSModifierXtnd.__ConvertToUnmanaged(((Autodesk.Max.IMSModifierXtnd)@managed))) : ((System.IntPtr)System.IntPtr.Zero);
+    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSModifierXtnd.__ConvertToUnmanaged(((Autodesk.Max.IMSModifierXtnd)@managed))) : (System.IntPtr.Zero);
     return returnVal;
   }
 

@@ -11,11 +11,11 @@ public partial class MSMtlXtnd : MSPluginMtl, IUnmanagedContainerMSMtlXtnd, Auto
   /// </summary>
   public static unsafe global::MSMtlXtnd* __ConvertToUnmanaged(Autodesk.Max.IMSMtlXtnd @managed)
   {
-    if ((object)@managed == null)
+    if (@managed == null)
     {
       return ((global::MSMtlXtnd*)(void*)System.IntPtr.Zero);
     }
-    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSMtlXtnd)((Autodesk.Max.IImplementable)((Autodesk.Max.IMSMtlXtnd)@managed)).Implementation).unmanagedMSMtlXtnd();
+    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSMtlXtnd)((@managed)).Implementation).unmanagedMSMtlXtnd();
   }
 
   public virtual unsafe global::MSMtlXtnd* unmanagedMSMtlXtnd()
@@ -31,13 +31,13 @@ public class CustomMarshalerMSMtlXtnd : System.Runtime.InteropServices.ICustomMa
   public virtual unsafe object MarshalNativeToManaged(System.IntPtr @unmanaged)
   {
     // A zero pointer becomes null; otherwise a new non-owning wrapper is built on each call.
-    MSMtlXtnd returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSMtlXtnd((global::MSMtlXtnd*)@unmanaged.ToPointer(), false)) : ((Autodesk.Max.Wrappers.MSMtlXtnd)null);
+    MSMtlXtnd returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSMtlXtnd((global::MSMtlXtnd*)@unmanaged.ToPointer(), false)) : (null);
     return returnVal;
   }
 
   public virtual unsafe System.IntPtr MarshalManagedToNative(object @managed)
   {
-    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSMtlXtnd.__ConvertToUnmanaged(((Autodesk.Max.IMSMtlXtnd)@managed))) : ((System.IntPtr)System.IntPtr.Zero);
+    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSMtlXtnd.__ConvertToUnmanaged(((Autodesk.Max.IMSMtlXtnd)@managed))) : (System.IntPtr.Zero);
     return returnVal;
   }
 

@@ -33,12 +33,12 @@ public partial class MSOLEObject : IImplementable, IUnmanagedContainerMSOLEObjec
   }
 
   public static unsafe global::MSOLEObject* __ConvertToUnmanaged(IMSOLEObject @managed) {
-    if ((object) @managed == null) {
+    if (@managed == null) {
       return null;
     }
     // Goes through Implementation so a caller's object that only implements IMSOLEObject still
     // yields the pointer of the wrapper behind it.
-    return (((IUnmanagedContainerMSOLEObject) ((IImplementable) @managed).Implementation).unmanagedMSOLEObject());
+    return (((IUnmanagedContainerMSOLEObject) @managed.Implementation).unmanagedMSOLEObject());
   }
 
   public virtual unsafe global::MSOLEObject* unmanagedMSOLEObject() {
@@ -67,11 +67,11 @@ public partial class MSOLEObject : IImplementable, IUnmanagedContainerMSOLEObjec
 
   [return: MarshalAs(UnmanagedType.U1)]
   public virtual bool Equals(IMSOLEObject other) {
-    if ((object) other == null) {
+    if (other == null) {
       return false;
     }
     // Compares native pointers only.
-    return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+    return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]

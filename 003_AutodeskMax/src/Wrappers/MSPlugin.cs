@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainerMSPlugin)((IImplementable)managed).Implementation)
+            return ((IUnmanagedContainerMSPlugin)managed.Implementation)
                 .unmanagedMSPlugin();
         }
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe IIParamBlock2 GetParamBlockByID(short id)
         {
             global::IParamBlock2* result = global::Module1.awcy(this.unmanaged(), id);
-            return (result != null) ? new IParamBlock2((global::IParamBlock2*)result, false) : null;
+            return (result != null) ? new IParamBlock2(result, false) : null;
         }
 
         /// <summary>

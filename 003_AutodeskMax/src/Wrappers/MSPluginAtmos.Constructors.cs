@@ -2,6 +2,6 @@ namespace Autodesk.Max.Wrappers
 {
 partial class MSPluginAtmos
 {
-  unsafe public MSPluginAtmos(global::MSPluginAtmos* unmanaged, bool owning) : base((global::MSPluginAtmos*)unmanaged, owning) {}
+  unsafe public MSPluginAtmos(global::MSPluginAtmos* unmanaged, bool owning) : base(unmanaged, owning) {}
 }
 }

@@ -9,13 +9,13 @@ public partial class MSPluginAtmos : att, IUnmanagedContainerMSPluginAtmos, Auto
 
   public static unsafe global::MSPluginAtmos* __ConvertToUnmanaged(Autodesk.Max.IMSPluginAtmos @managed)
   {
-    if ((object)@managed == null)
+    if (@managed == null)
     {
       return ((global::MSPluginAtmos*)(void*)System.IntPtr.Zero);
     }
     // A null managed reference maps to a null pointer; any other must expose an
     // IUnmanagedContainerMSPluginAtmos implementation.
-    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSPluginAtmos)((Autodesk.Max.IImplementable)((Autodesk.Max.IMSPluginAtmos)@managed)).Implementation).unmanagedMSPluginAtmos();
+    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSPluginAtmos)((@managed)).Implementation).unmanagedMSPluginAtmos();
   }
 
   public virtual unsafe global::MSPluginAtmos* unmanagedMSPluginAtmos()
@@ -31,13 +31,13 @@ public class CustomMarshalerMSPluginAtmos : System.Runtime.InteropServices.ICust
   public virtual unsafe object MarshalNativeToManaged(System.IntPtr @unmanaged)
   {
     // Zero maps to null; anything else gets a new wrapper on each call.
-    MSPluginAtmos returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSPluginAtmos((global::MSPluginAtmos*)@unmanaged.ToPointer(), false)) : ((Autodesk.Max.Wrappers.MSPluginAtmos)null);
+    MSPluginAtmos returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSPluginAtmos((global::MSPluginAtmos*)@unmanaged.ToPointer(), false)) : (null);
     return returnVal;
   }
 
   public virtual unsafe System.IntPtr MarshalManagedToNative(object @managed)
   {
-    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSPluginAtmos.__ConvertToUnmanaged(((Autodesk.Max.IMSPluginAtmos)@managed))) : ((System.IntPtr)System.IntPtr.Zero);
+    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSPluginAtmos.__ConvertToUnmanaged(((Autodesk.Max.IMSPluginAtmos)@managed))) : (System.IntPtr.Zero);
     return returnVal;
   }
 

@@ -2,6 +2,6 @@ namespace Autodesk.Max.Wrappers
 {
 partial class MSPluginCamera
 {
-  unsafe public MSPluginCamera(global::MSPluginCamera* unmanaged, bool owning) : base((global::MSPluginCamera*)unmanaged, owning) {}
+  unsafe public MSPluginCamera(global::MSPluginCamera* unmanaged, bool owning) : base(unmanaged, owning) {}
 }
 }

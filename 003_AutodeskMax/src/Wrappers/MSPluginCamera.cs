@@ -12,13 +12,13 @@ public partial class MSPluginCamera : atu, IUnmanagedContainerMSPluginCamera, Au
 
   public static unsafe global::MSPluginCamera* __ConvertToUnmanaged(Autodesk.Max.IMSPluginCamera @managed)
   {
-    if ((object)@managed == null)
+    if (@managed == null)
     {
       return ((global::MSPluginCamera*)(void*)System.IntPtr.Zero);
     }
     // A non-null argument must expose an IUnmanagedContainerMSPluginCamera implementation or the
     // cast throws.
-    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSPluginCamera)((Autodesk.Max.IImplementable)((Autodesk.Max.IMSPluginCamera)@managed)).Implementation).unmanagedMSPluginCamera();
+    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSPluginCamera)((@managed)).Implementation).unmanagedMSPluginCamera();
   }
 
   public virtual unsafe global::MSPluginCamera* unmanagedMSPluginCamera()
@@ -34,13 +34,13 @@ public class CustomMarshalerMSPluginCamera : System.Runtime.InteropServices.ICus
   public virtual unsafe object MarshalNativeToManaged(System.IntPtr @unmanaged)
   {
     // Zero maps to null; otherwise each call makes a new non-owning wrapper.
-    MSPluginCamera returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSPluginCamera((global::MSPluginCamera*)@unmanaged.ToPointer(), false)) : ((Autodesk.Max.Wrappers.MSPluginCamera)null);
+    MSPluginCamera returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSPluginCamera((global::MSPluginCamera*)@unmanaged.ToPointer(), false)) : (null);
     return returnVal;
   }
 
   public virtual unsafe System.IntPtr MarshalManagedToNative(object @managed)
   {
-    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSPluginCamera.__ConvertToUnmanaged(((Autodesk.Max.IMSPluginCamera)@managed))) : ((System.IntPtr)System.IntPtr.Zero);
+    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSPluginCamera.__ConvertToUnmanaged(((Autodesk.Max.IMSPluginCamera)@managed))) : (System.IntPtr.Zero);
     return returnVal;
   }
 

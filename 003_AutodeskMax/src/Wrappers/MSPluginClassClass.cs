@@ -20,10 +20,10 @@ public partial class MSPluginClassClass : ValueMetaClass, IUnmanagedContainerMSP
   }
 
   public static unsafe new global::MSPluginClassClass* __ConvertToUnmanaged(IMSPluginClassClass @managed) {
-    if ((object) @managed == null) {
+    if (@managed == null) {
       return null;
     }
-    return (((IUnmanagedContainerMSPluginClassClass) ((IImplementable) @managed).Implementation).unmanagedMSPluginClassClass());
+    return (((IUnmanagedContainerMSPluginClassClass) @managed.Implementation).unmanagedMSPluginClassClass());
   }
 
   public virtual unsafe global::MSPluginClassClass* unmanagedMSPluginClassClass() {

@@ -4,13 +4,13 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
 {
   public static unsafe global::MSPluginDesc* __ConvertToUnmanaged(Autodesk.Max.IMSPluginDesc @managed)
   {
-    if ((object)@managed == null)
+    if (@managed == null)
     {
       return ((global::MSPluginDesc*)(void*)System.IntPtr.Zero);
     }
     // Null maps to a null pointer; otherwise the implementation must be an
     // IUnmanagedContainerMSPluginDesc.
-    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSPluginDesc)((Autodesk.Max.IImplementable)((Autodesk.Max.IMSPluginDesc)@managed)).Implementation).unmanagedMSPluginDesc();
+    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSPluginDesc)((@managed)).Implementation).unmanagedMSPluginDesc();
   }
 
   public virtual unsafe global::MSPluginDesc* unmanagedMSPluginDesc()
@@ -57,7 +57,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
     global::ParamBlockDesc2* __local0 = ((pbd != null) ? global::Autodesk.Max.Wrappers.ParamBlockDesc2.__ConvertToUnmanaged(pbd) : ((global::ParamBlockDesc2*)(void*)System.IntPtr.Zero));
     global::IParamMap2* __result0 = global::Module1.armh(((global::ClassDesc2*)(void*)@unmanaged()), __local0, map_id);
     // Returns null when no map exists for this block and map_id.
-    Autodesk.Max.Wrappers.IParamMap2 __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IParamMap2(__result0, false)) : ((Autodesk.Max.Wrappers.IParamMap2)null);
+    Autodesk.Max.Wrappers.IParamMap2 __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IParamMap2(__result0, false)) : (null);
     return __result1;
   }
 
@@ -74,7 +74,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
   {
     global::ParamBlockDesc2* __local0 = ((pbd != null) ? global::Autodesk.Max.Wrappers.ParamBlockDesc2.__ConvertToUnmanaged(pbd) : ((global::ParamBlockDesc2*)(void*)System.IntPtr.Zero));
     global::ParamMap2UserDlgProc* __result0 = global::Module1.armf(((global::ClassDesc2*)(void*)@unmanaged()), __local0, map_id);
-    Autodesk.Max.Wrappers.ParamMap2UserDlgProc __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.ParamMap2UserDlgProc(__result0, false)) : ((Autodesk.Max.Wrappers.ParamMap2UserDlgProc)null);
+    Autodesk.Max.Wrappers.ParamMap2UserDlgProc __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.ParamMap2UserDlgProc(__result0, false)) : (null);
     return __result1;
   }
 
@@ -84,7 +84,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
     global::ReferenceTarget* __local1 = global::Autodesk.Max.Wrappers.ReferenceTarget.__ConvertToUnmanaged(obj);
     // hwMtlEdit is passed on unchanged as a native window handle.
     global::IAutoMParamDlg* __result0 = global::Module1.arme(((global::ClassDesc2*)(void*)@unmanaged()), ((global::HWND__*)hwMtlEdit.ToPointer()), __local0, __local1);
-    Autodesk.Max.Wrappers.IAutoMParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoMParamDlg(__result0, false)) : ((Autodesk.Max.Wrappers.IAutoMParamDlg)null);
+    Autodesk.Max.Wrappers.IAutoMParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoMParamDlg(__result0, false)) : (null);
     return __result1;
   }
 
@@ -93,7 +93,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
     global::IMtlParams* __local0 = ((imp != null) ? global::Autodesk.Max.Wrappers.IMtlParams.__ConvertToUnmanaged(imp) : ((global::IMtlParams*)(void*)System.IntPtr.Zero));
     global::ReferenceTarget* __local1 = global::Autodesk.Max.Wrappers.ReferenceTarget.__ConvertToUnmanaged(obj);
     global::IAutoMParamDlg* __result0 = global::Module1.armd(((global::ClassDesc2*)(void*)@unmanaged()), id, ((global::HWND__*)hwMtlEdit.ToPointer()), __local0, __local1, mapID);
-    Autodesk.Max.Wrappers.IAutoMParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoMParamDlg(__result0, false)) : ((Autodesk.Max.Wrappers.IAutoMParamDlg)null);
+    Autodesk.Max.Wrappers.IAutoMParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoMParamDlg(__result0, false)) : (null);
     return __result1;
   }
 
@@ -103,7 +103,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
     // Same native entry as the SpecialFX overload below; the renderer argument selects the native
     // overload.
     global::IAutoRendererParamDlg* __result0 = global::Module1.armc(((global::ClassDesc2*)(void*)@unmanaged()), __local0, global::Autodesk.Max.Wrappers.Renderer.__ConvertToUnmanaged(renderer));
-    Autodesk.Max.Wrappers.IAutoRendererParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoRendererParamDlg(__result0, false)) : ((Autodesk.Max.Wrappers.IAutoRendererParamDlg)null);
+    Autodesk.Max.Wrappers.IAutoRendererParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoRendererParamDlg(__result0, false)) : (null);
     return __result1;
   }
 
@@ -113,7 +113,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
     global::SpecialFX* __local1 = global::Autodesk.Max.Wrappers.SpecialFX.__ConvertToUnmanaged(obj);
     // Explicit interface form; only reachable through an IClassDesc2 reference.
     global::IAutoEParamDlg* __result0 = global::Module1.armc(((global::ClassDesc2*)(void*)@unmanaged()), __local0, __local1);
-    Autodesk.Max.Wrappers.IAutoEParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoEParamDlg(__result0, false)) : ((Autodesk.Max.Wrappers.IAutoEParamDlg)null);
+    Autodesk.Max.Wrappers.IAutoEParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoEParamDlg(__result0, false)) : (null);
     return __result1;
   }
 
@@ -122,7 +122,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
     global::IRendParams* __local0 = ((ip != null) ? global::Autodesk.Max.Wrappers.IRendParams.__ConvertToUnmanaged(ip) : ((global::IRendParams*)(void*)System.IntPtr.Zero));
     global::SpecialFX* __local1 = global::Autodesk.Max.Wrappers.SpecialFX.__ConvertToUnmanaged(obj);
     global::IAutoEParamDlg* __result0 = global::Module1.armb(((global::ClassDesc2*)(void*)@unmanaged()), id, __local0, __local1, mapID);
-    Autodesk.Max.Wrappers.IAutoEParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoEParamDlg(__result0, false)) : ((Autodesk.Max.Wrappers.IAutoEParamDlg)null);
+    Autodesk.Max.Wrappers.IAutoEParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoEParamDlg(__result0, false)) : (null);
     return __result1;
   }
 
@@ -131,7 +131,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
     global::IRendParams* __local0 = ((ip != null) ? global::Autodesk.Max.Wrappers.IRendParams.__ConvertToUnmanaged(ip) : ((global::IRendParams*)(void*)System.IntPtr.Zero));
     // Takes the same native path as CreateParamDialog with a SpecialFX, using a renderer instead.
     global::IAutoRendererParamDlg* __result0 = global::Module1.armb(((global::ClassDesc2*)(void*)@unmanaged()), id, __local0, global::Autodesk.Max.Wrappers.Renderer.__ConvertToUnmanaged(renderer), mapID);
-    Autodesk.Max.Wrappers.IAutoRendererParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoRendererParamDlg(__result0, false)) : ((Autodesk.Max.Wrappers.IAutoRendererParamDlg)null);
+    Autodesk.Max.Wrappers.IAutoRendererParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoRendererParamDlg(__result0, false)) : (null);
     return __result1;
   }
 
@@ -161,7 +161,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
     {
       // Returns null when no material dialog is open.
       global::IAutoMParamDlg* __result0 = global::Module1.arlz(((global::ClassDesc2*)(void*)@unmanaged()));
-      Autodesk.Max.Wrappers.IAutoMParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoMParamDlg(__result0, false)) : ((Autodesk.Max.Wrappers.IAutoMParamDlg)null);
+      Autodesk.Max.Wrappers.IAutoMParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoMParamDlg(__result0, false)) : (null);
       return __result1;
     }
   }
@@ -171,7 +171,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
     get
     {
       global::IAutoEParamDlg* __result0 = global::Module1.arly(((global::ClassDesc2*)(void*)@unmanaged()));
-      Autodesk.Max.Wrappers.IAutoEParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoEParamDlg(__result0, false)) : ((Autodesk.Max.Wrappers.IAutoEParamDlg)null);
+      Autodesk.Max.Wrappers.IAutoEParamDlg __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IAutoEParamDlg(__result0, false)) : (null);
       return __result1;
     }
   }
@@ -213,7 +213,7 @@ public partial class MSPluginDesc : IMtlRender_Compatibility_MtlBase, IUnmanaged
   [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
   public virtual bool Equals(Autodesk.Max.IClassDesc other)
   {
-    if ((object)@other == null)
+    if (@other == null)
     {
       return false;
     }
@@ -229,13 +229,13 @@ public class CustomMarshalerMSPluginDesc : System.Runtime.InteropServices.ICusto
   public virtual unsafe object MarshalNativeToManaged(System.IntPtr @unmanaged)
   {
     // Zero maps to null; any other pointer gets a new non-owning wrapper per call.
-    MSPluginDesc returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSPluginDesc((global::MSPluginDesc*)@unmanaged.ToPointer(), false)) : ((Autodesk.Max.Wrappers.MSPluginDesc)null);
+    MSPluginDesc returnVal = (@unmanaged != System.IntPtr.Zero) ? (new Autodesk.Max.Wrappers.MSPluginDesc((global::MSPluginDesc*)@unmanaged.ToPointer(), false)) : (null);
     return returnVal;
   }
 
   public virtual unsafe System.IntPtr MarshalManagedToNative(object @managed)
   {
-    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSPluginDesc.__ConvertToUnmanaged(((Autodesk.Max.IMSPluginDesc)@managed))) : ((System.IntPtr)System.IntPtr.Zero);
+    System.IntPtr returnVal = (@managed != null) ? ((System.IntPtr)(void*)Autodesk.Max.Wrappers.MSPluginDesc.__ConvertToUnmanaged(((Autodesk.Max.IMSPluginDesc)@managed))) : (System.IntPtr.Zero);
     return returnVal;
   }
 

@@ -2,6 +2,6 @@ namespace Autodesk.Max.Wrappers
 {
 partial class MSPluginEffect
 {
-  unsafe public MSPluginEffect(global::MSPluginEffect* unmanaged, bool owning) : base((global::MSPluginEffect*)unmanaged, owning) {}
+  unsafe public MSPluginEffect(global::MSPluginEffect* unmanaged, bool owning) : base(unmanaged, owning) {}
 }
 }

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
 			// A null managed object maps to a null native pointer.
 			if (managed == null) return (global::MSPluginEffect*)IntPtr.Zero;
 
-			return (global::MSPluginEffect*)((IUnmanagedContainerMSPluginEffect) managed.Implementation).unmanagedMSPluginEffect();
+			return ((IUnmanagedContainerMSPluginEffect) managed.Implementation).unmanagedMSPluginEffect();
 		}
 		
 		#region IUnmanagedContainerMSPluginEffect Members

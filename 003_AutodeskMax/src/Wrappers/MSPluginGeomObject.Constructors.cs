@@ -2,6 +2,6 @@ namespace Autodesk.Max.Wrappers
 {
 partial class MSPluginGeomObject
 {
-  unsafe public MSPluginGeomObject(global::MSPluginGeomObject* unmanaged, bool owning) : base((global::MSPluginGeomObject*)unmanaged, owning) {}
+  unsafe public MSPluginGeomObject(global::MSPluginGeomObject* unmanaged, bool owning) : base(unmanaged, owning) {}
 }
 }

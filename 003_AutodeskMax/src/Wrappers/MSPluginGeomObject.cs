@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 			// interface, the cast throws InvalidCastException.
 			if (managed == null) return (global::MSPluginGeomObject*)IntPtr.Zero;
 
-			return (global::MSPluginGeomObject*)((IUnmanagedContainerMSPluginGeomObject) managed.Implementation).unmanagedMSPluginGeomObject();
+			return ((IUnmanagedContainerMSPluginGeomObject) managed.Implementation).unmanagedMSPluginGeomObject();
 		}
 		
 		#region IUnmanagedContainerMSPluginGeomObject Members

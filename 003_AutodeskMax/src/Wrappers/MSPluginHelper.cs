@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
 
 			// The pointer comes from managed.Implementation, not from the interface object passed
 			// in.
-			return (global::MSPluginHelper*)((IUnmanagedContainerMSPluginHelper) managed.Implementation).unmanagedMSPluginHelper();
+			return ((IUnmanagedContainerMSPluginHelper) managed.Implementation).unmanagedMSPluginHelper();
 		}
 		
 		#region IUnmanagedContainerMSPluginHelper Members

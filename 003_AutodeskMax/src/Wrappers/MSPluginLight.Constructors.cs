@@ -2,6 +2,6 @@ namespace Autodesk.Max.Wrappers
 {
 partial class MSPluginLight
 {
-  unsafe public MSPluginLight(global::MSPluginLight* unmanaged, bool owning) : base((global::MSPluginLight*)unmanaged, owning) {}
+  unsafe public MSPluginLight(global::MSPluginLight* unmanaged, bool owning) : base(unmanaged, owning) {}
 }
 }

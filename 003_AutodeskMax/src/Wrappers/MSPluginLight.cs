@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public unsafe static global::MSPluginLight* __ConvertToUnmanaged(IMSPluginLight managed)
         {
-            return managed == null ? null : ((IUnmanagedContainerMSPluginLight)((IImplementable)managed).Implementation).unmanagedMSPluginLight();
+            return managed == null ? null : ((IUnmanagedContainerMSPluginLight)managed.Implementation).unmanagedMSPluginLight();
         }
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public new virtual unsafe global::MSPluginLight* @unmanaged()
         {
-            return (global::MSPluginLight*)base.@unmanaged();
+            return base.@unmanaged();
         }
     }
 

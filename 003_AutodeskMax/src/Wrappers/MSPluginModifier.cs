@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
                 // The wrapper must implement IImplementable, and its Implementation must be an
                 // IUnmanagedContainerMSPluginModifier. Otherwise the casts throw
                 // InvalidCastException. A null wrapper gives a null pointer.
-                return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSPluginModifier)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMSPluginModifier();
+                return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSPluginModifier)managed.Implementation).unmanagedMSPluginModifier();
             }
         }
         
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
             var unmanagedReturn = Module1.awcl((global::MSPlugin*)@unmanaged(), unmanagedObj, unmanagedObjAsRef, RemapDir.__ConvertToUnmanaged(remap));
             // Casting through object defers the type check to runtime, so a mismatched wrapper
             // throws instead of failing to compile.
-            return (Autodesk.Max.IReferenceTarget)(object)Module1.biyw((global::Animatable*)unmanagedReturn);
+            return (Autodesk.Max.IReferenceTarget)Module1.biyw((global::Animatable*)unmanagedReturn);
         }
         
         public virtual unsafe global::Value* unmanagedValue()
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Wrappers
             // Identity is decided by comparing this object's native pointer with that of other's
             // Implementation. A non-null other that is not IImplementable throws
             // InvalidCastException.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
         }
     }
 }

@@ -4,13 +4,13 @@ public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanag
 {
   public static unsafe global::MSPluginMtl* __ConvertToUnmanaged(Autodesk.Max.IMSPluginMtl @managed)
   {
-    if ((object)@managed == null)
+    if (@managed == null)
     {
       return ((global::MSPluginMtl*)(void*)System.IntPtr.Zero);
     }
     // Requires the implementation to be an IUnmanagedContainerMSPluginMtl; any other
     // implementation type throws InvalidCastException.
-    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSPluginMtl)((Autodesk.Max.IImplementable)((Autodesk.Max.IMSPluginMtl)@managed)).Implementation).unmanagedMSPluginMtl();
+    return ((Autodesk.Max.Wrappers.IUnmanagedContainerMSPluginMtl)((@managed)).Implementation).unmanagedMSPluginMtl();
   }
 
   public virtual unsafe global::MSPluginMtl* unmanagedMSPluginMtl()
@@ -36,7 +36,7 @@ public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanag
   {
     global::IParamBlock2* __result0 = global::Module1.awcy(((global::MSPlugin*)(void*)@unmanaged()), id);
     // A null native param block yields null rather than an empty wrapper.
-    Autodesk.Max.Wrappers.IParamBlock2 __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IParamBlock2(__result0, false)) : ((Autodesk.Max.Wrappers.IParamBlock2)null);
+    Autodesk.Max.Wrappers.IParamBlock2 __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.IParamBlock2(__result0, false)) : (null);
     return __result1;
   }
 
@@ -48,7 +48,7 @@ public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanag
     global::ReferenceTarget* __local1 = global::Autodesk.Max.Wrappers.ReferenceTarget.__ConvertToUnmanaged(@obj_as_ref);
     // The native clone result is returned as an Animatable pointer and passed through biyw to
     // obtain the managed IReferenceTarget.
-    return ((Autodesk.Max.IReferenceTarget)(object)global::Module1.biyw(((global::Animatable*)(void*)global::Module1.awcl(((global::MSPlugin*)(void*)@unmanaged()), ((global::MSPlugin*)(void*)__local0), ((global::ReferenceTarget*)(void*)__local1), global::Autodesk.Max.Wrappers.RemapDir.__ConvertToUnmanaged(remap)))));
+    return ((Autodesk.Max.IReferenceTarget)global::Module1.biyw(((global::Animatable*)global::Module1.awcl(((global::MSPlugin*)(void*)@unmanaged()), ((global::MSPlugin*)(void*)__local0), ((global::ReferenceTarget*)(void*)__local1), global::Autodesk.Max.Wrappers.RemapDir.__ConvertToUnmanaged(remap)))));
   }
 
   public virtual unsafe global::Value* unmanagedValue()
@@ -62,7 +62,7 @@ public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanag
     // property means.
     global::Value* __local0 = ((prop != null) ? global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(prop) : ((global::Value*)(void*)System.IntPtr.Zero));
     global::Value* __result0 = global::Module1.asrl(((global::Value*)(void*)@unmanaged()), ((global::Value*)(void*)__local0));
-    Autodesk.Max.Wrappers.Value __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.Value(__result0, false)) : ((Autodesk.Max.Wrappers.Value)null);
+    Autodesk.Max.Wrappers.Value __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.Value(__result0, false)) : (null);
     return __result1;
   }
 
@@ -73,7 +73,7 @@ public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanag
       // Each read of this property calls into native code and may return a different object, so
       // repeated reads are not cheap and are not idempotent.
       global::Value* __result0 = global::Module1.awck(((global::Value*)(void*)@unmanaged()));
-      Autodesk.Max.Wrappers.Value __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.Value(__result0, false)) : ((Autodesk.Max.Wrappers.Value)null);
+      Autodesk.Max.Wrappers.Value __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.Value(__result0, false)) : (null);
       return __result1;
     }
   }
@@ -83,7 +83,7 @@ public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanag
     get
     {
       global::Value* __result0 = global::Module1.awcj(((global::Value*)(void*)@unmanaged()));
-      Autodesk.Max.Wrappers.Value __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.Value(__result0, false)) : ((Autodesk.Max.Wrappers.Value)null);
+      Autodesk.Max.Wrappers.Value __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.Value(__result0, false)) : (null);
       return __result1;
     }
   }
@@ -93,7 +93,7 @@ public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanag
     get
     {
       global::Value* __result0 = global::Module1.awcz(((global::Value*)(void*)@unmanaged()));
-      Autodesk.Max.Wrappers.Value __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.Value(__result0, false)) : ((Autodesk.Max.Wrappers.Value)null);
+      Autodesk.Max.Wrappers.Value __result1 = (__result0 != null) ? (new Autodesk.Max.Wrappers.Value(__result0, false)) : (null);
       return __result1;
     }
   }
@@ -114,7 +114,7 @@ public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanag
   {
     // Never equal to null; otherwise equality is decided by comparing the native pointers of the
     // two implementations.
-    if ((object)@other == null)
+    if (@other == null)
     {
       return false;
     }

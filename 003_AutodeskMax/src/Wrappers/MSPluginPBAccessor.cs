@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public unsafe static global::MSPluginPBAccessor* __ConvertToUnmanaged(IMSPluginPBAccessor managed)
         {
-            return managed == null ? null : ((IUnmanagedContainerMSPluginPBAccessor)((IImplementable)managed).Implementation).unmanagedMSPluginPBAccessor();
+            return managed == null ? null : ((IUnmanagedContainerMSPluginPBAccessor)managed.Implementation).unmanagedMSPluginPBAccessor();
         }
 
         /// <summary>

@@ -2,6 +2,6 @@ namespace Autodesk.Max.Wrappers
 {
 partial class MSPluginShape
 {
-  unsafe public MSPluginShape(global::MSPluginShape* unmanaged, bool owning) : base((global::MSPluginShape*)unmanaged, owning) {}
+  unsafe public MSPluginShape(global::MSPluginShape* unmanaged, bool owning) : base(unmanaged, owning) {}
 }
 }

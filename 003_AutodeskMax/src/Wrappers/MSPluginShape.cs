@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public unsafe static global::MSPluginShape* __ConvertToUnmanaged(IMSPluginShape managed)
         {
-            return managed == null ? null : ((IUnmanagedContainerMSPluginShape)((IImplementable)managed).Implementation).unmanagedMSPluginShape();
+            return managed == null ? null : ((IUnmanagedContainerMSPluginShape)managed.Implementation).unmanagedMSPluginShape();
         }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public new virtual unsafe global::MSPluginShape* @unmanaged()
         {
-            return (global::MSPluginShape*)base.@unmanaged();
+            return base.@unmanaged();
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
 
 			if (managed == null) return (global::MSPluginSimpleManipulator*)IntPtr.Zero;
 
-			return (global::MSPluginSimpleManipulator*)((IUnmanagedContainerMSPluginSimpleManipulator) managed.Implementation).unmanagedMSPluginSimpleManipulator();
+			return ((IUnmanagedContainerMSPluginSimpleManipulator) managed.Implementation).unmanagedMSPluginSimpleManipulator();
 		}
 		
 		#region IUnmanagedContainerMSPluginSimpleManipulator Members
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
 			// A null native block becomes null. Otherwise each call wraps the pointer in a new
 			// IParamBlock2, so two lookups of one id give distinct managed objects.
 			if (resultValue != (global::IParamBlock2*)IntPtr.Zero)
-				result = new Autodesk.Max.Wrappers.IParamBlock2((global::IParamBlock2*)resultValue, false);
+				result = new Autodesk.Max.Wrappers.IParamBlock2(resultValue, false);
 			else
 				result = null;
 			
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
 			global::ReferenceTarget* obj_as_refValue = ReferenceTarget.__ConvertToUnmanaged(obj_as_ref);
 			// Casting through object defers the check to run time. A non-null result that does not
 			// implement IReferenceTarget throws InvalidCastException, and null stays null.
-			result = (Autodesk.Max.IReferenceTarget)(object)global::Module1.biyw((global::Animatable*)global::Module1.awcl((global::MSPlugin*)this.unmanaged(), objValue, obj_as_refValue, RemapDir.__ConvertToUnmanaged(remap)));
+			result = (Autodesk.Max.IReferenceTarget)global::Module1.biyw((global::Animatable*)global::Module1.awcl((global::MSPlugin*)this.unmanaged(), objValue, obj_as_refValue, RemapDir.__ConvertToUnmanaged(remap)));
 			
 			return result;
 		}
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Wrappers
 			Autodesk.Max.IValue _GetPropertyResultResult;
 			
 			if (_GetPropertyResult != (global::Value*)IntPtr.Zero)
-				_GetPropertyResultResult = new Autodesk.Max.Wrappers.Value((global::Value*)_GetPropertyResult, false);
+				_GetPropertyResultResult = new Autodesk.Max.Wrappers.Value(_GetPropertyResult, false);
 			else
 				_GetPropertyResultResult = null;
 			
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Wrappers
 				Autodesk.Max.IValue MakeHeapPermanentResultResult;
 				
 				if (MakeHeapPermanentResult != (global::Value*)IntPtr.Zero)
-					MakeHeapPermanentResultResult = new Autodesk.Max.Wrappers.Value((global::Value*)MakeHeapPermanentResult, false);
+					MakeHeapPermanentResultResult = new Autodesk.Max.Wrappers.Value(MakeHeapPermanentResult, false);
 				else
 					MakeHeapPermanentResultResult = null;
 				
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Wrappers
 				Autodesk.Max.IValue MakeHeapStaticResultResult;
 				
 				if (MakeHeapStaticResult != (global::Value*)IntPtr.Zero)
-					MakeHeapStaticResultResult = new Autodesk.Max.Wrappers.Value((global::Value*)MakeHeapStaticResult, false);
+					MakeHeapStaticResultResult = new Autodesk.Max.Wrappers.Value(MakeHeapStaticResult, false);
 				else
 					MakeHeapStaticResultResult = null;
 				
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Wrappers
 				Autodesk.Max.IValue MigrateToHeapResultResult;
 				
 				if (MigrateToHeapResult != (global::Value*)IntPtr.Zero)
-					MigrateToHeapResultResult = new Autodesk.Max.Wrappers.Value((global::Value*)MigrateToHeapResult, false);
+					MigrateToHeapResultResult = new Autodesk.Max.Wrappers.Value(MigrateToHeapResult, false);
 				else
 					MigrateToHeapResultResult = null;
 				

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
 
 			// If Implementation lacks IUnmanagedContainerMSPluginSimpleMeshMod, the cast throws
 			// InvalidCastException.
-			return (global::MSPluginSimpleMeshMod*)((IUnmanagedContainerMSPluginSimpleMeshMod) managed.Implementation).unmanagedMSPluginSimpleMeshMod();
+			return ((IUnmanagedContainerMSPluginSimpleMeshMod) managed.Implementation).unmanagedMSPluginSimpleMeshMod();
 		}
 		
 		#region IUnmanagedContainerMSPluginSimpleMeshMod Members

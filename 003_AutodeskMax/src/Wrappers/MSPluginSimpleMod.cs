@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
 
 			if (managed == null) return (global::MSPluginSimpleMod*)IntPtr.Zero;
 
-			return (global::MSPluginSimpleMod*)((IUnmanagedContainerMSPluginSimpleMod) managed.Implementation).unmanagedMSPluginSimpleMod();
+			return ((IUnmanagedContainerMSPluginSimpleMod) managed.Implementation).unmanagedMSPluginSimpleMod();
 		}
 		
 		#region IUnmanagedContainerMSPluginSimpleMod Members
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
 			// Null gives null. Otherwise a new IParamBlock2 wrapper is built on every call, even
 			// for the same id.
 			if (resultValue != (global::IParamBlock2*)IntPtr.Zero)
-				result = new Autodesk.Max.Wrappers.IParamBlock2((global::IParamBlock2*)resultValue, false);
+				result = new Autodesk.Max.Wrappers.IParamBlock2(resultValue, false);
 			else
 				result = null;
 			
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 			global::ReferenceTarget* obj_as_refValue = ReferenceTarget.__ConvertToUnmanaged(obj_as_ref);
 			// The object cast makes the IReferenceTarget check happen at run time. A non-null
 			// result lacking that interface throws InvalidCastException.
-			result = (Autodesk.Max.IReferenceTarget)(object)global::Module1.biyw((global::Animatable*)global::Module1.awcl((global::MSPlugin*)this.unmanaged(), objValue, obj_as_refValue, RemapDir.__ConvertToUnmanaged(remap)));
+			result = (Autodesk.Max.IReferenceTarget)global::Module1.biyw((global::Animatable*)global::Module1.awcl((global::MSPlugin*)this.unmanaged(), objValue, obj_as_refValue, RemapDir.__ConvertToUnmanaged(remap)));
 			
 			return result;
 		}
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
 			Autodesk.Max.IValue _GetPropertyResultResult;
 			
 			if (_GetPropertyResult != (global::Value*)IntPtr.Zero)
-				_GetPropertyResultResult = new Autodesk.Max.Wrappers.Value((global::Value*)_GetPropertyResult, false);
+				_GetPropertyResultResult = new Autodesk.Max.Wrappers.Value(_GetPropertyResult, false);
 			else
 				_GetPropertyResultResult = null;
 			
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Wrappers
 				Autodesk.Max.IValue MakeHeapPermanentResultResult;
 				
 				if (MakeHeapPermanentResult != (global::Value*)IntPtr.Zero)
-					MakeHeapPermanentResultResult = new Autodesk.Max.Wrappers.Value((global::Value*)MakeHeapPermanentResult, false);
+					MakeHeapPermanentResultResult = new Autodesk.Max.Wrappers.Value(MakeHeapPermanentResult, false);
 				else
 					MakeHeapPermanentResultResult = null;
 				
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Wrappers
 				Autodesk.Max.IValue MakeHeapStaticResultResult;
 				
 				if (MakeHeapStaticResult != (global::Value*)IntPtr.Zero)
-					MakeHeapStaticResultResult = new Autodesk.Max.Wrappers.Value((global::Value*)MakeHeapStaticResult, false);
+					MakeHeapStaticResultResult = new Autodesk.Max.Wrappers.Value(MakeHeapStaticResult, false);
 				else
 					MakeHeapStaticResultResult = null;
 				
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Wrappers
 				Autodesk.Max.IValue MigrateToHeapResultResult;
 				
 				if (MigrateToHeapResult != (global::Value*)IntPtr.Zero)
-					MigrateToHeapResultResult = new Autodesk.Max.Wrappers.Value((global::Value*)MigrateToHeapResult, false);
+					MigrateToHeapResultResult = new Autodesk.Max.Wrappers.Value(MigrateToHeapResult, false);
 				else
 					MigrateToHeapResultResult = null;
 				

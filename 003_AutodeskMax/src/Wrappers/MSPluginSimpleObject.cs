@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMSPluginSimpleObject)(((IImplementable)(managed)).Implementation)).unmanagedMSPluginSimpleObject();
+			return ((IUnmanagedContainerMSPluginSimpleObject)(((managed)).Implementation)).unmanagedMSPluginSimpleObject();
 		}
 		public virtual new global::MSPluginSimpleObject* unmanagedMSPluginSimpleObject()
 		{
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 			IParamBlock2 __result0;
 			// A null native block gives null. Otherwise the wrapper is non-owning, so disposing it
 			// leaves the native block alive.
-			if (__unmanaged0 != null) __result0 = new IParamBlock2((global::IParamBlock2*)__unmanaged0, false); else __result0 = null;
+			if (__unmanaged0 != null) __result0 = new IParamBlock2(__unmanaged0, false); else __result0 = null;
 			return __result0;
 		}
 		public virtual Autodesk.Max.IReferenceTarget CloneFrom(Autodesk.Max.IMSPlugin obj, Autodesk.Max.IReferenceTarget obj_as_ref, Autodesk.Max.IRemapDir remap)
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
 			var __unmanaged0 = Value.__ConvertToUnmanaged(prop);
 			var __unmanaged1 = global::Module1.asrl(((global::Value*)(@unmanaged())), __unmanaged0);
 			Value __result0;
-			if (__unmanaged1 != null) __result0 = new Value((global::Value*)__unmanaged1, false); else __result0 = null;
+			if (__unmanaged1 != null) __result0 = new Value(__unmanaged1, false); else __result0 = null;
 			return __result0;
 		}
 		public virtual new Autodesk.Max.IValue MakeHeapPermanent
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
 				// repeated reads return distinct managed objects.
 				var __unmanaged0 = global::Module1.awck(((global::Value*)(@unmanaged())));
 				Value __result0;
-				if (__unmanaged0 != null) __result0 = new Value((global::Value*)__unmanaged0, false); else __result0 = null;
+				if (__unmanaged0 != null) __result0 = new Value(__unmanaged0, false); else __result0 = null;
 				return __result0;
 			}
 		}
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				var __unmanaged0 = global::Module1.awcj(((global::Value*)(@unmanaged())));
 				Value __result0;
-				if (__unmanaged0 != null) __result0 = new Value((global::Value*)__unmanaged0, false); else __result0 = null;
+				if (__unmanaged0 != null) __result0 = new Value(__unmanaged0, false); else __result0 = null;
 				return __result0;
 			}
 		}
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				var __unmanaged0 = global::Module1.awcz(((global::Value*)(@unmanaged())));
 				Value __result0;
-				if (__unmanaged0 != null) __result0 = new Value((global::Value*)__unmanaged0, false); else __result0 = null;
+				if (__unmanaged0 != null) __result0 = new Value(__unmanaged0, false); else __result0 = null;
 				return __result0;
 			}
 		}
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) {
 				return false;
 			}
-			return (((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false));
+			return (((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false));
 		}
 	}
 	public unsafe class CustomMarshalerMSPluginSimpleObject : ICustomMarshaler

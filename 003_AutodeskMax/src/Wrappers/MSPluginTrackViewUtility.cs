@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMSPluginTrackViewUtility)(((IImplementable)(managed)).Implementation)).unmanagedMSPluginTrackViewUtility();
+			return ((IUnmanagedContainerMSPluginTrackViewUtility)(((managed)).Implementation)).unmanagedMSPluginTrackViewUtility();
 		}
 		public virtual global::MSPluginTrackViewUtility* unmanagedMSPluginTrackViewUtility()
 		{
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
 			var __unmanaged0 = global::Module1.awcy(((global::MSPlugin*)(@unmanaged())), id);
 			IParamBlock2 __result0;
 			// A null native block gives null. Otherwise the wrapper is non-owning.
-			if (__unmanaged0 != null) __result0 = new IParamBlock2((global::IParamBlock2*)__unmanaged0, false); else __result0 = null;
+			if (__unmanaged0 != null) __result0 = new IParamBlock2(__unmanaged0, false); else __result0 = null;
 			return __result0;
 		}
 		public virtual Autodesk.Max.IReferenceTarget CloneFrom(Autodesk.Max.IMSPlugin obj, Autodesk.Max.IReferenceTarget obj_as_ref, Autodesk.Max.IRemapDir remap)
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
 			var __unmanaged0 = Value.__ConvertToUnmanaged(prop);
 			var __unmanaged1 = global::Module1.asrl(((global::Value*)(@unmanaged())), __unmanaged0);
 			Value __result0;
-			if (__unmanaged1 != null) __result0 = new Value((global::Value*)__unmanaged1, false); else __result0 = null;
+			if (__unmanaged1 != null) __result0 = new Value(__unmanaged1, false); else __result0 = null;
 			return __result0;
 		}
 		public virtual new Autodesk.Max.IValue MakeHeapPermanent
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 				// Every read makes a native call and produces a new non-owning wrapper, or null.
 				var __unmanaged0 = global::Module1.awck(((global::Value*)(@unmanaged())));
 				Value __result0;
-				if (__unmanaged0 != null) __result0 = new Value((global::Value*)__unmanaged0, false); else __result0 = null;
+				if (__unmanaged0 != null) __result0 = new Value(__unmanaged0, false); else __result0 = null;
 				return __result0;
 			}
 		}
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				var __unmanaged0 = global::Module1.awcj(((global::Value*)(@unmanaged())));
 				Value __result0;
-				if (__unmanaged0 != null) __result0 = new Value((global::Value*)__unmanaged0, false); else __result0 = null;
+				if (__unmanaged0 != null) __result0 = new Value(__unmanaged0, false); else __result0 = null;
 				return __result0;
 			}
 		}
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				var __unmanaged0 = global::Module1.awcz(((global::Value*)(@unmanaged())));
 				Value __result0;
-				if (__unmanaged0 != null) __result0 = new Value((global::Value*)__unmanaged0, false); else __result0 = null;
+				if (__unmanaged0 != null) __result0 = new Value(__unmanaged0, false); else __result0 = null;
 				return __result0;
 			}
 		}
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
 			if (other == null) {
 				return false;
 			}
-			return (((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false));
+			return (((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false));
 		}
 	}
 	public unsafe class CustomMarshalerMSPluginTrackViewUtility : ICustomMarshaler

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Null gives null. An Implementation without the container interface throws
 			// InvalidCastException.
-			return ((IUnmanagedContainerMSPluginValueMigrator)(((IImplementable)(managed)).Implementation)).unmanagedMSPluginValueMigrator();
+			return ((IUnmanagedContainerMSPluginValueMigrator)(((managed)).Implementation)).unmanagedMSPluginValueMigrator();
 		}
 		public virtual global::MSPluginValueMigrator* unmanagedMSPluginValueMigrator()
 		{

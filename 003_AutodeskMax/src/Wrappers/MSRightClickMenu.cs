@@ -15,7 +15,7 @@ public class MSRightClickMenu : global::Autodesk.Max.Wrappers.RightClickMenu, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerMSRightClickMenu)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSRightClickMenu();
+    return ((IUnmanagedContainerMSRightClickMenu)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSRightClickMenu();
   }
   unsafe public virtual global::MSRightClickMenu *unmanagedMSRightClickMenu()
   {

@@ -15,7 +15,7 @@ public class MSSelectFilterCallback : global::Autodesk.Max.Wrappers.SelectFilter
     {
       return null;
     }
-    return ((IUnmanagedContainerMSSelectFilterCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSSelectFilterCallback();
+    return ((IUnmanagedContainerMSSelectFilterCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSSelectFilterCallback();
   }
   unsafe public virtual global::MSSelectFilterCallback *unmanagedMSSelectFilterCallback()
   {

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMSSimpleManipulatorXtnd)(((IImplementable)(managed)).Implementation)).unmanagedMSSimpleManipulatorXtnd();
+			return ((IUnmanagedContainerMSSimpleManipulatorXtnd)(((managed)).Implementation)).unmanagedMSSimpleManipulatorXtnd();
 		}
 		public virtual new global::MSSimpleManipulatorXtnd* unmanagedMSSimpleManipulatorXtnd()
 		{

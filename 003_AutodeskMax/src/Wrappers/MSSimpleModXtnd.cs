@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMSSimpleModXtnd)(((IImplementable)(managed)).Implementation)).unmanagedMSSimpleModXtnd();
+			return ((IUnmanagedContainerMSSimpleModXtnd)(((managed)).Implementation)).unmanagedMSSimpleModXtnd();
 		}
 		public virtual new global::MSSimpleModXtnd* unmanagedMSSimpleModXtnd()
 		{

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerMSSimpleObjectXtnd)(((IImplementable)(managed)).Implementation)).unmanagedMSSimpleObjectXtnd();
+			return ((IUnmanagedContainerMSSimpleObjectXtnd)(((managed)).Implementation)).unmanagedMSSimpleObjectXtnd();
 		}
 		public virtual new global::MSSimpleObjectXtnd* unmanagedMSSimpleObjectXtnd()
 		{

@@ -8,7 +8,7 @@ public class MSTime : global::Autodesk.Max.IImplementable, IUnmanagedContainerMS
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MSTime : global::Autodesk.Max.IImplementable, IUnmanagedContainerMS
     {
       return null;
     }
-    return ((IUnmanagedContainerMSTime)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSTime();
+    return ((IUnmanagedContainerMSTime)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSTime();
   }
   unsafe public virtual global::MSTime *unmanagedMSTime()
   {
@@ -192,7 +192,7 @@ public class MSTime : global::Autodesk.Max.IImplementable, IUnmanagedContainerMS
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MSTime_get_ToIntptr(this.unmanaged());
+      return NativeMethods.MSTime_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -278,7 +278,7 @@ public class MSTime : global::Autodesk.Max.IImplementable, IUnmanagedContainerMS
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MSTime_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.MSTime_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

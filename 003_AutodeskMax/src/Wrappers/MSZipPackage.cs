@@ -8,7 +8,7 @@ public class MSZipPackage : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MSZipPackage : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerMSZipPackage)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSZipPackage();
+    return ((IUnmanagedContainerMSZipPackage)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSZipPackage();
   }
   unsafe public virtual global::MSZipPackage *unmanagedMSZipPackage()
   {
@@ -264,7 +264,7 @@ public class MSZipPackage : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MSZipPackage_get_ToIntptr(this.unmanaged());
+      return NativeMethods.MSZipPackage_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -350,7 +350,7 @@ public class MSZipPackage : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MSZipPackage_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.MSZipPackage_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

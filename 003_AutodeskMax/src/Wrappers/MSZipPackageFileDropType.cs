@@ -15,7 +15,7 @@ public class MSZipPackageFileDropType : global::Autodesk.Max.Wrappers.DropScript
     {
       return null;
     }
-    return ((IUnmanagedContainerMSZipPackageFileDropType)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSZipPackageFileDropType();
+    return ((IUnmanagedContainerMSZipPackageFileDropType)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSZipPackageFileDropType();
   }
   unsafe public virtual global::MSZipPackageFileDropType *unmanagedMSZipPackageFileDropType()
   {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerMXSDictionaryValue)(((global::Autodesk.Max.IImplementable)@managed).Implementation)).unmanagedMXSDictionaryValue();
+            return ((IUnmanagedContainerMXSDictionaryValue)(@managed.Implementation)).unmanagedMXSDictionaryValue();
         }
         
         public unsafe virtual global::MXSDictionaryValue* unmanagedMXSDictionaryValue()

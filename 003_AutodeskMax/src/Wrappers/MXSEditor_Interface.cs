@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerMXSEditor_Interface)(((global::Autodesk.Max.IImplementable)@managed).Implementation)).unmanagedMXSEditor_Interface();
+            return ((IUnmanagedContainerMXSEditor_Interface)(@managed.Implementation)).unmanagedMXSEditor_Interface();
         }
         
         public unsafe virtual global::MXSEditor_Interface* unmanagedMXSEditor_Interface()
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         public override bool Equals(object obj)

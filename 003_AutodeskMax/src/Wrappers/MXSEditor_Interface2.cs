@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerMXSEditor_Interface2)(((global::Autodesk.Max.IImplementable)@managed).Implementation)).unmanagedMXSEditor_Interface2();
+            return ((IUnmanagedContainerMXSEditor_Interface2)(@managed.Implementation)).unmanagedMXSEditor_Interface2();
         }
         
         public unsafe virtual global::MXSEditor_Interface2* unmanagedMXSEditor_Interface2()

@@ -23,11 +23,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public unsafe new static global::MXSEditor_Interface3* __ConvertToUnmanaged(IMXSEditor_Interface3 managed)
         {
-            if ((object)managed == null)   
+            if (managed == null)   
             {
                 return null;
             }
-            return ((IUnmanagedContainerMXSEditor_Interface3)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMXSEditor_Interface3();        
+            return ((IUnmanagedContainerMXSEditor_Interface3)managed.Implementation).unmanagedMXSEditor_Interface3();        
         }
 
         public virtual unsafe global::MXSEditor_Interface3* unmanagedMXSEditor_Interface3() => unmanaged();
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
         /// Null becomes IntPtr.Zero; anything else must be an IMXSEditor_Interface3 or the cast
         /// throws.
         /// </summary>
-        public virtual unsafe System.IntPtr MarshalManagedToNative(object managed) => ((System.IntPtr)(managed == null ? System.IntPtr.Zero : (System.IntPtr)MXSEditor_Interface3.__ConvertToUnmanaged((IMXSEditor_Interface3)managed)));
+        public virtual unsafe System.IntPtr MarshalManagedToNative(object managed) => ((managed == null ? System.IntPtr.Zero : (System.IntPtr)MXSEditor_Interface3.__ConvertToUnmanaged((IMXSEditor_Interface3)managed)));
         /// <summary>
         /// Wrappers made here pass owning false, so disposing them leaves the native object alone.
         /// </summary>

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerMXSToolTipExtender)(((global::Autodesk.Max.IImplementable)@managed).Implementation)).unmanagedMXSToolTipExtender();
+            return ((IUnmanagedContainerMXSToolTipExtender)(@managed.Implementation)).unmanagedMXSToolTipExtender();
         }
         
         public unsafe virtual global::MXSToolTipExtender* unmanagedMXSToolTipExtender()

@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return false;
             }
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         public override bool Equals(object obj)

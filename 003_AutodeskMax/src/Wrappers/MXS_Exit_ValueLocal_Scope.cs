@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
                     // These two native calls run in this order on the same pointer, and only for
                     // an owning wrapper.
                     global::Module1.bjqo(unmanaged);
-                    global::Module1.biuj((void*)unmanaged);
+                    global::Module1.biuj(unmanaged);
                 }
                 owning_ = false;
             }
@@ -40,11 +40,11 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::MXS_Exit_ValueLocal_Scope* __ConvertToUnmanaged(IMXS_Exit_ValueLocal_Scope managed)
         {
-            if ((object)managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerMXS_Exit_ValueLocal_Scope)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMXS_Exit_ValueLocal_Scope();
+            return ((IUnmanagedContainerMXS_Exit_ValueLocal_Scope)managed.Implementation).unmanagedMXS_Exit_ValueLocal_Scope();
         }
 
         public virtual unsafe global::MXS_Exit_ValueLocal_Scope* unmanagedMXS_Exit_ValueLocal_Scope() => this.unmanaged();

@@ -8,7 +8,7 @@ public class MZPExtraction : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MZPExtraction : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerMZPExtraction)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMZPExtraction();
+    return ((IUnmanagedContainerMZPExtraction)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMZPExtraction();
   }
   unsafe public virtual global::MZPExtraction *unmanagedMZPExtraction()
   {

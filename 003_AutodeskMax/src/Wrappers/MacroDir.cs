@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       // Goes through the IImplementable implementation rather than casting the argument itself, so
       // an implementation lacking the native-container interface throws InvalidCastException.
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerMacroDir)((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedMacroDir();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerMacroDir)@managed.Implementation).unmanagedMacroDir();
     }
 
     public virtual unsafe global::MacroDir* unmanagedMacroDir() {

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Null maps to a null native pointer. Any other argument must expose an
             // IUnmanagedContainerMacroEntry through Implementation, or the cast throws.
-            return ((IUnmanagedContainerMacroEntry)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMacroEntry();
+            return ((IUnmanagedContainerMacroEntry)(((managed)).Implementation)).unmanagedMacroEntry();
         }
         
         /// <summary>

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
       /// </summary>
       public static unsafe global::MacroRecorder* __ConvertToUnmanaged(Autodesk.Max.IMacroRecorder managed) {
         if (managed == null) {return null;}
-        return ((IUnmanagedContainerMacroRecorder)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMacroRecorder();
+        return ((IUnmanagedContainerMacroRecorder)managed.Implementation).unmanagedMacroRecorder();
       }
       
       public virtual unsafe global::MacroRecorder* unmanagedMacroRecorder() { return (unmanaged()); }

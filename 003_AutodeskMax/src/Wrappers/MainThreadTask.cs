@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
     public static unsafe global::MainThreadTask* __ConvertToUnmanaged(IMainThreadTask managed)
       {
          if (managed == null) return null;   
-         return ((IUnmanagedContainerMainThreadTask)((IImplementable)managed).Implementation).unmanagedMainThreadTask();
+         return ((IUnmanagedContainerMainThreadTask)managed.Implementation).unmanagedMainThreadTask();
       }
 
       public virtual unsafe global::MainThreadTask* unmanagedMainThreadTask() {return unmanaged();}
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
       unsafe 
       {
         // Distinct wrappers around one native task count as equal.
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
     }
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
         /// The pointer is passed to Value as its base pointer, and owning is forwarded unchanged.
         /// </summary>
         public unsafe Maker(global::Maker* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool @owning) :
-            base((global::Value*)@unmanaged, unchecked((bool)@owning)) 
+            base((global::Value*)@unmanaged, unchecked(@owning)) 
         { }
 
         public virtual unsafe global::Maker* @unmanaged()
@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed == null) return null;
             // The pointer is resolved through Implementation, not the argument itself.
             // Implementation must implement IUnmanagedContainerMaker or the cast throws.
-            return (global::Maker*)((IUnmanagedContainerMaker) @managed.Implementation).unmanagedMaker();
+            return ((IUnmanagedContainerMaker) @managed.Implementation).unmanagedMaker();
         }
 
         public virtual unsafe global::Maker* unmanagedMaker()

@@ -27,13 +27,13 @@ namespace Autodesk.Max.Wrappers {
     }
     /// <summary />
     public static unsafe global::DeleteCustAttribContainerAndNoteTracksProc* __ConvertToUnmanaged(Autodesk.Max.IDeleteCustAttribContainerAndNoteTracksProc @managed) {
-      if ((object)(@managed) == null) {
+      if ((@managed) == null) {
         return null;
       }
       else {
         // This goes through Implementation rather than casting the argument directly, so a proxy
         // that exposes a wrapper as its Implementation still resolves to that wrapper's pointer.
-        return ((IUnmanagedContainerDeleteCustAttribContainerAndNoteTracksProc)(((IImplementable)(@managed)).Implementation)).unmanagedDeleteCustAttribContainerAndNoteTracksProc();
+        return ((IUnmanagedContainerDeleteCustAttribContainerAndNoteTracksProc)(((@managed)).Implementation)).unmanagedDeleteCustAttribContainerAndNoteTracksProc();
       }
     }
     /// <summary />
@@ -67,13 +67,13 @@ namespace Autodesk.Max.Wrappers {
     }
     /// <summary />
     public static unsafe global::IBipDriver* __ConvertToUnmanaged(Autodesk.Max.IIBipDriver @managed) {
-      if ((object)(@managed) == null) {
+      if ((@managed) == null) {
         return null;
       }
       else {
         // An object whose Implementation does not implement IUnmanagedContainerIBipDriver throws
         // InvalidCastException at this point.
-        return ((IUnmanagedContainerIBipDriver)(((IImplementable)(@managed)).Implementation)).unmanagedIBipDriver();
+        return ((IUnmanagedContainerIBipDriver)(((@managed)).Implementation)).unmanagedIBipDriver();
       }
     }
     /// <summary />
@@ -109,12 +109,12 @@ namespace Autodesk.Max.Wrappers {
     /// <summary />
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IIBipDriver other) {
-      if ((object)(other) == null) {
+      if ((other) == null) {
         return false;
       }
       else {
         // Equality is decided by comparing native addresses.
-        var res =  (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
+        var res =  (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         GC.KeepAlive(this);
         return res;
       }
@@ -154,11 +154,11 @@ namespace Autodesk.Max.Wrappers {
     }
     /// <summary />
     public static unsafe global::IBipDriver8* __ConvertToUnmanaged(Autodesk.Max.IIBipDriver8 @managed) {
-      if ((object)(@managed) == null) {
+      if ((@managed) == null) {
         return null;
       }
       else {
-        return ((IUnmanagedContainerIBipDriver8)(((IImplementable)(@managed)).Implementation)).unmanagedIBipDriver8();
+        return ((IUnmanagedContainerIBipDriver8)(((@managed)).Implementation)).unmanagedIBipDriver8();
       }
     }
     /// <summary />
@@ -179,11 +179,11 @@ namespace Autodesk.Max.Wrappers {
     }
     /// <summary />
     public static unsafe global::IBipDriver9* __ConvertToUnmanaged(Autodesk.Max.IIBipDriver9 @managed) {
-      if ((object)(@managed) == null) {
+      if ((@managed) == null) {
         return null;
       }
       else {
-        return ((IUnmanagedContainerIBipDriver9)(((IImplementable)(@managed)).Implementation)).unmanagedIBipDriver9();
+        return ((IUnmanagedContainerIBipDriver9)(((@managed)).Implementation)).unmanagedIBipDriver9();
       }
     }
     /// <summary />
@@ -202,11 +202,11 @@ namespace Autodesk.Max.Wrappers {
     }
     /// <summary />
     public static unsafe global::IBipDriver10* __ConvertToUnmanaged(Autodesk.Max.IIBipDriver10 @managed) {
-      if ((object)(@managed) == null) {
+      if ((@managed) == null) {
         return null;
       }
       else {
-        return ((IUnmanagedContainerIBipDriver10)(((IImplementable)(@managed)).Implementation)).unmanagedIBipDriver10();
+        return ((IUnmanagedContainerIBipDriver10)(((@managed)).Implementation)).unmanagedIBipDriver10();
       }
     }
     /// <summary />
@@ -225,11 +225,11 @@ namespace Autodesk.Max.Wrappers {
     }
     /// <summary />
     public static unsafe global::IBipDriver11* __ConvertToUnmanaged(Autodesk.Max.IIBipDriver11 @managed) {
-      if ((object)(@managed) == null) {
+      if ((@managed) == null) {
         return null;
       }
       else {
-        return ((IUnmanagedContainerIBipDriver11)(((IImplementable)(@managed)).Implementation)).unmanagedIBipDriver11();
+        return ((IUnmanagedContainerIBipDriver11)(((@managed)).Implementation)).unmanagedIBipDriver11();
       }
     }
     /// <summary />
@@ -248,11 +248,11 @@ namespace Autodesk.Max.Wrappers {
     }
     /// <summary />
     public static unsafe global::IBipDriver12* __ConvertToUnmanaged(Autodesk.Max.IIBipDriver12 @managed) {
-      if ((object)(@managed) == null) {
+      if ((@managed) == null) {
         return null;
       }
       else {
-        return ((IUnmanagedContainerIBipDriver12)(((IImplementable)(@managed)).Implementation)).unmanagedIBipDriver12();
+        return ((IUnmanagedContainerIBipDriver12)(((@managed)).Implementation)).unmanagedIBipDriver12();
       }
     }
     /// <summary />
@@ -276,11 +276,11 @@ namespace Autodesk.Max.Wrappers {
     }
     /// <summary />
     public static unsafe global::ICatRegistry2* __ConvertToUnmanaged(Autodesk.Max.IICatRegistry2 @managed) {
-      if ((object)(@managed) == null) {
+      if ((@managed) == null) {
         return null;
       }
       else {
-        return ((IUnmanagedContainerICatRegistry2)(((IImplementable)(@managed)).Implementation)).unmanagedICatRegistry2();
+        return ((IUnmanagedContainerICatRegistry2)(((@managed)).Implementation)).unmanagedICatRegistry2();
       }
     }
     /// <summary />
@@ -309,11 +309,11 @@ namespace Autodesk.Max.Wrappers {
     }
     /// <summary />
     public static unsafe global::IMixDriven* __ConvertToUnmanaged(Autodesk.Max.IIMixDriven @managed) {
-      if ((object)(@managed) == null) {
+      if ((@managed) == null) {
         return null;
       }
       else {
-        return ((IUnmanagedContainerIMixDriven)(((IImplementable)(@managed)).Implementation)).unmanagedIMixDriven();
+        return ((IUnmanagedContainerIMixDriven)(((@managed)).Implementation)).unmanagedIMixDriven();
       }
     }
     /// <summary />
@@ -344,12 +344,12 @@ namespace Autodesk.Max.Wrappers {
     /// <summary />
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IIMixDriven other) {
-      if ((object)(other) == null) {
+      if ((other) == null) {
         return false;
       }
       else {
         // Two wrappers count as equal when their native addresses match.
-        var res =  (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
+        var res =  (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         GC.KeepAlive(this);
         return res;
       }
@@ -388,13 +388,13 @@ namespace Autodesk.Max.Wrappers {
     }
     /// <summary />
     public static unsafe global::IMorpherChannel* __ConvertToUnmanaged(Autodesk.Max.IIMorpherChannel @managed) {
-      if ((object)(@managed) == null) {
+      if ((@managed) == null) {
         return null;
       }
       else {
         // The argument must expose, through Implementation, an object that implements
         // IUnmanagedContainerIMorpherChannel.
-        return ((IUnmanagedContainerIMorpherChannel)(((IImplementable)(@managed)).Implementation)).unmanagedIMorpherChannel();
+        return ((IUnmanagedContainerIMorpherChannel)(((@managed)).Implementation)).unmanagedIMorpherChannel();
       }
     }
     /// <summary />

@@ -8,7 +8,7 @@ public class ManipHitList : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ManipHitList : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerManipHitList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedManipHitList();
+    return ((IUnmanagedContainerManipHitList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedManipHitList();
   }
   unsafe public virtual global::ManipHitList *unmanagedManipHitList()
   {

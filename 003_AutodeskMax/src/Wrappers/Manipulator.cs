@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) { return null; }
 			// Takes the pointer from the backing Implementation object; a null interface yields
 			// null.
-			return ((IUnmanagedContainerManipulator)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedManipulator();
+			return ((IUnmanagedContainerManipulator)managed.Implementation).unmanagedManipulator();
 		}
 		unsafe public virtual global::Manipulator* unmanagedManipulator()
 		{

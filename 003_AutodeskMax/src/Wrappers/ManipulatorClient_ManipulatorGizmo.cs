@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed == null) return null;
             // The pointer is resolved through Implementation, which must implement
             // IUnmanagedContainerManipulatorGizmo. A null argument gives a null pointer.
-            return (global::ManipulatorGizmo*)((IUnmanagedContainerManipulatorGizmo) @managed.Implementation).unmanagedManipulatorGizmo();
+            return ((IUnmanagedContainerManipulatorGizmo) @managed.Implementation).unmanagedManipulatorGizmo();
         }
 
         public virtual unsafe global::ManipulatorGizmo* unmanagedManipulatorGizmo()

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 				global::MapBitArray* native = @unmanaged();
 				if (native != null) {
 					global::NativeModule.MapBitArrayDestructor(native);
-					global::NativeModule.OperatorDelete((void*)native);
+					global::NativeModule.OperatorDelete(native);
 				}
 				owning_ = false;
 			}
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
 				return null;
 			// A null argument gives a null pointer. Any other argument's Implementation must
 			// implement IUnmanagedContainerMapBitArray, or the cast throws InvalidCastException.
-			return ((IUnmanagedContainerMapBitArray)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedMapBitArray();
+			return ((IUnmanagedContainerMapBitArray)(managed.Implementation)).unmanagedMapBitArray();
 		}
 
 		public virtual unsafe global::MapBitArray* unmanagedMapBitArray() {
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			// Compares the native addresses, which is identity and not bit contents. OperatorEquals
 			// asks the native side instead.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class MapDelta : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MapDelta : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerMapDelta)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMapDelta();
+    return ((IUnmanagedContainerMapDelta)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMapDelta();
   }
   unsafe public virtual global::MapDelta *unmanagedMapDelta()
   {

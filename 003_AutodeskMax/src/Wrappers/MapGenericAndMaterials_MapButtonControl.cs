@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed == null) return null;
             // The pointer is resolved through Implementation, which must implement
             // IUnmanagedContainerMapButtonControl. A null argument gives a null pointer.
-            return (global::MapButtonControl*)((global::Autodesk.Max.Wrappers.IUnmanagedContainerMapButtonControl) @managed.Implementation).unmanagedMapButtonControl();
+            return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerMapButtonControl) @managed.Implementation).unmanagedMapButtonControl();
         }
 
         public virtual unsafe global::MapButtonControl* unmanagedMapButtonControl()

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
         /// The pointer is handed to Generic as its base pointer, and owning is forwarded unchanged.
         /// </summary>
         public unsafe MappedGeneric(global::MappedGeneric* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool @owning) :
-            base((global::Generic*)@unmanaged, unchecked((bool)@owning)) 
+            base((global::Generic*)@unmanaged, unchecked(@owning)) 
         { }
 
         private void instance_dispose()
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed == null) return null;
             // The pointer is resolved through Implementation, which must implement
             // IUnmanagedContainerMappedGeneric. A null argument gives a null pointer.
-            return (global::MappedGeneric*)((IUnmanagedContainerMappedGeneric) @managed.Implementation).unmanagedMappedGeneric();
+            return ((IUnmanagedContainerMappedGeneric) @managed.Implementation).unmanagedMappedGeneric();
         }
 
         public virtual unsafe global::MappedGeneric* unmanagedMappedGeneric()
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed == null) return null;
             // The pointer is resolved through Implementation, which must implement
             // IUnmanagedContainerMappedGenericClass. A null argument gives a null pointer.
-            return (global::MappedGenericClass*)((IUnmanagedContainerMappedGenericClass) @managed.Implementation).unmanagedMappedGenericClass();
+            return ((IUnmanagedContainerMappedGenericClass) @managed.Implementation).unmanagedMappedGenericClass();
         }
 
         public virtual unsafe global::MappedGenericClass* unmanagedMappedGenericClass()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed == null) return null;
             // The pointer is resolved through Implementation, which must implement
             // IUnmanagedContainerPrimitive. A null argument gives a null pointer.
-            return (global::Primitive*)((IUnmanagedContainerPrimitive) @managed.Implementation).unmanagedPrimitive();
+            return ((IUnmanagedContainerPrimitive) @managed.Implementation).unmanagedPrimitive();
         }
 
         public virtual unsafe global::Primitive* unmanagedPrimitive()
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed == null) return null;
             // Implementation must implement IUnmanagedContainerMappedPrimitive or the cast throws.
             // A null argument gives a null pointer.
-            return (global::MappedPrimitive*)((IUnmanagedContainerMappedPrimitive) @managed.Implementation).unmanagedMappedPrimitive();
+            return ((IUnmanagedContainerMappedPrimitive) @managed.Implementation).unmanagedMappedPrimitive();
         }
 
         public virtual unsafe global::MappedPrimitive* unmanagedMappedPrimitive()
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed == null) return null;
             // The pointer is resolved through Implementation, which must implement
             // IUnmanagedContainerMappedPrimitiveClass. A null argument gives a null pointer.
-            return (global::MappedPrimitiveClass*)((IUnmanagedContainerMappedPrimitiveClass) @managed.Implementation).unmanagedMappedPrimitiveClass();
+            return ((IUnmanagedContainerMappedPrimitiveClass) @managed.Implementation).unmanagedMappedPrimitiveClass();
         }
 
         public virtual unsafe global::MappedPrimitiveClass* unmanagedMappedPrimitiveClass()

@@ -8,7 +8,7 @@ public class MapSampler : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MapSampler : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerMapSampler)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMapSampler();
+    return ((IUnmanagedContainerMapSampler)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMapSampler();
   }
   unsafe public virtual global::MapSampler *unmanagedMapSampler()
   {

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public static unsafe global::MarketDefaults* __ConvertToUnmanaged(Autodesk.Max.IMarketDefaults @managed) {
-            if ((object)@managed == null) {
+            if (@managed == null) {
                 return null;
             }
             // Null maps to a null pointer. Any other instance must implement IImplementable, and
@@ -58,10 +58,10 @@ namespace Autodesk.Max.Wrappers {
 
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.IMarketDefaults other) {
-            if ((object)other != null) {
+            if (other != null) {
                 // Equality compares native addresses. Two wrappers around the same native object
                 // therefore count as equal, whichever wrapper instances they are.
-                return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+                return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
             } else {
                 return false;
             }

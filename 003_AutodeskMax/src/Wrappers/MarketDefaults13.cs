@@ -15,7 +15,7 @@ public class MarketDefaults13 : global::Autodesk.Max.Wrappers.MarketDefaults, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerMarketDefaults13)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMarketDefaults13();
+    return ((IUnmanagedContainerMarketDefaults13)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMarketDefaults13();
   }
   unsafe public virtual global::MarketDefaults13 *unmanagedMarketDefaults13()
   {

@@ -63,12 +63,12 @@ namespace Autodesk.Max.Wrappers {
 		public static unsafe global::IDXShaderManagerInterface* __ConvertToUnmanaged(Autodesk.Max.IIDXShaderManagerInterface managed) {
 			// The object cast makes this a reference test, so an overloaded == operator is not
 			// used.
-			if((object)managed==null) {
+			if(managed==null) {
 				return null;
 			}
 			// The managed value must implement IImplementable with an Implementation that exposes
 			// the native pointer; any other object throws InvalidCastException.
-			return ((IUnmanagedContainerIDXShaderManagerInterface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIDXShaderManagerInterface();
+			return ((IUnmanagedContainerIDXShaderManagerInterface)managed.Implementation).unmanagedIDXShaderManagerInterface();
 		}
 		public virtual unsafe global::IDXShaderManagerInterface* unmanagedIDXShaderManagerInterface() {
 			return unmanaged();
@@ -120,12 +120,12 @@ namespace Autodesk.Max.Wrappers {
 			return (global::IPipelineClient*)base.@unmanaged();
 		}
 		public static unsafe global::IPipelineClient* __ConvertToUnmanaged(Autodesk.Max.IIPipelineClient managed) {
-			if((object)managed==null) {
+			if(managed==null) {
 				return null;
 			}
 			// Same cast chain as the shader manager conversion, resolving to the native
 			// IPipelineClient pointer.
-			return ((IUnmanagedContainerIPipelineClient)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIPipelineClient();
+			return ((IUnmanagedContainerIPipelineClient)managed.Implementation).unmanagedIPipelineClient();
 		}
 		public virtual unsafe global::IPipelineClient* unmanagedIPipelineClient() {
 			return unmanaged();

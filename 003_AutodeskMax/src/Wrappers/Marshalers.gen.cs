@@ -212,21 +212,21 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public virtual unsafe System.IntPtr NativePointer { get {
-            return (IntPtr)(((DllDesc)this).unmanaged());
+            return (IntPtr)(this.unmanaged());
         }}
         /// <summary>
         /// Returns the wrapper itself, which is what __ConvertToUnmanaged casts to reach the
         /// pointer.
         /// </summary>
         public virtual unsafe System.Object Implementation { get {
-            return (DllDesc)this;
+            return this;
         }}
         /// <summary>
         /// The hash is taken from the native address, so it is the same for every wrapper of one
         /// descriptor and never changes for a given wrapper.
         /// </summary>
         public override unsafe int GetHashCode() {
-            IntPtr ptr_                            = ((IntPtr)((DllDesc)this).unmanaged());
+            IntPtr ptr_                            = ((IntPtr)this.unmanaged());
             return (ptr_                            .GetHashCode());
         }
         public virtual unsafe System.Boolean Equals(Autodesk.Max.IDllDesc other) {
@@ -241,14 +241,14 @@ namespace Autodesk.Max.Wrappers {
             // Any object that is not an IDllDesc, including null, is unequal.
             return ((obj is Autodesk.Max.IDllDesc ? (this.Equals((Autodesk.Max.IDllDesc)obj)) : (false)));
         }
-        public virtual unsafe System.Boolean IsLoaded { get { return (global::Module1.bitz(((DllDesc)this).unmanaged()));}}
+        public virtual unsafe System.Boolean IsLoaded { get { return (global::Module1.bitz(this.unmanaged()));}}
 
         /// <summary>
         /// The native characters are copied into a new managed string on every read.
         /// </summary>
-        public virtual unsafe System.String Description { get { return (new string(global::Module1.bity(((DllDesc)this).unmanaged()))); }}
+        public virtual unsafe System.String Description { get { return (new string(global::Module1.bity(this.unmanaged()))); }}
 
-        public virtual unsafe int NumberOfClasses { get { return (global::Module1.bitx(((DllDesc)this).unmanaged())); }}
+        public virtual unsafe int NumberOfClasses { get { return (global::Module1.bitx(this.unmanaged())); }}
 
         /// <summary>
         /// The indexer and GetClassDesc call different native functions. Both return null for a
@@ -256,12 +256,12 @@ namespace Autodesk.Max.Wrappers {
         /// through unchanged; NumberOfClasses gives the count.
         /// </summary>
         public virtual unsafe IClassDesc this[int i] { get {
-    global::ClassDesc* arg1_ = global::Module1.bitw(((DllDesc)this).unmanaged(), i);
+    global::ClassDesc* arg1_ = global::Module1.bitw(this.unmanaged(), i);
     ClassDesc arg1__              = (arg1_ != null ? (new ClassDesc(arg1_, false)) : (null));
     return (arg1__);
         }}
         public virtual unsafe IClassDesc GetClassDesc(int i) {
-    global::ClassDesc* arg1_ = global::Module1.bitv(((DllDesc)this).unmanaged(), i);
+    global::ClassDesc* arg1_ = global::Module1.bitv(this.unmanaged(), i);
     ClassDesc arg1__              = (arg1_ != null ? (new ClassDesc(arg1_, false)) : (null));
     return (arg1__);
         }
@@ -275,33 +275,33 @@ namespace Autodesk.Max.Wrappers {
             int ret = global::Module1.bitu(arg0_, arg1_);
             return (ret);
         }
-        public virtual unsafe System.Boolean RttiSupport { get { return (global::Module1.bitt(((DllDesc)this).unmanaged())); }}
+        public virtual unsafe System.Boolean RttiSupport { get { return (global::Module1.bitt(this.unmanaged())); }}
 
-        public virtual unsafe System.Boolean IsBinaryCompatible { get { return (global::Module1.bitr(((DllDesc)this).unmanaged())); }}
+        public virtual unsafe System.Boolean IsBinaryCompatible { get { return (global::Module1.bitr(this.unmanaged())); }}
 
-        public virtual unsafe uint Version { get { return (global::Module1.bitq(((DllDesc)this).unmanaged())); }}
+        public virtual unsafe uint Version { get { return (global::Module1.bitq(this.unmanaged())); }}
 
-        public virtual unsafe System.Boolean IsDeferrable { get { return (global::Module1.bitp(((DllDesc)this).unmanaged())); }}
+        public virtual unsafe System.Boolean IsDeferrable { get { return (global::Module1.bitp(this.unmanaged())); }}
 
-        public virtual unsafe System.Boolean ImplementsCanAutoDefer { get { return (global::Module1.bito(((DllDesc)this).unmanaged())); }}
+        public virtual unsafe System.Boolean ImplementsCanAutoDefer { get { return (global::Module1.bito(this.unmanaged())); }}
 
         /// <summary>
         /// This takes two native steps: the inner call yields a native string object, and the outer
         /// call yields its characters, which are then copied. FileName and DirectoryName work the
         /// same way.
         /// </summary>
-        public virtual unsafe System.String FullPath { get { return (new string(global::Module1.bjry(global::Module1.bitn(((DllDesc)this).unmanaged())))); }}
+        public virtual unsafe System.String FullPath { get { return (new string(global::Module1.bjry(global::Module1.bitn(this.unmanaged())))); }}
 
-        public virtual unsafe System.String FileName { get { return (new string(global::Module1.bjry(global::Module1.bitm(((DllDesc)this).unmanaged())))); }}
+        public virtual unsafe System.String FileName { get { return (new string(global::Module1.bjry(global::Module1.bitm(this.unmanaged())))); }}
 
-        public virtual unsafe System.String DirectoryName { get { return (new string(global::Module1.bjry(global::Module1.bitl(((DllDesc)this).unmanaged())))); }}
+        public virtual unsafe System.String DirectoryName { get { return (new string(global::Module1.bjry(global::Module1.bitl(this.unmanaged())))); }}
 
         /// <summary>
         /// The native handle is returned as a raw IntPtr, and the wrapper takes no ownership of it.
         /// </summary>
-        public virtual unsafe IntPtr Handle { get { var arg_ = (IntPtr)global::Module1.bitk(((DllDesc)this).unmanaged()); return (arg_); }}
+        public virtual unsafe IntPtr Handle { get { var arg_ = global::Module1.bitk(this.unmanaged()); return (arg_); }}
 
-        public virtual unsafe uint Size { get { return (global::Module1.bitj(((DllDesc)this).unmanaged())); }}
+        public virtual unsafe uint Size { get { return (global::Module1.bitj(this.unmanaged())); }}
 
         /// <summary>
         /// Releases nothing, whatever the owning flag says.
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Wrappers {
             if (managed == null) {
                 return null;
             }
-            return ((IUnmanagedContainerParser)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedParser();
+            return ((IUnmanagedContainerParser)managed.Implementation).unmanagedParser();
         }
 
         public virtual unsafe global::Parser* unmanagedParser() {
@@ -452,15 +452,15 @@ namespace Autodesk.Max.Wrappers {
         /// null; any other result is wrapped as a Value with owning false.
         /// </summary>
         public virtual unsafe Autodesk.Max.IValue Compile(Autodesk.Max.ICharStream stream) {
-            global::Value* ret_ = global::Module1.bfbp(((Parser)this).unmanaged(), (stream != null ? CharStream.__ConvertToUnmanaged(stream) : (null)));
+            global::Value* ret_ = global::Module1.bfbp(this.unmanaged(), (stream != null ? CharStream.__ConvertToUnmanaged(stream) : (null)));
             return (ret_ != null ? (new Value(ret_, false)) : (null));
         }
         public virtual unsafe Autodesk.Max.IValue CompileFactor(Autodesk.Max.ICharStream stream) {
-            global::Value* ret_ = global::Module1.bfbo(((Parser)this).unmanaged(), (stream != null ? CharStream.__ConvertToUnmanaged(stream) : (null)));
+            global::Value* ret_ = global::Module1.bfbo(this.unmanaged(), (stream != null ? CharStream.__ConvertToUnmanaged(stream) : (null)));
             return (ret_ != null ? (new Value(ret_, false)) : (null));
         }
         public virtual unsafe Autodesk.Max.IValue CompileAll(Autodesk.Max.ICharStream stream) {
-            global::Value* ret_ = global::Module1.bfbn(((Parser)this).unmanaged(), (stream != null ? CharStream.__ConvertToUnmanaged(stream) : (null)));
+            global::Value* ret_ = global::Module1.bfbn(this.unmanaged(), (stream != null ? CharStream.__ConvertToUnmanaged(stream) : (null)));
             return (ret_ != null ? (new Value(ret_, false)) : (null));
         }
         /// <summary>
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Wrappers {
             if (managed == null) {
                 return null;
             }
-            return ((IUnmanagedContainerDotRunParser)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDotRunParser();
+            return ((IUnmanagedContainerDotRunParser)managed.Implementation).unmanagedDotRunParser();
         }
 
         public virtual unsafe global::DotRunParser* unmanagedDotRunParser() {
@@ -599,7 +599,7 @@ namespace Autodesk.Max.Wrappers {
             if (managed == null) {
                 return null;
             }
-            return ((IUnmanagedContainerNumber)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNumber();
+            return ((IUnmanagedContainerNumber)managed.Implementation).unmanagedNumber();
         }
 
         public virtual unsafe global::Number* unmanagedNumber() {
@@ -622,7 +622,7 @@ namespace Autodesk.Max.Wrappers {
             if (managed == null) {
                 return null;
             }
-            return ((IUnmanagedContainerDouble)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDouble();
+            return ((IUnmanagedContainerDouble)managed.Implementation).unmanagedDouble();
         }
 
         public virtual unsafe global::Double* unmanagedDouble() {
@@ -699,7 +699,7 @@ namespace Autodesk.Max.Wrappers {
             if (managed == null) {
                 return null;
             }
-            return ((IUnmanagedContainerDragAndDropHandler)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDragAndDropHandler();
+            return ((IUnmanagedContainerDragAndDropHandler)managed.Implementation).unmanagedDragAndDropHandler();
         }
 
         public virtual unsafe global::DragAndDropHandler* unmanagedDragAndDropHandler() {
@@ -796,7 +796,7 @@ namespace Autodesk.Max.Wrappers {
             if (managed == null) {
                 return null;
             }
-            return ((IUnmanagedContainerDrawLineProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDrawLineProc();
+            return ((IUnmanagedContainerDrawLineProc)managed.Implementation).unmanagedDrawLineProc();
         }
 
         public virtual unsafe global::DrawLineProc* unmanagedDrawLineProc() {
@@ -893,7 +893,7 @@ namespace Autodesk.Max.Wrappers {
             if (managed == null) {
                 return null;
             }
-            return ((IUnmanagedContainerDropClipFormat)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDropClipFormat();
+            return ((IUnmanagedContainerDropClipFormat)managed.Implementation).unmanagedDropClipFormat();
         }
 
         public virtual unsafe global::DropClipFormat* unmanagedDropClipFormat() {
@@ -989,7 +989,7 @@ namespace Autodesk.Max.Wrappers {
             if (managed == null) {
                 return null;
             }
-            return ((IUnmanagedContainerDropScriptClipFmt)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDropScriptClipFmt();
+            return ((IUnmanagedContainerDropScriptClipFmt)managed.Implementation).unmanagedDropScriptClipFmt();
         }
 
         public virtual unsafe global::DropScriptClipFmt* unmanagedDropScriptClipFmt() {

@@ -15,7 +15,7 @@ public class Material : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerMaterial)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaterial();
+    return ((IUnmanagedContainerMaterial)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaterial();
   }
   unsafe public virtual global::Material *unmanagedMaterial()
   {

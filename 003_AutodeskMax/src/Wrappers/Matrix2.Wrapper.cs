@@ -8,7 +8,7 @@ public class Matrix2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerM
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -31,7 +31,7 @@ public class Matrix2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerM
     {
       return null;
     }
-    return ((IUnmanagedContainerMatrix2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMatrix2();
+    return ((IUnmanagedContainerMatrix2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMatrix2();
   }
   unsafe public virtual global::Matrix2 *unmanagedMatrix2()
   {

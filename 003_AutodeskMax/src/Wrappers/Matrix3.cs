@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
             // A null pointer with owning true is left untouched.
             if (this.@owning_ && this.@unmanaged() != null)
             {
-                global::Module1.MaxCustomControls.MemoryModule.Delete((void*)this.@unmanaged());
+                global::Module1.MaxCustomControls.MemoryModule.Delete(this.@unmanaged());
                 // Clearing the flag after the delete means a second release does not free the same
                 // pointer twice.
                 this.@owning_ = false;
@@ -55,12 +55,12 @@ namespace Autodesk.Max.Wrappers
             }
             // Resolves through Implementation. A managed object whose Implementation is not an
             // IUnmanagedContainerMatrix3 makes the cast throw InvalidCastException.
-            return (global::Matrix3*)((IUnmanagedContainerMatrix3)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMatrix3();
+            return ((IUnmanagedContainerMatrix3)@managed.Implementation).unmanagedMatrix3();
         }
 
         public virtual unsafe global::Matrix3* unmanagedMatrix3()
         {
-            return (global::Matrix3*)this.@unmanaged();
+            return this.@unmanaged();
         }
 
         public virtual unsafe IntPtr NativePointer => (IntPtr)this.@unmanaged();
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
             // This compares the wrapped addresses, which tests identity of the native matrix rather
             // than its values. Value comparisons go through the native Equals and OperatorEquals
             // calls.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((@other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Wrappers
             // The column is dereferenced and passed by value. col must therefore be non-null and
             // its Implementation must be a Point4; otherwise NullReferenceException or
             // InvalidCastException is thrown before any native call.
-            global::Module1.MaxCustomControls.Matrix3Module.Matrix3.SetColumn(this.@unmanaged(), @i, *((Point4)((Autodesk.Max.IImplementable)@col).Implementation).@unmanaged());
+            global::Module1.MaxCustomControls.Matrix3Module.Matrix3.SetColumn(this.@unmanaged(), @i, *((Point4)@col.Implementation).@unmanaged());
         }
 
         public virtual unsafe void NoTrans()
@@ -412,7 +412,7 @@ namespace Autodesk.Max.Wrappers
 
             // The native int result is cast straight to IOResult. A value outside the enum passes
             // through unchanged.
-            return (Autodesk.Max.IOResult)global::Module1.MaxCustomControls.Matrix3Module.Matrix3.Save(this.@unmanaged(), val);
+            return global::Module1.MaxCustomControls.Matrix3Module.Matrix3.Save(this.@unmanaged(), val);
         }
 
         public virtual unsafe Autodesk.Max.IOResult Load(Autodesk.Max.IILoad @iload)
@@ -428,7 +428,7 @@ namespace Autodesk.Max.Wrappers
                 val = (global::ILoad*)0;
             }
 
-            return (Autodesk.Max.IOResult)global::Module1.MaxCustomControls.Matrix3Module.Matrix3.Load(this.@unmanaged(), val);
+            return global::Module1.MaxCustomControls.Matrix3Module.Matrix3.Load(this.@unmanaged(), val);
         }
 
         public virtual unsafe bool Parity
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Wrappers
             this.Dispose(true);
             // Finalization is suppressed only after release has run, so the finalize path is not
             // entered again for this object.
-            global::System.GC.SuppressFinalize((object)this);
+            global::System.GC.SuppressFinalize(this);
         }
     }
 }

@@ -8,7 +8,7 @@ public class Matrix3Indirect : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Matrix3Indirect : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerMatrix3Indirect)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMatrix3Indirect();
+    return ((IUnmanagedContainerMatrix3Indirect)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMatrix3Indirect();
   }
   unsafe public virtual global::Matrix3Indirect *unmanagedMatrix3Indirect()
   {

@@ -24,11 +24,11 @@ namespace Autodesk.Max.Wrappers {
     public virtual object Implementation { get { return this; } }
 
     public virtual unsafe System.IntPtr Addr(int i) {
-      return (IntPtr)Module1.asga(@unmanaged(), i);
+      return Module1.asga(@unmanaged(), i);
     }
 
     public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.IMatrix3> Assign(Autodesk.Max.ITab<Autodesk.Max.IMatrix3> tb) {
-      global::ve * _tb = ((Matrix3Tab)((IImplementable)tb).Implementation).@unmanaged();
+      global::ve * _tb = ((Matrix3Tab)tb.Implementation).@unmanaged();
       // The returned wrapper is non-owning. tb must be backed by a Matrix3Tab, or the cast throws.
       return new Matrix3Tab(Module1.amhl(@unmanaged(), _tb), false);
     }

@@ -18,13 +18,13 @@ public
     // property.
     if ((managed.GetType ()).IsSubclassOf (typeof (Autodesk.Max.Plugins.Implemented)))
     {
-      pThis=(void*)global::Module1.bbma ((Autodesk.Max.Plugins.Implemented)(Autodesk.Max.IMaxBakeElement)managed);
+      pThis=global::Module1.bbma ((Autodesk.Max.Plugins.Implemented)managed);
     }
     else
     {
       // The Implementation must be an IUnmanagedContainerMaxBakeElement. Any other type fails the
       // cast at run time.
-      pThis=(void*)(((IUnmanagedContainerMaxBakeElement)(Autodesk.Max.IMaxBakeElement)((Autodesk.Max.IImplementable)managed).
+      pThis=(((IUnmanagedContainerMaxBakeElement)(Autodesk.Max.IMaxBakeElement)(managed).
         Implementation).unmanagedMaxBakeElement ());
     }
     return (global::MaxBakeElement*)pThis;

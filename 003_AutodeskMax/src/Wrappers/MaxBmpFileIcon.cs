@@ -26,11 +26,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::MaxBmpFileIcon * __ConvertToUnmanaged(IMaxBmpFileIcon managed)
         {
-            if ((object) managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerMaxBmpFileIcon) ((IImplementable) managed).Implementation).unmanagedMaxBmpFileIcon();
+            return ((IUnmanagedContainerMaxBmpFileIcon) managed.Implementation).unmanagedMaxBmpFileIcon();
         }
 
         public virtual unsafe global::MaxBmpFileIcon * unmanagedMaxBmpFileIcon()

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers {
             // an IImplementable whose Implementation is an
             // IUnmanagedContainerCallStackOverflowException; anything else throws
             // InvalidCastException.
-            return ((global::CallStackOverflowException*)(((IUnmanagedContainerCallStackOverflowException)(((IImplementable)(@managed)).Implementation)).unmanagedCallStackOverflowException()));
+            return ((((IUnmanagedContainerCallStackOverflowException)(((@managed)).Implementation)).unmanagedCallStackOverflowException()));
         }
         
         public virtual unsafe global::CallStackOverflowException* unmanagedCallStackOverflowException() {
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers {
             if ((@managed == null)) {
                 return System.IntPtr.Zero;
             }
-            return ((System.IntPtr)((global::CallStackOverflowException*)(CallStackOverflowException.__ConvertToUnmanaged(((Autodesk.Max.ICallStackOverflowException)(@managed))))));
+            return ((System.IntPtr)((CallStackOverflowException.__ConvertToUnmanaged(((Autodesk.Max.ICallStackOverflowException)(@managed))))));
         }
         
         public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) {

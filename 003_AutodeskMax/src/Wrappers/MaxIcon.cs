@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
 			}
 			// Reads the pointer from the object's Implementation, so a managed object whose
 			// Implementation lacks IUnmanagedContainerMaxIcon makes this cast throw.
-			return (global::MaxIcon*) ((Autodesk.Max.Wrappers.IUnmanagedContainerMaxIcon) @managed.Implementation).unmanagedMaxIcon();
+			return ((Autodesk.Max.Wrappers.IUnmanagedContainerMaxIcon) @managed.Implementation).unmanagedMaxIcon();
 		}
 
 		public virtual unsafe new global::MaxIcon* unmanagedMaxIcon() {

@@ -8,7 +8,7 @@ public class MaxJob : global::Autodesk.Max.IImplementable, IUnmanagedContainerMa
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MaxJob : global::Autodesk.Max.IImplementable, IUnmanagedContainerMa
     {
       return null;
     }
-    return ((IUnmanagedContainerMaxJob)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxJob();
+    return ((IUnmanagedContainerMaxJob)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxJob();
   }
   unsafe public virtual global::MaxJob *unmanagedMaxJob()
   {

@@ -8,7 +8,7 @@ public class MaxJobRenderElements : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MaxJobRenderElements : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerMaxJobRenderElements)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxJobRenderElements();
+    return ((IUnmanagedContainerMaxJobRenderElements)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxJobRenderElements();
   }
   unsafe public virtual global::MaxJobRenderElements *unmanagedMaxJobRenderElements()
   {

@@ -8,7 +8,7 @@ public class MaxNet : global::Autodesk.Max.IImplementable, IUnmanagedContainerMa
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MaxNet : global::Autodesk.Max.IImplementable, IUnmanagedContainerMa
     {
       return null;
     }
-    return ((IUnmanagedContainerMaxNet)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxNet();
+    return ((IUnmanagedContainerMaxNet)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxNet();
   }
   unsafe public virtual global::MaxNet *unmanagedMaxNet()
   {

@@ -8,7 +8,7 @@ public class MaxNetCallBack : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MaxNetCallBack : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerMaxNetCallBack)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxNetCallBack();
+    return ((IUnmanagedContainerMaxNetCallBack)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxNetCallBack();
   }
   unsafe public virtual global::MaxNetCallBack *unmanagedMaxNetCallBack()
   {

@@ -31,12 +31,12 @@ namespace Autodesk.Max.Wrappers
     
     public virtual unsafe global::MaxNetFile* @unmanaged()
     {
-      return (global::MaxNetFile*) (this.unmanaged_);
+      return this.unmanaged_;
     }
 
     public static unsafe global::MaxNetFile* __ConvertToUnmanaged(Autodesk.Max.IMaxNetFile managed)
     {
-      if (((object) (managed)) == (null))
+      if (((managed)) == (null))
       {
         return null;
       }
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
       
     public virtual unsafe global::MaxNetFile* unmanagedMaxNetFile()
     {
-      return ((global::MaxNetFile*) (this.@unmanaged()));
+      return ((this.@unmanaged()));
     }
 
     public virtual unsafe IntPtr NativePointer
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IMaxNetFile other)
     {
-      if (((object) (other)) == (null))
+      if (((other)) == (null))
       {
         return (false != false);
       }
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     public virtual unsafe void Reset()
     {
-      global::Module1.bhtx(((global::MaxNetFile*) (this.@unmanaged())));
+      global::Module1.bhtx(((this.@unmanaged())));
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Wrappers
 
     public new static unsafe global::MaxNetEngine* __ConvertToUnmanaged(Autodesk.Max.IMaxNetEngine managed)
     {
-      if (((object) (managed)) == (null))
+      if (((managed)) == (null))
       {
         return null;
       }
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Wrappers
       
     public new virtual unsafe global::MaxNetEngine* unmanagedMaxNetEngine()
     {
-      return ((global::MaxNetEngine*) (this.@unmanaged()));
+      return ((this.@unmanaged()));
     }
 
     /// <summary>
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe bool WriteNetStatus(Autodesk.Max.INetworkStatus status)
     {
       global::NetworkStatus* __currentValue1 = default(global::NetworkStatus*);
-      if (((object) (status)) != (null))
+      if (((status)) != (null))
       {
         __currentValue1 = NetworkStatus.__ConvertToUnmanaged(status);
       }
@@ -182,14 +182,14 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::NetworkStatus*) (null));
       }
-      return global::Module1.bhuk(((global::MaxNetEngine*) (this.@unmanaged())), ((global::NetworkStatus*) (__currentValue1)));
+      return global::Module1.bhuk(((this.@unmanaged())), ((__currentValue1)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool WriteCfg(Autodesk.Max.IConfigurationBlock cfg)
     {
       global::ConfigurationBlock* __currentValue1 = default(global::ConfigurationBlock*);
-      if (((object) (cfg)) != (null))
+      if (((cfg)) != (null))
       {
         __currentValue1 = ConfigurationBlock.__ConvertToUnmanaged(cfg);
       }
@@ -197,14 +197,14 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::ConfigurationBlock*) (null));
       }
-      return global::Module1.bhuj(((global::MaxNetEngine*) (this.@unmanaged())), ((global::ConfigurationBlock*) (__currentValue1)));
+      return global::Module1.bhuj(((this.@unmanaged())), ((__currentValue1)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool WriteAlertData(Autodesk.Max.IAlertData alerts)
     {
       global::AlertData* __currentValue1 = default(global::AlertData*);
-      if (((object) (alerts)) != (null))
+      if (((alerts)) != (null))
       {
         __currentValue1 = AlertData.__ConvertToUnmanaged(alerts);
       }
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::AlertData*) (null));
       }
-      return global::Module1.bhui(((global::MaxNetEngine*) (this.@unmanaged())), ((global::AlertData*) (__currentValue1)));
+      return global::Module1.bhui(((this.@unmanaged())), ((__currentValue1)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -220,14 +220,14 @@ namespace Autodesk.Max.Wrappers
     {
       // There is no explicit null branch here. A null jobText goes straight through
       // CJobText.__ConvertToUnmanaged, unlike the other arguments.
-      return global::Module1.bhuh(((global::MaxNetEngine*) (this.@unmanaged())), CJobText.__ConvertToUnmanaged(jobText));
+      return global::Module1.bhuh(((this.@unmanaged())), CJobText.__ConvertToUnmanaged(jobText));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool WriteSceneInfo(Autodesk.Max.ISceneInfo info)
     {
       global::SceneInfo* __currentValue1 = default(global::SceneInfo*);
-      if (((object) (info)) != (null))
+      if (((info)) != (null))
       {
         __currentValue1 = SceneInfo.__ConvertToUnmanaged(info);
       }
@@ -235,14 +235,14 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::SceneInfo*) (null));
       }
-      return global::Module1.bhug(((global::MaxNetEngine*) (this.@unmanaged())), ((global::SceneInfo*) (__currentValue1)));
+      return global::Module1.bhug(((this.@unmanaged())), ((__currentValue1)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool WriteWeekSchedule(Autodesk.Max.IWeekSchedule ws)
     {
       global::WeekSchedule* __currentValue1 = default(global::WeekSchedule*);
-      if (((object) (ws)) != (null))
+      if (((ws)) != (null))
       {
         __currentValue1 = WeekSchedule.__ConvertToUnmanaged(ws);
       }
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::WeekSchedule*) (null));
       }
-      return global::Module1.bhuf(((global::MaxNetEngine*) (this.@unmanaged())), ((global::WeekSchedule*) (__currentValue1)));
+      return global::Module1.bhuf(((this.@unmanaged())), ((__currentValue1)));
     }
 
     /// <summary>
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe bool ReadNetStatus(Autodesk.Max.INetworkStatus status)
     {
       global::NetworkStatus* __currentValue1 = default(global::NetworkStatus*);
-      if (((object) (status)) != (null))
+      if (((status)) != (null))
       {
         __currentValue1 = NetworkStatus.__ConvertToUnmanaged(status);
       }
@@ -269,14 +269,14 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::NetworkStatus*) (null));
       }
-      return global::Module1.bhue(((global::MaxNetEngine*) (this.@unmanaged())), ((global::NetworkStatus*) (__currentValue1)));
+      return global::Module1.bhue(((this.@unmanaged())), ((__currentValue1)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool ReadCfg(Autodesk.Max.IConfigurationBlock cfg)
     {
       global::ConfigurationBlock* __currentValue1 = default(global::ConfigurationBlock*);
-      if (((object) (cfg)) != (null))
+      if (((cfg)) != (null))
       {
         __currentValue1 = ConfigurationBlock.__ConvertToUnmanaged(cfg);
       }
@@ -284,14 +284,14 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::ConfigurationBlock*) (null));
       }
-      return global::Module1.bhud(((global::MaxNetEngine*) (this.@unmanaged())), ((global::ConfigurationBlock*) (__currentValue1)));
+      return global::Module1.bhud(((this.@unmanaged())), ((__currentValue1)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool ReadAlertData(Autodesk.Max.IAlertData alerts)
     {
       global::AlertData* __currentValue1 = default(global::AlertData*);
-      if (((object) (alerts)) != (null))
+      if (((alerts)) != (null))
       {
         __currentValue1 = AlertData.__ConvertToUnmanaged(alerts);
       }
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::AlertData*) (null));
       }
-      return global::Module1.bhuc(((global::MaxNetEngine*) (this.@unmanaged())), ((global::AlertData*) (__currentValue1)));
+      return global::Module1.bhuc(((this.@unmanaged())), ((__currentValue1)));
     }
     
     /// <summary>
@@ -309,21 +309,21 @@ namespace Autodesk.Max.Wrappers
     {
       get
       {
-        return (global::Module1.bhub(((global::MaxNetEngine*) (this.@unmanaged()))));
+        return (global::Module1.bhub(((this.@unmanaged()))));
       }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool ReadJobText(Autodesk.Max.ICJobText jobText)
     {
-      return global::Module1.bhua(((global::MaxNetEngine*) (this.@unmanaged())), CJobText.__ConvertToUnmanaged(jobText));
+      return global::Module1.bhua(((this.@unmanaged())), CJobText.__ConvertToUnmanaged(jobText));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool ReadSceneInfo(Autodesk.Max.ISceneInfo info)
     {
       global::SceneInfo* __currentValue1 = default(global::SceneInfo*);
-      if (((object) (info)) != (null))
+      if (((info)) != (null))
       {
         __currentValue1 = SceneInfo.__ConvertToUnmanaged(info);
       }
@@ -331,14 +331,14 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::SceneInfo*) (null));
       }
-      return global::Module1.bhtz(((global::MaxNetEngine*) (this.@unmanaged())), ((global::SceneInfo*) (__currentValue1)));
+      return global::Module1.bhtz(((this.@unmanaged())), ((__currentValue1)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool ReadWeekSchedule(Autodesk.Max.IWeekSchedule ws)
     {
       global::WeekSchedule* __currentValue1 = default(global::WeekSchedule*);
-      if (((object) (ws)) != (null))
+      if (((ws)) != (null))
       {
         __currentValue1 = WeekSchedule.__ConvertToUnmanaged(ws);
       }
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::WeekSchedule*) (null));
       }
-      return global::Module1.bhty(((global::MaxNetEngine*) (this.@unmanaged())), ((global::WeekSchedule*) (__currentValue1)));
+      return global::Module1.bhty(((this.@unmanaged())), ((__currentValue1)));
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -390,7 +390,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     public static ICustomMarshaler GetInstance(string pstrCookie)
     {
-      if (((object) (instance)) == (null))
+      if (((instance)) == (null))
       {
         instance = new CustomMarshalerMaxNetEngine();
       }
@@ -399,7 +399,7 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      if (((object) (managed)) == (null))
+      if (((managed)) == (null))
       {
         return (System.IntPtr.Zero);
       }
@@ -424,7 +424,7 @@ namespace Autodesk.Max.Wrappers
     public virtual Int32 GetNativeDataSize()
     {
       // The native data is a single pointer: 8 bytes in a 64-bit process, 4 in a 32-bit one.
-      return (((int) (System.IntPtr.Size)));
+      return (((System.IntPtr.Size)));
     }
 
     /// <summary>
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Wrappers
     
     public static ICustomMarshaler GetInstance(string pstrCookie)
     {
-      if (((object) (instance)) == (null))
+      if (((instance)) == (null))
       {
         instance = new CustomMarshalerMaxNetFile();
       }
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      if (((object) (managed)) == (null))
+      if (((managed)) == (null))
       {
         return (System.IntPtr.Zero);
       }
@@ -473,7 +473,7 @@ namespace Autodesk.Max.Wrappers
 
     public virtual Int32 GetNativeDataSize()
     {
-      return (((int) (System.IntPtr.Size)));
+      return (((System.IntPtr.Size)));
     }
 
     public virtual void CleanUpManagedData(object managedObj)
@@ -525,12 +525,12 @@ namespace Autodesk.Max.Wrappers
     
     public virtual unsafe global::JobServer* @unmanaged()
     {
-      return (global::JobServer*) (this.unmanaged_);
+      return this.unmanaged_;
     }
 
     public static unsafe global::JobServer* __ConvertToUnmanaged(Autodesk.Max.IJobServer managed)
     {
-      if (((object) (managed)) == (null))
+      if (((managed)) == (null))
       {
         return null;
       }
@@ -539,7 +539,7 @@ namespace Autodesk.Max.Wrappers
       
     public virtual unsafe global::JobServer* unmanagedJobServer()
     {
-      return ((global::JobServer*) (this.@unmanaged()));
+      return ((this.@unmanaged()));
     }
 
     public virtual unsafe IntPtr NativePointer
@@ -567,7 +567,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IJobServer other)
     {
-      if (((object) (other)) == (null))
+      if (((other)) == (null))
       {
         return (false != false);
       }
@@ -647,12 +647,12 @@ namespace Autodesk.Max.Wrappers
     
     public virtual unsafe global::JOBFRAMES* @unmanaged()
     {
-      return (global::JOBFRAMES*) (this.unmanaged_);
+      return this.unmanaged_;
     }
 
     public static unsafe global::JOBFRAMES* __ConvertToUnmanaged(Autodesk.Max.IJOBFRAMES managed)
     {
-      if (((object) (managed)) == (null))
+      if (((managed)) == (null))
       {
         return null;
       }
@@ -661,7 +661,7 @@ namespace Autodesk.Max.Wrappers
       
     public virtual unsafe global::JOBFRAMES* unmanagedJOBFRAMES()
     {
-      return ((global::JOBFRAMES*) (this.@unmanaged()));
+      return ((this.@unmanaged()));
     }
 
     public virtual unsafe IntPtr NativePointer
@@ -689,7 +689,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IJOBFRAMES other)
     {
-      if (((object) (other)) == (null))
+      if (((other)) == (null))
       {
         return (false != false);
       }
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Wrappers
 
     public new static unsafe global::MaxNetJob* __ConvertToUnmanaged(Autodesk.Max.IMaxNetJob managed)
     {
-      if (((object) (managed)) == (null))
+      if (((managed)) == (null))
       {
         return null;
       }
@@ -763,7 +763,7 @@ namespace Autodesk.Max.Wrappers
       
     public new virtual unsafe global::MaxNetJob* unmanagedMaxNetJob()
     {
-      return ((global::MaxNetJob*) (this.@unmanaged()));
+      return ((this.@unmanaged()));
     }
 
     /// <summary>
@@ -774,7 +774,7 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe bool WriteJob(Autodesk.Max.IJob job, Autodesk.Max.ICJobText jobText)
     {
       global::Job* __currentValue1 = default(global::Job*);
-      if (((object) (job)) != (null))
+      if (((job)) != (null))
       {
         __currentValue1 = Job.__ConvertToUnmanaged(job);
       }
@@ -782,14 +782,14 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::Job*) (null));
       }
-      return global::Module1.bhtj(((global::MaxNetJob*) (this.@unmanaged())), ((global::Job*) (__currentValue1)), CJobText.__ConvertToUnmanaged(jobText));
+      return global::Module1.bhtj(((this.@unmanaged())), ((__currentValue1)), CJobText.__ConvertToUnmanaged(jobText));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool ReadJob(Autodesk.Max.IJob job, Autodesk.Max.ICJobText jobText)
     {
       global::Job* __currentValue1 = default(global::Job*);
-      if (((object) (job)) != (null))
+      if (((job)) != (null))
       {
         __currentValue1 = Job.__ConvertToUnmanaged(job);
       }
@@ -797,14 +797,14 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::Job*) (null));
       }
-      return global::Module1.bhti(((global::MaxNetJob*) (this.@unmanaged())), ((global::Job*) (__currentValue1)), CJobText.__ConvertToUnmanaged(jobText));
+      return global::Module1.bhti(((this.@unmanaged())), ((__currentValue1)), CJobText.__ConvertToUnmanaged(jobText));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool WriteServers(int count, Autodesk.Max.IJobServer servers)
     {
       global::JobServer* __currentValue1 = default(global::JobServer*);
-      if (((object) (servers)) != (null))
+      if (((servers)) != (null))
       {
         __currentValue1 = JobServer.__ConvertToUnmanaged(servers);
       }
@@ -815,14 +815,14 @@ namespace Autodesk.Max.Wrappers
       // Only the address of the single servers object is passed. count goes to the native call
       // unchanged and is not checked on the managed side against how many entries that block
       // holds.
-      return global::Module1.bhth(((global::MaxNetJob*) (this.@unmanaged())), count, ((global::JobServer*) (__currentValue1)));
+      return global::Module1.bhth(((this.@unmanaged())), count, ((__currentValue1)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool ReadServers(int count, Autodesk.Max.IJobServer servers)
     {
       global::JobServer* __currentValue1 = default(global::JobServer*);
-      if (((object) (servers)) != (null))
+      if (((servers)) != (null))
       {
         __currentValue1 = JobServer.__ConvertToUnmanaged(servers);
       }
@@ -830,14 +830,14 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::JobServer*) (null));
       }
-      return global::Module1.bhtg(((global::MaxNetJob*) (this.@unmanaged())), count, ((global::JobServer*) (__currentValue1)));
+      return global::Module1.bhtg(((this.@unmanaged())), count, ((__currentValue1)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool WriteFrames(int count, Autodesk.Max.IJOBFRAMES frames)
     {
       global::JOBFRAMES* __currentValue1 = default(global::JOBFRAMES*);
-      if (((object) (frames)) != (null))
+      if (((frames)) != (null))
       {
         __currentValue1 = JOBFRAMES.__ConvertToUnmanaged(frames);
       }
@@ -847,14 +847,14 @@ namespace Autodesk.Max.Wrappers
       }
       // As with WriteServers, count is forwarded unchecked, alongside the address of one JOBFRAMES
       // block.
-      return global::Module1.bhtf(((global::MaxNetJob*) (this.@unmanaged())), count, ((global::JOBFRAMES*) (__currentValue1)));
+      return global::Module1.bhtf(((this.@unmanaged())), count, ((__currentValue1)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool ReadFrames(int count, Autodesk.Max.IJOBFRAMES frames)
     {
       global::JOBFRAMES* __currentValue1 = default(global::JOBFRAMES*);
-      if (((object) (frames)) != (null))
+      if (((frames)) != (null))
       {
         __currentValue1 = JOBFRAMES.__ConvertToUnmanaged(frames);
       }
@@ -862,7 +862,7 @@ namespace Autodesk.Max.Wrappers
       {
         __currentValue1 = ((global::JOBFRAMES*) (null));
       }
-      return global::Module1.bhte(((global::MaxNetJob*) (this.@unmanaged())), count, ((global::JOBFRAMES*) (__currentValue1)));
+      return global::Module1.bhte(((this.@unmanaged())), count, ((__currentValue1)));
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -897,7 +897,7 @@ namespace Autodesk.Max.Wrappers
     
     public static ICustomMarshaler GetInstance(string pstrCookie)
     {
-      if (((object) (instance)) == (null))
+      if (((instance)) == (null))
       {
         instance = new CustomMarshalerMaxNetJob();
       }
@@ -906,7 +906,7 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      if (((object) (managed)) == (null))
+      if (((managed)) == (null))
       {
         return (System.IntPtr.Zero);
       }
@@ -925,7 +925,7 @@ namespace Autodesk.Max.Wrappers
 
     public virtual Int32 GetNativeDataSize()
     {
-      return (((int) (System.IntPtr.Size)));
+      return (((System.IntPtr.Size)));
     }
 
     public virtual void CleanUpManagedData(object managedObj)
@@ -973,12 +973,12 @@ namespace Autodesk.Max.Wrappers
     
     public virtual unsafe global::ManagerInfo* @unmanaged()
     {
-      return (global::ManagerInfo*) (this.unmanaged_);
+      return this.unmanaged_;
     }
 
     public static unsafe global::ManagerInfo* __ConvertToUnmanaged(Autodesk.Max.IManagerInfo managed)
     {
-      if (((object) (managed)) == (null))
+      if (((managed)) == (null))
       {
         return null;
       }
@@ -987,7 +987,7 @@ namespace Autodesk.Max.Wrappers
       
     public virtual unsafe global::ManagerInfo* unmanagedManagerInfo()
     {
-      return ((global::ManagerInfo*) (this.@unmanaged()));
+      return ((this.@unmanaged()));
     }
 
     public virtual unsafe IntPtr NativePointer
@@ -1015,7 +1015,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IManagerInfo other)
     {
-      if (((object) (other)) == (null))
+      if (((other)) == (null))
       {
         return (false != false);
       }
@@ -1099,12 +1099,12 @@ namespace Autodesk.Max.Wrappers
     
     public virtual unsafe global::ClientInfo* @unmanaged()
     {
-      return (global::ClientInfo*) (this.unmanaged_);
+      return this.unmanaged_;
     }
 
     public static unsafe global::ClientInfo* __ConvertToUnmanaged(Autodesk.Max.IClientInfo managed)
     {
-      if (((object) (managed)) == (null))
+      if (((managed)) == (null))
       {
         return null;
       }
@@ -1113,7 +1113,7 @@ namespace Autodesk.Max.Wrappers
       
     public virtual unsafe global::ClientInfo* unmanagedClientInfo()
     {
-      return ((global::ClientInfo*) (this.@unmanaged()));
+      return ((this.@unmanaged()));
     }
 
     public virtual unsafe IntPtr NativePointer
@@ -1141,7 +1141,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Equals(Autodesk.Max.IClientInfo other)
     {
-      if (((object) (other)) == (null))
+      if (((other)) == (null))
       {
         return (false != false);
       }

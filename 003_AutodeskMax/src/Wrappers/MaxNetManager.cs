@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Resolves through the Implementation object, so a caller-supplied IMaxNetManager
             // still yields the pointer of the wrapper behind it.
-            return ((IUnmanagedContainerMaxNetManager)((IImplementable)managed).Implementation).unmanagedMaxNetManager();
+            return ((IUnmanagedContainerMaxNetManager)managed.Implementation).unmanagedMaxNetManager();
         }
 
         public virtual unsafe global::MaxNetManager* unmanagedMaxNetManager()

@@ -8,7 +8,7 @@ public class MaxNetworkInterface : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MaxNetworkInterface : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerMaxNetworkInterface)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxNetworkInterface();
+    return ((IUnmanagedContainerMaxNetworkInterface)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxNetworkInterface();
   }
   unsafe public virtual global::MaxNetworkInterface *unmanagedMaxNetworkInterface()
   {

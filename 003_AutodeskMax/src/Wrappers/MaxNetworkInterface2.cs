@@ -15,7 +15,7 @@ public class MaxNetworkInterface2 : global::Autodesk.Max.Wrappers.MaxNetworkInte
     {
       return null;
     }
-    return ((IUnmanagedContainerMaxNetworkInterface2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxNetworkInterface2();
+    return ((IUnmanagedContainerMaxNetworkInterface2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMaxNetworkInterface2();
   }
   unsafe public virtual global::MaxNetworkInterface2 *unmanagedMaxNetworkInterface2()
   {

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 					// the order would touch freed memory.
 					global::Module1.blub((global::WStr *)that);
 					// The size passed must match the native allocation size of this object.
-					global::Module1.delete((void *)that, 24uL);
+					global::Module1.delete(that, 24uL);
 				}
 				this.owning_ = false;
 			}

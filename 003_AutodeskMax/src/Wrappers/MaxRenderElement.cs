@@ -20,13 +20,13 @@ public
     // route.
     if ((managed.GetType ()).IsSubclassOf (typeof (Autodesk.Max.Plugins.Implemented)))
     {
-      pThis=(void*)global::Module1.bbma ((Autodesk.Max.Plugins.Implemented)(Autodesk.Max.IMaxRenderElement)managed);
+      pThis=global::Module1.bbma ((Autodesk.Max.Plugins.Implemented)managed);
     }
     else
     {
       // Built-in wrappers are unwrapped through Implementation, which must implement
       // IUnmanagedContainerMaxRenderElement.
-      pThis=(void*)(((IUnmanagedContainerMaxRenderElement)(Autodesk.Max.IMaxRenderElement)((Autodesk.Max.IImplementable)managed).
+      pThis=(((IUnmanagedContainerMaxRenderElement)(Autodesk.Max.IMaxRenderElement)(managed).
         Implementation).unmanagedMaxRenderElement ());
     }
     return (global::MaxRenderElement*)pThis;

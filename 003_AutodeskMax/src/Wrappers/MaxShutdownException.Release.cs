@@ -2,6 +2,6 @@ namespace Autodesk.Max.Wrappers
 {
 partial class MaxShutdownException
 {
-  unsafe private void OnDestroy() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void OnDestroy() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

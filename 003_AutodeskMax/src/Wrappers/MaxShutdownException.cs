@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Goes through Implementation rather than casting managed directly, so any
             // IMaxShutdownException backed by a wrapper converts.
-            return ((IUnmanagedContainerMaxShutdownException)((IImplementable)managed).Implementation).unmanagedMaxShutdownException();
+            return ((IUnmanagedContainerMaxShutdownException)managed.Implementation).unmanagedMaxShutdownException();
         }
 
         public virtual unsafe global::MaxShutdownException* unmanagedMaxShutdownException()

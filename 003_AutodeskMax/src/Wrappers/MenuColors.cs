@@ -8,7 +8,7 @@ public class MenuColors : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MenuColors : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerMenuColors)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMenuColors();
+    return ((IUnmanagedContainerMenuColors)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMenuColors();
   }
   unsafe public virtual global::MenuColors *unmanagedMenuColors()
   {

@@ -8,7 +8,7 @@ public class MenuEvent : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MenuEvent : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerMenuEvent)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMenuEvent();
+    return ((IUnmanagedContainerMenuEvent)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMenuEvent();
   }
   unsafe public virtual global::MenuEvent *unmanagedMenuEvent()
   {

@@ -8,7 +8,7 @@ public class MenuItem : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MenuItem : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerMenuItem)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMenuItem();
+    return ((IUnmanagedContainerMenuItem)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMenuItem();
   }
   unsafe public virtual global::MenuItem *unmanagedMenuItem()
   {
@@ -114,7 +114,7 @@ public class MenuItem : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MenuItem_get_Hmenu(this.unmanaged());
+      return NativeMethods.MenuItem_get_Hmenu(this.unmanaged());
     }
     set
     {
@@ -272,7 +272,7 @@ public class MenuItem : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MenuItem_get_ToIntptr(this.unmanaged());
+      return NativeMethods.MenuItem_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -358,7 +358,7 @@ public class MenuItem : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MenuItem_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.MenuItem_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

@@ -8,7 +8,7 @@ public class Mergeable : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Mergeable : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerMergeable)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMergeable();
+    return ((IUnmanagedContainerMergeable)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMergeable();
   }
   unsafe public virtual global::Mergeable *unmanagedMergeable()
   {

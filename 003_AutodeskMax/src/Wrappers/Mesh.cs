@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
       // This throws InvalidCastException unless managed implements IImplementable and its
       // Implementation is an IUnmanagedContainerMesh, so a wrapper of any other kind cannot be
       // passed in.
-      return ((IUnmanagedContainerMesh) ((IImplementable) managed).Implementation).unmanagedMesh();
+      return ((IUnmanagedContainerMesh) managed.Implementation).unmanagedMesh();
     }
 
     public virtual unsafe global::Mesh* unmanagedMesh()
@@ -717,7 +717,7 @@ namespace Autodesk.Max.Wrappers
       {
         // The native handle comes back as a raw IntPtr, and nothing in this class ties its
         // lifetime to the wrapper.
-        return (IntPtr) Module1.Mesh_GetSpaceAccelHandle(unmanaged());
+        return Module1.Mesh_GetSpaceAccelHandle(unmanaged());
       }
     }
 

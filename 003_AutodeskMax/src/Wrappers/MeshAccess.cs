@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (@managed == null)
                 return null;
-            return ((IUnmanagedContainerMeshAccess)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMeshAccess();
+            return ((IUnmanagedContainerMeshAccess)@managed.Implementation).unmanagedMeshAccess();
         }
         virtual unsafe public global::MeshAccess* unmanagedMeshAccess()
         {
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Compares this pointer with the other wrapper's Implementation pointer, so equality
             // follows the native address, not the wrapper instance.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
         }
         public override bool Equals(object obj)
         {

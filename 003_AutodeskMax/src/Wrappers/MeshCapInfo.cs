@@ -8,7 +8,7 @@ public class MeshCapInfo : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MeshCapInfo : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshCapInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshCapInfo();
+    return ((IUnmanagedContainerMeshCapInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshCapInfo();
   }
   unsafe public virtual global::MeshCapInfo *unmanagedMeshCapInfo()
   {

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (@managed == null)
                 return null;
-            return ((IUnmanagedContainerMeshCapPoly)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMeshCapPoly();
+            return ((IUnmanagedContainerMeshCapPoly)@managed.Implementation).unmanagedMeshCapPoly();
         }
         virtual unsafe public global::MeshCapPoly* unmanagedMeshCapPoly()
         {
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
         }
         public override bool Equals(object obj)
         {

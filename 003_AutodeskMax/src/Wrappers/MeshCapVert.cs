@@ -8,7 +8,7 @@ public class MeshCapVert : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MeshCapVert : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshCapVert)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshCapVert();
+    return ((IUnmanagedContainerMeshCapVert)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshCapVert();
   }
   unsafe public virtual global::MeshCapVert *unmanagedMeshCapVert()
   {

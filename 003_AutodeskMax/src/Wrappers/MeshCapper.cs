@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (@managed == null)
                 return null;
-            return ((IUnmanagedContainerMeshCapper)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMeshCapper();
+            return ((IUnmanagedContainerMeshCapper)@managed.Implementation).unmanagedMeshCapper();
         }
         virtual unsafe public global::MeshCapper* unmanagedMeshCapper()
         {
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
         }
         public override bool Equals(object obj)
         {

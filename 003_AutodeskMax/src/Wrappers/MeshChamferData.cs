@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (@managed == null)
                 return null;
-            return ((IUnmanagedContainerMeshChamferData)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedMeshChamferData();
+            return ((IUnmanagedContainerMeshChamferData)@managed.Implementation).unmanagedMeshChamferData();
         }
         virtual unsafe public global::MeshChamferData* unmanagedMeshChamferData()
         {
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer)?true:false;
         }
         public override bool Equals(object obj)
         {

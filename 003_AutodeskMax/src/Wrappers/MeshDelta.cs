@@ -15,7 +15,7 @@ public class MeshDelta : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshDelta)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshDelta();
+    return ((IUnmanagedContainerMeshDelta)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshDelta();
   }
   unsafe public virtual global::MeshDelta *unmanagedMeshDelta()
   {

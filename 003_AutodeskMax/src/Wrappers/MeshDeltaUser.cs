@@ -15,7 +15,7 @@ public class MeshDeltaUser : global::Autodesk.Max.Wrappers.InterfaceServer, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshDeltaUser)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshDeltaUser();
+    return ((IUnmanagedContainerMeshDeltaUser)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshDeltaUser();
   }
   unsafe public virtual global::MeshDeltaUser *unmanagedMeshDeltaUser()
   {

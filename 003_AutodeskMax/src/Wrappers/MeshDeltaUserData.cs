@@ -8,7 +8,7 @@ public class MeshDeltaUserData : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MeshDeltaUserData : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshDeltaUserData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshDeltaUserData();
+    return ((IUnmanagedContainerMeshDeltaUserData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshDeltaUserData();
   }
   unsafe public virtual global::MeshDeltaUserData *unmanagedMeshDeltaUserData()
   {

@@ -8,7 +8,7 @@ public class MeshMap : global::Autodesk.Max.IImplementable, IUnmanagedContainerM
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MeshMap : global::Autodesk.Max.IImplementable, IUnmanagedContainerM
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshMap)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshMap();
+    return ((IUnmanagedContainerMeshMap)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshMap();
   }
   unsafe public virtual global::MeshMap *unmanagedMeshMap()
   {

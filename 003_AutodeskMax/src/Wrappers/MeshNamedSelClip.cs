@@ -8,7 +8,7 @@ public class MeshNamedSelClip : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MeshNamedSelClip : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshNamedSelClip)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshNamedSelClip();
+    return ((IUnmanagedContainerMeshNamedSelClip)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshNamedSelClip();
   }
   unsafe public virtual global::MeshNamedSelClip *unmanagedMeshNamedSelClip()
   {

@@ -8,7 +8,7 @@ public class MeshNormalFace : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MeshNormalFace : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshNormalFace)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshNormalFace();
+    return ((IUnmanagedContainerMeshNormalFace)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshNormalFace();
   }
   unsafe public virtual global::MeshNormalFace *unmanagedMeshNormalFace()
   {
@@ -71,7 +71,7 @@ public class MeshNormalFace : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MeshNormalFace_get_NormalIDArray(this.unmanaged());
+      return NativeMethods.MeshNormalFace_get_NormalIDArray(this.unmanaged());
     }
   }
   public virtual unsafe bool GetSpecified(int corner)

@@ -24,7 +24,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 			// A null wrapper maps to a null native pointer. Otherwise the wrapper's Implementation
 			// must implement IUnmanagedContainerMeshNormalSpec, or the cast throws
 			// InvalidCastException.
-			return ((IUnmanagedContainerMeshNormalSpec)((IImplementable)@managed).Implementation).unmanagedMeshNormalSpec();
+			return ((IUnmanagedContainerMeshNormalSpec)@managed.Implementation).unmanagedMeshNormalSpec();
 		}
 	}
 	public virtual unsafe global::MeshNormalSpec* unmanagedMeshNormalSpec(){
@@ -41,7 +41,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 	public virtual unsafe bool NAlloc([MarshalAsAttribute(UnmanagedType.I4)] int num,[MarshalAsAttribute(UnmanagedType.U1)] bool keep){
 		// The native call returns a byte; any nonzero value maps to true. Every bool result in
 		// this class is read the same way.
-		return (byte)MeshNormalSpec_NAlloc(@unmanaged(),num,keep?(byte)1:(byte)0)!=0;
+		return MeshNormalSpec_NAlloc(@unmanaged(),num,keep?(byte)1:(byte)0)!=0;
 	}
 
 	public virtual unsafe void NShrink(){
@@ -52,7 +52,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
 	
 	public virtual unsafe bool FAlloc([MarshalAsAttribute(UnmanagedType.I4)] int num,[MarshalAsAttribute(UnmanagedType.U1)] bool keep){
-		return (byte)MeshNormalSpec_FAlloc(@unmanaged(),num,keep?(byte)1:(byte)0)!=0;
+		return MeshNormalSpec_FAlloc(@unmanaged(),num,keep?(byte)1:(byte)0)!=0;
 	}
 
 	public virtual unsafe void FShrink(){
@@ -71,21 +71,21 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
 	
 	public virtual unsafe bool SetNumFaces([MarshalAsAttribute(UnmanagedType.I4)] int numFaces){
-		return (byte)MeshNormalSpec_SetNumFaces(@unmanaged(),numFaces)!=0;
+		return MeshNormalSpec_SetNumFaces(@unmanaged(),numFaces)!=0;
 	}
 
 	
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
 	
 	public virtual unsafe bool SetNumNormals([MarshalAsAttribute(UnmanagedType.I4)] int numNormals){
-		return (byte)MeshNormalSpec_SetNumNormals(@unmanaged(),numNormals)!=0;
+		return MeshNormalSpec_SetNumNormals(@unmanaged(),numNormals)!=0;
 	}
 
 	
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
 	
 	public virtual unsafe bool GetNormalExplicit([MarshalAsAttribute(UnmanagedType.I4)] int normID){
-		return (byte)MeshNormalSpec_GetNormalExplicit(@unmanaged(),normID)!=0;
+		return MeshNormalSpec_GetNormalExplicit(@unmanaged(),normID)!=0;
 	}
 
 	
@@ -152,7 +152,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 		} else {
 			 __tmp_hr=null;
 		}
-		return (byte)MeshNormalSpec_HitTest(@unmanaged(),__tmp_gw,__tmp_hr,flags,SubObjHitList.__ConvertToUnmanaged(hitList))!=0;
+		return MeshNormalSpec_HitTest(@unmanaged(),__tmp_gw,__tmp_hr,flags,SubObjHitList.__ConvertToUnmanaged(hitList))!=0;
 	}
 
 	public virtual unsafe void ClearNormals(){
@@ -201,7 +201,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
 	
 	public virtual unsafe bool CheckAllData([MarshalAsAttribute(UnmanagedType.I4)] int numParentFaces){
-		return (byte)MeshNormalSpec_CheckAllData(@unmanaged(),numParentFaces)!=0;
+		return MeshNormalSpec_CheckAllData(@unmanaged(),numParentFaces)!=0;
 	}
 
 	
@@ -247,7 +247,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 		} else {
 			 __tmp_useSel=0;
 		}
-		return (byte)MeshNormalSpec_Transform(@unmanaged(),Matrix3.__ConvertToUnmanaged(xfm),__tmp_useSel,__tmp_normalSelection)!=0;}
+		return MeshNormalSpec_Transform(@unmanaged(),Matrix3.__ConvertToUnmanaged(xfm),__tmp_useSel,__tmp_normalSelection)!=0;}
 
 	
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
@@ -265,7 +265,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 		} else {
 			 __tmp_useSel=0;
 		}
-		return (byte)MeshNormalSpec_Translate(@unmanaged(),Point3.__ConvertToUnmanaged(translate),__tmp_useSel,__tmp_normalSelection)!=0;}
+		return MeshNormalSpec_Translate(@unmanaged(),Point3.__ConvertToUnmanaged(translate),__tmp_useSel,__tmp_normalSelection)!=0;}
 
 	
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
@@ -289,7 +289,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 		} else {
 			 __tmp_useSel=0;
 		}
-		return (byte)MeshNormalSpec_BreakNormals(@unmanaged(),__tmp_useSel,__tmp_normalSelection,__tmp_toAverage)!=0;}
+		return MeshNormalSpec_BreakNormals(@unmanaged(),__tmp_useSel,__tmp_normalSelection,__tmp_toAverage)!=0;}
 
 	
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
@@ -313,7 +313,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 		} else {
 			 __tmp_useSel=0;
 		}
-		return (byte)MeshNormalSpec_UnifyNormals(@unmanaged(),__tmp_useSel,__tmp_normalSelection,__tmp_toAverage)!=0;}
+		return MeshNormalSpec_UnifyNormals(@unmanaged(),__tmp_useSel,__tmp_normalSelection,__tmp_toAverage)!=0;}
 
 	
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
@@ -337,7 +337,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 		} else {
 			 __tmp_useThresh=0;
 		}
-		return (byte)MeshNormalSpec_AverageNormals(@unmanaged(),__tmp_useThresh,threshold,__tmp_useSel,__tmp_normalSelection)!=0;}
+		return MeshNormalSpec_AverageNormals(@unmanaged(),__tmp_useThresh,threshold,__tmp_useSel,__tmp_normalSelection)!=0;}
 
 	
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
@@ -355,7 +355,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 		} else {
 			 __tmp_useSel=0;
 		}
-		return (byte)MeshNormalSpec_SpecifyNormals(@unmanaged(),__tmp_useSel,__tmp_normalSelection)!=0;}
+		return MeshNormalSpec_SpecifyNormals(@unmanaged(),__tmp_useSel,__tmp_normalSelection)!=0;}
 
 	
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
@@ -374,7 +374,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 			 __tmp_useSel=0;
 		}
 		// Unlike useSel, the value flag is passed as a byte.
-		return (byte)MeshNormalSpec_MakeNormalsExplicit(@unmanaged(),__tmp_useSel,__tmp_normalSelection,value?(byte)1:(byte)0)!=0;}
+		return MeshNormalSpec_MakeNormalsExplicit(@unmanaged(),__tmp_useSel,__tmp_normalSelection,value?(byte)1:(byte)0)!=0;}
 
 	
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
@@ -392,7 +392,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 		} else {
 			 __tmp_useSel=0;
 		}
-		return (byte)MeshNormalSpec_ResetNormals(@unmanaged(),__tmp_useSel,__tmp_normalSelection)!=0;}
+		return MeshNormalSpec_ResetNormals(@unmanaged(),__tmp_useSel,__tmp_normalSelection)!=0;}
 
 	/// <summary>
 	/// With this attribute, the finally blocks still run when the native release raises a
@@ -780,7 +780,7 @@ public partial class TriStripTab : IImplementable, ITab<ITriStrip>, IDisposable 
 	public virtual unsafe ITab<ITriStrip> Assign(ITab<ITriStrip> tb){
 		// tb must be backed by a TriStripTab, or the cast throws InvalidCastException. The
 		// returned wrapper does not own the native tab.
-		return new TriStripTab(Tab_Assign(this.unmanagedTab(),((TriStripTab)((IImplementable)tb).Implementation).unmanagedTab()),false);
+		return new TriStripTab(Tab_Assign(this.unmanagedTab(),((TriStripTab)tb.Implementation).unmanagedTab()),false);
 	}
 	public virtual unsafe ITriStrip this[int i]{get {
 		// The element pointer is dereferenced at once and the TriStrip is built with owning false.
@@ -835,13 +835,13 @@ public partial class CustomMarshalerMesh : ICustomMarshaler {
 	    public virtual unsafe nint MarshalManagedToNative(object managed) {
             // null becomes IntPtr.Zero. Any other object must implement IMesh, or the cast throws
             // InvalidCastException.
-            var __tmp2__ = (System.IntPtr)((managed==null)?System.IntPtr.Zero:(System.IntPtr)Mesh.__ConvertToUnmanaged((IMesh)managed));
+            var __tmp2__ = ((managed==null)?System.IntPtr.Zero:(System.IntPtr)Mesh.__ConvertToUnmanaged((IMesh)managed));
             return __tmp2__;        }
 
         public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) {
             // IntPtr.Zero becomes null. Any other pointer is wrapped with owning false, so the
             // managed side never frees the native mesh.
-            var __tmp2__ = (unmanaged==System.IntPtr.Zero)?(Mesh)null:new Mesh((global::Mesh*)unmanaged.ToPointer(),false);
+            var __tmp2__ = (unmanaged==System.IntPtr.Zero)?null:new Mesh((global::Mesh*)unmanaged.ToPointer(),false);
             return __tmp2__;        }
 
 	    public virtual int GetNativeDataSize() {

@@ -8,7 +8,7 @@ public class MeshOpProgress : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MeshOpProgress : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshOpProgress)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshOpProgress();
+    return ((IUnmanagedContainerMeshOpProgress)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshOpProgress();
   }
   unsafe public virtual global::MeshOpProgress *unmanagedMeshOpProgress()
   {

@@ -8,7 +8,7 @@ public class MeshRenderData : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MeshRenderData : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshRenderData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshRenderData();
+    return ((IUnmanagedContainerMeshRenderData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshRenderData();
   }
   unsafe public virtual global::MeshRenderData *unmanagedMeshRenderData()
   {

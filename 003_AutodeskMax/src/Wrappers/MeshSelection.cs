@@ -8,7 +8,7 @@ public class MeshSelection : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class MeshSelection : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshSelection)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshSelection();
+    return ((IUnmanagedContainerMeshSelection)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshSelection();
   }
   unsafe public virtual global::MeshSelection *unmanagedMeshSelection()
   {
@@ -299,7 +299,7 @@ public class MeshSelection : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MeshSelection_get_ToIntptr(this.unmanaged());
+      return NativeMethods.MeshSelection_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -385,7 +385,7 @@ public class MeshSelection : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MeshSelection_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.MeshSelection_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

@@ -15,7 +15,7 @@ public class MeshSelectionConverter : global::Autodesk.Max.Wrappers.BaseInterfac
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshSelectionConverter)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshSelectionConverter();
+    return ((IUnmanagedContainerMeshSelectionConverter)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshSelectionConverter();
   }
   unsafe public virtual global::MeshSelectionConverter *unmanagedMeshSelectionConverter()
   {

@@ -8,7 +8,7 @@ public class MeshSubHitRec : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MeshSubHitRec : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshSubHitRec)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshSubHitRec();
+    return ((IUnmanagedContainerMeshSubHitRec)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshSubHitRec();
   }
   unsafe public virtual global::MeshSubHitRec *unmanagedMeshSubHitRec()
   {

@@ -15,7 +15,7 @@ public class MeshTempData : global::Autodesk.Max.Wrappers.BaseInterfaceServer, I
     {
       return null;
     }
-    return ((IUnmanagedContainerMeshTempData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshTempData();
+    return ((IUnmanagedContainerMeshTempData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshTempData();
   }
   unsafe public virtual global::MeshTempData *unmanagedMeshTempData()
   {

@@ -8,7 +8,7 @@ public class MetaParticle : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MetaParticle : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerMetaParticle)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMetaParticle();
+    return ((IUnmanagedContainerMetaParticle)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMetaParticle();
   }
   unsafe public virtual global::MetaParticle *unmanagedMetaParticle()
   {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
 			// Goes through the Implementation of the IImplementable, so an object passed here must
 			// implement IImplementable and its Implementation must be an
 			// IUnmanagedContainerGraphicsWindow, or the cast throws.
-			return ((IUnmanagedContainerGraphicsWindow)((IImplementable)@managed).Implementation).unmanagedGraphicsWindow();
+			return ((IUnmanagedContainerGraphicsWindow)@managed.Implementation).unmanagedGraphicsWindow();
 		}
 
 		public virtual unsafe global::GraphicsWindow* unmanagedGraphicsWindow()

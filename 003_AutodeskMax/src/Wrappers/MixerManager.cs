@@ -8,7 +8,7 @@ public class MixerManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MixerManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerMixerManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMixerManager();
+    return ((IUnmanagedContainerMixerManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMixerManager();
   }
   unsafe public virtual global::MixerManager *unmanagedMixerManager()
   {

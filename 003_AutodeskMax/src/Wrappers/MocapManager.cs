@@ -8,7 +8,7 @@ public class MocapManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MocapManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerMocapManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMocapManager();
+    return ((IUnmanagedContainerMocapManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMocapManager();
   }
   unsafe public virtual global::MocapManager *unmanagedMocapManager()
   {

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers {
             }
             else
             {
-                return ((global::ModContext*)(((IUnmanagedContainerModContext)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedModContext()));
+                return ((((IUnmanagedContainerModContext)(((managed)).Implementation)).unmanagedModContext()));
             }
         }
 

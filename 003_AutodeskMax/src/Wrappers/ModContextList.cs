@@ -8,7 +8,7 @@ public class ModContextList : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ModContextList : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerModContextList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedModContextList();
+    return ((IUnmanagedContainerModContextList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedModContextList();
   }
   unsafe public virtual global::ModContextList *unmanagedModContextList()
   {
@@ -76,7 +76,7 @@ public class ModContextList : global::Autodesk.Max.IImplementable, IUnmanagedCon
   }
   public virtual unsafe global::System.IntPtr Addr(int i)
   {
-    return (global::System.IntPtr)NativeMethods.ModContextList_Addr(this.unmanaged(), i);
+    return NativeMethods.ModContextList_Addr(this.unmanaged(), i);
   }
   public virtual unsafe int Insert(int at, int num, global::System.IntPtr el)
   {
@@ -117,14 +117,14 @@ public class ModContextList : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ModContextList_get_Begin(this.unmanaged());
+      return NativeMethods.ModContextList_get_Begin(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr End
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ModContextList_get_End(this.unmanaged());
+      return NativeMethods.ModContextList_get_End(this.unmanaged());
     }
   }
   ~ModContextList()

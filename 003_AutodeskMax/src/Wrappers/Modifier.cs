@@ -8,7 +8,7 @@ public class Modifier : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class Modifier : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerModifier)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedModifier();
+    return ((IUnmanagedContainerModifier)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedModifier();
   }
   unsafe public virtual global::Modifier *unmanagedModifier()
   {
@@ -710,7 +710,7 @@ public class Modifier : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.Modifier_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.Modifier_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -813,7 +813,7 @@ public class Modifier : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.Modifier_GetProperty(this.unmanaged(), id);
+    return NativeMethods.Modifier_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

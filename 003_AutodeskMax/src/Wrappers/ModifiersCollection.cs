@@ -29,13 +29,13 @@ namespace Autodesk.Max.Wrappers {
         }
 
         System.Collections.Generic.IEnumerator<IModifier> System.Collections.Generic.IEnumerable<IModifier>.GetEnumerator() {
-            return (System.Collections.Generic.IEnumerator<IModifier>)GetEnumeratorT();
+            return GetEnumeratorT();
         }
 
         public virtual bool IsReadOnly {
             [return:MarshalAsAttribute(UnmanagedType.U1)]
             get {
-                return (bool)false;
+                return false;
             }
         }
 

@@ -27,7 +27,7 @@ public partial class MotionTracker : Value, Autodesk.Max.IMotionTracker, IUnmana
         // Goes through Implementation rather than casting managed directly, so any IMotionTracker
         // whose implementation is a native container yields its pointer; an implementation lacking
         // IUnmanagedContainerMotionTracker throws InvalidCastException.
-        return ((IUnmanagedContainerMotionTracker)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMotionTracker();
+        return ((IUnmanagedContainerMotionTracker)managed.Implementation).unmanagedMotionTracker();
     }
 
     public unsafe virtual global::MotionTracker* unmanagedMotionTracker()

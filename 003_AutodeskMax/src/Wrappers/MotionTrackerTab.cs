@@ -32,13 +32,13 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe IntPtr Addr(int i)
     {
       // Gives the native address of element i, not a managed wrapper.
-      return (IntPtr)(void*)global::Module1.arhp(unmanaged(), i);
+      return (IntPtr)global::Module1.arhp(unmanaged(), i);
     }
     public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.IMotionTracker> Assign(Autodesk.Max.ITab<Autodesk.Max.IMotionTracker> tb)
     {
       // tb must be a MotionTrackerTab underneath, or the cast throws InvalidCastException. The
       // returned wrapper does not own the pointer it wraps.
-      return new MotionTrackerTab(global::Module1.amej(unmanaged(), ((MotionTrackerTab)((Autodesk.Max.IImplementable)tb).Implementation).unmanaged()), false);
+      return new MotionTrackerTab(global::Module1.amej(unmanaged(), ((MotionTrackerTab)tb.Implementation).unmanaged()), false);
     }
     public virtual unsafe Autodesk.Max.IMotionTracker this[int i]
     {

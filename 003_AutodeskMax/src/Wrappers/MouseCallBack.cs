@@ -31,7 +31,7 @@ public partial class MouseCallBack : BaseInterfaceServer, IUnmanagedContainerMou
 		void* ptr;
 		// Only strict subclasses of Implemented go here; every other object must be IImplementable
 		// with an IUnmanagedContainerMouseCallBack implementation, or a cast throws.
-		if (((object)@managed).GetType().IsSubclassOf(typeof(Implemented)))
+		if (@managed.GetType().IsSubclassOf(typeof(Implemented)))
 		{
 			ptr = global::Module1.bbma((Implemented)(object)@managed);
 		}
@@ -44,7 +44,7 @@ public partial class MouseCallBack : BaseInterfaceServer, IUnmanagedContainerMou
 
 	public virtual unsafe global::MouseCallBack* unmanagedMouseCallBack()
 	{
-		return ((MouseCallBack)this).unmanaged();
+		return this.unmanaged();
 	}
 
 	[HandleProcessCorruptedStateExceptions]

@@ -15,7 +15,7 @@ public class MouseManager : global::Autodesk.Max.Wrappers.BaseInterfaceServer, I
     {
       return null;
     }
-    return ((IUnmanagedContainerMouseManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMouseManager();
+    return ((IUnmanagedContainerMouseManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMouseManager();
   }
   unsafe public virtual global::MouseManager *unmanagedMouseManager()
   {
@@ -80,7 +80,7 @@ public class MouseManager : global::Autodesk.Max.Wrappers.BaseInterfaceServer, I
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MouseManager_get_Capture(this.unmanaged());
+      return NativeMethods.MouseManager_get_Capture(this.unmanaged());
     }
     set
     {
@@ -99,7 +99,7 @@ public class MouseManager : global::Autodesk.Max.Wrappers.BaseInterfaceServer, I
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MouseManager_get_MouseWindProcCallback(this.unmanaged());
+      return NativeMethods.MouseManager_get_MouseWindProcCallback(this.unmanaged());
     }
     set
     {

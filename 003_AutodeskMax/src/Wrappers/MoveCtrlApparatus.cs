@@ -15,7 +15,7 @@ public class MoveCtrlApparatus : global::Autodesk.Max.Wrappers.TransformCtrlAppa
     {
       return null;
     }
-    return ((IUnmanagedContainerMoveCtrlApparatus)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMoveCtrlApparatus();
+    return ((IUnmanagedContainerMoveCtrlApparatus)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMoveCtrlApparatus();
   }
   unsafe public virtual global::MoveCtrlApparatus *unmanagedMoveCtrlApparatus()
   {

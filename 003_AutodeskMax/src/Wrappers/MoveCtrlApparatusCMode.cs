@@ -15,7 +15,7 @@ public class MoveCtrlApparatusCMode : global::Autodesk.Max.Wrappers.CommandMode,
     {
       return null;
     }
-    return ((IUnmanagedContainerMoveCtrlApparatusCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMoveCtrlApparatusCMode();
+    return ((IUnmanagedContainerMoveCtrlApparatusCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMoveCtrlApparatusCMode();
   }
   unsafe public virtual global::MoveCtrlApparatusCMode *unmanagedMoveCtrlApparatusCMode()
   {

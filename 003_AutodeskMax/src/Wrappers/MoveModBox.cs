@@ -15,7 +15,7 @@ public class MoveModBox : global::Autodesk.Max.Wrappers.TransformModBox, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerMoveModBox)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMoveModBox();
+    return ((IUnmanagedContainerMoveModBox)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMoveModBox();
   }
   unsafe public virtual global::MoveModBox *unmanagedMoveModBox()
   {

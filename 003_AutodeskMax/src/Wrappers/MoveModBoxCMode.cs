@@ -15,7 +15,7 @@ public class MoveModBoxCMode : global::Autodesk.Max.Wrappers.CommandMode, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerMoveModBoxCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMoveModBoxCMode();
+    return ((IUnmanagedContainerMoveModBoxCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMoveModBoxCMode();
   }
   unsafe public virtual global::MoveModBoxCMode *unmanagedMoveModBoxCMode()
   {

@@ -15,7 +15,7 @@ public class MoveTransformer : global::Autodesk.Max.Wrappers.Transformer, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerMoveTransformer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMoveTransformer();
+    return ((IUnmanagedContainerMoveTransformer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMoveTransformer();
   }
   unsafe public virtual global::MoveTransformer *unmanagedMoveTransformer()
   {

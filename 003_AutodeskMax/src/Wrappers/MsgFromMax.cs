@@ -15,7 +15,7 @@ public class MsgFromMax : global::Autodesk.Max.Wrappers.MaxNetFile, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerMsgFromMax)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMsgFromMax();
+    return ((IUnmanagedContainerMsgFromMax)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMsgFromMax();
   }
   unsafe public virtual global::MsgFromMax *unmanagedMsgFromMax()
   {

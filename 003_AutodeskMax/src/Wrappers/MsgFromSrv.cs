@@ -15,7 +15,7 @@ public class MsgFromSrv : global::Autodesk.Max.Wrappers.MaxNetFile, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerMsgFromSrv)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMsgFromSrv();
+    return ((IUnmanagedContainerMsgFromSrv)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMsgFromSrv();
   }
   unsafe public virtual global::MsgFromSrv *unmanagedMsgFromSrv()
   {

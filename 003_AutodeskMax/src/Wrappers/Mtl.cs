@@ -22,11 +22,11 @@ namespace Autodesk.Max.Wrappers {
                 void* Result;
                 if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
                 {
-                    Result = ((void*)(Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
+                    Result = ((Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
                 }
                 else
                 {
-                    Result = ((global::Mtl*)(((IUnmanagedContainerMtl)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMtl()));
+                    Result = ((((IUnmanagedContainerMtl)(((managed)).Implementation)).unmanagedMtl()));
                 }
                 return ((global::Mtl*)(Result));
             }

@@ -8,7 +8,7 @@ public class MtlBaseLib : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MtlBaseLib : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerMtlBaseLib)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMtlBaseLib();
+    return ((IUnmanagedContainerMtlBaseLib)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMtlBaseLib();
   }
   unsafe public virtual global::MtlBaseLib *unmanagedMtlBaseLib()
   {
@@ -112,7 +112,7 @@ public class MtlBaseLib : global::Autodesk.Max.IImplementable, IUnmanagedContain
   }
   public virtual unsafe global::System.IntPtr Addr(int i)
   {
-    return (global::System.IntPtr)NativeMethods.MtlBaseLib_Addr(this.unmanaged(), i);
+    return NativeMethods.MtlBaseLib_Addr(this.unmanaged(), i);
   }
   public virtual unsafe int Insert(int at, int num, global::System.IntPtr el)
   {
@@ -153,14 +153,14 @@ public class MtlBaseLib : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MtlBaseLib_get_Begin(this.unmanaged());
+      return NativeMethods.MtlBaseLib_get_Begin(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr End
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.MtlBaseLib_get_End(this.unmanaged());
+      return NativeMethods.MtlBaseLib_get_End(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.RefResult AutoDelete()
@@ -393,7 +393,7 @@ public class MtlBaseLib : global::Autodesk.Max.IImplementable, IUnmanagedContain
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.MtlBaseLib_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.MtlBaseLib_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -496,7 +496,7 @@ public class MtlBaseLib : global::Autodesk.Max.IImplementable, IUnmanagedContain
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.MtlBaseLib_GetProperty(this.unmanaged(), id);
+    return NativeMethods.MtlBaseLib_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

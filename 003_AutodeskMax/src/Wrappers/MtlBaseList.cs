@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
       /// </summary>
       public static unsafe global::MtlBaseList* __ConvertToUnmanaged(Autodesk.Max.IMtlBaseList managed) {
         if (managed == null) {return null;}
-        return ((IUnmanagedContainerMtlBaseList)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMtlBaseList();
+        return ((IUnmanagedContainerMtlBaseList)managed.Implementation).unmanagedMtlBaseList();
       }
       
       public virtual unsafe global::MtlBaseList* unmanagedMtlBaseList() { return (unmanaged()); }
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
 public virtual unsafe int AddMtl (Autodesk.Max.IMtlBase m, bool checkUnique)
 {
   // A null material is passed through as a null native pointer rather than rejected.
-  global::MtlBase* _m = m==null?(global::MtlBase*)0:((IUnmanagedContainerMtlBase)((IImplementable)m).Implementation).unmanagedMtlBase();
+  global::MtlBase* _m = m==null?(global::MtlBase*)0:((IUnmanagedContainerMtlBase)m.Implementation).unmanagedMtlBase();
 // The native call takes an int flag, so the bool is sent as 1 or 0.
 int __tmp__checkUnique = checkUnique ? 1 : 0;
   int _result = global::Module1.bhas(unmanaged(), _m, __tmp__checkUnique);
@@ -55,7 +55,7 @@ int __tmp__checkUnique = checkUnique ? 1 : 0;
                                               
 public virtual unsafe int FindMtl (Autodesk.Max.IMtlBase m)
 {
-  global::MtlBase* _m = m==null?(global::MtlBase*)0:((IUnmanagedContainerMtlBase)((IImplementable)m).Implementation).unmanagedMtlBase();
+  global::MtlBase* _m = m==null?(global::MtlBase*)0:((IUnmanagedContainerMtlBase)m.Implementation).unmanagedMtlBase();
   int _result = global::Module1.bhar(unmanaged(), _m);
   return _result;
 }

@@ -25,11 +25,11 @@ namespace Autodesk.Max.Wrappers {
                 void* Result;
                 if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
                 {
-                    Result = ((void*)(Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
+                    Result = ((Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
                 }
                 else
                 {
-                    Result = ((global::MtlBase*)(((IUnmanagedContainerMtlBase)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMtlBase()));
+                    Result = ((((IUnmanagedContainerMtlBase)(((managed)).Implementation)).unmanagedMtlBase()));
                 }
                 return ((global::MtlBase*)(Result));
             }
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers {
         {
             if (other == null)
                 return false;
-            return base.NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return base.NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         #endregion
 

@@ -4,6 +4,6 @@ partial class MultCurveList
 {
   unsafe public MultCurveList(global::MultCurveList* unmanaged, bool owning) : base((global::ReferenceTarget*)unmanaged, owning) {}
   public new virtual unsafe global::MultCurveList* unmanaged() { return (global::MultCurveList*)base.unmanaged(); }
-  unsafe private void ReleaseNative() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void ReleaseNative() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

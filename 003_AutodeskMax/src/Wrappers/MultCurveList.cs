@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::MultCurveList*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::MultCurveList*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::MultCurveList*)((IUnmanagedContainerMultCurveList)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMultCurveList();
+				((IUnmanagedContainerMultCurveList)managed.Implementation).unmanagedMultCurveList();
 		}
 		public virtual unsafe global::MultCurveList* unmanagedMultCurveList()
 		{

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
             // again. A null pointer is skipped.
             if (this.owning_ && this.unmanaged() != null)
             {
-                global::Module1.biuj((void*) this.unmanaged());
+                global::Module1.biuj(this.unmanaged());
                 this.owning_ = false;
             }
         }
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
 
         unsafe public static global::MultFprintParams* __ConvertToUnmanaged(IMultFprintParams managed)
         {
-            return ((managed == null) ? null : ((IUnmanagedContainerMultFprintParams) ((IImplementable) managed).Implementation).unmanagedMultFprintParams());
+            return ((managed == null) ? null : ((IUnmanagedContainerMultFprintParams) managed.Implementation).unmanagedMultFprintParams());
         }
 
         unsafe public virtual global::MultFprintParams* unmanagedMultFprintParams()
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IMultFprintParams other)
         {
-            return ((other != null) ? ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false) : false);
+            return ((other != null) ? ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false) : false);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Reads and writes the first int at the native address. The pointer must be
                 // non-null and point at a live MultFprintParams, or the dereference faults.
-                return (int) *((int*) this.unmanaged());
+                return *((int*) this.unmanaged());
             }
             set
             {

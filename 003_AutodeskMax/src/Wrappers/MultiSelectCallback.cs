@@ -8,7 +8,7 @@ public class MultiSelectCallback : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class MultiSelectCallback : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerMultiSelectCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMultiSelectCallback();
+    return ((IUnmanagedContainerMultiSelectCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMultiSelectCallback();
   }
   unsafe public virtual global::MultiSelectCallback *unmanagedMultiSelectCallback()
   {

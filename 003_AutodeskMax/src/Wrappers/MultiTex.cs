@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw InvalidCastException.
-                ptr = ((IUnmanagedContainerMultiTex)((IImplementable)managed).Implementation).unmanagedMultiTex();
+                ptr = ((IUnmanagedContainerMultiTex)managed.Implementation).unmanagedMultiTex();
             }
             return (global::MultiTex*)ptr;
         }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers{
 		/// IUnmanagedContainerNURBS2RailSweepSurface, or the casts throw InvalidCastException.
 		/// </summary>
 		public static unsafe global::NURBS2RailSweepSurface* __ConvertToUnmanaged(Autodesk.Max.INURBS2RailSweepSurface managed){
-			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBS2RailSweepSurface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNURBS2RailSweepSurface();
+			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBS2RailSweepSurface)managed.Implementation).unmanagedNURBS2RailSweepSurface();
 		}
 		public unsafe global::NURBS2RailSweepSurface* unmanagedNURBS2RailSweepSurface() { return unmanaged(); }
 		public unsafe Autodesk.Max.INURBS2RailSweepSurface Assign(Autodesk.Max.INURBS2RailSweepSurface surf){

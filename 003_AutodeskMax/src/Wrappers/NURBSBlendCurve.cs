@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers{
 		}
 		public new unsafe global::NURBSBlendCurve* unmanaged() { return (global::NURBSBlendCurve*)base.unmanaged(); }
 		public static unsafe global::NURBSBlendCurve* __ConvertToUnmanaged(Autodesk.Max.INURBSBlendCurve managed){
-			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBSBlendCurve)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNURBSBlendCurve();
+			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBSBlendCurve)managed.Implementation).unmanagedNURBSBlendCurve();
 		}
 		public unsafe global::NURBSBlendCurve* unmanagedNURBSBlendCurve() { return unmanaged(); }
 		public unsafe Autodesk.Max.INURBSBlendCurve Assign(Autodesk.Max.INURBSBlendCurve curve){

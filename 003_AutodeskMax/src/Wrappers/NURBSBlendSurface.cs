@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers{
 		/// IUnmanagedContainerNURBSBlendSurface, or the cast throws InvalidCastException.
 		/// </summary>
 		public static unsafe global::NURBSBlendSurface* __ConvertToUnmanaged(Autodesk.Max.INURBSBlendSurface managed){
-			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBSBlendSurface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNURBSBlendSurface();
+			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBSBlendSurface)managed.Implementation).unmanagedNURBSBlendSurface();
 		}
 		public unsafe global::NURBSBlendSurface* unmanagedNURBSBlendSurface() { return unmanaged(); }
 		public unsafe Autodesk.Max.INURBSBlendSurface Assign(Autodesk.Max.INURBSBlendSurface surf){

@@ -28,7 +28,7 @@ public unsafe partial class NURBSCVSurface : NURBSSurface, IUnmanagedContainerNU
         // The pointer is taken from the object's Implementation, not from the argument itself. An
         // argument that is not IImplementable, or whose implementation is not a NURBSCVSurface
         // container, throws InvalidCastException here.
-        return ((IUnmanagedContainerNURBSCVSurface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNURBSCVSurface();
+        return ((IUnmanagedContainerNURBSCVSurface)managed.Implementation).unmanagedNURBSCVSurface();
     }
 
     /// <summary>

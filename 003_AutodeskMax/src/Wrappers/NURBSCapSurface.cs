@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers{
 	public partial class NURBSCapSurface : NURBSSurface, IUnmanagedContainerNURBSCapSurface, Autodesk.Max.INURBSCapSurface{
 		public new unsafe global::NURBSCapSurface* unmanaged() { return (global::NURBSCapSurface*)base.unmanaged(); }
 		public static unsafe global::NURBSCapSurface* __ConvertToUnmanaged(Autodesk.Max.INURBSCapSurface managed){
-			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBSCapSurface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNURBSCapSurface();
+			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBSCapSurface)managed.Implementation).unmanagedNURBSCapSurface();
 		}
 		public unsafe global::NURBSCapSurface* unmanagedNURBSCapSurface() { return unmanaged(); }
 		/// <summary>

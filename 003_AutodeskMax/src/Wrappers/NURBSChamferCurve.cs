@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers{
 		}
 		public new unsafe global::NURBSChamferCurve* unmanaged() { return (global::NURBSChamferCurve*)base.unmanaged(); }
 		public static unsafe global::NURBSChamferCurve* __ConvertToUnmanaged(Autodesk.Max.INURBSChamferCurve managed){
-			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBSChamferCurve)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNURBSChamferCurve();
+			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBSChamferCurve)managed.Implementation).unmanagedNURBSChamferCurve();
 		}
 		public unsafe global::NURBSChamferCurve* unmanagedNURBSChamferCurve() { return unmanaged(); }
 		public unsafe Autodesk.Max.INURBSChamferCurve Assign(Autodesk.Max.INURBSChamferCurve curve){

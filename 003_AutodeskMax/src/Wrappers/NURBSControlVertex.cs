@@ -37,12 +37,12 @@ namespace Autodesk.Max.Wrappers
             }
             // Resolves through Implementation. If that object is not an
             // IUnmanagedContainerNURBSControlVertex, the cast throws InvalidCastException.
-            return (global::NURBSControlVertex*)((IUnmanagedContainerNURBSControlVertex)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedNURBSControlVertex();
+            return ((IUnmanagedContainerNURBSControlVertex)@managed.Implementation).unmanagedNURBSControlVertex();
         }
 
         public virtual unsafe global::NURBSControlVertex* unmanagedNURBSControlVertex()
         {
-            return (global::NURBSControlVertex*)@unmanaged();
+            return @unmanaged();
         }
 
         public virtual unsafe Autodesk.Max.INURBSControlVertex Assign(Autodesk.Max.INURBSControlVertex @cv)

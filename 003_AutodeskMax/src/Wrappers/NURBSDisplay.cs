@@ -8,7 +8,7 @@ public class NURBSDisplay : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class NURBSDisplay : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerNURBSDisplay)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSDisplay();
+    return ((IUnmanagedContainerNURBSDisplay)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSDisplay();
   }
   unsafe public virtual global::NURBSDisplay *unmanagedNURBSDisplay()
   {

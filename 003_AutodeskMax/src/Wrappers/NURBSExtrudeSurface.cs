@@ -23,7 +23,7 @@ public unsafe partial class NURBSExtrudeSurface : NURBSSurface, IUnmanagedContai
         if (managed == null) return null;
         // Throws InvalidCastException when the argument is not IImplementable or its
         // implementation is not a NURBSExtrudeSurface container. A null argument returns null.
-        return ((IUnmanagedContainerNURBSExtrudeSurface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNURBSExtrudeSurface();
+        return ((IUnmanagedContainerNURBSExtrudeSurface)managed.Implementation).unmanagedNURBSExtrudeSurface();
     }
 
     public new virtual unsafe global::NURBSExtrudeSurface* unmanagedNURBSExtrudeSurface() {
@@ -61,7 +61,7 @@ public unsafe partial class NURBSExtrudeSurface : NURBSSurface, IUnmanagedContai
     {
         get
         {
-            return (nuint)global::Module1.NURBSExtrudeSurface_GetParentId(this.@unmanaged());
+            return global::Module1.NURBSExtrudeSurface_GetParentId(this.@unmanaged());
         }
         set
         {

@@ -67,7 +67,7 @@ public unsafe partial class NURBSFilletCurve : NURBSCurve, IUnmanagedContainerNU
     {
         if (managed == null) return null;
         // A null argument gives null. A wrong implementation type throws InvalidCastException.
-        return ((IUnmanagedContainerNURBSFilletCurve)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNURBSFilletCurve();
+        return ((IUnmanagedContainerNURBSFilletCurve)managed.Implementation).unmanagedNURBSFilletCurve();
     }
 
     public new virtual unsafe global::NURBSFilletCurve* unmanagedNURBSFilletCurve() {
@@ -105,7 +105,7 @@ public unsafe partial class NURBSFilletCurve : NURBSCurve, IUnmanagedContainerNU
     /// <param name="pnum">Specifies which to get: **0** or **1**</param>
     public new virtual nuint GetParentId(int pnum)
     {
-        return (nuint)global::Module1.NURBSFilletCurve_GetParentId(this.@unmanaged(), pnum);
+        return global::Module1.NURBSFilletCurve_GetParentId(this.@unmanaged(), pnum);
     }
 
     /// <param name="pnum">Specifies which to set: **0** or **1**</param>

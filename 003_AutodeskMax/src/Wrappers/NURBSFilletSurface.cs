@@ -22,7 +22,7 @@ public unsafe partial class NURBSFilletSurface : NURBSSurface, IUnmanagedContain
         if (managed == null) return null;
         // A null argument gives null. An argument whose implementation is not a NURBSFilletSurface
         // container throws InvalidCastException.
-        return ((IUnmanagedContainerNURBSFilletSurface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNURBSFilletSurface();
+        return ((IUnmanagedContainerNURBSFilletSurface)managed.Implementation).unmanagedNURBSFilletSurface();
     }
 
     public new virtual unsafe global::NURBSFilletSurface* unmanagedNURBSFilletSurface() {
@@ -61,7 +61,7 @@ public unsafe partial class NURBSFilletSurface : NURBSSurface, IUnmanagedContain
     /// <param name="pnum">Specifies which to get: **0** or **1**</param>
     public new virtual nuint GetParentId(int pnum)
     {
-        return (nuint)global::Module1.NURBSFilletSurface_GetParentId(this.@unmanaged(), pnum);
+        return global::Module1.NURBSFilletSurface_GetParentId(this.@unmanaged(), pnum);
     }
 
     /// <param name="pnum">Specifies which to set: **0** or **1**</param>

@@ -8,7 +8,7 @@ public class NURBSFuseCurveCV : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class NURBSFuseCurveCV : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerNURBSFuseCurveCV)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSFuseCurveCV();
+    return ((IUnmanagedContainerNURBSFuseCurveCV)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSFuseCurveCV();
   }
   unsafe public virtual global::NURBSFuseCurveCV *unmanagedNURBSFuseCurveCV()
   {

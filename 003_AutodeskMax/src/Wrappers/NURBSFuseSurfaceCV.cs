@@ -8,7 +8,7 @@ public class NURBSFuseSurfaceCV : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class NURBSFuseSurfaceCV : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerNURBSFuseSurfaceCV)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSFuseSurfaceCV();
+    return ((IUnmanagedContainerNURBSFuseSurfaceCV)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSFuseSurfaceCV();
   }
   unsafe public virtual global::NURBSFuseSurfaceCV *unmanagedNURBSFuseSurfaceCV()
   {

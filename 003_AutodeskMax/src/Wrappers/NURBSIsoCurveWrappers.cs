@@ -128,7 +128,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // The native ID pointer is carried as a UIntPtr and round-trips unchanged through
                 // the setter.
-                return (System.UIntPtr)(Module1.bfud(unmanaged()));
+                return (Module1.bfud(unmanaged()));
             }
             set
             {

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
             get
             {
                 // The ID travels as a UIntPtr and round-trips unchanged through the setter.
-                return (System.UIntPtr)(Module1.bfto(unmanaged()));
+                return (Module1.bfto(unmanaged()));
             }
             set
             {

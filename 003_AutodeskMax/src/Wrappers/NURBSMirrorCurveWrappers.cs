@@ -123,7 +123,7 @@ namespace Autodesk.Max.Wrappers
             get
             {
                 // The parent ID round-trips unchanged as a UIntPtr.
-                return (System.UIntPtr)(Module1.bftd(unmanaged()));
+                return (Module1.bftd(unmanaged()));
             }
             set
             {

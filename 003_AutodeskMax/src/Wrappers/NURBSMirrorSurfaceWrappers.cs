@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
             get
             {
                 // The ID round-trips unchanged as a UIntPtr.
-                return (System.UIntPtr)(Module1.bfss(unmanaged()));
+                return (Module1.bfss(unmanaged()));
             }
             set
             {

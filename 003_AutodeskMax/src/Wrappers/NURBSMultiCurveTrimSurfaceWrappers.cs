@@ -130,7 +130,7 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe System.UIntPtr  GetParentId(int  pnum)
         {
             // The native ID pointer comes back as a UIntPtr.
-            return (System.UIntPtr)(Module1.bfsd(unmanaged(), pnum));
+            return (Module1.bfsd(unmanaged(), pnum));
         }
 
         ///<summary>
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Wrappers
             get
             {
                 // The ID round-trips unchanged as a UIntPtr.
-                return (System.UIntPtr)(Module1.bfsa(unmanaged()));
+                return (Module1.bfsa(unmanaged()));
             }
             set
             {

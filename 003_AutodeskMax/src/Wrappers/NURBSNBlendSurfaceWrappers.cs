@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe System.UIntPtr  GetParentId(int  pnum)
         {
             // The native ID pointer comes back as a UIntPtr.
-            return (System.UIntPtr)(Module1.bfrs(unmanaged(), pnum));
+            return (Module1.bfrs(unmanaged(), pnum));
         }
 
         ///<summary>

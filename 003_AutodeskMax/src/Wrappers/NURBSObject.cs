@@ -8,7 +8,7 @@ public class NURBSObject : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class NURBSObject : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerNURBSObject)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSObject();
+    return ((IUnmanagedContainerNURBSObject)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSObject();
   }
   unsafe public virtual global::NURBSObject *unmanagedNURBSObject()
   {

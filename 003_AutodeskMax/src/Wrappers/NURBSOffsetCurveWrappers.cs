@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
             get
             {
                 // The parent ID round-trips unchanged as a UIntPtr.
-                return (System.UIntPtr)(Module1.bfqx(unmanaged()));
+                return (Module1.bfqx(unmanaged()));
             }
             set
             {

@@ -24,7 +24,7 @@ public unsafe partial class NURBSOffsetSurface : NURBSSurface, IUnmanagedContain
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerNURBSOffsetSurface)((IImplementable)managed).Implementation).unmanagedNURBSOffsetSurface();
+		return ((IUnmanagedContainerNURBSOffsetSurface)managed.Implementation).unmanagedNURBSOffsetSurface();
 	}
 
 	public virtual unsafe global::NURBSOffsetSurface* unmanagedNURBSOffsetSurface()
@@ -55,7 +55,7 @@ public unsafe partial class NURBSOffsetSurface : NURBSSurface, IUnmanagedContain
 		get
 		{
 			// The native id is pointer-sized and passes through ulong, so no bits are lost.
-			return (nuint)(ulong)global::Module1.bfqq(@unmanaged());
+			return (nuint)global::Module1.bfqq(@unmanaged());
 		}
 		set
 		{

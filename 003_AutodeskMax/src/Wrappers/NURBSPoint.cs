@@ -78,7 +78,7 @@ public partial class NURBSPoint : NURBSObject, global::Autodesk.Max.INURBSPoint,
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerNURBSPoint)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedNURBSPoint();
+		return ((IUnmanagedContainerNURBSPoint)@managed.Implementation).unmanagedNURBSPoint();
 	}
 
 
@@ -89,7 +89,7 @@ public partial class NURBSPoint : NURBSObject, global::Autodesk.Max.INURBSPoint,
 	///</summary>
 	public unsafe virtual global::NURBSPoint* unmanagedNURBSPoint()
 	{
-    	return (global::NURBSPoint*)@unmanaged();
+    	return @unmanaged();
 	}
 
 }

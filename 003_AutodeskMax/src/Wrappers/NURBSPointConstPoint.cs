@@ -24,7 +24,7 @@ public unsafe partial class NURBSPointConstPoint : NURBSPoint, IUnmanagedContain
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerNURBSPointConstPoint)((IImplementable)managed).Implementation).unmanagedNURBSPointConstPoint();
+		return ((IUnmanagedContainerNURBSPointConstPoint)managed.Implementation).unmanagedNURBSPointConstPoint();
 	}
 
 	public virtual unsafe global::NURBSPointConstPoint* unmanagedNURBSPointConstPoint()
@@ -55,7 +55,7 @@ public unsafe partial class NURBSPointConstPoint : NURBSPoint, IUnmanagedContain
 		get
 		{
 			// The pointer-sized id is widened through ulong, so nothing is truncated.
-			return (nuint)(ulong)global::Module1.bfqi(@unmanaged());
+			return (nuint)global::Module1.bfqi(@unmanaged());
 		}
 		set
 		{

@@ -24,7 +24,7 @@ public unsafe partial class NURBSPointCurve : NURBSCurve, IUnmanagedContainerNUR
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerNURBSPointCurve)((IImplementable)managed).Implementation).unmanagedNURBSPointCurve();
+		return ((IUnmanagedContainerNURBSPointCurve)managed.Implementation).unmanagedNURBSPointCurve();
 	}
 
 	public virtual unsafe global::NURBSPointCurve* unmanagedNURBSPointCurve()

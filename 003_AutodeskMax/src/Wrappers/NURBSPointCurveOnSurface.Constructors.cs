@@ -3,6 +3,6 @@ namespace Autodesk.Max.Wrappers
 partial class NURBSPointCurveOnSurface
 {
   unsafe public NURBSPointCurveOnSurface(global::NURBSPointCurveOnSurface* unmanaged, bool owning) : base((global::NURBSPointCurve*)unmanaged, owning) {}
-  unsafe private void bnjs() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void bnjs() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

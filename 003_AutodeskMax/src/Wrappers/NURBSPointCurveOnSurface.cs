@@ -24,7 +24,7 @@ public unsafe partial class NURBSPointCurveOnSurface : NURBSPointCurve, IUnmanag
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerNURBSPointCurveOnSurface)((IImplementable)managed).Implementation).unmanagedNURBSPointCurveOnSurface();
+		return ((IUnmanagedContainerNURBSPointCurveOnSurface)managed.Implementation).unmanagedNURBSPointCurveOnSurface();
 	}
 
 	public virtual unsafe global::NURBSPointCurveOnSurface* unmanagedNURBSPointCurveOnSurface()
@@ -55,7 +55,7 @@ public unsafe partial class NURBSPointCurveOnSurface : NURBSPointCurve, IUnmanag
 		get
 		{
 			// The pointer-sized id goes through ulong, so the full width is kept.
-			return (nuint)(ulong)global::Module1.bfpn(@unmanaged());
+			return (nuint)global::Module1.bfpn(@unmanaged());
 		}
 		set
 		{

@@ -23,7 +23,7 @@ public unsafe partial class NURBSPointSurface : NURBSSurface, IUnmanagedContaine
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerNURBSPointSurface)((IImplementable)managed).Implementation).unmanagedNURBSPointSurface();
+		return ((IUnmanagedContainerNURBSPointSurface)managed.Implementation).unmanagedNURBSPointSurface();
 	}
 
 	public virtual unsafe global::NURBSPointSurface* unmanagedNURBSPointSurface()

@@ -44,7 +44,7 @@ public unsafe partial class NURBSProceeduralCurve : IImplementable, IUnmanagedCo
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerNURBSProceeduralCurve)((IImplementable)managed).Implementation).unmanagedNURBSProceeduralCurve();
+		return ((IUnmanagedContainerNURBSProceeduralCurve)managed.Implementation).unmanagedNURBSProceeduralCurve();
 	}
 
 	public virtual unsafe global::NURBSProceeduralCurve* unmanagedNURBSProceeduralCurve()
@@ -56,7 +56,7 @@ public unsafe partial class NURBSProceeduralCurve : IImplementable, IUnmanagedCo
 	{
 		get
 		{
-			return (nint)(IntPtr)(void*)@unmanaged();
+			return (IntPtr)(void*)@unmanaged();
 		}
 	}
 
@@ -86,7 +86,7 @@ public unsafe partial class NURBSProceeduralCurve : IImplementable, IUnmanagedCo
 		}
 		// Equality compares each native address, so other's Implementation must be a wrapper of
 		// this kind.
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -106,7 +106,7 @@ public unsafe partial class NURBSProceeduralCurve : IImplementable, IUnmanagedCo
 			// The callback pointer is read from the first 8 bytes of the native object, so that
 			// field must sit at offset 0.
 			nint p = (nint)(*(long*)@unmanaged());
-			return (GlobalDelegates.Delegate10)(object)NetWrapGen.GlobalDelegates.Instance.ToManaged(p);
+			return (GlobalDelegates.Delegate10)NetWrapGen.GlobalDelegates.Instance.ToManaged(p);
 		}
 		set
 		{
@@ -132,6 +132,6 @@ public unsafe partial class NURBSProceeduralCurve : IImplementable, IUnmanagedCo
 	public void Dispose()
 	{
 		Dispose(true);
-		GC.SuppressFinalize((object)this);
+		GC.SuppressFinalize(this);
 	}
 }

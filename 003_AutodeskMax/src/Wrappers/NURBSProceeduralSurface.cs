@@ -43,7 +43,7 @@ public unsafe partial class NURBSProceeduralSurface : IImplementable, IUnmanaged
 		{
 			return null;
 		}
-		return ((IUnmanagedContainerNURBSProceeduralSurface)((IImplementable)managed).Implementation).unmanagedNURBSProceeduralSurface();
+		return ((IUnmanagedContainerNURBSProceeduralSurface)managed.Implementation).unmanagedNURBSProceeduralSurface();
 	}
 
 	public virtual unsafe global::NURBSProceeduralSurface* unmanagedNURBSProceeduralSurface()
@@ -55,7 +55,7 @@ public unsafe partial class NURBSProceeduralSurface : IImplementable, IUnmanaged
 	{
 		get
 		{
-			return (nint)(IntPtr)(void*)@unmanaged();
+			return (IntPtr)(void*)@unmanaged();
 		}
 	}
 
@@ -85,7 +85,7 @@ public unsafe partial class NURBSProceeduralSurface : IImplementable, IUnmanaged
 		}
 		// This compares the native addresses, so other's Implementation must wrap a native object
 		// in the same way.
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -105,7 +105,7 @@ public unsafe partial class NURBSProceeduralSurface : IImplementable, IUnmanaged
 			// The callback pointer lives in the first 8 bytes of the native object, so it must be
 			// at offset 0.
 			nint p = (nint)(*(long*)@unmanaged());
-			return (GlobalDelegates.Delegate7)(object)NetWrapGen.GlobalDelegates.Instance.ToManaged(p);
+			return (GlobalDelegates.Delegate7)NetWrapGen.GlobalDelegates.Instance.ToManaged(p);
 		}
 		set
 		{
@@ -131,6 +131,6 @@ public unsafe partial class NURBSProceeduralSurface : IImplementable, IUnmanaged
 	public void Dispose()
 	{
 		Dispose(true);
-		GC.SuppressFinalize((object)this);
+		GC.SuppressFinalize(this);
 	}
 }

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers
 
         public virtual int GetParent(int pnum) => Module1.bfor(unmanaged(), pnum);
 
-        public virtual UIntPtr GetParentId(int pnum) => (UIntPtr)Module1.bfoq(unmanaged(), pnum);
+        public virtual UIntPtr GetParentId(int pnum) => Module1.bfoq(unmanaged(), pnum);
 
         public virtual bool Trim
         {

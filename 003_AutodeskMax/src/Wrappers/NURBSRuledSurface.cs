@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers
 
         public virtual int GetParent(int pnum) => Module1.bfns(unmanaged(), pnum);
 
-        public virtual System.UIntPtr GetParentId(int pnum) => (System.UIntPtr)Module1.bfnr(unmanaged(), pnum);
+        public virtual System.UIntPtr GetParentId(int pnum) => Module1.bfnr(unmanaged(), pnum);
 
         public virtual void SetFlip(int pnum, bool flip)
         {

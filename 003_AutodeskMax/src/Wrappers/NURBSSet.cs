@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
             return unmanaged();
         }
         public unsafe virtual System.IntPtr NativePointer {
-            get { return new System.IntPtr((void *) unmanaged()); }
+            get { return new System.IntPtr(unmanaged()); }
         }
         public virtual object Implementation {
             get { return this; }
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
         /// alike.
         /// </summary>
         public unsafe override int GetHashCode() {
-            System.IntPtr ptr = new System.IntPtr((void *) this.unmanaged());
+            System.IntPtr ptr = new System.IntPtr(this.unmanaged());
             return ptr.GetHashCode();
         }
         /// <summary>

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerNURBSSurfConstPoint)((IImplementable)managed).Implementation).unmanagedNURBSSurfConstPoint();
+			return ((IUnmanagedContainerNURBSSurfConstPoint)managed.Implementation).unmanagedNURBSSurfConstPoint();
 		}
 
 		public virtual unsafe global::NURBSSurfConstPoint* unmanagedNURBSSurfConstPoint()
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (UIntPtr)Module1.Autodesk.Max.NURBSSurfConstPoint.get_ParentId(unmanaged());
+				return Module1.Autodesk.Max.NURBSSurfConstPoint.get_ParentId(unmanaged());
 			}
 			set
 			{

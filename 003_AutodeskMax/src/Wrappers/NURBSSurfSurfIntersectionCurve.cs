@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerNURBSSurfSurfIntersectionCurve)((IImplementable)managed).Implementation).unmanagedNURBSSurfSurfIntersectionCurve();
+			return ((IUnmanagedContainerNURBSSurfSurfIntersectionCurve)managed.Implementation).unmanagedNURBSSurfSurfIntersectionCurve();
 		}
 
 		public virtual unsafe global::NURBSSurfSurfIntersectionCurve* unmanagedNURBSSurfSurfIntersectionCurve()
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe UIntPtr GetParentId(int pnum)
 		{
-			return (UIntPtr)Module1.Autodesk.Max.NURBSSurfSurfIntersectionCurve.GetParentId(unmanaged(), pnum);
+			return Module1.Autodesk.Max.NURBSSurfSurfIntersectionCurve.GetParentId(unmanaged(), pnum);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -59,10 +59,10 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual UIntPtr ParentId
         {
-            get => (UIntPtr)Module1.bflm(unmanaged());
+            get => Module1.bflm(unmanaged());
             set
             {
-                Module1.bfll(unmanaged(), (void*)(UIntPtr)value);
+                Module1.bfll(unmanaged(), (void*)value);
             }
         }
 

@@ -56,10 +56,10 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual UIntPtr ParentId
         {
-            get => (UIntPtr)Module1.bfle(unmanaged());
+            get => Module1.bfle(unmanaged());
             set
             {
-                Module1.bfld(unmanaged(), (void*)(UIntPtr)value);
+                Module1.bfld(unmanaged(), (void*)value);
             }
         }
 

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerNURBSTextureChannel)((IImplementable)managed).Implementation).unmanagedNURBSTextureChannel();
+			return ((IUnmanagedContainerNURBSTextureChannel)managed.Implementation).unmanagedNURBSTextureChannel();
 		}
 
 		public virtual unsafe global::NURBSTextureChannel* unmanagedNURBSTextureChannel()
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			// Equality compares native addresses, not managed identity. Two wrappers made by
 			// MarshalNativeToManaged for one address compare equal.
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerNURBSTextureChannelSet)((IImplementable)managed).Implementation).unmanagedNURBSTextureChannelSet();
+			return ((IUnmanagedContainerNURBSTextureChannelSet)managed.Implementation).unmanagedNURBSTextureChannelSet();
 		}
 
 		public virtual unsafe global::NURBSTextureChannelSet* unmanagedNURBSTextureChannelSet()
@@ -217,7 +217,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

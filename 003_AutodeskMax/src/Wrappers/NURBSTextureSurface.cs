@@ -8,7 +8,7 @@ public class NURBSTextureSurface : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class NURBSTextureSurface : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerNURBSTextureSurface)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSTextureSurface();
+    return ((IUnmanagedContainerNURBSTextureSurface)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSTextureSurface();
   }
   unsafe public virtual global::NURBSTextureSurface *unmanagedNURBSTextureSurface()
   {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers{
 		/// </summary>
 		private unsafe void __dtorImpl() {
 			if(owning_ && unmanaged() != null){
-				Module1.biuj((void*)unmanaged());
+				Module1.biuj(unmanaged());
 				owning_ = false;
 			}
 		}
@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers{
 		}
 		public virtual unsafe global::NURBSTrimPoint* unmanaged() { return unmanaged_; }
 		public static unsafe global::NURBSTrimPoint* __ConvertToUnmanaged(Autodesk.Max.INURBSTrimPoint managed){
-			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBSTrimPoint)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNURBSTrimPoint();
+			return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerNURBSTrimPoint)managed.Implementation).unmanagedNURBSTrimPoint();
 		}
 		public virtual unsafe global::NURBSTrimPoint* unmanagedNURBSTrimPoint() { return unmanaged(); }
 		public virtual unsafe IntPtr NativePointer {
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers{
 		public virtual bool Equals(Autodesk.Max.INURBSTrimPoint other) {
 			if(other == null) return false;
 			// Equality compares native addresses, not wrapper references.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {

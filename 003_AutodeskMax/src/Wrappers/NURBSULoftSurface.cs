@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerNURBSULoftSurface)((IImplementable)managed).Implementation).unmanagedNURBSULoftSurface();
+			return ((IUnmanagedContainerNURBSULoftSurface)managed.Implementation).unmanagedNURBSULoftSurface();
 		}
 
 		public virtual unsafe global::NURBSULoftSurface* unmanagedNURBSULoftSurface()
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Wrappers
 
 		public virtual unsafe UIntPtr GetParentId(int pnum)
 		{
-			return (UIntPtr)Module1.Autodesk.Max.NURBSULoftSurface.GetParentId(unmanaged(), pnum);
+			return Module1.Autodesk.Max.NURBSULoftSurface.GetParentId(unmanaged(), pnum);
 		}
 
 		public virtual unsafe void SetFlip(int pnum, [MarshalAs(UnmanagedType.U1)] bool flip)

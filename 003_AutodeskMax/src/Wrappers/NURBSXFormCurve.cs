@@ -15,7 +15,7 @@ public class NURBSXFormCurve : global::Autodesk.Max.Wrappers.NURBSCurve, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerNURBSXFormCurve)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSXFormCurve();
+    return ((IUnmanagedContainerNURBSXFormCurve)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNURBSXFormCurve();
   }
   unsafe public virtual global::NURBSXFormCurve *unmanagedNURBSXFormCurve()
   {

@@ -15,7 +15,7 @@ public class NUScaleCtrlApparatusCMode : global::Autodesk.Max.Wrappers.CommandMo
     {
       return null;
     }
-    return ((IUnmanagedContainerNUScaleCtrlApparatusCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNUScaleCtrlApparatusCMode();
+    return ((IUnmanagedContainerNUScaleCtrlApparatusCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNUScaleCtrlApparatusCMode();
   }
   unsafe public virtual global::NUScaleCtrlApparatusCMode *unmanagedNUScaleCtrlApparatusCMode()
   {

@@ -15,7 +15,7 @@ public class NUScaleModBoxCMode : global::Autodesk.Max.Wrappers.CommandMode, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerNUScaleModBoxCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNUScaleModBoxCMode();
+    return ((IUnmanagedContainerNUScaleModBoxCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNUScaleModBoxCMode();
   }
   unsafe public virtual global::NUScaleModBoxCMode *unmanagedNUScaleModBoxCMode()
   {

@@ -35,8 +35,8 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe new global::INVIDIARenderersHelper* __ConvertToUnmanaged(Autodesk.Max.IINVIDIARenderersHelper managed)
 		{
-			if (((object)managed)==null) return null;
-			return ((IUnmanagedContainerINVIDIARenderersHelper)((IImplementable)managed).Implementation)
+			if ((managed)==null) return null;
+			return ((IUnmanagedContainerINVIDIARenderersHelper)managed.Implementation)
 	.unmanagedINVIDIARenderersHelper();
 	
 		}

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe global::NameAccum* unmanaged() {return unmanaged_;}
         public static unsafe global::NameAccum* __ConvertToUnmanaged(INameAccum managed)
         {
-            if ((object)managed == null)
+            if (managed == null)
                 return null;
             // This goes through Implementation so that any IImplementable whose implementation is
             // a container yields its pointer. Other types throw InvalidCastException.
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
         }
         public virtual bool Equals(INameAccum other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
             // Equality compares native pointers.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
             // wrapper leaves the native struct alone.
             if (owning_ && @unmanaged() != null)
             {
-                Module1.biuj((void*)@unmanaged());
+                Module1.biuj(@unmanaged());
                 // Clearing the flag turns any later Dispose into a no-op, so the pointer is handed
                 // over at most once.
                 owning_ = false;
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Wrappers
             if (other is null) return false;
             // Equality compares native pointers, not the name text, so two structs holding the same
             // old name are unequal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 

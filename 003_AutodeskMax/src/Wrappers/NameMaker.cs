@@ -8,7 +8,7 @@ public class NameMaker : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class NameMaker : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerNameMaker)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNameMaker();
+    return ((IUnmanagedContainerNameMaker)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNameMaker();
   }
   unsafe public virtual global::NameMaker *unmanagedNameMaker()
   {

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::NameTab*)0L;
             }
-            return ((IUnmanagedContainerNameTab)((IImplementable)@managed).Implementation).unmanagedNameTab();
+            return ((IUnmanagedContainerNameTab)@managed.Implementation).unmanagedNameTab();
         }
 
         public virtual unsafe global::NameTab* unmanagedNameTab()

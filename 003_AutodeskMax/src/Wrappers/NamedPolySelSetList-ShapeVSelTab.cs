@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         if (native != null)
         {
           global::Module1.DeleteNamedPolySelSetList(native);
-          global::Module1.Free((void*)native);
+          global::Module1.Free(native);
         }
         // unmanaged_ keeps its address after release. Only the owning flag guards against a second
         // free.
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Wrappers
       {
         // Copies the given tab's native content into this list. The value must be a ShapePSelTab
         // wrapper, or the cast throws.
-        global::Module1.AssignShapePSelTab((global::ShapePSelTab*)this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapePSelTab)((IImplementable)value).Implementation).unmanaged());
+        global::Module1.AssignShapePSelTab((global::ShapePSelTab*)this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapePSelTab)value.Implementation).unmanaged());
       }
     }
 
@@ -236,14 +236,14 @@ namespace Autodesk.Max.Wrappers
     unsafe public virtual System.IntPtr Addr(int i)
     {
       // Returns the address of element i as an IntPtr. No wrapper is made and nothing is owned.
-      return (System.IntPtr)global::Module1.operator_point(this.unmanaged(), i);
+      return global::Module1.operator_point(this.unmanaged(), i);
     }
 
     unsafe public virtual Autodesk.Max.ITab<Autodesk.Max.IShapePSel> Assign(Autodesk.Max.ITab<Autodesk.Max.IShapePSel> tb)
     {
       // The returned tab wraps the native result without owning it. tb must be a ShapePSelTab
       // wrapper, or the cast throws.
-      return new global::Autodesk.Max.Wrappers.ShapePSelTab((global::ShapePSelTab*)global::Module1.AssignShapePSelTab(this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapePSelTab)((IImplementable)tb).Implementation).unmanaged()), false);
+      return new global::Autodesk.Max.Wrappers.ShapePSelTab((global::ShapePSelTab*)global::Module1.AssignShapePSelTab(this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapePSelTab)tb.Implementation).unmanaged()), false);
     }
 
     unsafe public virtual Autodesk.Max.IShapePSel this[int i]
@@ -306,7 +306,7 @@ namespace Autodesk.Max.Wrappers
         if (native != null)
         {
           global::Module1.DeleteNamedSegSelSetList(native);
-          global::Module1.Free((void*)native);
+          global::Module1.Free(native);
         }
         owning_ = false;
       }
@@ -389,7 +389,7 @@ namespace Autodesk.Max.Wrappers
       }
       set
       {
-        global::Module1.AssignShapeSSelTab((global::ShapeSSelTab*)this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapeSSelTab)((IImplementable)value).Implementation).unmanaged());
+        global::Module1.AssignShapeSSelTab((global::ShapeSSelTab*)this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapeSSelTab)value.Implementation).unmanaged());
       }
     }
 
@@ -492,12 +492,12 @@ namespace Autodesk.Max.Wrappers
 
     unsafe public virtual System.IntPtr Addr(int i)
     {
-      return (System.IntPtr)global::Module1.operator_point(this.unmanaged(), i);
+      return global::Module1.operator_point(this.unmanaged(), i);
     }
 
     unsafe public virtual Autodesk.Max.ITab<Autodesk.Max.IShapeSSel> Assign(Autodesk.Max.ITab<Autodesk.Max.IShapeSSel> tb)
     {
-      return new global::Autodesk.Max.Wrappers.ShapeSSelTab((global::ShapeSSelTab*)global::Module1.AssignShapeSSelTab(this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapeSSelTab)((IImplementable)tb).Implementation).unmanaged()), false);
+      return new global::Autodesk.Max.Wrappers.ShapeSSelTab((global::ShapeSSelTab*)global::Module1.AssignShapeSSelTab(this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapeSSelTab)tb.Implementation).unmanaged()), false);
     }
 
     unsafe public virtual Autodesk.Max.IShapeSSel this[int i]
@@ -559,7 +559,7 @@ namespace Autodesk.Max.Wrappers
         if (native != null)
         {
           global::Module1.DeleteNamedVertSelSetList(native);
-          global::Module1.Free((void*)native);
+          global::Module1.Free(native);
         }
         owning_ = false;
       }
@@ -642,7 +642,7 @@ namespace Autodesk.Max.Wrappers
       }
       set
       {
-        global::Module1.AssignShapeVSelTab((global::ShapeVSelTab*)this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapeVSelTab)((IImplementable)value).Implementation).unmanaged());
+        global::Module1.AssignShapeVSelTab((global::ShapeVSelTab*)this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapeVSelTab)value.Implementation).unmanaged());
       }
     }
 
@@ -745,12 +745,12 @@ namespace Autodesk.Max.Wrappers
 
     unsafe public virtual System.IntPtr Addr(int i)
     {
-      return (System.IntPtr)global::Module1.operator_point(this.unmanaged(), i);
+      return global::Module1.operator_point(this.unmanaged(), i);
     }
 
     unsafe public virtual Autodesk.Max.ITab<Autodesk.Max.IShapeVSel> Assign(Autodesk.Max.ITab<Autodesk.Max.IShapeVSel> tb)
     {
-      return new global::Autodesk.Max.Wrappers.ShapeVSelTab((global::ShapeVSelTab*)global::Module1.AssignShapeVSelTab(this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapeVSelTab)((IImplementable)tb).Implementation).unmanaged()), false);
+      return new global::Autodesk.Max.Wrappers.ShapeVSelTab((global::ShapeVSelTab*)global::Module1.AssignShapeVSelTab(this.unmanaged(), ((global::Autodesk.Max.Wrappers.ShapeVSelTab)tb.Implementation).unmanaged()), false);
     }
 
     unsafe public virtual Autodesk.Max.IShapeVSel this[int i]

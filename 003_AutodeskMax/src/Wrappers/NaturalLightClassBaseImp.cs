@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
         public static global::NaturalLightClassBaseImp* __ConvertToUnmanaged(INaturalLightClassBaseImp managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerNaturalLightClassBaseImp)((IImplementable)managed).Implementation).unmanagedNaturalLightClassBaseImp();
+            return ((IUnmanagedContainerNaturalLightClassBaseImp)managed.Implementation).unmanagedNaturalLightClassBaseImp();
         }
 
         public virtual global::NaturalLightClassBaseImp* unmanagedNaturalLightClassBaseImp()

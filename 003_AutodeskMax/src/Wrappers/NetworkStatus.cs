@@ -8,7 +8,7 @@ public class NetworkStatus : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class NetworkStatus : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerNetworkStatus)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNetworkStatus();
+    return ((IUnmanagedContainerNetworkStatus)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNetworkStatus();
   }
   unsafe public virtual global::NetworkStatus *unmanagedNetworkStatus()
   {

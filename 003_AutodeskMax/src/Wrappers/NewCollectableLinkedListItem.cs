@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
                     // Runs the native teardown before the memory itself is released; the order of
                     // these two calls must stay.
                     Module1.bgec(nativeToDestroy);
-                    Module1.biuj(((void*)(nativeToDestroy)));
+                    Module1.biuj(((nativeToDestroy)));
                 }
 
                 // Cleared so that a second Dispose or finalize never frees the same memory twice.
@@ -56,13 +56,13 @@ namespace Autodesk.Max.Wrappers
 
         public static unsafe global::NewCollectableLinkedListItem* __ConvertToUnmanaged(Autodesk.Max.INewCollectableLinkedListItem @managed)
         {
-            if (((object)(@managed) == null))
+            if (((@managed) == null))
             {
                 return null;
             }
 
             // Throws InvalidCast when the implementation does not hold this native type.
-            Autodesk.Max.Wrappers.IUnmanagedContainerNewCollectableLinkedListItem unmanagedContainer = ((Autodesk.Max.Wrappers.IUnmanagedContainerNewCollectableLinkedListItem)(((Autodesk.Max.IImplementable)(@managed)).Implementation));
+            Autodesk.Max.Wrappers.IUnmanagedContainerNewCollectableLinkedListItem unmanagedContainer = ((Autodesk.Max.Wrappers.IUnmanagedContainerNewCollectableLinkedListItem)(((@managed)).Implementation));
             return unmanagedContainer.unmanagedNewCollectableLinkedListItem();
         }
 
@@ -99,14 +99,14 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Autodesk.Max.INewCollectableLinkedListItem other)
         {
-            if (((object)(other) == null))
+            if (((other) == null))
             {
                 return false;
             }
 
             // Compares native addresses; two wrappers over the same pointer are equal even when
             // they are different managed objects.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((Autodesk.Max.IImplementable)(other)).Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((other)).Implementation as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

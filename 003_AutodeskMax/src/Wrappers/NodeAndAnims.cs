@@ -8,7 +8,7 @@ public class NodeAndAnims : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class NodeAndAnims : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerNodeAndAnims)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNodeAndAnims();
+    return ((IUnmanagedContainerNodeAndAnims)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNodeAndAnims();
   }
   unsafe public virtual global::NodeAndAnims *unmanagedNodeAndAnims()
   {
@@ -89,7 +89,7 @@ public class NodeAndAnims : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.NodeAndAnims_get_IKNodeName(this.unmanaged());
+      return NativeMethods.NodeAndAnims_get_IKNodeName(this.unmanaged());
     }
   }
   public virtual unsafe void SetIKNodeName(string name)

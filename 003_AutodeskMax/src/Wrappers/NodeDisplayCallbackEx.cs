@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
         public static global::NodeDisplayCallbackEx* __ConvertToUnmanaged(INodeDisplayCallbackEx managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerNodeDisplayCallbackEx)((IImplementable)managed).Implementation).unmanagedNodeDisplayCallbackEx();
+            return ((IUnmanagedContainerNodeDisplayCallbackEx)managed.Implementation).unmanagedNodeDisplayCallbackEx();
         }
 
         public virtual global::NodeDisplayCallbackEx* unmanagedNodeDisplayCallbackEx()

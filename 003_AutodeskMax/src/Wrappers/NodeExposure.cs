@@ -27,8 +27,8 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe new global::INodeExposure* __ConvertToUnmanaged(Autodesk.Max.IINodeExposure managed)
 		{
-			if (((object)managed)==null) return null;
-			return ((IUnmanagedContainerINodeExposure)((IImplementable)managed).Implementation)
+			if ((managed)==null) return null;
+			return ((IUnmanagedContainerINodeExposure)managed.Implementation)
 	.unmanagedINodeExposure();
 	
 		}

@@ -26,8 +26,8 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe new global::INodeGIProperties* __ConvertToUnmanaged(Autodesk.Max.IINodeGIProperties managed)
 		{
-			if (((object)managed)==null) return null;
-			return ((IUnmanagedContainerINodeGIProperties)((IImplementable)managed).Implementation)
+			if ((managed)==null) return null;
+			return ((IUnmanagedContainerINodeGIProperties)managed.Implementation)
 	.unmanagedINodeGIProperties();
 	
 		}

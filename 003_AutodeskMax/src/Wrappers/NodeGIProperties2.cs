@@ -27,8 +27,8 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe new global::INodeGIProperties2* __ConvertToUnmanaged(Autodesk.Max.IINodeGIProperties2 managed)
 		{
-			if (((object)managed)==null) return null;
-			return ((IUnmanagedContainerINodeGIProperties2)((IImplementable)managed).Implementation)
+			if ((managed)==null) return null;
+			return ((IUnmanagedContainerINodeGIProperties2)managed.Implementation)
 	.unmanagedINodeGIProperties2();
 	
 		}

@@ -22,12 +22,12 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::NodeGeneric* __ConvertToUnmanaged(Autodesk.Max.INodeGeneric @managed)
         {
-            if (((object)(@managed) == null))
+            if (((@managed) == null))
             {
                 return null;
             }
 
-            Autodesk.Max.Wrappers.IUnmanagedContainerNodeGeneric unmanagedContainer = ((Autodesk.Max.Wrappers.IUnmanagedContainerNodeGeneric)(((Autodesk.Max.IImplementable)(@managed)).Implementation));
+            Autodesk.Max.Wrappers.IUnmanagedContainerNodeGeneric unmanagedContainer = ((Autodesk.Max.Wrappers.IUnmanagedContainerNodeGeneric)(((@managed)).Implementation));
             return unmanagedContainer.unmanagedNodeGeneric();
         }
 

@@ -22,12 +22,12 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::NodeGenericClass* __ConvertToUnmanaged(Autodesk.Max.INodeGenericClass @managed)
         {
-            if (((object)(@managed) == null))
+            if (((@managed) == null))
             {
                 return null;
             }
 
-            Autodesk.Max.Wrappers.IUnmanagedContainerNodeGenericClass unmanagedContainer = ((Autodesk.Max.Wrappers.IUnmanagedContainerNodeGenericClass)(((Autodesk.Max.IImplementable)(@managed)).Implementation));
+            Autodesk.Max.Wrappers.IUnmanagedContainerNodeGenericClass unmanagedContainer = ((Autodesk.Max.Wrappers.IUnmanagedContainerNodeGenericClass)(((@managed)).Implementation));
             return unmanagedContainer.unmanagedNodeGenericClass();
         }
 

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
 		public static global::NodeIterator *__ConvertToUnmanaged(INodeIterator managed) {
 			if (managed == null)
 				return null;
-			return ((IUnmanagedContainerNodeIterator)((IImplementable)managed).Implementation).unmanagedNodeIterator();
+			return ((IUnmanagedContainerNodeIterator)managed.Implementation).unmanagedNodeIterator();
 		}
 	
 		public virtual global::NodeIterator *unmanaged() {
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers {
 		public virtual bool Equals(INodeIterator other) {
 			if(other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		
 		public override bool Equals(object obj) {

@@ -26,8 +26,8 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe new global::INodeLayerProperties* __ConvertToUnmanaged(Autodesk.Max.IINodeLayerProperties managed)
 		{
-			if (((object)managed)==null) return null;
-			return ((IUnmanagedContainerINodeLayerProperties)((IImplementable)managed).Implementation)
+			if ((managed)==null) return null;
+			return ((IUnmanagedContainerINodeLayerProperties)managed.Implementation)
 	.unmanagedINodeLayerProperties();
 	
 		}

@@ -26,8 +26,8 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe new global::INodeMentalRayProperties* __ConvertToUnmanaged(Autodesk.Max.IINodeMentalRayProperties managed)
 		{
-			if (((object)managed)==null) return null;
-			return ((IUnmanagedContainerINodeMentalRayProperties)((IImplementable)managed).Implementation)
+			if ((managed)==null) return null;
+			return ((IUnmanagedContainerINodeMentalRayProperties)managed.Implementation)
 	.unmanagedINodeMentalRayProperties();
 	
 		}

@@ -25,8 +25,8 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe new global::INodeMonitor* __ConvertToUnmanaged(Autodesk.Max.IINodeMonitor managed)
 		{
-			if (((object)managed)==null) return null;
-			return ((IUnmanagedContainerINodeMonitor)((IImplementable)managed).Implementation)
+			if ((managed)==null) return null;
+			return ((IUnmanagedContainerINodeMonitor)managed.Implementation)
 	.unmanagedINodeMonitor();
 	
 		}

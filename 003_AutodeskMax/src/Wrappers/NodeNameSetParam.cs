@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(INodeNameSetParam other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// Equality compares native pointers, so it means "same native address".
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;

@@ -26,8 +26,8 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe new global::INodeShadingProperties* __ConvertToUnmanaged(Autodesk.Max.IINodeShadingProperties managed)
 		{
-			if (((object)managed)==null) return null;
-			return ((IUnmanagedContainerINodeShadingProperties)((IImplementable)managed).Implementation)
+			if ((managed)==null) return null;
+			return ((IUnmanagedContainerINodeShadingProperties)managed.Implementation)
 	.unmanagedINodeShadingProperties();
 	
 		}

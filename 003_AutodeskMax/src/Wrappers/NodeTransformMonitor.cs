@@ -26,8 +26,8 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe new global::INodeTransformMonitor* __ConvertToUnmanaged(Autodesk.Max.IINodeTransformMonitor managed)
 		{
-			if (((object)managed)==null) return null;
-			return ((IUnmanagedContainerINodeTransformMonitor)((IImplementable)managed).Implementation)
+			if ((managed)==null) return null;
+			return ((IUnmanagedContainerINodeTransformMonitor)managed.Implementation)
 	.unmanagedINodeTransformMonitor();
 	
 		}

@@ -35,8 +35,8 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe new global::INodeValidity* __ConvertToUnmanaged(Autodesk.Max.IINodeValidity managed)
 		{
-			if (((object)managed)==null) return null;
-			return ((IUnmanagedContainerINodeValidity)((IImplementable)managed).Implementation)
+			if ((managed)==null) return null;
+			return ((IUnmanagedContainerINodeValidity)managed.Implementation)
 	.unmanagedINodeValidity();
 	
 		}

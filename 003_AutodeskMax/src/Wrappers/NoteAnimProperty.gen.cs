@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
         public static global::NoteAnimProperty* __ConvertToUnmanaged(INoteAnimProperty managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerNoteAnimProperty)((IImplementable)managed).Implementation).unmanagedNoteAnimProperty();
+            return ((IUnmanagedContainerNoteAnimProperty)managed.Implementation).unmanagedNoteAnimProperty();
         }
 
         public virtual global::NoteAnimProperty* unmanagedNoteAnimProperty()

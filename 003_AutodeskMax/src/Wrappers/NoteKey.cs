@@ -8,7 +8,7 @@ public class NoteKey : global::Autodesk.Max.IImplementable, IUnmanagedContainerN
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class NoteKey : global::Autodesk.Max.IImplementable, IUnmanagedContainerN
     {
       return null;
     }
-    return ((IUnmanagedContainerNoteKey)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNoteKey();
+    return ((IUnmanagedContainerNoteKey)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNoteKey();
   }
   unsafe public virtual global::NoteKey *unmanagedNoteKey()
   {

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
         public static global::NoteKeyClipObject* __ConvertToUnmanaged(INoteKeyClipObject managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerNoteKeyClipObject)((IImplementable)managed).Implementation).unmanagedNoteKeyClipObject();
+            return ((IUnmanagedContainerNoteKeyClipObject)managed.Implementation).unmanagedNoteKeyClipObject();
         }
 
         public virtual global::NoteKeyClipObject* unmanagedNoteKeyClipObject()

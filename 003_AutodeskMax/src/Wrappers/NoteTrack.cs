@@ -8,11 +8,11 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe global::NoteTrack* __ConvertToUnmanaged(global::Autodesk.Max.INoteTrack managed)
 		{
-			if (((object)managed == null))
+			if ((managed == null))
 			{
 				return (global::NoteTrack*)(0L);
 			}
-			return (((((object)managed).GetType().IsSubclassOf((global::System.Type)typeof(global::Autodesk.Max.Plugins.Implemented)) != false)) ? (global::NoteTrack*)(global::Module1.bbma((global::Autodesk.Max.Plugins.Implemented)managed)) : (global::NoteTrack*)(((global::Autodesk.Max.Wrappers.IUnmanagedContainerNoteTrack)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedNoteTrack()));
+			return (((managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)) != false)) ? (global::NoteTrack*)(global::Module1.bbma((global::Autodesk.Max.Plugins.Implemented)managed)) : (((global::Autodesk.Max.Wrappers.IUnmanagedContainerNoteTrack)managed.Implementation).unmanagedNoteTrack()));
 		}
 		public virtual unsafe global::NoteTrack* unmanagedNoteTrack()
 		{

@@ -3,6 +3,6 @@ namespace Autodesk.Max.Wrappers
 partial class NotifyCollapseEnumProc
 {
   unsafe public NotifyCollapseEnumProc(global::NotifyCollapseEnumProc* unmanaged, bool owning) : base((global::GeomPipelineEnumProc*)unmanaged, owning) {}
-  unsafe private void DestroyUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void DestroyUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

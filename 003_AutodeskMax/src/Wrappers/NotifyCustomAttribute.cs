@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
             // A borrowed or null pointer is never handed to Module1.biuj.
             if (owning_ && @unmanaged() != null)
             {
-                Module1.biuj((void*)@unmanaged());
+                Module1.biuj(@unmanaged());
                 // Resetting the flag makes repeated Dispose calls harmless.
                 owning_ = false;
             }
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
             if (other is null) return false;
             // Two wrappers are equal when their native pointers match, regardless of field
             // contents.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Wrappers
         public unsafe virtual Autodesk.Max.IAnimatable MOwner
         {
             // A null owner pointer yields null without calling Module1.bukk.
-            get => @unmanaged()->mOwner != null ? Module1.bukk(((global::Animatable*)@unmanaged()->mOwner)) : null;
+            get => @unmanaged()->mOwner != null ? Module1.bukk((@unmanaged()->mOwner)) : null;
             // Null stores a null pointer. Otherwise only the native pointer from
             // Animatable.__ConvertToUnmanaged is kept in the struct, not the managed object.
             set => @unmanaged()->mOwner = value != null ? Animatable.__ConvertToUnmanaged(value) : null;

@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(INotifyFailedDxMatTexLoad other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// Equality rests only on matching native addresses.
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;

@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(INotifyFileCheckStatus other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// Two wrappers are equal when their native addresses are the same.
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;

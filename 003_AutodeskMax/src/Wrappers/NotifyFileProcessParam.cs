@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
             // memory here.
             if (owning_ && @unmanaged() != null)
             {
-                Module1.biuj((void*)@unmanaged());
+                Module1.biuj(@unmanaged());
                 // After the first release the flag is false, making further Dispose calls no-ops.
                 owning_ = false;
             }
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // Equality is by native pointer, not by the IType value.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (@managed == null)
 				return null;
-			return ((IUnmanagedContainerNotifyFileProcessParamEx)((IImplementable)@managed).Implementation).unmanagedNotifyFileProcessParamEx();
+			return ((IUnmanagedContainerNotifyFileProcessParamEx)@managed.Implementation).unmanagedNotifyFileProcessParamEx();
 		}
 
 		public virtual unsafe global::NotifyFileProcessParamEx* unmanagedNotifyFileProcessParamEx()

@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(INotifyImpExpFailedParam other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// Equality is decided by comparing the native addresses.
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;

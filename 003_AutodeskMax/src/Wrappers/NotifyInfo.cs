@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
             // native side.
             if (owning_ && @unmanaged() != null)
             {
-                Module1.biuj((void*)@unmanaged());
+                Module1.biuj(@unmanaged());
                 // Clearing owning_ makes a second Dispose do nothing, so the pointer is handed
                 // over once at most.
                 owning_ = false;
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // Equal native pointers mean equal, whatever Intcode or CallParam hold.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(INotifyModAddDelParam other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// Equality is decided by the native addresses.
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Wrappers
 				// created on every read, so each read returns a distinct wrapper object.
 				global::INode* native = *(global::INode**)((byte*)this.@unmanaged() + 0);
 				if (native != null)
-					ret = new INode((global::INode*)(native), false);
+					ret = new INode((native), false);
 				else
 					ret = null;
 				GC.KeepAlive(this);
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Wrappers
 			set
 			{
 				global::INode* convmaxObj1;
-				if ((object)value != null)
+				if (value != null)
 				{
 					// Only the pointer is stored. The native INode must outlive this struct,
 					// because nothing here takes ownership of it.
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Wrappers
 				 else {
 				  convmaxObj1 = null;
 				 }
-				*((global::INode**)((byte*)this.@unmanaged() + 0)) = (global::INode*)convmaxObj1;
+				*((global::INode**)((byte*)this.@unmanaged() + 0)) = convmaxObj1;
 				GC.KeepAlive(this);
 			}
 		}

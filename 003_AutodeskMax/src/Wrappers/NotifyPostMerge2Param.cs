@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
             // memory over.
             if (owning_ && @unmanaged() != null)
             {
-                Module1.biuj((void*)@unmanaged());
+                Module1.biuj(@unmanaged());
                 // With owning_ cleared, any later Dispose call is a no-op.
                 owning_ = false;
             }
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // Equality compares native pointers, not FileSaveVersion.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
             // lent out.
             if (owning_ && @unmanaged() != null)
             {
-                Module1.biuj((void*)@unmanaged());
+                Module1.biuj(@unmanaged());
                 // Clearing the flag makes repeated Dispose calls harmless.
                 owning_ = false;
             }
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // Equality is by native pointer; StructSize is not compared.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 

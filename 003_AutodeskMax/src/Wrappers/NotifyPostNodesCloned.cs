@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(INotifyPostNodesCloned other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// Equality compares the native addresses.
 			bool ret = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Wrappers
 				// non-owning INodeTab wrapper.
 				global::INodeTab* native = *(global::INodeTab**)((byte*)this.@unmanaged() + 0);
 				if (native != null)
-					ret = new INodeTab((global::INodeTab*)(native), false);
+					ret = new INodeTab((native), false);
 				else
 					ret = null;
 				GC.KeepAlive(this);
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Wrappers
 			set
 			{
 				global::INodeTab* convmaxObj1;
-				if ((object)value != null)
+				if (value != null)
 				{
 					// Only the raw pointer is stored. The INodeTab it points to is neither copied
 					// nor owned by this struct.
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Wrappers
 				 else {
 				  convmaxObj1 = null;
 				 }
-				*((global::INodeTab**)((byte*)this.@unmanaged() + 0)) = (global::INodeTab*)convmaxObj1;
+				*((global::INodeTab**)((byte*)this.@unmanaged() + 0)) = convmaxObj1;
 				GC.KeepAlive(this);
 			}
 		}

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
             // Borrowed and null pointers never reach Module1.biuj.
             if (owning_ && @unmanaged() != null)
             {
-                Module1.biuj((void*)@unmanaged());
+                Module1.biuj(@unmanaged());
                 // With owning_ cleared, later Dispose calls do nothing, so the pointer is handed
                 // over once at most.
                 owning_ = false;
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other is null) return false;
             // Equality compares native pointers, not FileIOType.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
 

@@ -8,7 +8,7 @@ public class NotifyPreEval_FrameInfo : global::Autodesk.Max.IImplementable, IUnm
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class NotifyPreEval_FrameInfo : global::Autodesk.Max.IImplementable, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerNotifyPreEval_FrameInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNotifyPreEval_FrameInfo();
+    return ((IUnmanagedContainerNotifyPreEval_FrameInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedNotifyPreEval_FrameInfo();
   }
   unsafe public virtual global::NotifyPreEval_FrameInfo *unmanagedNotifyPreEval_FrameInfo()
   {

@@ -15,7 +15,7 @@ public class OSDModifierInterface : global::Autodesk.Max.Wrappers.OpenSubdivPara
     {
       return null;
     }
-    return ((IUnmanagedContainerOSDModifierInterface)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOSDModifierInterface();
+    return ((IUnmanagedContainerOSDModifierInterface)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOSDModifierInterface();
   }
   unsafe public virtual global::OSDModifierInterface *unmanagedOSDModifierInterface()
   {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerOSModifier)((IImplementable)managed).Implementation).unmanagedOSModifier();
+                ptr = ((IUnmanagedContainerOSModifier)managed.Implementation).unmanagedOSModifier();
             }
             return (global::OSModifier*)ptr;
         }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
         /// </summary>
         public static unsafe global::ObjLightDesc* __ConvertToUnmanaged(IObjLightDesc managed) {
             if (managed == null) return null;
-            return ((IUnmanagedContainerObjLightDesc)((IImplementable)managed).Implementation).unmanagedObjLightDesc();
+            return ((IUnmanagedContainerObjLightDesc)managed.Implementation).unmanagedObjLightDesc();
         }
         public virtual unsafe global::ObjLightDesc* unmanagedObjLightDesc() {
             return this.@unmanaged();

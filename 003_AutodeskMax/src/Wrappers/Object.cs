@@ -22,7 +22,7 @@ public static unsafe global::Object* __ConvertToUnmanaged(Autodesk.Max.IObject m
  }
  else
  {
- unmanagedRetvalWrapped = (global::Object*)((IUnmanagedContainerObject)((IImplementable)managed).Implementation).unmanagedObject();
+ unmanagedRetvalWrapped = ((IUnmanagedContainerObject)managed.Implementation).unmanagedObject();
  }
  return unmanagedRetvalWrapped;
 }

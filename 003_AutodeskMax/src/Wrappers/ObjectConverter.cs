@@ -15,7 +15,7 @@ public class ObjectConverter : global::Autodesk.Max.Wrappers.InterfaceServer, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerObjectConverter)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedObjectConverter();
+    return ((IUnmanagedContainerObjectConverter)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedObjectConverter();
   }
   unsafe public virtual global::ObjectConverter *unmanagedObjectConverter()
   {

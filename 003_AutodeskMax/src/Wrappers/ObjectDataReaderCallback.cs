@@ -8,7 +8,7 @@ public class ObjectDataReaderCallback : global::Autodesk.Max.IImplementable, IUn
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ObjectDataReaderCallback : global::Autodesk.Max.IImplementable, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerObjectDataReaderCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedObjectDataReaderCallback();
+    return ((IUnmanagedContainerObjectDataReaderCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedObjectDataReaderCallback();
   }
   unsafe public virtual global::ObjectDataReaderCallback *unmanagedObjectDataReaderCallback()
   {

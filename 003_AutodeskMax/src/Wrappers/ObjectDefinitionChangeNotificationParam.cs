@@ -8,7 +8,7 @@ public class ObjectDefinitionChangeNotificationParam : global::Autodesk.Max.IImp
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ObjectDefinitionChangeNotificationParam : global::Autodesk.Max.IImp
     {
       return null;
     }
-    return ((IUnmanagedContainerObjectDefinitionChangeNotificationParam)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedObjectDefinitionChangeNotificationParam();
+    return ((IUnmanagedContainerObjectDefinitionChangeNotificationParam)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedObjectDefinitionChangeNotificationParam();
   }
   unsafe public virtual global::ObjectDefinitionChangeNotificationParam *unmanagedObjectDefinitionChangeNotificationParam()
   {
@@ -70,7 +70,7 @@ public class ObjectDefinitionChangeNotificationParam : global::Autodesk.Max.IImp
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ObjectDefinitionChangeNotificationParam_get_MDefinition(this.unmanaged());
+      return NativeMethods.ObjectDefinitionChangeNotificationParam_get_MDefinition(this.unmanaged());
     }
     set
     {

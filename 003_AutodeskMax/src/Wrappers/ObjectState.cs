@@ -8,7 +8,7 @@ public class ObjectState : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ObjectState : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerObjectState)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedObjectState();
+    return ((IUnmanagedContainerObjectState)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedObjectState();
   }
   unsafe public virtual global::ObjectState *unmanagedObjectState()
   {

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
 				if (native != null)
 				{
 					Module1.ObjectWrapper_Destructor(native);
-					Module1.operator_delete((void*)native);
+					Module1.operator_delete(native);
 				}
 				owning_ = false;
 			}
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				result = (void*)((IUnmanagedContainerObjectWrapper)managed.Implementation).unmanagedObjectWrapper();
+				result = ((IUnmanagedContainerObjectWrapper)managed.Implementation).unmanagedObjectWrapper();
 			}
 			return (global::ObjectWrapper*)result;
 		}
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				void* value = (void*)unmanaged();
+				void* value = unmanaged();
 				return (IntPtr)value;
 			}
 		}
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				void* value = (void*)((void*)Module1.ObjectWrapper_SoftSelWeights(unmanaged()));
+				void* value = (Module1.ObjectWrapper_SoftSelWeights(unmanaged()));
 				return (IntPtr)value;
 			}
 		}

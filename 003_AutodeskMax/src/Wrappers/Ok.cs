@@ -8,7 +8,7 @@ public class Ok : global::Autodesk.Max.IImplementable, IUnmanagedContainerOk, gl
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Ok : global::Autodesk.Max.IImplementable, IUnmanagedContainerOk, gl
     {
       return null;
     }
-    return ((IUnmanagedContainerOk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOk();
+    return ((IUnmanagedContainerOk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOk();
   }
   unsafe public virtual global::Ok *unmanagedOk()
   {
@@ -185,7 +185,7 @@ public class Ok : global::Autodesk.Max.IImplementable, IUnmanagedContainerOk, gl
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Ok_get_ToIntptr(this.unmanaged());
+      return NativeMethods.Ok_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -271,7 +271,7 @@ public class Ok : global::Autodesk.Max.IImplementable, IUnmanagedContainerOk, gl
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Ok_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.Ok_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

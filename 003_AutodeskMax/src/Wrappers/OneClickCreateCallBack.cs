@@ -15,7 +15,7 @@ public class OneClickCreateCallBack : global::Autodesk.Max.Wrappers.CreateMouseC
     {
       return null;
     }
-    return ((IUnmanagedContainerOneClickCreateCallBack)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOneClickCreateCallBack();
+    return ((IUnmanagedContainerOneClickCreateCallBack)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOneClickCreateCallBack();
   }
   unsafe public virtual global::OneClickCreateCallBack *unmanagedOneClickCreateCallBack()
   {

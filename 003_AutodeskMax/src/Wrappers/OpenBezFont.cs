@@ -8,7 +8,7 @@ public class OpenBezFont : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class OpenBezFont : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerOpenBezFont)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOpenBezFont();
+    return ((IUnmanagedContainerOpenBezFont)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOpenBezFont();
   }
   unsafe public virtual global::OpenBezFont *unmanagedOpenBezFont()
   {

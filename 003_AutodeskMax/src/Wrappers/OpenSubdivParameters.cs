@@ -15,7 +15,7 @@ public class OpenSubdivParameters : global::Autodesk.Max.Wrappers.BaseInterface,
     {
       return null;
     }
-    return ((IUnmanagedContainerOpenSubdivParameters)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOpenSubdivParameters();
+    return ((IUnmanagedContainerOpenSubdivParameters)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOpenSubdivParameters();
   }
   unsafe public virtual global::OpenSubdivParameters *unmanagedOpenSubdivParameters()
   {

@@ -34,7 +34,7 @@ public partial class Osnap : IImplementable, IUnmanagedContainerOsnap, IOsnap
 		// The pointer is fetched through Implementation. An argument that is not IImplementable
 		// throws NullReferenceException. One whose Implementation is not a container throws
 		// InvalidCastException.
-		return ((IUnmanagedContainerOsnap)(@managed as IImplementable).Implementation).unmanagedOsnap();
+		return ((IUnmanagedContainerOsnap)@managed.Implementation).unmanagedOsnap();
 	}
 	
 	public virtual unsafe global::Osnap* unmanagedOsnap()
@@ -72,7 +72,7 @@ public partial class Osnap : IImplementable, IUnmanagedContainerOsnap, IOsnap
 			return false;
 		}
 		// Compares native pointers; other must implement IImplementable.
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((other as IImplementable).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]

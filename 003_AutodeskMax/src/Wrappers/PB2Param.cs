@@ -8,7 +8,7 @@ public class PB2Param : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PB2Param : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerPB2Param)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPB2Param();
+    return ((IUnmanagedContainerPB2Param)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPB2Param();
   }
   unsafe public virtual global::PB2Param *unmanagedPB2Param()
   {

@@ -8,7 +8,7 @@ public class PB2Value : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PB2Value : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerPB2Value)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPB2Value();
+    return ((IUnmanagedContainerPB2Value)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPB2Value();
   }
   unsafe public virtual global::PB2Value *unmanagedPB2Value()
   {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers {
             // Assumes the object's Implementation is a wrapper that can hand back its PBAccessor
             // pointer; a foreign IPBAccessor implementation would make this cast throw
             // InvalidCastException. A null interface maps to a null native pointer.
-            return ((global::PBAccessor*)(((Autodesk.Max.Wrappers.IUnmanagedContainerPBAccessor)(@managed.Implementation)).unmanagedPBAccessor()));
+            return ((((Autodesk.Max.Wrappers.IUnmanagedContainerPBAccessor)(@managed.Implementation)).unmanagedPBAccessor()));
         }
         
         public virtual unsafe global::PBAccessor* unmanagedPBAccessor() {
@@ -101,7 +101,7 @@ namespace Autodesk.Max.MaxSDK.ParticleFlow.Wrappers {
             // Goes through Implementation rather than the interface itself, so the pointer comes
             // from the object that actually holds it; any other implementation fails the cast with
             // InvalidCastException. Null maps to a null native pointer.
-            return ((global::MaxSDK.ParticleFlow.SlateModelWrapper*)(((Autodesk.Max.Wrappers.IUnmanagedContainerSlateModelWrapper)(@managed.Implementation)).unmanagedSlateModelWrapper()));
+            return ((((Autodesk.Max.Wrappers.IUnmanagedContainerSlateModelWrapper)(@managed.Implementation)).unmanagedSlateModelWrapper()));
         }
         
         public virtual unsafe global::MaxSDK.ParticleFlow.SlateModelWrapper* unmanagedSlateModelWrapper() {

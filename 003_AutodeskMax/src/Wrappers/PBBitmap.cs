@@ -8,7 +8,7 @@ public class PBBitmap : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PBBitmap : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerPBBitmap)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPBBitmap();
+    return ((IUnmanagedContainerPBBitmap)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPBBitmap();
   }
   unsafe public virtual global::PBBitmap *unmanagedPBBitmap()
   {

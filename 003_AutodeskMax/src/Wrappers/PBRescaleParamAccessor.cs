@@ -15,7 +15,7 @@ public class PBRescaleParamAccessor : global::Autodesk.Max.Wrappers.BaseInterfac
     {
       return null;
     }
-    return ((IUnmanagedContainerPBRescaleParamAccessor)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPBRescaleParamAccessor();
+    return ((IUnmanagedContainerPBRescaleParamAccessor)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPBRescaleParamAccessor();
   }
   unsafe public virtual global::PBRescaleParamAccessor *unmanagedPBRescaleParamAccessor()
   {

@@ -15,7 +15,7 @@ public class PBValidator : global::Autodesk.Max.Wrappers.InterfaceServer, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerPBValidator)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPBValidator();
+    return ((IUnmanagedContainerPBValidator)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPBValidator();
   }
   unsafe public virtual global::PBValidator *unmanagedPBValidator()
   {

@@ -15,7 +15,7 @@ public class PFActionStateDesc : global::Autodesk.Max.Wrappers.ClassDesc2, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerPFActionStateDesc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFActionStateDesc();
+    return ((IUnmanagedContainerPFActionStateDesc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFActionStateDesc();
   }
   unsafe public virtual global::PFActionStateDesc *unmanagedPFActionStateDesc()
   {

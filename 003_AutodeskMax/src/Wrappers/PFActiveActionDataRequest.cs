@@ -8,7 +8,7 @@ public class PFActiveActionDataRequest : global::Autodesk.Max.IImplementable, IU
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PFActiveActionDataRequest : global::Autodesk.Max.IImplementable, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerPFActiveActionDataRequest)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFActiveActionDataRequest();
+    return ((IUnmanagedContainerPFActiveActionDataRequest)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFActiveActionDataRequest();
   }
   unsafe public virtual global::PFActiveActionDataRequest *unmanagedPFActiveActionDataRequest()
   {

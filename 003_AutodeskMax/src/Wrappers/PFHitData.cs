@@ -15,7 +15,7 @@ public class PFHitData : global::Autodesk.Max.Wrappers.HitData, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerPFHitData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFHitData();
+    return ((IUnmanagedContainerPFHitData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFHitData();
   }
   unsafe public virtual global::PFHitData *unmanagedPFHitData()
   {

@@ -15,7 +15,7 @@ public class PFSimpleAction : global::Autodesk.Max.Wrappers.HelperObject, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerPFSimpleAction)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFSimpleAction();
+    return ((IUnmanagedContainerPFSimpleAction)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFSimpleAction();
   }
   unsafe public virtual global::PFSimpleAction *unmanagedPFSimpleAction()
   {

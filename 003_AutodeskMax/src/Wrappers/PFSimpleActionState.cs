@@ -8,7 +8,7 @@ public class PFSimpleActionState : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PFSimpleActionState : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerPFSimpleActionState)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFSimpleActionState();
+    return ((IUnmanagedContainerPFSimpleActionState)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFSimpleActionState();
   }
   unsafe public virtual global::PFSimpleActionState *unmanagedPFSimpleActionState()
   {

@@ -15,7 +15,7 @@ public class PFSimpleOperator : global::Autodesk.Max.Wrappers.PFSimpleAction, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerPFSimpleOperator)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFSimpleOperator();
+    return ((IUnmanagedContainerPFSimpleOperator)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFSimpleOperator();
   }
   unsafe public virtual global::PFSimpleOperator *unmanagedPFSimpleOperator()
   {

@@ -15,7 +15,7 @@ public class PFSimpleTest : global::Autodesk.Max.Wrappers.PFSimpleAction, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerPFSimpleTest)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFSimpleTest();
+    return ((IUnmanagedContainerPFSimpleTest)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPFSimpleTest();
   }
   unsafe public virtual global::PFSimpleTest *unmanagedPFSimpleTest()
   {

@@ -8,7 +8,7 @@ public class POModRecord : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class POModRecord : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerPOModRecord)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPOModRecord();
+    return ((IUnmanagedContainerPOModRecord)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPOModRecord();
   }
   unsafe public virtual global::POModRecord *unmanagedPOModRecord()
   {

@@ -15,7 +15,7 @@ public class POPickPatchAttach : global::Autodesk.Max.Wrappers.PickModeCallback,
     {
       return null;
     }
-    return ((IUnmanagedContainerPOPickPatchAttach)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPOPickPatchAttach();
+    return ((IUnmanagedContainerPOPickPatchAttach)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPOPickPatchAttach();
   }
   unsafe public virtual global::POPickPatchAttach *unmanagedPOPickPatchAttach()
   {

@@ -8,7 +8,7 @@ public class PRVertex : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PRVertex : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerPRVertex)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPRVertex();
+    return ((IUnmanagedContainerPRVertex)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPRVertex();
   }
   unsafe public virtual global::PRVertex *unmanagedPRVertex()
   {

@@ -15,7 +15,7 @@ public class PStamp : global::Autodesk.Max.Wrappers.AnimProperty, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerPStamp)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPStamp();
+    return ((IUnmanagedContainerPStamp)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPStamp();
   }
   unsafe public virtual global::PStamp *unmanagedPStamp()
   {

@@ -8,7 +8,7 @@ public class ParamAlias : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ParamAlias : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerParamAlias)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamAlias();
+    return ((IUnmanagedContainerParamAlias)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamAlias();
   }
   unsafe public virtual global::ParamAlias *unmanagedParamAlias()
   {

@@ -36,7 +36,7 @@ public class ParamBlock : IImplementable, IUnmanagedContainerParamBlock, Autodes
 			global::ParamBlock* result = null;
 			return result;
 		}
-		return ((IUnmanagedContainerParamBlock)((IImplementable)managed).Implementation).unmanagedParamBlock();
+		return ((IUnmanagedContainerParamBlock)managed.Implementation).unmanagedParamBlock();
 	}
 
 	public virtual unsafe global::ParamBlock* unmanagedParamBlock()
@@ -62,7 +62,7 @@ public class ParamBlock : IImplementable, IUnmanagedContainerParamBlock, Autodes
 		{
 			return false;
 		}
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	public override bool Equals(object obj)

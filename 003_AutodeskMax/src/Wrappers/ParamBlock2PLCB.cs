@@ -15,7 +15,7 @@ public class ParamBlock2PLCB : global::Autodesk.Max.Wrappers.PostLoadCallback, I
     {
       return null;
     }
-    return ((IUnmanagedContainerParamBlock2PLCB)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamBlock2PLCB();
+    return ((IUnmanagedContainerParamBlock2PLCB)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamBlock2PLCB();
   }
   unsafe public virtual global::ParamBlock2PLCB *unmanagedParamBlock2PLCB()
   {

@@ -8,7 +8,7 @@ public class ParamBlockDesc : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ParamBlockDesc : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerParamBlockDesc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamBlockDesc();
+    return ((IUnmanagedContainerParamBlockDesc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamBlockDesc();
   }
   unsafe public virtual global::ParamBlockDesc *unmanagedParamBlockDesc()
   {

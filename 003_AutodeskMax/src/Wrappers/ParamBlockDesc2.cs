@@ -15,7 +15,7 @@ public class ParamBlockDesc2 : global::Autodesk.Max.Wrappers.BaseInterfaceServer
     {
       return null;
     }
-    return ((IUnmanagedContainerParamBlockDesc2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamBlockDesc2();
+    return ((IUnmanagedContainerParamBlockDesc2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamBlockDesc2();
   }
   unsafe public virtual global::ParamBlockDesc2 *unmanagedParamBlockDesc2()
   {
@@ -58,7 +58,7 @@ public class ParamBlockDesc2 : global::Autodesk.Max.Wrappers.BaseInterfaceServer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ParamBlockDesc2_get_LocalName(this.unmanaged());
+      return NativeMethods.ParamBlockDesc2_get_LocalName(this.unmanaged());
     }
     set
     {

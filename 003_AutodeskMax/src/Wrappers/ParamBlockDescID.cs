@@ -8,7 +8,7 @@ public class ParamBlockDescID : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ParamBlockDescID : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerParamBlockDescID)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamBlockDescID();
+    return ((IUnmanagedContainerParamBlockDescID)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamBlockDescID();
   }
   unsafe public virtual global::ParamBlockDescID *unmanagedParamBlockDescID()
   {

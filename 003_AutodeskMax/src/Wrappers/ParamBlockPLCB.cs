@@ -15,7 +15,7 @@ public class ParamBlockPLCB : global::Autodesk.Max.Wrappers.PostLoadCallback, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerParamBlockPLCB)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamBlockPLCB();
+    return ((IUnmanagedContainerParamBlockPLCB)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamBlockPLCB();
   }
   unsafe public virtual global::ParamBlockPLCB *unmanagedParamBlockPLCB()
   {

@@ -8,7 +8,7 @@ public class ParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerParamDef)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamDef();
+    return ((IUnmanagedContainerParamDef)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamDef();
   }
   unsafe public virtual global::ParamDef *unmanagedParamDef()
   {
@@ -110,7 +110,7 @@ public class ParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ParamDef_get_LocalName(this.unmanaged());
+      return NativeMethods.ParamDef_get_LocalName(this.unmanaged());
     }
     set
     {
@@ -297,7 +297,7 @@ public class ParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ParamDef_get_CtrlIDs(this.unmanaged());
+      return NativeMethods.ParamDef_get_CtrlIDs(this.unmanaged());
     }
     set
     {
@@ -319,7 +319,7 @@ public class ParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ParamDef_get_ValBits(this.unmanaged());
+      return NativeMethods.ParamDef_get_ValBits(this.unmanaged());
     }
     set
     {
@@ -330,7 +330,7 @@ public class ParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ParamDef_get_ValBitsFloat(this.unmanaged());
+      return NativeMethods.ParamDef_get_ValBitsFloat(this.unmanaged());
     }
     set
     {
@@ -363,7 +363,7 @@ public class ParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ParamDef_get_EnableCtrls(this.unmanaged());
+      return NativeMethods.ParamDef_get_EnableCtrls(this.unmanaged());
     }
     set
     {

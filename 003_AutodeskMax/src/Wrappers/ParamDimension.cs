@@ -20,11 +20,11 @@ namespace Autodesk.Max.Wrappers
 		}
 		public static unsafe global::ParamDimension* __ConvertToUnmanaged(global::Autodesk.Max.IParamDimension managed)
 		{
-			if (((object)managed == null))
+			if ((managed == null))
 			{
 				return (global::ParamDimension*)(0L);
 			}
-			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerParamDimension)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedParamDimension();
+			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerParamDimension)managed.Implementation).unmanagedParamDimension();
 		}
 		public virtual unsafe global::ParamDimension* unmanagedParamDimension()
 		{

@@ -27,11 +27,11 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe global::ParamDimensionBase* __ConvertToUnmanaged(global::Autodesk.Max.IParamDimensionBase managed)
 		{
-			if (((object)managed == null))
+			if ((managed == null))
 			{
 				return (global::ParamDimensionBase*)(0L);
 			}
-			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerParamDimensionBase)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedParamDimensionBase();
+			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerParamDimensionBase)managed.Implementation).unmanagedParamDimensionBase();
 		}
 		public virtual unsafe global::ParamDimensionBase* unmanagedParamDimensionBase()
 		{
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 		/// <summary>
@@ -61,11 +61,11 @@ namespace Autodesk.Max.Wrappers
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual bool Equals(global::Autodesk.Max.IParamDimensionBase other)
 		{
-			if (((object)other == null))
+			if ((other == null))
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
 		public void Dispose()
 		{
 			this.Dispose(true);
-			global::System.GC.SuppressFinalize((object)this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 }

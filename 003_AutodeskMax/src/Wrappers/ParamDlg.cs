@@ -15,7 +15,7 @@ public class ParamDlg : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerParamDlg)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamDlg();
+    return ((IUnmanagedContainerParamDlg)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamDlg();
   }
   unsafe public virtual global::ParamDlg *unmanagedParamDlg()
   {
@@ -61,7 +61,7 @@ public class ParamDlg : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanage
   }
   public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3)
   {
-    return (global::System.IntPtr)NativeMethods.ParamDlg_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
+    return NativeMethods.ParamDlg_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
   }
 }
 }

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
 		public unsafe static global::ParamMap2UserDlgProc* __ConvertToUnmanaged(Autodesk.Max.IParamMap2UserDlgProc managed)
 		{
 			if (managed == null) { return null; }
-			return ((IUnmanagedContainerParamMap2UserDlgProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedParamMap2UserDlgProc();
+			return ((IUnmanagedContainerParamMap2UserDlgProc)managed.Implementation).unmanagedParamMap2UserDlgProc();
 		}
 		unsafe public virtual global::ParamMap2UserDlgProc* unmanagedParamMap2UserDlgProc()
 		{
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null) { return false; }
 			// Equal when both native addresses match, whichever managed wrappers hold them.
-			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+			bool unmanagedthis = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
 			return unmanagedthis;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]

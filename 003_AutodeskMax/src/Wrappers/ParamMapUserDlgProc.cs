@@ -8,7 +8,7 @@ public class ParamMapUserDlgProc : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ParamMapUserDlgProc : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerParamMapUserDlgProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamMapUserDlgProc();
+    return ((IUnmanagedContainerParamMapUserDlgProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamMapUserDlgProc();
   }
   unsafe public virtual global::ParamMapUserDlgProc *unmanagedParamMapUserDlgProc()
   {
@@ -57,7 +57,7 @@ public class ParamMapUserDlgProc : global::Autodesk.Max.IImplementable, IUnmanag
   }
   public virtual unsafe global::System.IntPtr DlgProc(int t, global::Autodesk.Max.IIParamMap map, global::System.IntPtr hWnd, uint msg, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.ParamMapUserDlgProc_DlgProc(this.unmanaged(), t, global::Autodesk.Max.Wrappers.IParamMap.__ConvertToUnmanaged(map), hWnd, msg, wParam, lParam);
+    return NativeMethods.ParamMapUserDlgProc_DlgProc(this.unmanaged(), t, global::Autodesk.Max.Wrappers.IParamMap.__ConvertToUnmanaged(map), hWnd, msg, wParam, lParam);
   }
   public virtual unsafe void Update(int t)
   {

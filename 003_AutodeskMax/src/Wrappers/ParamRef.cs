@@ -8,7 +8,7 @@ public class ParamRef : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ParamRef : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerParamRef)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamRef();
+    return ((IUnmanagedContainerParamRef)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamRef();
   }
   unsafe public virtual global::ParamRef *unmanagedParamRef()
   {

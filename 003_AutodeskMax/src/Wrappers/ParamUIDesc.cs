@@ -8,7 +8,7 @@ public class ParamUIDesc : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ParamUIDesc : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerParamUIDesc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamUIDesc();
+    return ((IUnmanagedContainerParamUIDesc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamUIDesc();
   }
   unsafe public virtual global::ParamUIDesc *unmanagedParamUIDesc()
   {
@@ -99,7 +99,7 @@ public class ParamUIDesc : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ParamUIDesc_get_Ids(this.unmanaged());
+      return NativeMethods.ParamUIDesc_get_Ids(this.unmanaged());
     }
     set
     {
@@ -110,7 +110,7 @@ public class ParamUIDesc : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ParamUIDesc_get_Vals(this.unmanaged());
+      return NativeMethods.ParamUIDesc_get_Vals(this.unmanaged());
     }
     set
     {

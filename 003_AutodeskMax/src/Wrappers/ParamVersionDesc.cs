@@ -8,7 +8,7 @@ public class ParamVersionDesc : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ParamVersionDesc : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerParamVersionDesc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamVersionDesc();
+    return ((IUnmanagedContainerParamVersionDesc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamVersionDesc();
   }
   unsafe public virtual global::ParamVersionDesc *unmanagedParamVersionDesc()
   {

@@ -8,7 +8,7 @@ public class ParticleChannelMask : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ParticleChannelMask : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerParticleChannelMask)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParticleChannelMask();
+    return ((IUnmanagedContainerParticleChannelMask)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParticleChannelMask();
   }
   unsafe public virtual global::ParticleChannelMask *unmanagedParticleChannelMask()
   {

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
             // Skipped for non-owning wrappers and null pointers.
             if ( this.owning_ && this.unmanaged() != null)
             {
-                global::Module1.biuj((void*)this.unmanaged());
+                global::Module1.biuj(this.unmanaged());
                 // Prevents a second hand-off of the same pointer to Module1.biuj.
                 this.owning_ = false;
             }
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
 
             // Null maps to null. Otherwise Implementation must be an
             // IUnmanagedContainerParticleID, or the cast throws.
-            return ((IUnmanagedContainerParticleID)((IImplementable)managed).Implementation).unmanagedParticleID();
+            return ((IUnmanagedContainerParticleID)managed.Implementation).unmanagedParticleID();
         }
 
         /// <summary>Return the unmanaged object associated with this interface as an IntPtr.</summary>
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
         public virtual bool Equals(Autodesk.Max.IParticleID other)
         {
             // Uses the other's Implementation, so any facade over the same address is equal.
-            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         /// <summary>Equality operator.</summary>

@@ -10,9 +10,9 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Null gives null. Strict subclasses of Implemented use Module1.bbma; otherwise
             // Implementation must be an IUnmanagedContainerParticleObject or the cast throws.
-            return (((global::System.Object)(@managed)).GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)))
+            return (((@managed)).GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)))
             ? ((global::ParticleObject *)(Module1.bbma((global::Autodesk.Max.Plugins.Implemented)(@managed))))
-            : ((global::ParticleObject *)(((global::Autodesk.Max.Wrappers.IUnmanagedContainerParticleObject)(@managed.Implementation)).unmanagedParticleObject()));
+            : ((((global::Autodesk.Max.Wrappers.IUnmanagedContainerParticleObject)(@managed.Implementation)).unmanagedParticleObject()));
         }
         
         public virtual unsafe global::ParticleObject * unmanagedParticleObject() {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers {
                 // ague runs first, while the system is still intact; biuj receives the raw block
                 // last.
                 Module1.ague(native);
-                Module1.biuj(((void*)(native)));
+                Module1.biuj(((native)));
             }
             // Cleared so a repeated Dispose is a no-op.
             owning_ = false;
@@ -49,10 +49,10 @@ namespace Autodesk.Max.Wrappers {
       }
       
       unsafe public static global::ParticleSys* __ConvertToUnmanaged(IParticleSys @managed) {
-        if (((object)(@managed) == null)) {
+        if (((@managed) == null)) {
           return null;
         }
-        return ((IUnmanagedContainerParticleSys)(((IImplementable)(@managed)).Implementation)).unmanagedParticleSys();
+        return ((IUnmanagedContainerParticleSys)(((@managed)).Implementation)).unmanagedParticleSys();
       }
       
       virtual unsafe public global::ParticleSys* unmanagedParticleSys() {
@@ -82,10 +82,10 @@ namespace Autodesk.Max.Wrappers {
       
       [return: MarshalAs(UnmanagedType.U1)]
       virtual public bool Equals(IParticleSys other) {
-        if (((object)(other) == null)) {
+        if (((other) == null)) {
           return false;
         }
-        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
+        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((((other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
       }
       
       [return: MarshalAs(UnmanagedType.U1)]
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Wrappers {
       unsafe virtual public void Render(IGraphicsWindow gw, MarkerType type) {
         global::GraphicsWindow* window;
         // A null window is passed on as a null native pointer rather than rejected.
-        if (((object)(gw) != null)) {
+        if (((gw) != null)) {
             window = GraphicsWindow.__ConvertToUnmanaged(gw);
         } else {
             window = null;
@@ -112,12 +112,12 @@ namespace Autodesk.Max.Wrappers {
       unsafe virtual public bool HitTest(IGraphicsWindow gw, IHitRegion hr, int abortOnHit, MarkerType type) {
         global::HitRegion* region;
         global::GraphicsWindow* window;
-        if (((object)(gw) != null)) {
+        if (((gw) != null)) {
             window = GraphicsWindow.__ConvertToUnmanaged(gw);
         } else {
             window = null;
         }
-        if (((object)(hr) != null)) {
+        if (((hr) != null)) {
             region = HitRegion.__ConvertToUnmanaged(hr);
         } else {
             region = null;
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Wrappers {
       unsafe virtual public void SetCustomDraw(ICustomParticleDisplay d) {
         global::CustomParticleDisplay* display;
         // Passing null stores a null pointer in that field.
-        if (((object)(d) != null)) {
+        if (((d) != null)) {
             display = CustomParticleDisplay.__ConvertToUnmanaged(d);
         } else {
             display = null;
@@ -188,10 +188,10 @@ namespace Autodesk.Max.Wrappers {
       }
       
       unsafe public static global::CustomParticleDisplay* __ConvertToUnmanaged(ICustomParticleDisplay @managed) {
-        if (((object)(@managed) == null)) {
+        if (((@managed) == null)) {
           return null;
         }
-        return ((IUnmanagedContainerCustomParticleDisplay)(((IImplementable)(@managed)).Implementation)).unmanagedCustomParticleDisplay();
+        return ((IUnmanagedContainerCustomParticleDisplay)(((@managed)).Implementation)).unmanagedCustomParticleDisplay();
       }
       
       virtual unsafe public global::CustomParticleDisplay* unmanagedCustomParticleDisplay() {
@@ -217,10 +217,10 @@ namespace Autodesk.Max.Wrappers {
       
       [return: MarshalAs(UnmanagedType.U1)]
       virtual public bool Equals(ICustomParticleDisplay other) {
-        if (((object)(other) == null)) {
+        if (((other) == null)) {
           return false;
         }
-        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
+        return ((((global::Autodesk.Max.INativeObject)this).NativePointer == (((((other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) ? 1 : 0) != 0;
       }
       
       [return: MarshalAs(UnmanagedType.U1)]

@@ -15,7 +15,7 @@ public class Patch : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerPatch)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatch();
+    return ((IUnmanagedContainerPatch)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatch();
   }
   unsafe public virtual global::Patch *unmanagedPatch()
   {
@@ -151,7 +151,7 @@ public class Patch : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmanag
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Patch_get_AllVerts(this.unmanaged());
+      return NativeMethods.Patch_get_AllVerts(this.unmanaged());
     }
   }
   public virtual unsafe ushort MatID

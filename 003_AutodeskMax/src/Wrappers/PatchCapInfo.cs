@@ -8,7 +8,7 @@ public class PatchCapInfo : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchCapInfo : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchCapInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchCapInfo();
+    return ((IUnmanagedContainerPatchCapInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchCapInfo();
   }
   unsafe public virtual global::PatchCapInfo *unmanagedPatchCapInfo()
   {

@@ -8,7 +8,7 @@ public class PatchCapPoly : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchCapPoly : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchCapPoly)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchCapPoly();
+    return ((IUnmanagedContainerPatchCapPoly)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchCapPoly();
   }
   unsafe public virtual global::PatchCapPoly *unmanagedPatchCapPoly()
   {
@@ -81,7 +81,7 @@ public class PatchCapPoly : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.PatchCapPoly_get_Verts(this.unmanaged());
+      return NativeMethods.PatchCapPoly_get_Verts(this.unmanaged());
     }
     set
     {
@@ -92,7 +92,7 @@ public class PatchCapPoly : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.PatchCapPoly_get_Vecs(this.unmanaged());
+      return NativeMethods.PatchCapPoly_get_Vecs(this.unmanaged());
     }
     set
     {

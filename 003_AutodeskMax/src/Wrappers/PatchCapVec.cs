@@ -8,7 +8,7 @@ public class PatchCapVec : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchCapVec : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchCapVec)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchCapVec();
+    return ((IUnmanagedContainerPatchCapVec)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchCapVec();
   }
   unsafe public virtual global::PatchCapVec *unmanagedPatchCapVec()
   {

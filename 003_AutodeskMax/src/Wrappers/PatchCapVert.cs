@@ -8,7 +8,7 @@ public class PatchCapVert : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchCapVert : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchCapVert)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchCapVert();
+    return ((IUnmanagedContainerPatchCapVert)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchCapVert();
   }
   unsafe public virtual global::PatchCapVert *unmanagedPatchCapVert()
   {

@@ -8,7 +8,7 @@ public class PatchCapper : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchCapper : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchCapper)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchCapper();
+    return ((IUnmanagedContainerPatchCapper)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchCapper();
   }
   unsafe public virtual global::PatchCapper *unmanagedPatchCapper()
   {

@@ -8,7 +8,7 @@ public class PatchEdge : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchEdge : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchEdge)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchEdge();
+    return ((IUnmanagedContainerPatchEdge)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchEdge();
   }
   unsafe public virtual global::PatchEdge *unmanagedPatchEdge()
   {

@@ -15,7 +15,7 @@ public class PatchHitData : global::Autodesk.Max.Wrappers.HitData, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchHitData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchHitData();
+    return ((IUnmanagedContainerPatchHitData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchHitData();
   }
   unsafe public virtual global::PatchHitData *unmanagedPatchHitData()
   {

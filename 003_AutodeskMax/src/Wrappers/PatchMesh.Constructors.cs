@@ -3,6 +3,6 @@ namespace Autodesk.Max.Wrappers
 partial class PatchMesh
 {
   unsafe public PatchMesh(global::PatchMesh* unmanaged, bool owning) : base((global::BaseInterfaceServer*)unmanaged, owning) {}
-  unsafe private void blse() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void blse() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

@@ -29,12 +29,12 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static global::PatchMesh* __ConvertToUnmanaged(IPatchMesh managed)
         {
-            if ((object)managed == null)
+            if (managed == null)
             {
                 return null;
             }
             // This is the path every IPatchMesh argument in this class takes to reach native code.
-            return ((IUnmanagedContainerPatchMesh)((IImplementable)managed).Implementation).unmanagedPatchMesh();
+            return ((IUnmanagedContainerPatchMesh)managed.Implementation).unmanagedPatchMesh();
         }
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace Autodesk.Max.Wrappers
         /// This is a bare native address with no element count. Reads through it go straight to
         /// native memory.
         /// </summary>
-        public virtual System.IntPtr VSelectionWeights => ((System.IntPtr)(void*)global::Module1.bewd(unmanaged()));
+        public virtual System.IntPtr VSelectionWeights => ((System.IntPtr)global::Module1.bewd(unmanaged()));
 
         public virtual void SupportVSelectionWeights()
         {

@@ -8,7 +8,7 @@ public class PatchNamedSelClip : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchNamedSelClip : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchNamedSelClip)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchNamedSelClip();
+    return ((IUnmanagedContainerPatchNamedSelClip)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchNamedSelClip();
   }
   unsafe public virtual global::PatchNamedSelClip *unmanagedPatchNamedSelClip()
   {

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
             System.Int32 __dummy;
             if (assertCheck == true) __dummy = 1; else __dummy = 0;
             // Any nonzero native result reads as true, not only 1.
-            return ((int)global::Module1.besu(this.@unmanaged(), __dummy) != 0);
+            return (global::Module1.besu(this.@unmanaged(), __dummy) != 0);
         }
         public virtual unsafe void PlugControllersSel(System.Int32 t)
         {
@@ -107,13 +107,13 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe System.Boolean PlugVertControl(System.Int32 t, System.Int32 i)
         {
             // Any nonzero native result is read as true.
-            return ((int)global::Module1.besm(this.@unmanaged(), t, i) != 0);
+            return (global::Module1.besm(this.@unmanaged(), t, i) != 0);
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual unsafe System.Boolean PlugVecControl(System.Int32 t, System.Int32 i)
         {
             // Any nonzero native result is read as true.
-            return ((int)global::Module1.besl(this.@unmanaged(), t, i) != 0);
+            return (global::Module1.besl(this.@unmanaged(), t, i) != 0);
         }
         public virtual unsafe void SetVertCont(System.Int32 i, Autodesk.Max.IControl c)
         {
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Wrappers
             get
             {
                 // A nonzero native value reads as true.
-                return ((int)global::Module1.bese(this.@unmanaged()) != 0);
+                return (global::Module1.bese(this.@unmanaged()) != 0);
             }
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Wrappers
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                return ((int)global::Module1.besc(this.@unmanaged()) != 0);
+                return (global::Module1.besc(this.@unmanaged()) != 0);
             }
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Wrappers
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                return ((int)global::Module1.berw(this.@unmanaged()) != 0);
+                return (global::Module1.berw(this.@unmanaged()) != 0);
             }
         }
         public virtual unsafe System.Boolean Relax
@@ -270,7 +270,7 @@ namespace Autodesk.Max.Wrappers
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                return ((int)global::Module1.berp(this.@unmanaged()) != 0);
+                return (global::Module1.berp(this.@unmanaged()) != 0);
             }
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -285,7 +285,7 @@ namespace Autodesk.Max.Wrappers
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                return ((int)global::Module1.bern(this.@unmanaged()) != 0);
+                return (global::Module1.bern(this.@unmanaged()) != 0);
             }
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Wrappers
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                return ((int)global::Module1.berl(this.@unmanaged()) != 0);
+                return (global::Module1.berl(this.@unmanaged()) != 0);
             }
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -315,7 +315,7 @@ namespace Autodesk.Max.Wrappers
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                return ((int)global::Module1.berd(this.@unmanaged()) != 0);
+                return (global::Module1.berd(this.@unmanaged()) != 0);
             }
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Wrappers
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                return ((int)global::Module1.berb(this.@unmanaged()) != 0);
+                return (global::Module1.berb(this.@unmanaged()) != 0);
             }
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Wrappers
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                return ((int)global::Module1.beqz(this.@unmanaged()) != 0);
+                return (global::Module1.beqz(this.@unmanaged()) != 0);
             }
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -360,7 +360,7 @@ namespace Autodesk.Max.Wrappers
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             get
             {
-                return ((int)global::Module1.beqx(this.@unmanaged()) != 0);
+                return (global::Module1.beqx(this.@unmanaged()) != 0);
             }
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -606,7 +606,7 @@ namespace Autodesk.Max.Wrappers
             get
             {
                 // A nonzero native value reads as true.
-                return ((int)global::Module1.bepd(this.@unmanaged()) != 0);
+                return (global::Module1.bepd(this.@unmanaged()) != 0);
             }
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             set
@@ -666,13 +666,13 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe System.Boolean CopyTangent(System.Int32 vec)
         {
             // Any nonzero native result is read as true.
-            return ((int)global::Module1.beos(this.@unmanaged(), vec) != 0);
+            return (global::Module1.beos(this.@unmanaged(), vec) != 0);
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual unsafe System.Boolean PasteTangent(System.Int32 vec)
         {
             // Any nonzero native result is read as true.
-            return ((int)global::Module1.beor(this.@unmanaged(), vec) != 0);
+            return (global::Module1.beor(this.@unmanaged(), vec) != 0);
         }
         public virtual unsafe void DoHide(System.Int32 type)
         {

@@ -15,7 +15,7 @@ public class PatchObjectRestore : global::Autodesk.Max.Wrappers.RestoreObj, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchObjectRestore)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchObjectRestore();
+    return ((IUnmanagedContainerPatchObjectRestore)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchObjectRestore();
   }
   unsafe public virtual global::PatchObjectRestore *unmanagedPatchObjectRestore()
   {

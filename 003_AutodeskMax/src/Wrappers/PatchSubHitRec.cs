@@ -8,7 +8,7 @@ public class PatchSubHitRec : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchSubHitRec : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchSubHitRec)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchSubHitRec();
+    return ((IUnmanagedContainerPatchSubHitRec)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchSubHitRec();
   }
   unsafe public virtual global::PatchSubHitRec *unmanagedPatchSubHitRec()
   {

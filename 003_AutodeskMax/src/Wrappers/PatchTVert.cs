@@ -8,7 +8,7 @@ public class PatchTVert : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchTVert : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchTVert)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchTVert();
+    return ((IUnmanagedContainerPatchTVert)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchTVert();
   }
   unsafe public virtual global::PatchTVert *unmanagedPatchTVert()
   {

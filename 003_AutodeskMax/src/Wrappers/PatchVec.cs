@@ -8,7 +8,7 @@ public class PatchVec : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchVec : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchVec)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchVec();
+    return ((IUnmanagedContainerPatchVec)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchVec();
   }
   unsafe public virtual global::PatchVec *unmanagedPatchVec()
   {

@@ -8,7 +8,7 @@ public class PatchVert : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PatchVert : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerPatchVert)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchVert();
+    return ((IUnmanagedContainerPatchVert)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPatchVert();
   }
   unsafe public virtual global::PatchVert *unmanagedPatchVert()
   {

@@ -15,7 +15,7 @@ public class PathConfigDropType : global::Autodesk.Max.Wrappers.FileDropType, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerPathConfigDropType)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPathConfigDropType();
+    return ((IUnmanagedContainerPathConfigDropType)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPathConfigDropType();
   }
   unsafe public virtual global::PathConfigDropType *unmanagedPathConfigDropType()
   {

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerPathName)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedPathName();
+			return ((IUnmanagedContainerPathName)managed.Implementation).unmanagedPathName();
 		}
 		public virtual unsafe global::PathName* unmanagedPathName() {
 			return unmanaged();

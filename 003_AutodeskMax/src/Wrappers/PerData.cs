@@ -8,7 +8,7 @@ public class PerData : global::Autodesk.Max.IImplementable, IUnmanagedContainerP
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PerData : global::Autodesk.Max.IImplementable, IUnmanagedContainerP
     {
       return null;
     }
-    return ((IUnmanagedContainerPerData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPerData();
+    return ((IUnmanagedContainerPerData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPerData();
   }
   unsafe public virtual global::PerData *unmanagedPerData()
   {
@@ -92,7 +92,7 @@ public class PerData : global::Autodesk.Max.IImplementable, IUnmanagedContainerP
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.PerData_get_Data(this.unmanaged());
+      return NativeMethods.PerData_get_Data(this.unmanaged());
     }
     set
     {
@@ -101,7 +101,7 @@ public class PerData : global::Autodesk.Max.IImplementable, IUnmanagedContainerP
   }
   public virtual unsafe global::System.IntPtr AllocData(int num)
   {
-    return (global::System.IntPtr)NativeMethods.PerData_AllocData(this.unmanaged(), num);
+    return NativeMethods.PerData_AllocData(this.unmanaged(), num);
   }
   public virtual unsafe void FreeData(global::System.IntPtr addr)
   {
@@ -116,11 +116,11 @@ public class PerData : global::Autodesk.Max.IImplementable, IUnmanagedContainerP
   }
   public virtual unsafe global::System.IntPtr Addr(global::System.IntPtr ptr, int at)
   {
-    return (global::System.IntPtr)NativeMethods.PerData_Addr(this.unmanaged(), ptr, at);
+    return NativeMethods.PerData_Addr(this.unmanaged(), ptr, at);
   }
   public virtual unsafe global::System.IntPtr Addr(int at)
   {
-    return (global::System.IntPtr)NativeMethods.PerData_Addr(this.unmanaged(), at);
+    return NativeMethods.PerData_Addr(this.unmanaged(), at);
   }
   public virtual unsafe void CopyData(global::System.IntPtr to, global::System.IntPtr from, int num)
   {

@@ -8,7 +8,7 @@ public class PerformOut : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PerformOut : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerPerformOut)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPerformOut();
+    return ((IUnmanagedContainerPerformOut)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPerformOut();
   }
   unsafe public virtual global::PerformOut *unmanagedPerformOut()
   {

@@ -8,7 +8,7 @@ public class PickAnimatableCallback : global::Autodesk.Max.IImplementable, IUnma
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PickAnimatableCallback : global::Autodesk.Max.IImplementable, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerPickAnimatableCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickAnimatableCallback();
+    return ((IUnmanagedContainerPickAnimatableCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickAnimatableCallback();
   }
   unsafe public virtual global::PickAnimatableCallback *unmanagedPickAnimatableCallback()
   {

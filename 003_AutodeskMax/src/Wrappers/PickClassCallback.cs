@@ -8,7 +8,7 @@ public class PickClassCallback : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PickClassCallback : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerPickClassCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickClassCallback();
+    return ((IUnmanagedContainerPickClassCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickClassCallback();
   }
   unsafe public virtual global::PickClassCallback *unmanagedPickClassCallback()
   {

@@ -8,7 +8,7 @@ public class PickNodeCallback : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PickNodeCallback : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerPickNodeCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickNodeCallback();
+    return ((IUnmanagedContainerPickNodeCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickNodeCallback();
   }
   unsafe public virtual global::PickNodeCallback *unmanagedPickNodeCallback()
   {

@@ -8,7 +8,7 @@ public class PickObjectProc : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PickObjectProc : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerPickObjectProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickObjectProc();
+    return ((IUnmanagedContainerPickObjectProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickObjectProc();
   }
   unsafe public virtual global::PickObjectProc *unmanagedPickObjectProc()
   {
@@ -75,14 +75,14 @@ public class PickObjectProc : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.PickObjectProc_get_DefCursor(this.unmanaged());
+      return NativeMethods.PickObjectProc_get_DefCursor(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr HitCursor
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.PickObjectProc_get_HitCursor(this.unmanaged());
+      return NativeMethods.PickObjectProc_get_HitCursor(this.unmanaged());
     }
   }
   public virtual unsafe bool AllowMultiSelect

@@ -15,7 +15,7 @@ public class PickerControl : global::Autodesk.Max.Wrappers.RolloutControl, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerPickerControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickerControl();
+    return ((IUnmanagedContainerPickerControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickerControl();
   }
   unsafe public virtual global::PickerControl *unmanagedPickerControl()
   {

@@ -15,7 +15,7 @@ public class PickerControlFilter : global::Autodesk.Max.Wrappers.PickNodeCallbac
     {
       return null;
     }
-    return ((IUnmanagedContainerPickerControlFilter)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickerControlFilter();
+    return ((IUnmanagedContainerPickerControlFilter)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickerControlFilter();
   }
   unsafe public virtual global::PickerControlFilter *unmanagedPickerControlFilter()
   {

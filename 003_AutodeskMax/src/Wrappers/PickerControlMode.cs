@@ -15,7 +15,7 @@ public class PickerControlMode : global::Autodesk.Max.Wrappers.PickModeCallback,
     {
       return null;
     }
-    return ((IUnmanagedContainerPickerControlMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickerControlMode();
+    return ((IUnmanagedContainerPickerControlMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPickerControlMode();
   }
   unsafe public virtual global::PickerControlMode *unmanagedPickerControlMode()
   {

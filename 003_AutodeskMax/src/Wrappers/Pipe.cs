@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 		
 		public static unsafe global::Pipe* __ConvertToUnmanaged(IPipe managed)
 		{
-			return (managed != null) ? ((IUnmanagedContainerPipe)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedPipe() : null;
+			return (managed != null) ? ((IUnmanagedContainerPipe)managed.Implementation).unmanagedPipe() : null;
 		}
 		
 		public virtual unsafe global::Pipe* unmanagedPipe()

@@ -3,6 +3,6 @@ namespace Autodesk.Max.Wrappers
 partial class Plane
 {
   unsafe public Plane(global::Plane* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
-  unsafe private void ReleaseNative() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void ReleaseNative() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

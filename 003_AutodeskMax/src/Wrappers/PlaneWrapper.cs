@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
             // Null maps to a null pointer. Otherwise Implementation must be an
             // IUnmanagedContainerPlane, or the cast throws.
             if (managed == null) return null;
-            return ((IUnmanagedContainerPlane)((IImplementable)managed).Implementation).unmanagedPlane();
+            return ((IUnmanagedContainerPlane)managed.Implementation).unmanagedPlane();
         }
 
         public virtual unsafe global::Plane* unmanagedPlane() { return unmanaged(); }

@@ -15,7 +15,7 @@ public class PluginLocalThunk : global::Autodesk.Max.Wrappers.Thunk, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerPluginLocalThunk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPluginLocalThunk();
+    return ((IUnmanagedContainerPluginLocalThunk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPluginLocalThunk();
   }
   unsafe public virtual global::PluginLocalThunk *unmanagedPluginLocalThunk()
   {

@@ -8,7 +8,7 @@ public class Point3 : global::Autodesk.Max.IImplementable, IUnmanagedContainerPo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Point3 : global::Autodesk.Max.IImplementable, IUnmanagedContainerPo
     {
       return null;
     }
-    return ((IUnmanagedContainerPoint3)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPoint3();
+    return ((IUnmanagedContainerPoint3)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPoint3();
   }
   unsafe public virtual global::Point3 *unmanagedPoint3()
   {

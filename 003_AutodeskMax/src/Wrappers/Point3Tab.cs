@@ -18,12 +18,12 @@ namespace Autodesk.Max.Wrappers {
         /// check here.
         /// </summary>
         public virtual unsafe IntPtr Addr(int i) {
-            return (System.IntPtr)global::Module1.atcu(@unmanaged(), i);
+            return global::Module1.atcu(@unmanaged(), i);
         }
         public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.IPoint3> Assign(Autodesk.Max.ITab<Autodesk.Max.IPoint3> tb) {
             // Requires the argument's Implementation to be a Point3Tab, otherwise
             // InvalidCastException is thrown. The returned wrapper has owning set to false.
-            return new Autodesk.Max.Wrappers.Point3Tab(global::Module1.atcn(@unmanaged(), ((Point3Tab)((Autodesk.Max.IImplementable)tb).Implementation).@unmanaged()), false);
+            return new Autodesk.Max.Wrappers.Point3Tab(global::Module1.atcn(@unmanaged(), ((Point3Tab)tb.Implementation).@unmanaged()), false);
         }
         public virtual unsafe Autodesk.Max.IPoint3 this[int i] {
             get {

@@ -8,7 +8,7 @@ public class Point3Value : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Point3Value : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerPoint3Value)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPoint3Value();
+    return ((IUnmanagedContainerPoint3Value)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPoint3Value();
   }
   unsafe public virtual global::Point3Value *unmanagedPoint3Value()
   {
@@ -192,7 +192,7 @@ public class Point3Value : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Point3Value_get_ToIntptr(this.unmanaged());
+      return NativeMethods.Point3Value_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -278,7 +278,7 @@ public class Point3Value : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Point3Value_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.Point3Value_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

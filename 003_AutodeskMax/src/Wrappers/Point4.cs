@@ -8,7 +8,7 @@ public class Point4 : global::Autodesk.Max.IImplementable, IUnmanagedContainerPo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Point4 : global::Autodesk.Max.IImplementable, IUnmanagedContainerPo
     {
       return null;
     }
-    return ((IUnmanagedContainerPoint4)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPoint4();
+    return ((IUnmanagedContainerPoint4)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPoint4();
   }
   unsafe public virtual global::Point4 *unmanagedPoint4()
   {

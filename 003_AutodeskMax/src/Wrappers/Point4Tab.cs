@@ -17,12 +17,12 @@ namespace Autodesk.Max.Wrappers {
         /// Returns the raw element address. The index is passed through without a range check here.
         /// </summary>
         public virtual unsafe IntPtr Addr(int i) {
-            return (System.IntPtr)global::Module1.atcg(@unmanaged(), i);
+            return global::Module1.atcg(@unmanaged(), i);
         }
         public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.IPoint4> Assign(Autodesk.Max.ITab<Autodesk.Max.IPoint4> tb) {
             // Requires the argument's Implementation to be a Point4Tab, otherwise
             // InvalidCastException is thrown. The result wrapper has owning set to false.
-            return new Autodesk.Max.Wrappers.Point4Tab(global::Module1.atbz(@unmanaged(), ((Point4Tab)((Autodesk.Max.IImplementable)tb).Implementation).@unmanaged()), false);
+            return new Autodesk.Max.Wrappers.Point4Tab(global::Module1.atbz(@unmanaged(), ((Point4Tab)tb.Implementation).@unmanaged()), false);
         }
         public virtual unsafe Autodesk.Max.IPoint4 this[int i] {
             get {

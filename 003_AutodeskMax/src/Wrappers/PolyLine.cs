@@ -8,7 +8,7 @@ public class PolyLine : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PolyLine : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerPolyLine)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPolyLine();
+    return ((IUnmanagedContainerPolyLine)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPolyLine();
   }
   unsafe public virtual global::PolyLine *unmanagedPolyLine()
   {
@@ -231,7 +231,7 @@ public class PolyLine : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.PolyLine_get_Lengths(this.unmanaged());
+      return NativeMethods.PolyLine_get_Lengths(this.unmanaged());
     }
     set
     {
@@ -242,7 +242,7 @@ public class PolyLine : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.PolyLine_get_Percents(this.unmanaged());
+      return NativeMethods.PolyLine_get_Percents(this.unmanaged());
     }
     set
     {

@@ -8,7 +8,7 @@ public class PolyLineProc : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PolyLineProc : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerPolyLineProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPolyLineProc();
+    return ((IUnmanagedContainerPolyLineProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPolyLineProc();
   }
   unsafe public virtual global::PolyLineProc *unmanagedPolyLineProc()
   {

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerPolyObject)((IImplementable)managed).Implementation).unmanagedPolyObject();
+                ptr = ((IUnmanagedContainerPolyObject)managed.Implementation).unmanagedPolyObject();
             }
             return (global::PolyObject*)ptr;
         }

@@ -8,7 +8,7 @@ public class PolyPt : global::Autodesk.Max.IImplementable, IUnmanagedContainerPo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PolyPt : global::Autodesk.Max.IImplementable, IUnmanagedContainerPo
     {
       return null;
     }
-    return ((IUnmanagedContainerPolyPt)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPolyPt();
+    return ((IUnmanagedContainerPolyPt)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPolyPt();
   }
   unsafe public virtual global::PolyPt *unmanagedPolyPt()
   {

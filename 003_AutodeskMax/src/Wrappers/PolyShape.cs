@@ -8,7 +8,7 @@ public class PolyShape : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PolyShape : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerPolyShape)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPolyShape();
+    return ((IUnmanagedContainerPolyShape)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPolyShape();
   }
   unsafe public virtual global::PolyShape *unmanagedPolyShape()
   {

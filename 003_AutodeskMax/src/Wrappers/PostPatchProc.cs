@@ -8,7 +8,7 @@ public class PostPatchProc : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PostPatchProc : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerPostPatchProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPostPatchProc();
+    return ((IUnmanagedContainerPostPatchProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPostPatchProc();
   }
   unsafe public virtual global::PostPatchProc *unmanagedPostPatchProc()
   {

@@ -8,7 +8,7 @@ public class PreciseTimeValue : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PreciseTimeValue : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerPreciseTimeValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPreciseTimeValue();
+    return ((IUnmanagedContainerPreciseTimeValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPreciseTimeValue();
   }
   unsafe public virtual global::PreciseTimeValue *unmanagedPreciseTimeValue()
   {

@@ -8,7 +8,7 @@ public class PreviewParams : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PreviewParams : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerPreviewParams)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPreviewParams();
+    return ((IUnmanagedContainerPreviewParams)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPreviewParams();
   }
   unsafe public virtual global::PreviewParams *unmanagedPreviewParams()
   {

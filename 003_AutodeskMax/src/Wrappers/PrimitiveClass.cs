@@ -25,7 +25,7 @@ public partial class PrimitiveClass : ValueMetaClass, IUnmanagedContainerPrimiti
 
 		// Throws InvalidCastException if the object's Implementation is not an
 		// IUnmanagedContainerPrimitiveClass.
-		return ((IUnmanagedContainerPrimitiveClass)((IImplementable)managed).Implementation).unmanagedPrimitiveClass();
+		return ((IUnmanagedContainerPrimitiveClass)managed.Implementation).unmanagedPrimitiveClass();
 	}
 
 	public virtual unsafe global::PrimitiveClass *unmanagedPrimitiveClass()

@@ -8,7 +8,7 @@ public class PrintManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PrintManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerPrintManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPrintManager();
+    return ((IUnmanagedContainerPrintManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPrintManager();
   }
   unsafe public virtual global::PrintManager *unmanagedPrintManager()
   {
@@ -57,20 +57,20 @@ public class PrintManager : global::Autodesk.Max.IImplementable, IUnmanagedConta
   }
   public virtual unsafe global::System.IntPtr GetPrinterDC(global::Autodesk.Max.PrintManager.PrinterChoice getfrom)
   {
-    return (global::System.IntPtr)NativeMethods.PrintManager_GetPrinterDC(this.unmanaged(), getfrom);
+    return NativeMethods.PrintManager_GetPrinterDC(this.unmanaged(), getfrom);
   }
   public virtual unsafe global::System.IntPtr DefaultPrinterDC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.PrintManager_get_DefaultPrinterDC(this.unmanaged());
+      return NativeMethods.PrintManager_get_DefaultPrinterDC(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr ExistingPrinterDC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.PrintManager_get_ExistingPrinterDC(this.unmanaged());
+      return NativeMethods.PrintManager_get_ExistingPrinterDC(this.unmanaged());
     }
   }
   public virtual unsafe void ReleasePrinterDC(global::System.IntPtr hdc)

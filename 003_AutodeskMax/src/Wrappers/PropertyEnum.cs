@@ -8,7 +8,7 @@ public class PropertyEnum : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PropertyEnum : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerPropertyEnum)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPropertyEnum();
+    return ((IUnmanagedContainerPropertyEnum)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPropertyEnum();
   }
   unsafe public virtual global::PropertyEnum *unmanagedPropertyEnum()
   {

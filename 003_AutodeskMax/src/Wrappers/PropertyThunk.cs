@@ -20,11 +20,11 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::PropertyThunk * __ConvertToUnmanaged(IPropertyThunk managed)
         {
-            if ((object) managed == null)
+            if (managed == null)
             {
                 return null;
             }
-            return ((IUnmanagedContainerPropertyThunk) ((IImplementable) managed).Implementation).unmanagedPropertyThunk();
+            return ((IUnmanagedContainerPropertyThunk) managed.Implementation).unmanagedPropertyThunk();
         }
 
         public virtual unsafe global::PropertyThunk * unmanagedPropertyThunk()

@@ -8,7 +8,7 @@ public class PtrVector : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class PtrVector : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerPtrVector)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPtrVector();
+    return ((IUnmanagedContainerPtrVector)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPtrVector();
   }
   unsafe public virtual global::PtrVector *unmanagedPtrVector()
   {

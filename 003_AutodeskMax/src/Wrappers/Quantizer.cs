@@ -8,7 +8,7 @@ public class Quantizer : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class Quantizer : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerQuantizer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedQuantizer();
+    return ((IUnmanagedContainerQuantizer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedQuantizer();
   }
   unsafe public virtual global::Quantizer *unmanagedQuantizer()
   {

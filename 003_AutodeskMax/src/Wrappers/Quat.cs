@@ -8,7 +8,7 @@ public class Quat : global::Autodesk.Max.IImplementable, IUnmanagedContainerQuat
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Quat : global::Autodesk.Max.IImplementable, IUnmanagedContainerQuat
     {
       return null;
     }
-    return ((IUnmanagedContainerQuat)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedQuat();
+    return ((IUnmanagedContainerQuat)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedQuat();
   }
   unsafe public virtual global::Quat *unmanagedQuat()
   {

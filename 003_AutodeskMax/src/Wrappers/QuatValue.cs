@@ -8,7 +8,7 @@ public class QuatValue : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class QuatValue : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerQuatValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedQuatValue();
+    return ((IUnmanagedContainerQuatValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedQuatValue();
   }
   unsafe public virtual global::QuatValue *unmanagedQuatValue()
   {
@@ -192,7 +192,7 @@ public class QuatValue : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.QuatValue_get_ToIntptr(this.unmanaged());
+      return NativeMethods.QuatValue_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -278,7 +278,7 @@ public class QuatValue : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.QuatValue_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.QuatValue_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

@@ -8,7 +8,7 @@ public class RCMData : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RCMData : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
     {
       return null;
     }
-    return ((IUnmanagedContainerRCMData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRCMData();
+    return ((IUnmanagedContainerRCMData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRCMData();
   }
   unsafe public virtual global::RCMData *unmanagedRCMData()
   {

@@ -8,7 +8,7 @@ public class RCMenu : global::Autodesk.Max.IImplementable, IUnmanagedContainerRC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RCMenu : global::Autodesk.Max.IImplementable, IUnmanagedContainerRC
     {
       return null;
     }
-    return ((IUnmanagedContainerRCMenu)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRCMenu();
+    return ((IUnmanagedContainerRCMenu)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRCMenu();
   }
   unsafe public virtual global::RCMenu *unmanagedRCMenu()
   {
@@ -320,7 +320,7 @@ public class RCMenu : global::Autodesk.Max.IImplementable, IUnmanagedContainerRC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.RCMenu_get_ToIntptr(this.unmanaged());
+      return NativeMethods.RCMenu_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -406,7 +406,7 @@ public class RCMenu : global::Autodesk.Max.IImplementable, IUnmanagedContainerRC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.RCMenu_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.RCMenu_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

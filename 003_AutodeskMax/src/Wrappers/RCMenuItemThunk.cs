@@ -15,7 +15,7 @@ public class RCMenuItemThunk : global::Autodesk.Max.Wrappers.Thunk, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerRCMenuItemThunk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRCMenuItemThunk();
+    return ((IUnmanagedContainerRCMenuItemThunk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRCMenuItemThunk();
   }
   unsafe public virtual global::RCMenuItemThunk *unmanagedRCMenuItemThunk()
   {

@@ -15,7 +15,7 @@ public class RCMenuLocalThunk : global::Autodesk.Max.Wrappers.Thunk, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerRCMenuLocalThunk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRCMenuLocalThunk();
+    return ((IUnmanagedContainerRCMenuLocalThunk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRCMenuLocalThunk();
   }
   unsafe public virtual global::RCMenuLocalThunk *unmanagedRCMenuLocalThunk()
   {

@@ -8,7 +8,7 @@ public class RNormal : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RNormal : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
     {
       return null;
     }
-    return ((IUnmanagedContainerRNormal)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRNormal();
+    return ((IUnmanagedContainerRNormal)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRNormal();
   }
   unsafe public virtual global::RNormal *unmanagedRNormal()
   {

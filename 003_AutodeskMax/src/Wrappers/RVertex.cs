@@ -8,7 +8,7 @@ public class RVertex : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RVertex : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
     {
       return null;
     }
-    return ((IUnmanagedContainerRVertex)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRVertex();
+    return ((IUnmanagedContainerRVertex)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRVertex();
   }
   unsafe public virtual global::RVertex *unmanagedRVertex()
   {

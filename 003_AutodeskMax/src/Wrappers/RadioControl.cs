@@ -15,7 +15,7 @@ public class RadioControl : global::Autodesk.Max.Wrappers.RolloutControl, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerRadioControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRadioControl();
+    return ((IUnmanagedContainerRadioControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRadioControl();
   }
   unsafe public virtual global::RadioControl *unmanagedRadioControl()
   {

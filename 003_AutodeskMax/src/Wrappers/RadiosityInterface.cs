@@ -15,7 +15,7 @@ public class RadiosityInterface : global::Autodesk.Max.Wrappers.FPStaticInterfac
     {
       return null;
     }
-    return ((IUnmanagedContainerRadiosityInterface)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRadiosityInterface();
+    return ((IUnmanagedContainerRadiosityInterface)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRadiosityInterface();
   }
   unsafe public virtual global::RadiosityInterface *unmanagedRadiosityInterface()
   {

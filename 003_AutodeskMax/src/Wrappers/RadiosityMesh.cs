@@ -8,7 +8,7 @@ public class RadiosityMesh : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RadiosityMesh : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerRadiosityMesh)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRadiosityMesh();
+    return ((IUnmanagedContainerRadiosityMesh)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRadiosityMesh();
   }
   unsafe public virtual global::RadiosityMesh *unmanagedRadiosityMesh()
   {

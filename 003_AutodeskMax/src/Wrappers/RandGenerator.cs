@@ -8,7 +8,7 @@ public class RandGenerator : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class RandGenerator : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerRandGenerator)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRandGenerator();
+    return ((IUnmanagedContainerRandGenerator)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRandGenerator();
   }
   unsafe public virtual global::RandGenerator *unmanagedRandGenerator()
   {

@@ -8,7 +8,7 @@ public class RandObjLinker : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RandObjLinker : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerRandObjLinker)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRandObjLinker();
+    return ((IUnmanagedContainerRandObjLinker)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRandObjLinker();
   }
   unsafe public virtual global::RandObjLinker *unmanagedRandObjLinker()
   {

@@ -8,7 +8,7 @@ public class Random : global::Autodesk.Max.IImplementable, IUnmanagedContainerRa
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Random : global::Autodesk.Max.IImplementable, IUnmanagedContainerRa
     {
       return null;
     }
-    return ((IUnmanagedContainerRandom)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRandom();
+    return ((IUnmanagedContainerRandom)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRandom();
   }
   unsafe public virtual global::Random *unmanagedRandom()
   {

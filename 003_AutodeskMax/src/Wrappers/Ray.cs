@@ -8,7 +8,7 @@ public class Ray : global::Autodesk.Max.IImplementable, IUnmanagedContainerRay, 
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Ray : global::Autodesk.Max.IImplementable, IUnmanagedContainerRay, 
     {
       return null;
     }
-    return ((IUnmanagedContainerRay)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRay();
+    return ((IUnmanagedContainerRay)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRay();
   }
   unsafe public virtual global::Ray *unmanagedRay()
   {

@@ -8,7 +8,7 @@ public class RayValue : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RayValue : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerRayValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRayValue();
+    return ((IUnmanagedContainerRayValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRayValue();
   }
   unsafe public virtual global::RayValue *unmanagedRayValue()
   {
@@ -192,7 +192,7 @@ public class RayValue : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.RayValue_get_ToIntptr(this.unmanaged());
+      return NativeMethods.RayValue_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -278,7 +278,7 @@ public class RayValue : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.RayValue_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.RayValue_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

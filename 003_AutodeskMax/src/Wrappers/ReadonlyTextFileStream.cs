@@ -15,7 +15,7 @@ public class ReadonlyTextFileStream : global::Autodesk.Max.Wrappers.CharStream, 
     {
       return null;
     }
-    return ((IUnmanagedContainerReadonlyTextFileStream)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedReadonlyTextFileStream();
+    return ((IUnmanagedContainerReadonlyTextFileStream)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedReadonlyTextFileStream();
   }
   unsafe public virtual global::ReadonlyTextFileStream *unmanagedReadonlyTextFileStream()
   {

@@ -15,7 +15,7 @@ public class ReadonlyTextFileStreamClass : global::Autodesk.Max.Wrappers.ValueMe
     {
       return null;
     }
-    return ((IUnmanagedContainerReadonlyTextFileStreamClass)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedReadonlyTextFileStreamClass();
+    return ((IUnmanagedContainerReadonlyTextFileStreamClass)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedReadonlyTextFileStreamClass();
   }
   unsafe public virtual global::ReadonlyTextFileStreamClass *unmanagedReadonlyTextFileStreamClass()
   {

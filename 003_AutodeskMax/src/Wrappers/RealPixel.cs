@@ -8,7 +8,7 @@ public class RealPixel : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RealPixel : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerRealPixel)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRealPixel();
+    return ((IUnmanagedContainerRealPixel)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRealPixel();
   }
   unsafe public virtual global::RealPixel *unmanagedRealPixel()
   {

@@ -8,7 +8,7 @@ public class RealWorldMapSizeInterface : global::Autodesk.Max.IImplementable, IU
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RealWorldMapSizeInterface : global::Autodesk.Max.IImplementable, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerRealWorldMapSizeInterface)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRealWorldMapSizeInterface();
+    return ((IUnmanagedContainerRealWorldMapSizeInterface)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRealWorldMapSizeInterface();
   }
   unsafe public virtual global::RealWorldMapSizeInterface *unmanagedRealWorldMapSizeInterface()
   {

@@ -8,7 +8,7 @@ public class RedrawViewsCallback : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RedrawViewsCallback : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerRedrawViewsCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRedrawViewsCallback();
+    return ((IUnmanagedContainerRedrawViewsCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRedrawViewsCallback();
   }
   unsafe public virtual global::RedrawViewsCallback *unmanagedRedrawViewsCallback()
   {

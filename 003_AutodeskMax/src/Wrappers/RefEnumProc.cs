@@ -8,7 +8,7 @@ public class RefEnumProc : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RefEnumProc : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerRefEnumProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRefEnumProc();
+    return ((IUnmanagedContainerRefEnumProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRefEnumProc();
   }
   unsafe public virtual global::RefEnumProc *unmanagedRefEnumProc()
   {

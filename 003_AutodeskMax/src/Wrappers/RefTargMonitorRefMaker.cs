@@ -8,7 +8,7 @@ public class RefTargMonitorRefMaker : global::Autodesk.Max.IImplementable, IUnma
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RefTargMonitorRefMaker : global::Autodesk.Max.IImplementable, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerRefTargMonitorRefMaker)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRefTargMonitorRefMaker();
+    return ((IUnmanagedContainerRefTargMonitorRefMaker)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRefTargMonitorRefMaker();
   }
   unsafe public virtual global::RefTargMonitorRefMaker *unmanagedRefTargMonitorRefMaker()
   {
@@ -223,7 +223,7 @@ public class RefTargMonitorRefMaker : global::Autodesk.Max.IImplementable, IUnma
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.RefTargMonitorRefMaker_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.RefTargMonitorRefMaker_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -326,7 +326,7 @@ public class RefTargMonitorRefMaker : global::Autodesk.Max.IImplementable, IUnma
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.RefTargMonitorRefMaker_GetProperty(this.unmanaged(), id);
+    return NativeMethods.RefTargMonitorRefMaker_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

@@ -8,7 +8,7 @@ public class RefTarget : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RefTarget : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerRefTarget)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRefTarget();
+    return ((IUnmanagedContainerRefTarget)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRefTarget();
   }
   unsafe public virtual global::RefTarget *unmanagedRefTarget()
   {

@@ -23,12 +23,12 @@ namespace Autodesk.Max.Wrappers {
                 void* Result;
                 if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
                 {
-                    Result = ((void*)(Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
+                    Result = ((Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
                 }
                 else
                 {
                     // Throws an invalid cast if Implementation is not a ReferenceMaker wrapper.
-                    Result = ((global::ReferenceMaker*)(((IUnmanagedContainerReferenceMaker)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedReferenceMaker()));
+                    Result = ((((IUnmanagedContainerReferenceMaker)(((managed)).Implementation)).unmanagedReferenceMaker()));
                 }
                 return ((global::ReferenceMaker*)(Result));
             }

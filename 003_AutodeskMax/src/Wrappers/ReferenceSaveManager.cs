@@ -8,7 +8,7 @@ public class ReferenceSaveManager : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ReferenceSaveManager : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerReferenceSaveManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedReferenceSaveManager();
+    return ((IUnmanagedContainerReferenceSaveManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedReferenceSaveManager();
   }
   unsafe public virtual global::ReferenceSaveManager *unmanagedReferenceSaveManager()
   {

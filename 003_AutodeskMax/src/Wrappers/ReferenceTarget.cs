@@ -22,11 +22,11 @@ namespace Autodesk.Max.Wrappers {
                 void* Result;
                 if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
                 {
-                    Result = ((void*)(Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
+                    Result = ((Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
                 }
                 else
                 {
-                    Result = ((global::ReferenceTarget*)(((IUnmanagedContainerReferenceTarget)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedReferenceTarget()));
+                    Result = ((((IUnmanagedContainerReferenceTarget)(((managed)).Implementation)).unmanagedReferenceTarget()));
                 }
                 return ((global::ReferenceTarget*)(Result));
             }

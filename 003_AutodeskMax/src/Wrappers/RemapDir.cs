@@ -8,7 +8,7 @@ public class RemapDir : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RemapDir : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerRemapDir)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRemapDir();
+    return ((IUnmanagedContainerRemapDir)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRemapDir();
   }
   unsafe public virtual global::RemapDir *unmanagedRemapDir()
   {

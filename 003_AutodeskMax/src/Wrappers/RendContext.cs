@@ -8,7 +8,7 @@ public class RendContext : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RendContext : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerRendContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRendContext();
+    return ((IUnmanagedContainerRendContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRendContext();
   }
   unsafe public virtual global::RendContext *unmanagedRendContext()
   {

@@ -8,7 +8,7 @@ public class RendParamDlg : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RendParamDlg : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerRendParamDlg)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRendParamDlg();
+    return ((IUnmanagedContainerRendParamDlg)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRendParamDlg();
   }
   unsafe public virtual global::RendParamDlg *unmanagedRendParamDlg()
   {

@@ -8,7 +8,7 @@ public class RendParams : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RendParams : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerRendParams)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRendParams();
+    return ((IUnmanagedContainerRendParams)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRendParams();
   }
   unsafe public virtual global::RendParams *unmanagedRendParams()
   {
@@ -442,7 +442,7 @@ public class RendParams : global::Autodesk.Max.IImplementable, IUnmanagedContain
   }
   public virtual unsafe global::System.IntPtr Execute(int param0, global::System.UIntPtr param1, global::System.UIntPtr param2, global::System.UIntPtr param3)
   {
-    return (global::System.IntPtr)NativeMethods.RendParams_Execute(this.unmanaged(), param0, param1, param2, param3);
+    return NativeMethods.RendParams_Execute(this.unmanaged(), param0, param1, param2, param3);
   }
   public virtual unsafe bool IsToneOperatorPreviewRender
   {

@@ -8,7 +8,7 @@ public class RendPickProc : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RendPickProc : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerRendPickProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRendPickProc();
+    return ((IUnmanagedContainerRendPickProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRendPickProc();
   }
   unsafe public virtual global::RendPickProc *unmanagedRendPickProc()
   {
@@ -75,14 +75,14 @@ public class RendPickProc : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.RendPickProc_get_DefCursor(this.unmanaged());
+      return NativeMethods.RendPickProc_get_DefCursor(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr HitCursor
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.RendPickProc_get_HitCursor(this.unmanaged());
+      return NativeMethods.RendPickProc_get_HitCursor(this.unmanaged());
     }
   }
   public virtual unsafe bool AllowMultiSelect

@@ -8,7 +8,7 @@ public class RendProgressCallback : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RendProgressCallback : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerRendProgressCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRendProgressCallback();
+    return ((IUnmanagedContainerRendProgressCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRendProgressCallback();
   }
   unsafe public virtual global::RendProgressCallback *unmanagedRendProgressCallback()
   {

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers {
 
         public static unsafe global::RenderData* __ConvertToUnmanaged(IRenderData managed) {
             if (managed == null) return null;
-            return ((IUnmanagedContainerRenderData)((IImplementable)managed).Implementation).unmanagedRenderData();
+            return ((IUnmanagedContainerRenderData)managed.Implementation).unmanagedRenderData();
         }
         public virtual unsafe global::RenderData* unmanagedRenderData() {
             return this.@unmanaged();

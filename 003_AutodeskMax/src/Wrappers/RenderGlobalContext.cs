@@ -15,7 +15,7 @@ public class RenderGlobalContext : global::Autodesk.Max.Wrappers.BaseInterfaceSe
     {
       return null;
     }
-    return ((IUnmanagedContainerRenderGlobalContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderGlobalContext();
+    return ((IUnmanagedContainerRenderGlobalContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderGlobalContext();
   }
   unsafe public virtual global::RenderGlobalContext *unmanagedRenderGlobalContext()
   {
@@ -425,12 +425,12 @@ public class RenderGlobalContext : global::Autodesk.Max.Wrappers.BaseInterfaceSe
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.RenderGlobalContext_get_DebugFile(this.unmanaged());
+      return NativeMethods.RenderGlobalContext_get_DebugFile(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3)
   {
-    return (global::System.IntPtr)NativeMethods.RenderGlobalContext_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
+    return NativeMethods.RenderGlobalContext_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
   }
 }
 }

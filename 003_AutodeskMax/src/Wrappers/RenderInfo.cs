@@ -8,7 +8,7 @@ public class RenderInfo : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RenderInfo : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerRenderInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderInfo();
+    return ((IUnmanagedContainerRenderInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderInfo();
   }
   unsafe public virtual global::RenderInfo *unmanagedRenderInfo()
   {

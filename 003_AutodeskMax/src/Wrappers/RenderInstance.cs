@@ -8,7 +8,7 @@ public class RenderInstance : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RenderInstance : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerRenderInstance)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderInstance();
+    return ((IUnmanagedContainerRenderInstance)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderInstance();
   }
   unsafe public virtual global::RenderInstance *unmanagedRenderInstance()
   {
@@ -323,7 +323,7 @@ public class RenderInstance : global::Autodesk.Max.IImplementable, IUnmanagedCon
   }
   public virtual unsafe global::System.IntPtr Execute(int param0, global::System.UIntPtr param1, global::System.UIntPtr param2, global::System.UIntPtr param3)
   {
-    return (global::System.IntPtr)NativeMethods.RenderInstance_Execute(this.unmanaged(), param0, param1, param2, param3);
+    return NativeMethods.RenderInstance_Execute(this.unmanaged(), param0, param1, param2, param3);
   }
   public virtual unsafe global::Autodesk.Max.IMtl GetMtl(int faceNum)
   {

@@ -8,7 +8,7 @@ public class RenderMapsContext : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RenderMapsContext : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerRenderMapsContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderMapsContext();
+    return ((IUnmanagedContainerRenderMapsContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderMapsContext();
   }
   unsafe public virtual global::RenderMapsContext *unmanagedRenderMapsContext()
   {
@@ -130,7 +130,7 @@ public class RenderMapsContext : global::Autodesk.Max.IImplementable, IUnmanaged
   }
   public virtual unsafe global::System.IntPtr Execute(int param0, global::System.UIntPtr param1, global::System.UIntPtr param2, global::System.UIntPtr param3)
   {
-    return (global::System.IntPtr)NativeMethods.RenderMapsContext_Execute(this.unmanaged(), param0, param1, param2, param3);
+    return NativeMethods.RenderMapsContext_Execute(this.unmanaged(), param0, param1, param2, param3);
   }
   public virtual unsafe bool Equals(global::Autodesk.Max.IRenderMapsContext other)
   {

@@ -8,7 +8,7 @@ public class RenderNodeHandle : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RenderNodeHandle : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerRenderNodeHandle)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderNodeHandle();
+    return ((IUnmanagedContainerRenderNodeHandle)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderNodeHandle();
   }
   unsafe public virtual global::MaxSDK.Graphics.RenderNodeHandle *unmanagedRenderNodeHandle()
   {

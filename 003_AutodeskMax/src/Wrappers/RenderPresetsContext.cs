@@ -8,7 +8,7 @@ public class RenderPresetsContext : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RenderPresetsContext : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerRenderPresetsContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderPresetsContext();
+    return ((IUnmanagedContainerRenderPresetsContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderPresetsContext();
   }
   unsafe public virtual global::RenderPresetsContext *unmanagedRenderPresetsContext()
   {

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::Renderer*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::Renderer*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::Renderer*)((IUnmanagedContainerRenderer)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedRenderer();
+				((IUnmanagedContainerRenderer)managed.Implementation).unmanagedRenderer();
 		}
 		public virtual unsafe global::Renderer* unmanagedRenderer()
 		{

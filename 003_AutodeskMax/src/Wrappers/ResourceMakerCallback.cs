@@ -8,7 +8,7 @@ public class ResourceMakerCallback : global::Autodesk.Max.IImplementable, IUnman
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ResourceMakerCallback : global::Autodesk.Max.IImplementable, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerResourceMakerCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedResourceMakerCallback();
+    return ((IUnmanagedContainerResourceMakerCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedResourceMakerCallback();
   }
   unsafe public virtual global::ResourceMakerCallback *unmanagedResourceMakerCallback()
   {
@@ -73,7 +73,7 @@ public class ResourceMakerCallback : global::Autodesk.Max.IImplementable, IUnman
   }
   public virtual unsafe global::System.IntPtr GetInterface(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.ResourceMakerCallback_GetInterface(this.unmanaged(), id);
+    return NativeMethods.ResourceMakerCallback_GetInterface(this.unmanaged(), id);
   }
   public virtual unsafe bool Equals(global::Autodesk.Max.IResourceMakerCallback other)
   {

@@ -15,7 +15,7 @@ public class RestoreObj : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerRestoreObj)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRestoreObj();
+    return ((IUnmanagedContainerRestoreObj)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRestoreObj();
   }
   unsafe public virtual global::RestoreObj *unmanagedRestoreObj()
   {
@@ -49,7 +49,7 @@ public class RestoreObj : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmana
   }
   public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3)
   {
-    return (global::System.IntPtr)NativeMethods.RestoreObj_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
+    return NativeMethods.RestoreObj_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
   }
 }
 }

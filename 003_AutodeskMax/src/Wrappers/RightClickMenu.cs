@@ -8,7 +8,7 @@ public class RightClickMenu : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RightClickMenu : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerRightClickMenu)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRightClickMenu();
+    return ((IUnmanagedContainerRightClickMenu)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRightClickMenu();
   }
   unsafe public virtual global::RightClickMenu *unmanagedRightClickMenu()
   {

@@ -8,7 +8,7 @@ public class RightClickMenuManager : global::Autodesk.Max.IImplementable, IUnman
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RightClickMenuManager : global::Autodesk.Max.IImplementable, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerRightClickMenuManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRightClickMenuManager();
+    return ((IUnmanagedContainerRightClickMenuManager)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRightClickMenuManager();
   }
   unsafe public virtual global::RightClickMenuManager *unmanagedRightClickMenuManager()
   {

@@ -8,7 +8,7 @@ public class Rollout : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Rollout : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
     {
       return null;
     }
-    return ((IUnmanagedContainerRollout)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRollout();
+    return ((IUnmanagedContainerRollout)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRollout();
   }
   unsafe public virtual global::Rollout *unmanagedRollout()
   {
@@ -191,7 +191,7 @@ public class Rollout : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Rollout_get_Page(this.unmanaged());
+      return NativeMethods.Rollout_get_Page(this.unmanaged());
     }
     set
     {
@@ -202,7 +202,7 @@ public class Rollout : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Rollout_get_RolloutDc(this.unmanaged());
+      return NativeMethods.Rollout_get_RolloutDc(this.unmanaged());
     }
     set
     {
@@ -213,7 +213,7 @@ public class Rollout : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Rollout_get_Font(this.unmanaged());
+      return NativeMethods.Rollout_get_Font(this.unmanaged());
     }
     set
     {
@@ -455,7 +455,7 @@ public class Rollout : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Rollout_get_HwMtlEdit(this.unmanaged());
+      return NativeMethods.Rollout_get_HwMtlEdit(this.unmanaged());
     }
     set
     {
@@ -649,7 +649,7 @@ public class Rollout : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Rollout_get_ToIntptr(this.unmanaged());
+      return NativeMethods.Rollout_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -735,7 +735,7 @@ public class Rollout : global::Autodesk.Max.IImplementable, IUnmanagedContainerR
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Rollout_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.Rollout_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

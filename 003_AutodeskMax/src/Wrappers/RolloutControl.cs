@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
             // or the cast throws InvalidCastException.
             return ((@managed == null) 
                         ? ((global::RolloutControl*)(0))
-                        : ((IUnmanagedContainerRolloutControl)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedRolloutControl());
+                        : ((IUnmanagedContainerRolloutControl)(((@managed)).Implementation)).unmanagedRolloutControl());
         }
 
         public virtual unsafe global::RolloutControl* unmanagedRolloutControl()
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
             {
                 System.IntPtr result = default(System.IntPtr);
                 // The native window handle is copied into an IntPtr as is.
-                result = ((System.IntPtr)(global::Module1.bedc(this.@unmanaged())));
+                result = ((global::Module1.bedc(this.@unmanaged())));
                 return result;
             }
         }

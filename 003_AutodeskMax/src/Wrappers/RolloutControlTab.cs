@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
     {
       get
       {
-        return (object) this;
+        return this;
       }
     }
 
@@ -51,14 +51,14 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr Addr(int i)
     {
-      return new IntPtr((void*) global::Module1.arhc(this.@unmanaged(), i));
+      return new IntPtr(global::Module1.arhc(this.@unmanaged(), i));
     }
 
     public virtual unsafe ITab<IRolloutControl> Assign(ITab<IRolloutControl> tb)
     {
       // The argument must be a RolloutControlTab underneath, or the cast throws. The result wraps
       // the returned pointer without ownership.
-      return (ITab<IRolloutControl>) new RolloutControlTab(global::Module1.amei(this.@unmanaged(), ((RolloutControlTab) ((IImplementable) tb).Implementation).@unmanaged()), false);
+      return new RolloutControlTab(global::Module1.amei(this.@unmanaged(), ((RolloutControlTab) tb.Implementation).@unmanaged()), false);
     }
 
     public virtual unsafe IRolloutControl this[int i]
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Wrappers
       get
       {
         // Dereferences the native slot at position i, with no bounds check on this side.
-        return (IRolloutControl) new RolloutControl(*global::Module1.argv(this.@unmanaged(), i), false);
+        return new RolloutControl(*global::Module1.argv(this.@unmanaged(), i), false);
       }
     }
 
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
     {
       this.Dispose(true);
       // Suppresses finalization after an explicit dispose.
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
 
     public unsafe RolloutControlTab(global::abf* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
     {
       if (managed == null)
         return (global::RolloutFloater*) null;
-      return ((IUnmanagedContainerRolloutFloater) ((IImplementable) managed).Implementation).unmanagedRolloutFloater();
+      return ((IUnmanagedContainerRolloutFloater) managed.Implementation).unmanagedRolloutFloater();
     }
 
     public virtual unsafe global::RolloutFloater* unmanagedRolloutFloater()
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
       // Null arguments are passed to native code as null pointers rather than throwing. A null
       // result comes back as null, and anything else is wrapped without ownership.
       global::Value* xPtr = global::Module1.bgyk((global::Value*) this.@unmanaged(), prop != null ? Value.__ConvertToUnmanaged(prop) : (global::Value*) null, prop_name_as_parsed != null ? Value.__ConvertToUnmanaged(prop_name_as_parsed) : (global::Value*) null);
-      return xPtr != (global::Value*) null ? (Autodesk.Max.IValue) new Value(xPtr, false) : (Autodesk.Max.IValue) null;
+      return xPtr != (global::Value*) null ? new Value(xPtr, false) : null;
     }
 
     /// <summary>
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe Autodesk.Max.IValue _GetProperty(Autodesk.Max.IValue prop)
     {
       global::Value* xPtr = global::Module1.bgyk((global::Value*) this.@unmanaged(), prop != null ? Value.__ConvertToUnmanaged(prop) : (global::Value*) null);
-      return xPtr != (global::Value*) null ? (Autodesk.Max.IValue) new Value(xPtr, false) : (Autodesk.Max.IValue) null;
+      return xPtr != (global::Value*) null ? new Value(xPtr, false) : null;
     }
 
     public virtual unsafe Autodesk.Max.IValue _SetProperty(Autodesk.Max.IValue prop, Autodesk.Max.IValue val, Autodesk.Max.IValue prop_name_as_parsed)
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
       // Every argument may be null and is passed as a null pointer. The returned Value is not
       // owned by the wrapper.
       global::Value* xPtr = global::Module1.bjqm((global::Value*) this.@unmanaged(), prop != null ? Value.__ConvertToUnmanaged(prop) : (global::Value*) null, val != null ? Value.__ConvertToUnmanaged(val) : (global::Value*) null, prop_name_as_parsed != null ? Value.__ConvertToUnmanaged(prop_name_as_parsed) : (global::Value*) null);
-      return xPtr != (global::Value*) null ? (Autodesk.Max.IValue) new Value(xPtr, false) : (Autodesk.Max.IValue) null;
+      return xPtr != (global::Value*) null ? new Value(xPtr, false) : null;
     }
 
     /// <summary>
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
       get
       {
         global::Value* xPtr = global::Module1.bgyj((global::Value*) this.@unmanaged());
-        return xPtr != (global::Value*) null ? (Autodesk.Max.IValue) new Value(xPtr, false) : (Autodesk.Max.IValue) null;
+        return xPtr != (global::Value*) null ? new Value(xPtr, false) : null;
       }
     }
 
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
       get
       {
         global::Value* xPtr = global::Module1.bgyi((global::Value*) this.@unmanaged());
-        return xPtr != (global::Value*) null ? (Autodesk.Max.IValue) new Value(xPtr, false) : (Autodesk.Max.IValue) null;
+        return xPtr != (global::Value*) null ? new Value(xPtr, false) : null;
       }
     }
 
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
       get
       {
         global::Value* xPtr = global::Module1.bimw((global::Value*) this.@unmanaged());
-        return xPtr != (global::Value*) null ? (Autodesk.Max.IValue) new Value(xPtr, false) : (Autodesk.Max.IValue) null;
+        return xPtr != (global::Value*) null ? new Value(xPtr, false) : null;
       }
     }
 
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Two collectables are treated as equal when their native pointers match; a null argument
       // gives false.
-      return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer != false;
+      return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer != false;
     }
   }
 }

@@ -15,7 +15,7 @@ public class RolloutLocalThunk : global::Autodesk.Max.Wrappers.Thunk, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerRolloutLocalThunk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRolloutLocalThunk();
+    return ((IUnmanagedContainerRolloutLocalThunk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRolloutLocalThunk();
   }
   unsafe public virtual global::RolloutLocalThunk *unmanagedRolloutLocalThunk()
   {

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
 
         public virtual unsafe IntPtr Addr(int i)
         {
-            return (IntPtr) global::NativeMethods.RolloutTabAddr(this.unmanaged(), i);
+            return global::NativeMethods.RolloutTabAddr(this.unmanaged(), i);
         }
 
         public virtual unsafe ITab<IRollout> Assign(ITab<IRollout> tb)

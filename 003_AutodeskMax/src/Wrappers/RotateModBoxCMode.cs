@@ -15,7 +15,7 @@ public class RotateModBoxCMode : global::Autodesk.Max.Wrappers.CommandMode, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerRotateModBoxCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRotateModBoxCMode();
+    return ((IUnmanagedContainerRotateModBoxCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRotateModBoxCMode();
   }
   unsafe public virtual global::RotateModBoxCMode *unmanagedRotateModBoxCMode()
   {

@@ -15,7 +15,7 @@ public class RotateTransformer : global::Autodesk.Max.Wrappers.Transformer, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerRotateTransformer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRotateTransformer();
+    return ((IUnmanagedContainerRotateTransformer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRotateTransformer();
   }
   unsafe public virtual global::RotateTransformer *unmanagedRotateTransformer()
   {

@@ -8,7 +8,7 @@ public class RotationValue : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class RotationValue : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerRotationValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRotationValue();
+    return ((IUnmanagedContainerRotationValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRotationValue();
   }
   unsafe public virtual global::RotationValue *unmanagedRotationValue()
   {

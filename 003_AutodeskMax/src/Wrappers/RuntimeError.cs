@@ -15,7 +15,7 @@ public class RuntimeError : global::Autodesk.Max.Wrappers.MAXScriptRuntimeErrorE
     {
       return null;
     }
-    return ((IUnmanagedContainerRuntimeError)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRuntimeError();
+    return ((IUnmanagedContainerRuntimeError)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRuntimeError();
   }
   unsafe public virtual global::RuntimeError *unmanagedRuntimeError()
   {

@@ -8,7 +8,7 @@ public class SClassUIInfo : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SClassUIInfo : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerSClassUIInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSClassUIInfo();
+    return ((IUnmanagedContainerSClassUIInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSClassUIInfo();
   }
   unsafe public virtual global::SClassUIInfo *unmanagedSClassUIInfo()
   {

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerSFXParamDlg)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSFXParamDlg();
+			return ((IUnmanagedContainerSFXParamDlg)managed.Implementation).unmanagedSFXParamDlg();
 		}
 		public virtual unsafe global::SFXParamDlg* unmanagedSFXParamDlg() {
 			return unmanaged();

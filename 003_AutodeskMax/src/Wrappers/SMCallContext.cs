@@ -15,7 +15,7 @@ public class SMCallContext : global::Autodesk.Max.Wrappers.CallContext, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerSMCallContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSMCallContext();
+    return ((IUnmanagedContainerSMCallContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSMCallContext();
   }
   unsafe public virtual global::SMCallContext *unmanagedSMCallContext()
   {

@@ -15,7 +15,7 @@ public class SSBindCMode : global::Autodesk.Max.Wrappers.CommandMode, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerSSBindCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSBindCMode();
+    return ((IUnmanagedContainerSSBindCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSBindCMode();
   }
   unsafe public virtual global::SSBindCMode *unmanagedSSBindCMode()
   {

@@ -8,7 +8,7 @@ public class SSBindMouseProc : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SSBindMouseProc : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerSSBindMouseProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSBindMouseProc();
+    return ((IUnmanagedContainerSSBindMouseProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSBindMouseProc();
   }
   unsafe public virtual global::SSBindMouseProc *unmanagedSSBindMouseProc()
   {

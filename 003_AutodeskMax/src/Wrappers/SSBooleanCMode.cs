@@ -15,7 +15,7 @@ public class SSBooleanCMode : global::Autodesk.Max.Wrappers.CommandMode, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerSSBooleanCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSBooleanCMode();
+    return ((IUnmanagedContainerSSBooleanCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSBooleanCMode();
   }
   unsafe public virtual global::SSBooleanCMode *unmanagedSSBooleanCMode()
   {

@@ -8,7 +8,7 @@ public class SSBooleanMouseProc : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SSBooleanMouseProc : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerSSBooleanMouseProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSBooleanMouseProc();
+    return ((IUnmanagedContainerSSBooleanMouseProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSBooleanMouseProc();
   }
   unsafe public virtual global::SSBooleanMouseProc *unmanagedSSBooleanMouseProc()
   {

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 
 	  public static unsafe global::SSChamferCMode* __ConvertToUnmanaged(Autodesk.Max.ISSChamferCMode managed)
     {
-      return managed == null ? (global::SSChamferCMode*)0 : ((IUnmanagedContainerSSChamferCMode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSSChamferCMode();
+      return managed == null ? (global::SSChamferCMode*)0 : ((IUnmanagedContainerSSChamferCMode)managed.Implementation).unmanagedSSChamferCMode();
     }
 
     public unsafe global::SSChamferCMode* unmanagedSSChamferCMode()

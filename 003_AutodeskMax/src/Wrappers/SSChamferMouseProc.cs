@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
     {
       // The object's Implementation must be an IUnmanagedContainerSSChamferMouseProc, or the cast
       // throws InvalidCastException. Null gives a null pointer.
-      return managed == null ? (global::SSChamferMouseProc*)0 : ((IUnmanagedContainerSSChamferMouseProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSSChamferMouseProc();
+      return managed == null ? (global::SSChamferMouseProc*)0 : ((IUnmanagedContainerSSChamferMouseProc)managed.Implementation).unmanagedSSChamferMouseProc();
     }
 
     public unsafe global::SSChamferMouseProc* unmanagedSSChamferMouseProc()

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Implementation must be an IUnmanagedContainerSSChamferSelectionProcessor, or the cast
       // throws. Null gives a null pointer.
-      return managed == null ? (global::SSChamferSelectionProcessor*)0 : ((IUnmanagedContainerSSChamferSelectionProcessor)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSSChamferSelectionProcessor();
+      return managed == null ? (global::SSChamferSelectionProcessor*)0 : ((IUnmanagedContainerSSChamferSelectionProcessor)managed.Implementation).unmanagedSSChamferSelectionProcessor();
     }
 
     public unsafe global::SSChamferSelectionProcessor* unmanagedSSChamferSelectionProcessor()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 	  /// </summary>
 	  public static unsafe global::SSChamferTransformer* __ConvertToUnmanaged(Autodesk.Max.ISSChamferTransformer managed)
     {
-      return managed == null ? (global::SSChamferTransformer*)0 : ((IUnmanagedContainerSSChamferTransformer)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSSChamferTransformer();
+      return managed == null ? (global::SSChamferTransformer*)0 : ((IUnmanagedContainerSSChamferTransformer)managed.Implementation).unmanagedSSChamferTransformer();
     }
 
     public unsafe global::SSChamferTransformer* unmanagedSSChamferTransformer()

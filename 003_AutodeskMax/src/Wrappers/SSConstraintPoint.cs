@@ -8,7 +8,7 @@ public class SSConstraintPoint : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SSConstraintPoint : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerSSConstraintPoint)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSConstraintPoint();
+    return ((IUnmanagedContainerSSConstraintPoint)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSConstraintPoint();
   }
   unsafe public virtual global::SSConstraintPoint *unmanagedSSConstraintPoint()
   {

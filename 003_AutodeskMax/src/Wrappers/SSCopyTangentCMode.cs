@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Implementation must be an IUnmanagedContainerSSCopyTangentCMode, or the cast throws
       // InvalidCastException. Null gives a null pointer.
-      return managed == null ? (global::SSCopyTangentCMode*)0 : ((IUnmanagedContainerSSCopyTangentCMode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSSCopyTangentCMode();
+      return managed == null ? (global::SSCopyTangentCMode*)0 : ((IUnmanagedContainerSSCopyTangentCMode)managed.Implementation).unmanagedSSCopyTangentCMode();
     }
 
     public unsafe global::SSCopyTangentCMode* unmanagedSSCopyTangentCMode()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 
 	  public static unsafe global::SSCopyTangentMouseProc* __ConvertToUnmanaged(Autodesk.Max.ISSCopyTangentMouseProc managed)
     {
-      return managed == null ? (global::SSCopyTangentMouseProc*)0 : ((IUnmanagedContainerSSCopyTangentMouseProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSSCopyTangentMouseProc();
+      return managed == null ? (global::SSCopyTangentMouseProc*)0 : ((IUnmanagedContainerSSCopyTangentMouseProc)managed.Implementation).unmanagedSSCopyTangentMouseProc();
     }
 
     public unsafe global::SSCopyTangentMouseProc* unmanagedSSCopyTangentMouseProc()

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Implementation must be an IUnmanagedContainerSSCreateLineCMode, or the cast throws
       // InvalidCastException. Null gives a null pointer.
-      return managed == null ? (global::SSCreateLineCMode*)0 : ((IUnmanagedContainerSSCreateLineCMode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSSCreateLineCMode();
+      return managed == null ? (global::SSCreateLineCMode*)0 : ((IUnmanagedContainerSSCreateLineCMode)managed.Implementation).unmanagedSSCreateLineCMode();
     }
 
     public unsafe global::SSCreateLineCMode* unmanagedSSCreateLineCMode()

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Implementation must be an IUnmanagedContainerSSCreateLineMouseProc, or the cast throws
       // InvalidCastException. Null gives a null pointer.
-      return managed == null ? (global::SSCreateLineMouseProc*)0 : ((IUnmanagedContainerSSCreateLineMouseProc)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSSCreateLineMouseProc();
+      return managed == null ? (global::SSCreateLineMouseProc*)0 : ((IUnmanagedContainerSSCreateLineMouseProc)managed.Implementation).unmanagedSSCreateLineMouseProc();
     }
 
     public unsafe global::SSCreateLineMouseProc* unmanagedSSCreateLineMouseProc()

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Implementation must be an IUnmanagedContainerSSCrossInsertCMode, or the cast throws
       // InvalidCastException. Null gives a null pointer.
-      return managed == null ? (global::SSCrossInsertCMode*)0 : ((IUnmanagedContainerSSCrossInsertCMode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSSCrossInsertCMode();
+      return managed == null ? (global::SSCrossInsertCMode*)0 : ((IUnmanagedContainerSSCrossInsertCMode)managed.Implementation).unmanagedSSCrossInsertCMode();
     }
 
     public unsafe global::SSCrossInsertCMode* unmanagedSSCrossInsertCMode()

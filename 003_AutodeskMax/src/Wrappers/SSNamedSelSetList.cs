@@ -8,7 +8,7 @@ public class SSNamedSelSetList : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SSNamedSelSetList : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerSSNamedSelSetList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSNamedSelSetList();
+    return ((IUnmanagedContainerSSNamedSelSetList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSNamedSelSetList();
   }
   unsafe public virtual global::SSNamedSelSetList *unmanagedSSNamedSelSetList()
   {
@@ -70,7 +70,7 @@ public class SSNamedSelSetList : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.SSNamedSelSetList_get_Ptr(this.unmanaged());
+      return NativeMethods.SSNamedSelSetList_get_Ptr(this.unmanaged());
     }
     set
     {
@@ -86,7 +86,7 @@ public class SSNamedSelSetList : global::Autodesk.Max.IImplementable, IUnmanaged
   }
   public virtual unsafe global::System.IntPtr Names(int i)
   {
-    return (global::System.IntPtr)NativeMethods.SSNamedSelSetList_Names(this.unmanaged(), i);
+    return NativeMethods.SSNamedSelSetList_Names(this.unmanaged(), i);
   }
   ~SSNamedSelSetList()
   {

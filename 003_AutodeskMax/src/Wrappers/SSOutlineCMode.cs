@@ -15,7 +15,7 @@ public class SSOutlineCMode : global::Autodesk.Max.Wrappers.CommandMode, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerSSOutlineCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSOutlineCMode();
+    return ((IUnmanagedContainerSSOutlineCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSOutlineCMode();
   }
   unsafe public virtual global::SSOutlineCMode *unmanagedSSOutlineCMode()
   {

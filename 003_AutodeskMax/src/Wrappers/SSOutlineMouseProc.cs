@@ -8,7 +8,7 @@ public class SSOutlineMouseProc : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SSOutlineMouseProc : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerSSOutlineMouseProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSOutlineMouseProc();
+    return ((IUnmanagedContainerSSOutlineMouseProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSOutlineMouseProc();
   }
   unsafe public virtual global::SSOutlineMouseProc *unmanagedSSOutlineMouseProc()
   {

@@ -8,7 +8,7 @@ public class SSOutlineSelectionProcessor : global::Autodesk.Max.IImplementable, 
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SSOutlineSelectionProcessor : global::Autodesk.Max.IImplementable, 
     {
       return null;
     }
-    return ((IUnmanagedContainerSSOutlineSelectionProcessor)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSOutlineSelectionProcessor();
+    return ((IUnmanagedContainerSSOutlineSelectionProcessor)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSOutlineSelectionProcessor();
   }
   unsafe public virtual global::SSOutlineSelectionProcessor *unmanagedSSOutlineSelectionProcessor()
   {
@@ -67,7 +67,7 @@ public class SSOutlineSelectionProcessor : global::Autodesk.Max.IImplementable, 
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.SSOutlineSelectionProcessor_get_TransformCursor(this.unmanaged());
+      return NativeMethods.SSOutlineSelectionProcessor_get_TransformCursor(this.unmanaged());
     }
   }
   public virtual unsafe void Select(global::Autodesk.Max.IViewExp vpt, bool all, bool isClear, bool isInvert)

@@ -15,7 +15,7 @@ public class SSOutlineTransformer : global::Autodesk.Max.Wrappers.Transformer, I
     {
       return null;
     }
-    return ((IUnmanagedContainerSSOutlineTransformer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSOutlineTransformer();
+    return ((IUnmanagedContainerSSOutlineTransformer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSOutlineTransformer();
   }
   unsafe public virtual global::SSOutlineTransformer *unmanagedSSOutlineTransformer()
   {

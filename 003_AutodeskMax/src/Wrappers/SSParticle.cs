@@ -8,7 +8,7 @@ public class SSParticle : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SSParticle : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerSSParticle)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSParticle();
+    return ((IUnmanagedContainerSSParticle)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSParticle();
   }
   unsafe public virtual global::SSParticle *unmanagedSSParticle()
   {

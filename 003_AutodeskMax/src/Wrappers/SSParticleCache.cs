@@ -8,7 +8,7 @@ public class SSParticleCache : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SSParticleCache : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerSSParticleCache)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSParticleCache();
+    return ((IUnmanagedContainerSSParticleCache)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSParticleCache();
   }
   unsafe public virtual global::SSParticleCache *unmanagedSSParticleCache()
   {

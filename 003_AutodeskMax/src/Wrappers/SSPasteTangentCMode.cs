@@ -15,7 +15,7 @@ public class SSPasteTangentCMode : global::Autodesk.Max.Wrappers.CommandMode, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerSSPasteTangentCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSPasteTangentCMode();
+    return ((IUnmanagedContainerSSPasteTangentCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSPasteTangentCMode();
   }
   unsafe public virtual global::SSPasteTangentCMode *unmanagedSSPasteTangentCMode()
   {

@@ -8,7 +8,7 @@ public class SSPasteTangentMouseProc : global::Autodesk.Max.IImplementable, IUnm
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SSPasteTangentMouseProc : global::Autodesk.Max.IImplementable, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerSSPasteTangentMouseProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSPasteTangentMouseProc();
+    return ((IUnmanagedContainerSSPasteTangentMouseProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSPasteTangentMouseProc();
   }
   unsafe public virtual global::SSPasteTangentMouseProc *unmanagedSSPasteTangentMouseProc()
   {

@@ -15,7 +15,7 @@ public class SSSpring : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerSSSpring)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSSpring();
+    return ((IUnmanagedContainerSSSpring)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSSpring();
   }
   unsafe public virtual global::SSSpring *unmanagedSSSpring()
   {

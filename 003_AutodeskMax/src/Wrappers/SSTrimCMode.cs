@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
       if (managed == null) return null;
       // The cast throws InvalidCastException unless Implementation is an
       // IUnmanagedContainerSSTrimCMode.
-      return((IUnmanagedContainerSSTrimCMode) ((IImplementable) managed).Implementation).unmanagedSSTrimCMode();
+      return((IUnmanagedContainerSSTrimCMode) managed.Implementation).unmanagedSSTrimCMode();
     }
     
     public virtual unsafe global::SSTrimCMode * unmanagedSSTrimCMode() {

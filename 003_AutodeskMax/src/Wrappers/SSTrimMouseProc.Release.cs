@@ -2,6 +2,6 @@ namespace Autodesk.Max.Wrappers
 {
 partial class SSTrimMouseProc
 {
-  unsafe private void __Finalizer() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void __Finalizer() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

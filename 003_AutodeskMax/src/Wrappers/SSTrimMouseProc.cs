@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::SSTrimMouseProc * __ConvertToUnmanaged(ISSTrimMouseProc managed) {
       // A null wrapper gives a null native pointer.
       if (managed == null) return null;
-      return((IUnmanagedContainerSSTrimMouseProc) ((IImplementable) managed).Implementation).unmanagedSSTrimMouseProc();
+      return((IUnmanagedContainerSSTrimMouseProc) managed.Implementation).unmanagedSSTrimMouseProc();
     }
     
     public virtual unsafe global::SSTrimMouseProc * unmanagedSSTrimMouseProc() {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
       if (managed == null) return null;
       // Asks the Implementation object, so any ISSVertConnectCMode whose Implementation is the
       // container works, and the cast throws otherwise.
-      return((IUnmanagedContainerSSVertConnectCMode) ((IImplementable) managed).Implementation).unmanagedSSVertConnectCMode();
+      return((IUnmanagedContainerSSVertConnectCMode) managed.Implementation).unmanagedSSVertConnectCMode();
     }
     
     public virtual unsafe global::SSVertConnectCMode * unmanagedSSVertConnectCMode() {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
       // Unwraps through Implementation rather than casting the argument directly, and throws
       // InvalidCastException if Implementation is not an
       // IUnmanagedContainerSSVertConnectMouseProc.
-      return((IUnmanagedContainerSSVertConnectMouseProc) ((IImplementable) managed).Implementation).unmanagedSSVertConnectMouseProc();
+      return((IUnmanagedContainerSSVertConnectMouseProc) managed.Implementation).unmanagedSSVertConnectMouseProc();
     }
     
     public virtual unsafe global::SSVertConnectMouseProc * unmanagedSSVertConnectMouseProc() {

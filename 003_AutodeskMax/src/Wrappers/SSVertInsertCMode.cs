@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::SSVertInsertCMode * __ConvertToUnmanaged(ISSVertInsertCMode managed) {
       // A null wrapper yields a null native pointer rather than throwing.
       if (managed == null) return null;
-      return((IUnmanagedContainerSSVertInsertCMode) ((IImplementable) managed).Implementation).unmanagedSSVertInsertCMode();
+      return((IUnmanagedContainerSSVertInsertCMode) managed.Implementation).unmanagedSSVertInsertCMode();
     }
     
     public virtual unsafe global::SSVertInsertCMode * unmanagedSSVertInsertCMode() {

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
       if (managed == null) return null;
       // Both casts throw InvalidCastException if the argument is not IImplementable or its
       // Implementation is not an IUnmanagedContainerSSVertInsertMouseProc.
-      return((IUnmanagedContainerSSVertInsertMouseProc) ((IImplementable) managed).Implementation).unmanagedSSVertInsertMouseProc();
+      return((IUnmanagedContainerSSVertInsertMouseProc) managed.Implementation).unmanagedSSVertInsertMouseProc();
     }
     
     public virtual unsafe global::SSVertInsertMouseProc * unmanagedSSVertInsertMouseProc() {

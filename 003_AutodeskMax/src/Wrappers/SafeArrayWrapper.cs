@@ -8,7 +8,7 @@ public class SafeArrayWrapper : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SafeArrayWrapper : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerSafeArrayWrapper)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSafeArrayWrapper();
+    return ((IUnmanagedContainerSafeArrayWrapper)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSafeArrayWrapper();
   }
   unsafe public virtual global::SafeArrayWrapper *unmanagedSafeArrayWrapper()
   {
@@ -214,7 +214,7 @@ public class SafeArrayWrapper : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.SafeArrayWrapper_get_ToIntptr(this.unmanaged());
+      return NativeMethods.SafeArrayWrapper_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -300,7 +300,7 @@ public class SafeArrayWrapper : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.SafeArrayWrapper_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.SafeArrayWrapper_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

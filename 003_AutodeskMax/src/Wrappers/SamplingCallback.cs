@@ -15,7 +15,7 @@ public class SamplingCallback : global::Autodesk.Max.Wrappers.InterfaceServer, I
     {
       return null;
     }
-    return ((IUnmanagedContainerSamplingCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSamplingCallback();
+    return ((IUnmanagedContainerSamplingCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSamplingCallback();
   }
   unsafe public virtual global::SamplingCallback *unmanagedSamplingCallback()
   {

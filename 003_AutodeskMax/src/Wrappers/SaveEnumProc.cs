@@ -8,7 +8,7 @@ public class SaveEnumProc : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SaveEnumProc : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerSaveEnumProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSaveEnumProc();
+    return ((IUnmanagedContainerSaveEnumProc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSaveEnumProc();
   }
   unsafe public virtual global::SaveEnumProc *unmanagedSaveEnumProc()
   {

@@ -8,7 +8,7 @@ public class SaveSubAnimInfo : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SaveSubAnimInfo : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerSaveSubAnimInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSaveSubAnimInfo();
+    return ((IUnmanagedContainerSaveSubAnimInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSaveSubAnimInfo();
   }
   unsafe public virtual global::SaveSubAnimInfo *unmanagedSaveSubAnimInfo()
   {

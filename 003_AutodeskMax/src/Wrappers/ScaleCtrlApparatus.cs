@@ -15,7 +15,7 @@ public class ScaleCtrlApparatus : global::Autodesk.Max.Wrappers.TransformCtrlApp
     {
       return null;
     }
-    return ((IUnmanagedContainerScaleCtrlApparatus)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScaleCtrlApparatus();
+    return ((IUnmanagedContainerScaleCtrlApparatus)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScaleCtrlApparatus();
   }
   unsafe public virtual global::ScaleCtrlApparatus *unmanagedScaleCtrlApparatus()
   {

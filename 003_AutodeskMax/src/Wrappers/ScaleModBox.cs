@@ -15,7 +15,7 @@ public class ScaleModBox : global::Autodesk.Max.Wrappers.TransformModBox, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerScaleModBox)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScaleModBox();
+    return ((IUnmanagedContainerScaleModBox)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScaleModBox();
   }
   unsafe public virtual global::ScaleModBox *unmanagedScaleModBox()
   {

@@ -15,7 +15,7 @@ public class ScaleTransformer : global::Autodesk.Max.Wrappers.Transformer, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerScaleTransformer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScaleTransformer();
+    return ((IUnmanagedContainerScaleTransformer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScaleTransformer();
   }
   unsafe public virtual global::ScaleTransformer *unmanagedScaleTransformer()
   {

@@ -8,7 +8,7 @@ public class ScaleValue : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ScaleValue : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerScaleValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScaleValue();
+    return ((IUnmanagedContainerScaleValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScaleValue();
   }
   unsafe public virtual global::ScaleValue *unmanagedScaleValue()
   {

@@ -8,7 +8,7 @@ public class SceneExport : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SceneExport : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerSceneExport)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSceneExport();
+    return ((IUnmanagedContainerSceneExport)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSceneExport();
   }
   unsafe public virtual global::SceneExport *unmanagedSceneExport()
   {

@@ -15,7 +15,7 @@ public class SceneFileDropType : global::Autodesk.Max.Wrappers.FileDropType, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerSceneFileDropType)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSceneFileDropType();
+    return ((IUnmanagedContainerSceneFileDropType)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSceneFileDropType();
   }
   unsafe public virtual global::SceneFileDropType *unmanagedSceneFileDropType()
   {

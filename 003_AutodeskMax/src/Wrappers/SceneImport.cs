@@ -8,7 +8,7 @@ public class SceneImport : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SceneImport : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerSceneImport)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSceneImport();
+    return ((IUnmanagedContainerSceneImport)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSceneImport();
   }
   unsafe public virtual global::SceneImport *unmanagedSceneImport()
   {

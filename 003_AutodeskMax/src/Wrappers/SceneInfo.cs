@@ -8,7 +8,7 @@ public class SceneInfo : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SceneInfo : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerSceneInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSceneInfo();
+    return ((IUnmanagedContainerSceneInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSceneInfo();
   }
   unsafe public virtual global::SceneInfo *unmanagedSceneInfo()
   {

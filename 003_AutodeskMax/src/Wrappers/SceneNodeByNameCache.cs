@@ -8,7 +8,7 @@ public class SceneNodeByNameCache : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SceneNodeByNameCache : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerSceneNodeByNameCache)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSceneNodeByNameCache();
+    return ((IUnmanagedContainerSceneNodeByNameCache)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSceneNodeByNameCache();
   }
   unsafe public virtual global::SceneNodeByNameCache *unmanagedSceneNodeByNameCache()
   {

@@ -8,7 +8,7 @@ public class Schedule : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Schedule : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerSchedule)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSchedule();
+    return ((IUnmanagedContainerSchedule)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSchedule();
   }
   unsafe public virtual global::Schedule *unmanagedSchedule()
   {

@@ -15,7 +15,7 @@ public class SchematicViewProperty : global::Autodesk.Max.Wrappers.AnimProperty,
     {
       return null;
     }
-    return ((IUnmanagedContainerSchematicViewProperty)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSchematicViewProperty();
+    return ((IUnmanagedContainerSchematicViewProperty)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSchematicViewProperty();
   }
   unsafe public virtual global::SchematicViewProperty *unmanagedSchematicViewProperty()
   {

@@ -64,7 +64,7 @@ public class ScopedPrePostRefNotifyDependents :
     /// </summary>
     public unsafe ScopedPrePostRefNotifyDependents(global::ScopedPrePostRefNotifyDependents* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
     {
-        this.unmanaged_ = ((global::ScopedPrePostRefNotifyDependents*) @unmanaged);
+        this.unmanaged_ = (@unmanaged);
         this.owning_ = owning;
     }
 

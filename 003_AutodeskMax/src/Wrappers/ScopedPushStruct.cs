@@ -8,7 +8,7 @@ public class ScopedPushStruct : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ScopedPushStruct : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerScopedPushStruct)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScopedPushStruct();
+    return ((IUnmanagedContainerScopedPushStruct)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScopedPushStruct();
   }
   unsafe public virtual global::ScopedPushStruct *unmanagedScopedPushStruct()
   {

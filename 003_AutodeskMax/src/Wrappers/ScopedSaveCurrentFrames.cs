@@ -8,7 +8,7 @@ public class ScopedSaveCurrentFrames : global::Autodesk.Max.IImplementable, IUnm
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ScopedSaveCurrentFrames : global::Autodesk.Max.IImplementable, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerScopedSaveCurrentFrames)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScopedSaveCurrentFrames();
+    return ((IUnmanagedContainerScopedSaveCurrentFrames)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScopedSaveCurrentFrames();
   }
   unsafe public virtual global::ScopedSaveCurrentFrames *unmanagedScopedSaveCurrentFrames()
   {

@@ -8,7 +8,7 @@ public class ScopedValueTempArray : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ScopedValueTempArray : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerScopedValueTempArray)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScopedValueTempArray();
+    return ((IUnmanagedContainerScopedValueTempArray)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScopedValueTempArray();
   }
   unsafe public virtual global::ScopedValueTempArray *unmanagedScopedValueTempArray()
   {

@@ -8,7 +8,7 @@ public class Script : global::Autodesk.Max.IImplementable, IUnmanagedContainerSc
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Script : global::Autodesk.Max.IImplementable, IUnmanagedContainerSc
     {
       return null;
     }
-    return ((IUnmanagedContainerScript)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScript();
+    return ((IUnmanagedContainerScript)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScript();
   }
   unsafe public virtual global::Script *unmanagedScript()
   {

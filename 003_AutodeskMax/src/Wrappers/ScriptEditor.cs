@@ -8,7 +8,7 @@ public class ScriptEditor : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ScriptEditor : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerScriptEditor)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScriptEditor();
+    return ((IUnmanagedContainerScriptEditor)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScriptEditor();
   }
   unsafe public virtual global::ScriptEditor *unmanagedScriptEditor()
   {
@@ -57,7 +57,7 @@ public class ScriptEditor : global::Autodesk.Max.IImplementable, IUnmanagedConta
   }
   public virtual unsafe global::System.IntPtr DisplayWindow(global::System.IntPtr hParent)
   {
-    return (global::System.IntPtr)NativeMethods.ScriptEditor_DisplayWindow(this.unmanaged(), hParent);
+    return NativeMethods.ScriptEditor_DisplayWindow(this.unmanaged(), hParent);
   }
   public virtual unsafe void CloseWindow(bool notify)
   {

@@ -15,7 +15,7 @@ public class ScriptFileDropType : global::Autodesk.Max.Wrappers.FileDropType, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerScriptFileDropType)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScriptFileDropType();
+    return ((IUnmanagedContainerScriptFileDropType)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScriptFileDropType();
   }
   unsafe public virtual global::ScriptFileDropType *unmanagedScriptFileDropType()
   {

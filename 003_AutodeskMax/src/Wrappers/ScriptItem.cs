@@ -8,7 +8,7 @@ public class ScriptItem : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ScriptItem : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerScriptItem)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScriptItem();
+    return ((IUnmanagedContainerScriptItem)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedScriptItem();
   }
   unsafe public virtual global::ScriptItem *unmanagedScriptItem()
   {

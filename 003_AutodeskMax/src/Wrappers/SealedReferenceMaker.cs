@@ -50,11 +50,11 @@ namespace Autodesk.Max.Wrappers
             void* unmgd;
             if (@managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
             {
-                unmgd = ((void*)(global::Module1.rrv(((Autodesk.Max.Plugins.Implemented)(@managed)))));
+                unmgd = ((global::Module1.rrv(((Autodesk.Max.Plugins.Implemented)(@managed)))));
             }
             else
             {
-                unmgd = ((void*)(((IUnmanagedContainerSealedReferenceMaker)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedSealedReferenceMaker()));
+                unmgd = ((((IUnmanagedContainerSealedReferenceMaker)(((@managed)).Implementation)).unmanagedSealedReferenceMaker()));
             }
             return ((global::SealedReferenceMaker*)(unmgd));
         }

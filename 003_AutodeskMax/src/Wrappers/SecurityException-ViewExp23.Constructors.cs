@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 partial class SecurityException
 {
   unsafe public SecurityException(global::SecurityException* unmanaged, bool owning) : base((global::MAXScriptRuntimeErrorException*)unmanaged, owning) {}
-  unsafe private void ReleaseUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void ReleaseUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 partial class ViewExp22
 {

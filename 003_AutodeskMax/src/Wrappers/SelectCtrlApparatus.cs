@@ -15,7 +15,7 @@ public class SelectCtrlApparatus : global::Autodesk.Max.Wrappers.TransformCtrlAp
     {
       return null;
     }
-    return ((IUnmanagedContainerSelectCtrlApparatus)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectCtrlApparatus();
+    return ((IUnmanagedContainerSelectCtrlApparatus)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectCtrlApparatus();
   }
   unsafe public virtual global::SelectCtrlApparatus *unmanagedSelectCtrlApparatus()
   {

@@ -15,7 +15,7 @@ public class SelectCtrlApparatusCMode : global::Autodesk.Max.Wrappers.CommandMod
     {
       return null;
     }
-    return ((IUnmanagedContainerSelectCtrlApparatusCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectCtrlApparatusCMode();
+    return ((IUnmanagedContainerSelectCtrlApparatusCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectCtrlApparatusCMode();
   }
   unsafe public virtual global::SelectCtrlApparatusCMode *unmanagedSelectCtrlApparatusCMode()
   {

@@ -15,7 +15,7 @@ public class SelectModBox : global::Autodesk.Max.Wrappers.TransformModBox, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerSelectModBox)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectModBox();
+    return ((IUnmanagedContainerSelectModBox)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectModBox();
   }
   unsafe public virtual global::SelectModBox *unmanagedSelectModBox()
   {

@@ -15,7 +15,7 @@ public class SelectModBoxCMode : global::Autodesk.Max.Wrappers.CommandMode, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerSelectModBoxCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectModBoxCMode();
+    return ((IUnmanagedContainerSelectModBoxCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectModBoxCMode();
   }
   unsafe public virtual global::SelectModBoxCMode *unmanagedSelectModBoxCMode()
   {

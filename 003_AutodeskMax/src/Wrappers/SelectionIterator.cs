@@ -8,7 +8,7 @@ public class SelectionIterator : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SelectionIterator : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerSelectionIterator)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectionIterator();
+    return ((IUnmanagedContainerSelectionIterator)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectionIterator();
   }
   unsafe public virtual global::SelectionIterator *unmanagedSelectionIterator()
   {

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       // Null gives null. Otherwise Implementation must implement
       // IUnmanagedContainerSelectionProcessor, or the cast throws.
-      return ((Autodesk.Max.Wrappers.IUnmanagedContainerSelectionProcessor)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedSelectionProcessor();
+      return ((Autodesk.Max.Wrappers.IUnmanagedContainerSelectionProcessor)(managed.Implementation)).unmanagedSelectionProcessor();
     }
 
     public unsafe virtual global::SelectionProcessor* unmanagedSelectionProcessor() {

@@ -8,7 +8,7 @@ public class ServerInfo : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ServerInfo : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerServerInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedServerInfo();
+    return ((IUnmanagedContainerServerInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedServerInfo();
   }
   unsafe public virtual global::ServerInfo *unmanagedServerInfo()
   {

@@ -8,7 +8,7 @@ public class ServerList : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ServerList : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerServerList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedServerList();
+    return ((IUnmanagedContainerServerList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedServerList();
   }
   unsafe public virtual global::ServerList *unmanagedServerList()
   {

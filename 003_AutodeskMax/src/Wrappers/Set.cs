@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
             // Goes through the Implementation behind the interface, so managed must implement
             // IImplementable and its Implementation must be an IUnmanagedContainerSet; otherwise
             // the casts throw InvalidCastException.
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerSet)(((IImplementable)(@managed)).Implementation)).unmanagedSet();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerSet)(((@managed)).Implementation)).unmanagedSet();
         }
         
         /// <summary>
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
             // Equality is decided by native pointers only: this set's NativePointer against that of
             // the other collection's Implementation object. other must implement IImplementable or
             // the cast throws.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(((IImplementable)(other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((((other)).Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }
     

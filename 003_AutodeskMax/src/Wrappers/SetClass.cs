@@ -23,7 +23,7 @@ public partial class SetClass : ValueMetaClass, IUnmanagedContainerSetClass, Aut
 		if (managed is null) return null;
 		// Resolves through the Implementation object, so any ISetClass whose implementation is a
 		// container wrapper yields its native pointer.
-		return ((IUnmanagedContainerSetClass)((IImplementable)managed).Implementation).unmanagedSetClass();
+		return ((IUnmanagedContainerSetClass)managed.Implementation).unmanagedSetClass();
 	}
 	
 	public virtual unsafe global::SetClass *unmanagedSetClass()

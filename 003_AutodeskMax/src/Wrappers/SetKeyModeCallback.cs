@@ -15,7 +15,7 @@ public class SetKeyModeCallback : global::Autodesk.Max.Wrappers.InterfaceServer,
     {
       return null;
     }
-    return ((IUnmanagedContainerSetKeyModeCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSetKeyModeCallback();
+    return ((IUnmanagedContainerSetKeyModeCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSetKeyModeCallback();
   }
   unsafe public virtual global::SetKeyModeCallback *unmanagedSetKeyModeCallback()
   {

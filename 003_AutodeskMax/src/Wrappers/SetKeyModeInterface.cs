@@ -15,7 +15,7 @@ public class SetKeyModeInterface : global::Autodesk.Max.Wrappers.InterfaceServer
     {
       return null;
     }
-    return ((IUnmanagedContainerSetKeyModeInterface)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSetKeyModeInterface();
+    return ((IUnmanagedContainerSetKeyModeInterface)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSetKeyModeInterface();
   }
   unsafe public virtual global::SetKeyModeInterface *unmanagedSetKeyModeInterface()
   {

@@ -8,7 +8,7 @@ public class SetMorphTargetPacket : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SetMorphTargetPacket : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerSetMorphTargetPacket)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSetMorphTargetPacket();
+    return ((IUnmanagedContainerSetMorphTargetPacket)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSetMorphTargetPacket();
   }
   unsafe public virtual global::SetMorphTargetPacket *unmanagedSetMorphTargetPacket()
   {

@@ -8,7 +8,7 @@ public class SetXFormPacket : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SetXFormPacket : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerSetXFormPacket)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSetXFormPacket();
+    return ((IUnmanagedContainerSetXFormPacket)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSetXFormPacket();
   }
   unsafe public virtual global::SetXFormPacket *unmanagedSetXFormPacket()
   {

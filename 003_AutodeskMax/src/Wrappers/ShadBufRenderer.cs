@@ -8,7 +8,7 @@ public class ShadBufRenderer : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShadBufRenderer : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerShadBufRenderer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShadBufRenderer();
+    return ((IUnmanagedContainerShadBufRenderer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShadBufRenderer();
   }
   unsafe public virtual global::ShadBufRenderer *unmanagedShadBufRenderer()
   {

@@ -15,7 +15,7 @@ public class ShadeContext : global::Autodesk.Max.Wrappers.InterfaceServer, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerShadeContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShadeContext();
+    return ((IUnmanagedContainerShadeContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShadeContext();
   }
   unsafe public virtual global::ShadeContext *unmanagedShadeContext()
   {
@@ -508,7 +508,7 @@ public class ShadeContext : global::Autodesk.Max.Wrappers.InterfaceServer, IUnma
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ShadeContext_get_DebugFile(this.unmanaged());
+      return NativeMethods.ShadeContext_get_DebugFile(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IAColor EvalGlobalEnvironMap(global::Autodesk.Max.IPoint3 dir)
@@ -545,7 +545,7 @@ public class ShadeContext : global::Autodesk.Max.Wrappers.InterfaceServer, IUnma
   }
   public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3)
   {
-    return (global::System.IntPtr)NativeMethods.ShadeContext_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
+    return NativeMethods.ShadeContext_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
   }
   public virtual unsafe global::Autodesk.Max.ILightDesc AtmosSkipLight_
   {

@@ -15,7 +15,7 @@ public class ShadeOutput : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerShadeOutput)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShadeOutput();
+    return ((IUnmanagedContainerShadeOutput)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShadeOutput();
   }
   unsafe public virtual global::ShadeOutput *unmanagedShadeOutput()
   {

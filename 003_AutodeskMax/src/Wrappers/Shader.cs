@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerShader)((IImplementable)managed).Implementation).unmanagedShader();
+                ptr = ((IUnmanagedContainerShader)managed.Implementation).unmanagedShader();
             }
             return (global::Shader*)ptr;
         }
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers
 
             // Equality rests only on native pointers. The other object must be IImplementable, or
             // the cast throws InvalidCastException.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false;
         }
 
     }

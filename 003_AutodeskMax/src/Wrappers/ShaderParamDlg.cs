@@ -15,7 +15,7 @@ public class ShaderParamDlg : global::Autodesk.Max.Wrappers.ParamDlg, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerShaderParamDlg)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShaderParamDlg();
+    return ((IUnmanagedContainerShaderParamDlg)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShaderParamDlg();
   }
   unsafe public virtual global::ShaderParamDlg *unmanagedShaderParamDlg()
   {
@@ -34,7 +34,7 @@ public class ShaderParamDlg : global::Autodesk.Max.Wrappers.ParamDlg, IUnmanaged
   }
   public virtual unsafe global::System.IntPtr PanelProc(global::System.IntPtr hwndDlg, uint msg, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.ShaderParamDlg_PanelProc(this.unmanaged(), hwndDlg, msg, wParam, lParam);
+    return NativeMethods.ShaderParamDlg_PanelProc(this.unmanaged(), hwndDlg, msg, wParam, lParam);
   }
   public virtual unsafe void LoadDialog(int draw)
   {
@@ -48,7 +48,7 @@ public class ShaderParamDlg : global::Autodesk.Max.Wrappers.ParamDlg, IUnmanaged
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.ShaderParamDlg_get_HWnd(this.unmanaged());
+      return NativeMethods.ShaderParamDlg_get_HWnd(this.unmanaged());
     }
   }
   public virtual unsafe void UpdateOpacity()

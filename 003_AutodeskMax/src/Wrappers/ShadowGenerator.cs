@@ -8,7 +8,7 @@ public class ShadowGenerator : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShadowGenerator : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerShadowGenerator)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShadowGenerator();
+    return ((IUnmanagedContainerShadowGenerator)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShadowGenerator();
   }
   unsafe public virtual global::ShadowGenerator *unmanagedShadowGenerator()
   {

@@ -8,7 +8,7 @@ public class ShadowParamDlg : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShadowParamDlg : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerShadowParamDlg)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShadowParamDlg();
+    return ((IUnmanagedContainerShadowParamDlg)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShadowParamDlg();
   }
   unsafe public virtual global::ShadowParamDlg *unmanagedShadowParamDlg()
   {

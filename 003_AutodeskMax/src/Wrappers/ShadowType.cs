@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::ShadowType*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::ShadowType*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::ShadowType*)((IUnmanagedContainerShadowType)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedShadowType();
+				((IUnmanagedContainerShadowType)managed.Implementation).unmanagedShadowType();
 		}
 		public virtual unsafe global::ShadowType* unmanagedShadowType()
 		{

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
             // Goes through IImplementable.Implementation rather than casting @managed directly, so
             // any IShallowString whose implementation object is a container yields its native
             // pointer; a cast failure throws InvalidCastException.
-            return ((Autodesk.Max.Wrappers.IUnmanagedContainerShallowString)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedShallowString();
+            return ((Autodesk.Max.Wrappers.IUnmanagedContainerShallowString)@managed.Implementation).unmanagedShallowString();
         }
         public virtual unsafe global::ShallowString* unmanagedShallowString() {
             return @unmanaged();

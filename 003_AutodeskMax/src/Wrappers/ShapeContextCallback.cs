@@ -8,7 +8,7 @@ public class ShapeContextCallback : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShapeContextCallback : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerShapeContextCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeContextCallback();
+    return ((IUnmanagedContainerShapeContextCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeContextCallback();
   }
   unsafe public virtual global::ShapeContextCallback *unmanagedShapeContextCallback()
   {

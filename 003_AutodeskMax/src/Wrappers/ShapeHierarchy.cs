@@ -8,7 +8,7 @@ public class ShapeHierarchy : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShapeHierarchy : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerShapeHierarchy)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeHierarchy();
+    return ((IUnmanagedContainerShapeHierarchy)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeHierarchy();
   }
   unsafe public virtual global::ShapeHierarchy *unmanagedShapeHierarchy()
   {

@@ -15,7 +15,7 @@ public class ShapeHitData : global::Autodesk.Max.Wrappers.HitData, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerShapeHitData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeHitData();
+    return ((IUnmanagedContainerShapeHitData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeHitData();
   }
   unsafe public virtual global::ShapeHitData *unmanagedShapeHitData()
   {

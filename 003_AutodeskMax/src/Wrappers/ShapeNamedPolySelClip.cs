@@ -8,7 +8,7 @@ public class ShapeNamedPolySelClip : global::Autodesk.Max.IImplementable, IUnman
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShapeNamedPolySelClip : global::Autodesk.Max.IImplementable, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerShapeNamedPolySelClip)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeNamedPolySelClip();
+    return ((IUnmanagedContainerShapeNamedPolySelClip)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeNamedPolySelClip();
   }
   unsafe public virtual global::ShapeNamedPolySelClip *unmanagedShapeNamedPolySelClip()
   {

@@ -8,7 +8,7 @@ public class ShapeNamedSegSelClip : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShapeNamedSegSelClip : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerShapeNamedSegSelClip)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeNamedSegSelClip();
+    return ((IUnmanagedContainerShapeNamedSegSelClip)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeNamedSegSelClip();
   }
   unsafe public virtual global::ShapeNamedSegSelClip *unmanagedShapeNamedSegSelClip()
   {

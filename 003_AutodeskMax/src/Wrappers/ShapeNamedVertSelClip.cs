@@ -8,7 +8,7 @@ public class ShapeNamedVertSelClip : global::Autodesk.Max.IImplementable, IUnman
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShapeNamedVertSelClip : global::Autodesk.Max.IImplementable, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerShapeNamedVertSelClip)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeNamedVertSelClip();
+    return ((IUnmanagedContainerShapeNamedVertSelClip)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeNamedVertSelClip();
   }
   unsafe public virtual global::ShapeNamedVertSelClip *unmanagedShapeNamedVertSelClip()
   {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerShapeObject)((IImplementable)managed).Implementation).unmanagedShapeObject();
+                ptr = ((IUnmanagedContainerShapeObject)managed.Implementation).unmanagedShapeObject();
             }
             return (global::ShapeObject*)ptr;
         }

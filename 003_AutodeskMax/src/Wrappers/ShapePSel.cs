@@ -8,7 +8,7 @@ public class ShapePSel : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShapePSel : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerShapePSel)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapePSel();
+    return ((IUnmanagedContainerShapePSel)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapePSel();
   }
   unsafe public virtual global::ShapePSel *unmanagedShapePSel()
   {

@@ -8,7 +8,7 @@ public class ShapeSSel : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShapeSSel : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerShapeSSel)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeSSel();
+    return ((IUnmanagedContainerShapeSSel)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeSSel();
   }
   unsafe public virtual global::ShapeSSel *unmanagedShapeSSel()
   {

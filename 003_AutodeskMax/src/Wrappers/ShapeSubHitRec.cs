@@ -8,7 +8,7 @@ public class ShapeSubHitRec : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShapeSubHitRec : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerShapeSubHitRec)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeSubHitRec();
+    return ((IUnmanagedContainerShapeSubHitRec)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeSubHitRec();
   }
   unsafe public virtual global::ShapeSubHitRec *unmanagedShapeSubHitRec()
   {

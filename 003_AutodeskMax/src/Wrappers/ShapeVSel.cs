@@ -8,7 +8,7 @@ public class ShapeVSel : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ShapeVSel : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerShapeVSel)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeVSel();
+    return ((IUnmanagedContainerShapeVSel)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedShapeVSel();
   }
   unsafe public virtual global::ShapeVSel *unmanagedShapeVSel()
   {

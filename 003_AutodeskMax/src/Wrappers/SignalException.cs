@@ -15,7 +15,7 @@ public class SignalException : global::Autodesk.Max.Wrappers.MAXScriptException,
     {
       return null;
     }
-    return ((IUnmanagedContainerSignalException)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSignalException();
+    return ((IUnmanagedContainerSignalException)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSignalException();
   }
   unsafe public virtual global::SignalException *unmanagedSignalException()
   {

@@ -15,7 +15,7 @@ public class SimpleManipHitData : global::Autodesk.Max.Wrappers.ManipHitData, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerSimpleManipHitData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSimpleManipHitData();
+    return ((IUnmanagedContainerSimpleManipHitData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSimpleManipHitData();
   }
   unsafe public virtual global::SimpleManipHitData *unmanagedSimpleManipHitData()
   {

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
         public unsafe static global::SimpleManipulator* __ConvertToUnmanaged(Autodesk.Max.ISimpleManipulator managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerSimpleManipulator)((IImplementable)managed).Implementation).unmanagedSimpleManipulator();
+            return ((IUnmanagedContainerSimpleManipulator)managed.Implementation).unmanagedSimpleManipulator();
         }
         
         public virtual unsafe global::SimpleManipulator* unmanagedSimpleManipulator()
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
             }
             set
             {
-                Module1.bdxv(unmanaged(), (System.UInt32)value);
+                Module1.bdxv(unmanaged(), value);
             }
         }
         
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return (System.IntPtr)Module1.bdxu(unmanaged());
+                return Module1.bdxu(unmanaged());
             }
             set
             {
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Wrappers
             // Convert.ToInt32 maps true to 1 and false to 0, the integer form the native call
             // takes.
             var __tmpI__fromDelete = System.Convert.ToInt32(fromDelete);
-            Module1.bdxm(unmanaged(), (System.Int32)__tmpI__fromDelete);
+            Module1.bdxm(unmanaged(), __tmpI__fromDelete);
         }
         
         public virtual unsafe void KillToolTip()
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Wrappers
             {
                 var __ret = Module1.bdxj(unmanaged());
                 // Any nonzero native value counts as true, not just 1.
-                return (System.Boolean)(__ret != 0);
+                return (__ret != 0);
             }
         }
         
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Wrappers
             Autodesk.Max.Wrappers.ManipulatorGizmo __82__temp_4955327754;
             // The index is passed through unchecked; range checking, if any, is left to the native
             // side. A null result is returned as null.
-            global::ManipulatorGizmo* __83__temp_4955327754 = Module1.bdxh(unmanaged(), (System.Int32)i);
+            global::ManipulatorGizmo* __83__temp_4955327754 = Module1.bdxh(unmanaged(), i);
             if (__83__temp_4955327754 != null) __82__temp_4955327754 = new Autodesk.Max.Wrappers.ManipulatorGizmo(__83__temp_4955327754, false);
             else __82__temp_4955327754 = null;
             

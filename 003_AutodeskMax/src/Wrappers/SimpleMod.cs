@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerSimpleMod)((IImplementable)managed).Implementation).unmanagedSimpleMod();
+                ptr = ((IUnmanagedContainerSimpleMod)managed.Implementation).unmanagedSimpleMod();
             }
             return (global::SimpleMod*)ptr;
         }

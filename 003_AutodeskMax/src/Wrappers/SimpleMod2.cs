@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerSimpleMod2)((IImplementable)managed).Implementation).unmanagedSimpleMod2();
+                ptr = ((IUnmanagedContainerSimpleMod2)managed.Implementation).unmanagedSimpleMod2();
             }
             return (global::SimpleMod2*)ptr;
         }

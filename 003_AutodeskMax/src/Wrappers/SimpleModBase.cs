@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerSimpleModBase)((IImplementable)managed).Implementation).unmanagedSimpleModBase();
+                ptr = ((IUnmanagedContainerSimpleModBase)managed.Implementation).unmanagedSimpleModBase();
             }
             return (global::SimpleModBase*)ptr;
         }

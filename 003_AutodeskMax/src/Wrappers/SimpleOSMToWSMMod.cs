@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerSimpleOSMToWSMMod)((IImplementable)managed).Implementation).unmanagedSimpleOSMToWSMMod();
+                ptr = ((IUnmanagedContainerSimpleOSMToWSMMod)managed.Implementation).unmanagedSimpleOSMToWSMMod();
             }
             return (global::SimpleOSMToWSMMod*)ptr;
         }

@@ -15,7 +15,7 @@ public class SimpleOSMToWSMMod2 : global::Autodesk.Max.Wrappers.SimpleWSMMod2, I
     {
       return null;
     }
-    return ((IUnmanagedContainerSimpleOSMToWSMMod2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSimpleOSMToWSMMod2();
+    return ((IUnmanagedContainerSimpleOSMToWSMMod2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSimpleOSMToWSMMod2();
   }
   unsafe public virtual global::SimpleOSMToWSMMod2 *unmanagedSimpleOSMToWSMMod2()
   {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers {
       if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
         nativePtr = ((Autodesk.Max.Plugins.Implemented)managed).Implementor;
       else
-        nativePtr = ((IUnmanagedContainerSimpleOSMToWSMObject)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSimpleOSMToWSMObject();
+        nativePtr = ((IUnmanagedContainerSimpleOSMToWSMObject)managed.Implementation).unmanagedSimpleOSMToWSMObject();
 
       return (global::SimpleOSMToWSMObject*) nativePtr;
     }

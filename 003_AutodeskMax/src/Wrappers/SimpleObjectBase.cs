@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerSimpleObjectBase)((IImplementable)managed).Implementation).unmanagedSimpleObjectBase();
+                ptr = ((IUnmanagedContainerSimpleObjectBase)managed.Implementation).unmanagedSimpleObjectBase();
             }
             return (global::SimpleObjectBase*)ptr;
         }

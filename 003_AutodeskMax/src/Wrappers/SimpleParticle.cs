@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers {
       if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
         nativePtr = ((Autodesk.Max.Plugins.Implemented)managed).Implementor;
       else
-        nativePtr = ((IUnmanagedContainerSimpleParticle)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSimpleParticle();
+        nativePtr = ((IUnmanagedContainerSimpleParticle)managed.Implementation).unmanagedSimpleParticle();
 
       return (global::SimpleParticle*) nativePtr;
     }
@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers {
       // value must not be null and its Implementation must be a MetaParticle wrapper, or the casts
       // throw.
       set {
-        ((Autodesk.Max.Wrappers.MetaParticle)((Autodesk.Max.IImplementable)value).Implementation).unmanaged();
+        ((Autodesk.Max.Wrappers.MetaParticle)value.Implementation).unmanaged();
         this.unmanaged();
       } 
     } 

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerSimplePolyObject)((IImplementable)managed).Implementation).unmanagedSimplePolyObject();
+                ptr = ((IUnmanagedContainerSimplePolyObject)managed.Implementation).unmanagedSimplePolyObject();
             }
             return (global::SimplePolyObject*)ptr;
         }

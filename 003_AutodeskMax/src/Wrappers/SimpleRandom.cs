@@ -8,7 +8,7 @@ public class SimpleRandom : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SimpleRandom : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerSimpleRandom)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSimpleRandom();
+    return ((IUnmanagedContainerSimpleRandom)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSimpleRandom();
   }
   unsafe public virtual global::SimpleRandom *unmanagedSimpleRandom()
   {

@@ -15,7 +15,7 @@ public partial class SimpleSpline : global::Autodesk.Max.Wrappers.ShapeObject, I
     {
       return null;
     }
-    return ((IUnmanagedContainerSimpleSpline)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSimpleSpline();
+    return ((IUnmanagedContainerSimpleSpline)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSimpleSpline();
   }
   unsafe public virtual global::SimpleSpline *unmanagedSimpleSpline()
   {

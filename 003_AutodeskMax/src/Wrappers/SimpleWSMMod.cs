@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerSimpleWSMMod)((IImplementable)managed).Implementation).unmanagedSimpleWSMMod();
+                ptr = ((IUnmanagedContainerSimpleWSMMod)managed.Implementation).unmanagedSimpleWSMMod();
             }
             return (global::SimpleWSMMod*)ptr;
         }

@@ -10,9 +10,9 @@ namespace Autodesk.Max.Wrappers
                 return null;
             // Null gives null. Strict subclasses of Implemented use Module1.bbma; otherwise
             // Implementation must be an IUnmanagedContainerSimpleWSMMod2 or the cast throws.
-            return (((global::System.Object)(@managed)).GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)))
+            return (((@managed)).GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)))
             ? ((global::SimpleWSMMod2 *)(Module1.bbma((global::Autodesk.Max.Plugins.Implemented)(@managed))))
-            : ((global::SimpleWSMMod2 *)(((global::Autodesk.Max.Wrappers.IUnmanagedContainerSimpleWSMMod2)(@managed.Implementation)).unmanagedSimpleWSMMod2()));
+            : ((((global::Autodesk.Max.Wrappers.IUnmanagedContainerSimpleWSMMod2)(@managed.Implementation)).unmanagedSimpleWSMMod2()));
         }
         
         public virtual unsafe global::SimpleWSMMod2 * unmanagedSimpleWSMMod2() {

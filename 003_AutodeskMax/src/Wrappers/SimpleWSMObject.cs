@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerSimpleWSMObject)((IImplementable)managed).Implementation).unmanagedSimpleWSMObject();
+                ptr = ((IUnmanagedContainerSimpleWSMObject)managed.Implementation).unmanagedSimpleWSMObject();
             }
             return (global::SimpleWSMObject*)ptr;
         }

@@ -18,10 +18,10 @@ namespace Autodesk.Max.Wrappers {
       if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
         nativePtr = ((Autodesk.Max.Plugins.Implemented)managed).Implementor;
       else
-        nativePtr = ((IUnmanagedContainerSimpleWSMObject2)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSimpleWSMObject2();
+        nativePtr = ((IUnmanagedContainerSimpleWSMObject2)managed.Implementation).unmanagedSimpleWSMObject2();
 
       return (global::SimpleWSMObject2*) nativePtr;
     }
-    public virtual unsafe global::SimpleWSMObject2* unmanagedSimpleWSMObject2() { return (global::SimpleWSMObject2*)this.unmanaged(); } 
+    public virtual unsafe global::SimpleWSMObject2* unmanagedSimpleWSMObject2() { return this.unmanaged(); } 
   }
 }

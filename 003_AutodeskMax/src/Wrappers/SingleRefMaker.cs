@@ -8,7 +8,7 @@ public class SingleRefMaker : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class SingleRefMaker : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerSingleRefMaker)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSingleRefMaker();
+    return ((IUnmanagedContainerSingleRefMaker)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSingleRefMaker();
   }
   unsafe public virtual global::SingleRefMaker *unmanagedSingleRefMaker()
   {
@@ -233,7 +233,7 @@ public class SingleRefMaker : global::Autodesk.Max.IImplementable, IUnmanagedCon
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.SingleRefMaker_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.SingleRefMaker_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -336,7 +336,7 @@ public class SingleRefMaker : global::Autodesk.Max.IImplementable, IUnmanagedCon
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.SingleRefMaker_GetProperty(this.unmanaged(), id);
+    return NativeMethods.SingleRefMaker_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

@@ -15,7 +15,7 @@ public class SingleRefMakerPatchMtl : global::Autodesk.Max.Wrappers.SingleRefMak
     {
       return null;
     }
-    return ((IUnmanagedContainerSingleRefMakerPatchMtl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSingleRefMakerPatchMtl();
+    return ((IUnmanagedContainerSingleRefMakerPatchMtl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSingleRefMakerPatchMtl();
   }
   unsafe public virtual global::SingleRefMakerPatchMtl *unmanagedSingleRefMakerPatchMtl()
   {
@@ -25,7 +25,7 @@ public class SingleRefMakerPatchMtl : global::Autodesk.Max.Wrappers.SingleRefMak
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.SingleRefMakerPatchMtl_get_Hwnd(this.unmanaged());
+      return NativeMethods.SingleRefMakerPatchMtl_get_Hwnd(this.unmanaged());
     }
     set
     {

@@ -15,7 +15,7 @@ public class SingleRefMakerPatchNode : global::Autodesk.Max.Wrappers.SingleRefMa
     {
       return null;
     }
-    return ((IUnmanagedContainerSingleRefMakerPatchNode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSingleRefMakerPatchNode();
+    return ((IUnmanagedContainerSingleRefMakerPatchNode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSingleRefMakerPatchNode();
   }
   unsafe public virtual global::SingleRefMakerPatchNode *unmanagedSingleRefMakerPatchNode()
   {
@@ -25,7 +25,7 @@ public class SingleRefMakerPatchNode : global::Autodesk.Max.Wrappers.SingleRefMa
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.SingleRefMakerPatchNode_get_Hwnd(this.unmanaged());
+      return NativeMethods.SingleRefMakerPatchNode_get_Hwnd(this.unmanaged());
     }
     set
     {

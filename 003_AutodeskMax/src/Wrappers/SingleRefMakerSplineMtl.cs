@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				IUnmanagedContainerSingleRefMakerSplineMtl unmanagedContainerSingleRefMakerSplineMtl = ((IImplementable)managed).Implementation as IUnmanagedContainerSingleRefMakerSplineMtl;
+				IUnmanagedContainerSingleRefMakerSplineMtl unmanagedContainerSingleRefMakerSplineMtl = managed.Implementation as IUnmanagedContainerSingleRefMakerSplineMtl;
 				result = unmanagedContainerSingleRefMakerSplineMtl.unmanagedSingleRefMakerSplineMtl();
 			}
 			return result;

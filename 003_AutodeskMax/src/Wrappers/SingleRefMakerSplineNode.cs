@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 				// Goes through Implementation, so the pointer comes from the object behind the
 				// interface. That object must be an IUnmanagedContainerSingleRefMakerSplineNode,
 				// or the next line throws.
-				IUnmanagedContainerSingleRefMakerSplineNode unmanagedContainerSingleRefMakerSplineNode = ((IImplementable)managed).Implementation as IUnmanagedContainerSingleRefMakerSplineNode;
+				IUnmanagedContainerSingleRefMakerSplineNode unmanagedContainerSingleRefMakerSplineNode = managed.Implementation as IUnmanagedContainerSingleRefMakerSplineNode;
 				result = unmanagedContainerSingleRefMakerSplineNode.unmanagedSingleRefMakerSplineNode();
 			}
 			return result;

@@ -15,7 +15,7 @@ public class SkyLightEval : global::Autodesk.Max.Wrappers.BaseInterface, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerSkyLightEval)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSkyLightEval();
+    return ((IUnmanagedContainerSkyLightEval)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSkyLightEval();
   }
   unsafe public virtual global::SkyLightEval *unmanagedSkyLightEval()
   {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				IUnmanagedContainerSliderControl unmanagedContainerSliderControl = ((IImplementable)managed).Implementation as IUnmanagedContainerSliderControl;
+				IUnmanagedContainerSliderControl unmanagedContainerSliderControl = managed.Implementation as IUnmanagedContainerSliderControl;
 				result = unmanagedContainerSliderControl.unmanagedSliderControl();
 			}
 			return result;

@@ -8,7 +8,7 @@ public class Slot : global::Autodesk.Max.IImplementable, IUnmanagedContainerSlot
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Slot : global::Autodesk.Max.IImplementable, IUnmanagedContainerSlot
     {
       return null;
     }
-    return ((IUnmanagedContainerSlot)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSlot();
+    return ((IUnmanagedContainerSlot)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSlot();
   }
   unsafe public virtual global::Slot *unmanagedSlot()
   {
@@ -59,7 +59,7 @@ public class Slot : global::Autodesk.Max.IImplementable, IUnmanagedContainerSlot
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Slot_get_Key(this.unmanaged());
+      return NativeMethods.Slot_get_Key(this.unmanaged());
     }
     set
     {
@@ -70,7 +70,7 @@ public class Slot : global::Autodesk.Max.IImplementable, IUnmanagedContainerSlot
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Slot_get_Pdata(this.unmanaged());
+      return NativeMethods.Slot_get_Pdata(this.unmanaged());
     }
     set
     {

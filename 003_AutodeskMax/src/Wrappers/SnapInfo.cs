@@ -8,7 +8,7 @@ public class SnapInfo : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SnapInfo : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerSnapInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSnapInfo();
+    return ((IUnmanagedContainerSnapInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSnapInfo();
   }
   unsafe public virtual global::SnapInfo *unmanagedSnapInfo()
   {

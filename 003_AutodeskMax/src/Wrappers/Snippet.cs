@@ -8,7 +8,7 @@ public class Snippet : global::Autodesk.Max.IImplementable, IUnmanagedContainerS
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Snippet : global::Autodesk.Max.IImplementable, IUnmanagedContainerS
     {
       return null;
     }
-    return ((IUnmanagedContainerSnippet)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSnippet();
+    return ((IUnmanagedContainerSnippet)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSnippet();
   }
   unsafe public virtual global::Snippet *unmanagedSnippet()
   {
@@ -238,7 +238,7 @@ public class Snippet : global::Autodesk.Max.IImplementable, IUnmanagedContainerS
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Snippet_get_Hwnd(this.unmanaged());
+      return NativeMethods.Snippet_get_Hwnd(this.unmanaged());
     }
     set
     {

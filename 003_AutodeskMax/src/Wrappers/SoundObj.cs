@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::SoundObj*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::SoundObj*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::SoundObj*)((IUnmanagedContainerSoundObj)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSoundObj();
+				((IUnmanagedContainerSoundObj)managed.Implementation).unmanagedSoundObj();
 		}
 		public virtual unsafe global::SoundObj* unmanagedSoundObj()
 		{

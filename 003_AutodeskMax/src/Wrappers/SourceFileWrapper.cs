@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				IUnmanagedContainerSourceFileWrapper unmanagedContainerSourceFileWrapper = ((IImplementable)managed).Implementation as IUnmanagedContainerSourceFileWrapper;
+				IUnmanagedContainerSourceFileWrapper unmanagedContainerSourceFileWrapper = managed.Implementation as IUnmanagedContainerSourceFileWrapper;
 				result = unmanagedContainerSourceFileWrapper.unmanagedSourceFileWrapper();
 			}
 			return result;

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 				// Resolves through Implementation, so any argument whose Implementation is an
 				// IUnmanagedContainerSourcePositionWrapper is accepted. Null input returns a null
 				// pointer.
-				IUnmanagedContainerSourcePositionWrapper unmanagedContainerSourcePositionWrapper = ((IImplementable)managed).Implementation as IUnmanagedContainerSourcePositionWrapper;
+				IUnmanagedContainerSourcePositionWrapper unmanagedContainerSourcePositionWrapper = managed.Implementation as IUnmanagedContainerSourcePositionWrapper;
 				result = unmanagedContainerSourcePositionWrapper.unmanagedSourcePositionWrapper();
 			}
 			return result;

@@ -8,7 +8,7 @@ public class SpaceArrayCallback : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SpaceArrayCallback : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerSpaceArrayCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSpaceArrayCallback();
+    return ((IUnmanagedContainerSpaceArrayCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSpaceArrayCallback();
   }
   unsafe public virtual global::SpaceArrayCallback *unmanagedSpaceArrayCallback()
   {

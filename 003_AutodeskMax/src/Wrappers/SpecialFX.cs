@@ -8,7 +8,7 @@ public class SpecialFX : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class SpecialFX : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerSpecialFX)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSpecialFX();
+    return ((IUnmanagedContainerSpecialFX)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSpecialFX();
   }
   unsafe public virtual global::SpecialFX *unmanagedSpecialFX()
   {
@@ -353,7 +353,7 @@ public class SpecialFX : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.SpecialFX_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.SpecialFX_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -456,7 +456,7 @@ public class SpecialFX : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.SpecialFX_GetProperty(this.unmanaged(), id);
+    return NativeMethods.SpecialFX_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

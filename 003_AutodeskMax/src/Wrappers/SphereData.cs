@@ -8,7 +8,7 @@ public class SphereData : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SphereData : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerSphereData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSphereData();
+    return ((IUnmanagedContainerSphereData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSphereData();
   }
   unsafe public virtual global::SphereData *unmanagedSphereData()
   {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				// Implementation must be an IUnmanagedContainerSphereGizmoObject, or the next line
 				// throws. Null input returns a null pointer.
-				IUnmanagedContainerSphereGizmoObject unmanagedContainerSphereGizmoObject = ((IImplementable)managed).Implementation as IUnmanagedContainerSphereGizmoObject;
+				IUnmanagedContainerSphereGizmoObject unmanagedContainerSphereGizmoObject = managed.Implementation as IUnmanagedContainerSphereGizmoObject;
 				result = unmanagedContainerSphereGizmoObject.unmanagedSphereGizmoObject();
 			}
 			return result;

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			}
 			else
 			{
-				IUnmanagedContainerSpinnerControl unmanagedContainerSpinnerControl = ((IImplementable)managed).Implementation as IUnmanagedContainerSpinnerControl;
+				IUnmanagedContainerSpinnerControl unmanagedContainerSpinnerControl = managed.Implementation as IUnmanagedContainerSpinnerControl;
 				result = unmanagedContainerSpinnerControl.unmanagedSpinnerControl();
 			}
 			return result;

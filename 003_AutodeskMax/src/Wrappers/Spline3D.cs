@@ -8,7 +8,7 @@ public class Spline3D : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Spline3D : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerSpline3D)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSpline3D();
+    return ((IUnmanagedContainerSpline3D)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSpline3D();
   }
   unsafe public virtual global::Spline3D *unmanagedSpline3D()
   {

@@ -8,7 +8,7 @@ public class SplineKnot : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SplineKnot : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerSplineKnot)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSplineKnot();
+    return ((IUnmanagedContainerSplineKnot)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSplineKnot();
   }
   unsafe public virtual global::SplineKnot *unmanagedSplineKnot()
   {

@@ -8,7 +8,7 @@ public class SplineKnotAssy : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SplineKnotAssy : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerSplineKnotAssy)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSplineKnotAssy();
+    return ((IUnmanagedContainerSplineKnotAssy)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSplineKnotAssy();
   }
   unsafe public virtual global::SplineKnotAssy *unmanagedSplineKnotAssy()
   {

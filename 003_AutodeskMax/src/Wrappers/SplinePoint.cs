@@ -8,7 +8,7 @@ public class SplinePoint : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SplinePoint : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerSplinePoint)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSplinePoint();
+    return ((IUnmanagedContainerSplinePoint)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSplinePoint();
   }
   unsafe public virtual global::SplinePoint *unmanagedSplinePoint()
   {

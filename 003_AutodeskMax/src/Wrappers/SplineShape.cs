@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
       if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
         nativePtr = ((Autodesk.Max.Plugins.Implemented)managed).Implementor;
       else
-        nativePtr = ((IUnmanagedContainerSplineShape)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSplineShape();
+        nativePtr = ((IUnmanagedContainerSplineShape)managed.Implementation).unmanagedSplineShape();
 
       return (global::SplineShape*) nativePtr;
     }
@@ -36,23 +36,23 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     public virtual bool Equals(Autodesk.Max.IAttachMatDlgUser other) {
       if (other == null) return false;
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public virtual bool Equals(Autodesk.Max.IISubMtlAPI other) {
       if (other == null) return false;
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public virtual bool Equals(Autodesk.Max.IISplineSelectData other) {
       if (other == null) return false;
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public virtual bool Equals(Autodesk.Max.IISplineSelect other) {
       if (other == null) return false;
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     public virtual bool Equals(Autodesk.Max.IISplineOps other) {
       if (other == null) return false;
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected override void Dispose(bool disposing) {

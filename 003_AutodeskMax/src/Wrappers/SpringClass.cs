@@ -8,7 +8,7 @@ public class SpringClass : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SpringClass : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerSpringClass)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSpringClass();
+    return ((IUnmanagedContainerSpringClass)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSpringClass();
   }
   unsafe public virtual global::SpringClass *unmanagedSpringClass()
   {

@@ -15,7 +15,7 @@ public class SquashCtrlApparatusCMode : global::Autodesk.Max.Wrappers.CommandMod
     {
       return null;
     }
-    return ((IUnmanagedContainerSquashCtrlApparatusCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSquashCtrlApparatusCMode();
+    return ((IUnmanagedContainerSquashCtrlApparatusCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSquashCtrlApparatusCMode();
   }
   unsafe public virtual global::SquashCtrlApparatusCMode *unmanagedSquashCtrlApparatusCMode()
   {

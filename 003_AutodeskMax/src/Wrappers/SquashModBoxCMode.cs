@@ -15,7 +15,7 @@ public class SquashModBoxCMode : global::Autodesk.Max.Wrappers.CommandMode, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerSquashModBoxCMode)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSquashModBoxCMode();
+    return ((IUnmanagedContainerSquashModBoxCMode)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSquashModBoxCMode();
   }
   unsafe public virtual global::SquashModBoxCMode *unmanagedSquashModBoxCMode()
   {

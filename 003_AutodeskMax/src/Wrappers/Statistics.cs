@@ -8,7 +8,7 @@ public class Statistics : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Statistics : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerStatistics)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedStatistics();
+    return ((IUnmanagedContainerStatistics)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedStatistics();
   }
   unsafe public virtual global::Statistics *unmanagedStatistics()
   {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerStdCubic)((IImplementable)managed).Implementation).unmanagedStdCubic();
+                ptr = ((IUnmanagedContainerStdCubic)managed.Implementation).unmanagedStdCubic();
             }
             return (global::StdCubic*)ptr;
         }

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerStdFog)((IImplementable)managed).Implementation).unmanagedStdFog();
+                ptr = ((IUnmanagedContainerStdFog)managed.Implementation).unmanagedStdFog();
             }
             return (global::StdFog*)ptr;
         }

@@ -15,7 +15,7 @@ public class StdIKClipObject : global::Autodesk.Max.Wrappers.IKClipObject, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerStdIKClipObject)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedStdIKClipObject();
+    return ((IUnmanagedContainerStdIKClipObject)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedStdIKClipObject();
   }
   unsafe public virtual global::StdIKClipObject *unmanagedStdIKClipObject()
   {

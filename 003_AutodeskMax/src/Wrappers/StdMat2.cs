@@ -8,7 +8,7 @@ public class StdMat2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerS
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class StdMat2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerS
     {
       return null;
     }
-    return ((IUnmanagedContainerStdMat2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedStdMat2();
+    return ((IUnmanagedContainerStdMat2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedStdMat2();
   }
   unsafe public virtual global::StdMat2 *unmanagedStdMat2()
   {
@@ -990,7 +990,7 @@ public class StdMat2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerS
   }
   public virtual unsafe global::System.IntPtr TrackViewWinProc(global::System.IntPtr hwnd, uint message, global::System.UIntPtr wParam, global::System.IntPtr lParam)
   {
-    return (global::System.IntPtr)NativeMethods.StdMat2_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
+    return NativeMethods.StdMat2_TrackViewWinProc(this.unmanaged(), hwnd, message, wParam, lParam);
   }
   public virtual unsafe string ClassName_
   {
@@ -1093,7 +1093,7 @@ public class StdMat2 : global::Autodesk.Max.IImplementable, IUnmanagedContainerS
   }
   public virtual unsafe global::System.IntPtr GetProperty(uint id)
   {
-    return (global::System.IntPtr)NativeMethods.StdMat2_GetProperty(this.unmanaged(), id);
+    return NativeMethods.StdMat2_GetProperty(this.unmanaged(), id);
   }
   public virtual unsafe void AppendProperty(global::Autodesk.Max.IAnimProperty prop)
   {

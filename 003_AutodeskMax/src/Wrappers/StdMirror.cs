@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerStdMirror)((IImplementable)managed).Implementation).unmanagedStdMirror();
+                ptr = ((IUnmanagedContainerStdMirror)managed.Implementation).unmanagedStdMirror();
             }
             return (global::StdMirror*)ptr;
         }

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerStdXYZGen)((IImplementable)managed).Implementation).unmanagedStdXYZGen();
+                ptr = ((IUnmanagedContainerStdXYZGen)managed.Implementation).unmanagedStdXYZGen();
             }
             return (global::StdXYZGen*)ptr;
         }

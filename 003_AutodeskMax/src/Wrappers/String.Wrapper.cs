@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
         {
             unsafe
             {
-                this._Reference((void*)@unmanaged);
+                this._Reference(@unmanaged);
             }
 
             Initialize(((IntPtr)@unmanaged).ToPointer());
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Goes through Implementation, so any IString whose Implementation is a native string
             // container works. Null yields a null pointer.
-            return @managed == null ? null : ((IUnmanagedContainerString)((IImplementable)@managed).Implementation).unmanagedString();
+            return @managed == null ? null : ((IUnmanagedContainerString)@managed.Implementation).unmanagedString();
         }
 
         public virtual unsafe global::String* unmanagedString()

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null gives a null pointer. Otherwise Implementation must implement
             // IUnmanagedContainerStringStream, or the cast throws.
-            return @managed == null ? null : ((IUnmanagedContainerStringStream)((IImplementable)@managed).Implementation).unmanagedStringStream();
+            return @managed == null ? null : ((IUnmanagedContainerStringStream)@managed.Implementation).unmanagedStringStream();
         }
 
         public virtual unsafe global::StringStream* unmanagedStringStream()

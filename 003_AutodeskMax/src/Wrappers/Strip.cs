@@ -8,7 +8,7 @@ public class Strip : global::Autodesk.Max.IImplementable, IUnmanagedContainerStr
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Strip : global::Autodesk.Max.IImplementable, IUnmanagedContainerStr
     {
       return null;
     }
-    return ((IUnmanagedContainerStrip)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedStrip();
+    return ((IUnmanagedContainerStrip)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedStrip();
   }
   unsafe public virtual global::Strip *unmanagedStrip()
   {

@@ -8,7 +8,7 @@ public class StripData : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class StripData : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerStripData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedStripData();
+    return ((IUnmanagedContainerStripData)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedStripData();
   }
   unsafe public virtual global::StripData *unmanagedStripData()
   {

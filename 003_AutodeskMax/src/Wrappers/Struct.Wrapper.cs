@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
         {
             unsafe
             {
-                this._Reference((void*)@unmanaged);
+                this._Reference(@unmanaged);
             }
 
             Initialize(((IntPtr)@unmanaged).ToPointer());
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
         {
             // A null IStruct yields a null pointer. The Implementation must be a native Struct
             // container, or the cast throws.
-            return @managed == null ? null : ((IUnmanagedContainerStruct)((IImplementable)@managed).Implementation).unmanagedStruct();
+            return @managed == null ? null : ((IUnmanagedContainerStruct)@managed.Implementation).unmanagedStruct();
         }
 
         public virtual unsafe global::Struct* unmanagedStruct()

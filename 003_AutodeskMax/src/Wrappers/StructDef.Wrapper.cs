@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
         {
             unsafe
             {
-                this._Reference((void*)@unmanaged);
+                this._Reference(@unmanaged);
             }
 
             Initialize(((IntPtr)@unmanaged).ToPointer());
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
         }
         public static unsafe global::StructDef* __ConvertToUnmanaged(Autodesk.Max.IStructDef @managed)
         {
-            return @managed == null ? null : ((IUnmanagedContainerStructDef)((IImplementable)@managed).Implementation).unmanagedStructDef();
+            return @managed == null ? null : ((IUnmanagedContainerStructDef)@managed.Implementation).unmanagedStructDef();
         }
 
         public virtual unsafe global::StructDef* unmanagedStructDef()
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe bool IsPropertyPublic(Autodesk.Max.IValue prop)
         {
             global::Value* a;
-            if ((object) prop != null) {
+            if (prop != null) {
                 a = Value.__ConvertToUnmanaged(prop);
             }
             else {
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
         {
             global::HashTabMapper* a;
             // A null mapper is passed on as a null pointer rather than rejected.
-            if ((object) mapper != null) {
+            if (mapper != null) {
                 a = HashTabMapper.__ConvertToUnmanaged(mapper);
             }
             else {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Wrappers
             unsafe
             {
                 global::Value* b;
-                if ((object) key != null) {
+                if (key != null) {
                     b = Value.__ConvertToUnmanaged(key);
                 }
                 else {
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Wrappers
             unsafe
             {
                 global::Value* b, c;
-                if ((object) key != null) {
+                if (key != null) {
                     c = Value.__ConvertToUnmanaged(key);
                 }
                 else {
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Wrappers
                 }
 
 
-                if ((object) value != null) {
+                if (value != null) {
                     b = Value.__ConvertToUnmanaged(value);
                 }
                 else {

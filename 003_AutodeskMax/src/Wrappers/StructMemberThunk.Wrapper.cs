@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Null in gives null out. Otherwise Implementation must expose
             // unmanagedStructMemberThunk, or the cast throws.
-            return @managed == null ? null : ((IUnmanagedContainerStructMemberThunk)((IImplementable)@managed).Implementation).unmanagedStructMemberThunk();
+            return @managed == null ? null : ((IUnmanagedContainerStructMemberThunk)@managed.Implementation).unmanagedStructMemberThunk();
         }
 
         public virtual unsafe global::StructMemberThunk* unmanagedStructMemberThunk()

@@ -9,6 +9,6 @@ namespace Autodesk.Max.Wrappers
 {
 partial class StructMethod
 {
-  unsafe private void bnum() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void bnum() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

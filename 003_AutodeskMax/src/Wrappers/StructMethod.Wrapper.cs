@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
         {
             unsafe
             {
-                this._Reference((void*)@unmanaged);
+                this._Reference(@unmanaged);
             }
 
             Initialize(((IntPtr)@unmanaged).ToPointer());
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
         }
         public static unsafe global::StructMethod* __ConvertToUnmanaged(Autodesk.Max.IStructMethod @managed)
         {
-            return @managed == null ? null : ((IUnmanagedContainerStructMethod)((IImplementable)@managed).Implementation).unmanagedStructMethod();
+            return @managed == null ? null : ((IUnmanagedContainerStructMethod)@managed.Implementation).unmanagedStructMethod();
         }
 
         public virtual unsafe global::StructMethod* unmanagedStructMethod()

@@ -8,7 +8,7 @@ public class SubClassList : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SubClassList : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerSubClassList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubClassList();
+    return ((IUnmanagedContainerSubClassList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubClassList();
   }
   unsafe public virtual global::SubClassList *unmanagedSubClassList()
   {

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::SubControlSelectionProcessor* __ConvertToUnmanaged(Autodesk.Max.ISubControlSelectionProcessor @managed)
         {
-            return @managed == null ? null : ((IUnmanagedContainerSubControlSelectionProcessor)((IImplementable)@managed).Implementation).unmanagedSubControlSelectionProcessor();
+            return @managed == null ? null : ((IUnmanagedContainerSubControlSelectionProcessor)@managed.Implementation).unmanagedSubControlSelectionProcessor();
         }
 
         public virtual unsafe global::SubControlSelectionProcessor* unmanagedSubControlSelectionProcessor()

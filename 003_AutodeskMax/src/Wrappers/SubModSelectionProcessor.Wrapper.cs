@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::SubModSelectionProcessor* __ConvertToUnmanaged(Autodesk.Max.ISubModSelectionProcessor @managed)
         {
-            return @managed == null ? null : ((IUnmanagedContainerSubModSelectionProcessor)((IImplementable)@managed).Implementation).unmanagedSubModSelectionProcessor();
+            return @managed == null ? null : ((IUnmanagedContainerSubModSelectionProcessor)@managed.Implementation).unmanagedSubModSelectionProcessor();
         }
 
         public virtual unsafe global::SubModSelectionProcessor* unmanagedSubModSelectionProcessor()

@@ -8,7 +8,7 @@ public class SubObjAxisCallback : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SubObjAxisCallback : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerSubObjAxisCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubObjAxisCallback();
+    return ((IUnmanagedContainerSubObjAxisCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubObjAxisCallback();
   }
   unsafe public virtual global::SubObjAxisCallback *unmanagedSubObjAxisCallback()
   {

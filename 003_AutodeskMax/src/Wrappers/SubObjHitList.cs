@@ -8,7 +8,7 @@ public class SubObjHitList : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SubObjHitList : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerSubObjHitList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubObjHitList();
+    return ((IUnmanagedContainerSubObjHitList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubObjHitList();
   }
   unsafe public virtual global::SubObjHitList *unmanagedSubObjHitList()
   {

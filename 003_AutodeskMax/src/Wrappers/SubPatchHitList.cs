@@ -8,7 +8,7 @@ public class SubPatchHitList : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SubPatchHitList : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerSubPatchHitList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubPatchHitList();
+    return ((IUnmanagedContainerSubPatchHitList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubPatchHitList();
   }
   unsafe public virtual global::SubPatchHitList *unmanagedSubPatchHitList()
   {

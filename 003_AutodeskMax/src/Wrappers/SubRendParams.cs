@@ -15,7 +15,7 @@ public class SubRendParams : global::Autodesk.Max.Wrappers.BaseInterfaceServer, 
     {
       return null;
     }
-    return ((IUnmanagedContainerSubRendParams)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubRendParams();
+    return ((IUnmanagedContainerSubRendParams)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubRendParams();
   }
   unsafe public virtual global::SubRendParams *unmanagedSubRendParams()
   {
@@ -199,7 +199,7 @@ public class SubRendParams : global::Autodesk.Max.Wrappers.BaseInterfaceServer, 
   }
   public virtual unsafe global::System.IntPtr Execute(int param0, global::System.UIntPtr param1, global::System.UIntPtr param2, global::System.UIntPtr param3)
   {
-    return (global::System.IntPtr)NativeMethods.SubRendParams_Execute(this.unmanaged(), param0, param1, param2, param3);
+    return NativeMethods.SubRendParams_Execute(this.unmanaged(), param0, param1, param2, param3);
   }
 }
 }

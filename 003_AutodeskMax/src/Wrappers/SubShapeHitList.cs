@@ -8,7 +8,7 @@ public class SubShapeHitList : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SubShapeHitList : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerSubShapeHitList)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubShapeHitList();
+    return ((IUnmanagedContainerSubShapeHitList)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSubShapeHitList();
   }
   unsafe public virtual global::SubShapeHitList *unmanagedSubShapeHitList()
   {

@@ -8,7 +8,7 @@ public class SurfTabEntry : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SurfTabEntry : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerSurfTabEntry)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSurfTabEntry();
+    return ((IUnmanagedContainerSurfTabEntry)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSurfTabEntry();
   }
   unsafe public virtual global::SurfTabEntry *unmanagedSurfTabEntry()
   {

@@ -8,7 +8,7 @@ public class SuspendAll : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SuspendAll : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerSuspendAll)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSuspendAll();
+    return ((IUnmanagedContainerSuspendAll)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSuspendAll();
   }
   unsafe public virtual global::SuspendAll *unmanagedSuspendAll()
   {

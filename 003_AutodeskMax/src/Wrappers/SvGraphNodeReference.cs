@@ -8,7 +8,7 @@ public class SvGraphNodeReference : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class SvGraphNodeReference : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerSvGraphNodeReference)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSvGraphNodeReference();
+    return ((IUnmanagedContainerSvGraphNodeReference)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSvGraphNodeReference();
   }
   unsafe public virtual global::SvGraphNodeReference *unmanagedSvGraphNodeReference()
   {

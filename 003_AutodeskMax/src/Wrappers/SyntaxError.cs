@@ -15,7 +15,7 @@ public class SyntaxError : global::Autodesk.Max.Wrappers.CompileError, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerSyntaxError)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSyntaxError();
+    return ((IUnmanagedContainerSyntaxError)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSyntaxError();
   }
   unsafe public virtual global::SyntaxError *unmanagedSyntaxError()
   {

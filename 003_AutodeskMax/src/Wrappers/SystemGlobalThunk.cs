@@ -15,7 +15,7 @@ public class SystemGlobalThunk : global::Autodesk.Max.Wrappers.Thunk, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerSystemGlobalThunk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSystemGlobalThunk();
+    return ((IUnmanagedContainerSystemGlobalThunk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSystemGlobalThunk();
   }
   unsafe public virtual global::SystemGlobalThunk *unmanagedSystemGlobalThunk()
   {

@@ -8,7 +8,7 @@ public class TABDLG_NMHDR : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TABDLG_NMHDR : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerTABDLG_NMHDR)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTABDLG_NMHDR();
+    return ((IUnmanagedContainerTABDLG_NMHDR)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTABDLG_NMHDR();
   }
   unsafe public virtual global::TABDLG_NMHDR *unmanagedTABDLG_NMHDR()
   {
@@ -59,7 +59,7 @@ public class TABDLG_NMHDR : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TABDLG_NMHDR_get_DwInitParam(this.unmanaged());
+      return NativeMethods.TABDLG_NMHDR_get_DwInitParam(this.unmanaged());
     }
     set
     {

@@ -8,7 +8,7 @@ public class TCBGraphParams : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TCBGraphParams : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerTCBGraphParams)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTCBGraphParams();
+    return ((IUnmanagedContainerTCBGraphParams)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTCBGraphParams();
   }
   unsafe public virtual global::TCBGraphParams *unmanagedTCBGraphParams()
   {

@@ -8,7 +8,7 @@ public class TMComponentsArg : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TMComponentsArg : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerTMComponentsArg)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTMComponentsArg();
+    return ((IUnmanagedContainerTMComponentsArg)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTMComponentsArg();
   }
   unsafe public virtual global::TMComponentsArg *unmanagedTMComponentsArg()
   {
@@ -81,7 +81,7 @@ public class TMComponentsArg : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TMComponentsArg_get_Rotation(this.unmanaged());
+      return NativeMethods.TMComponentsArg_get_Rotation(this.unmanaged());
     }
     set
     {

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
       if (other == null) return false;
       // Equality compares native pointers, so wrappers made separately for the same native object
       // are equal though not reference-equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Wrappers
     public virtual bool Equals(Autodesk.Max.IIPatchSelect other)
     {
       if (other == null) return false;
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Wrappers
       if (other == null) return false;
       // This matches by native pointer, so a separate wrapper around the same IPatchSelectData
       // pointer counts as equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     [return: MarshalAs(UnmanagedType.U1)]

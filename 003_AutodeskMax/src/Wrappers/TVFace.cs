@@ -8,7 +8,7 @@ public class TVFace : global::Autodesk.Max.IImplementable, IUnmanagedContainerTV
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TVFace : global::Autodesk.Max.IImplementable, IUnmanagedContainerTV
     {
       return null;
     }
-    return ((IUnmanagedContainerTVFace)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTVFace();
+    return ((IUnmanagedContainerTVFace)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTVFace();
   }
   unsafe public virtual global::TVFace *unmanagedTVFace()
   {
@@ -78,7 +78,7 @@ public class TVFace : global::Autodesk.Max.IImplementable, IUnmanagedContainerTV
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TVFace_get_AllTVerts(this.unmanaged());
+      return NativeMethods.TVFace_get_AllTVerts(this.unmanaged());
     }
   }
   public virtual unsafe uint GetVertIndex(uint v0)

@@ -52,14 +52,14 @@ namespace Autodesk.Max.Wrappers
 
         public virtual unsafe IntPtr Addr(int i)
         {
-            return (IntPtr) (void*) global::Module1.arko(unmanaged(), i);
+            return (IntPtr) global::Module1.arko(unmanaged(), i);
         }
 
         public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.ITVFace> Assign(Autodesk.Max.ITab<Autodesk.Max.ITVFace> tb)
         {
             // tb must be implemented by a TVFaceTab, or the cast throws. The result is a new
             // non-owning wrapper over the pointer that ameu returns.
-            return new TVFaceTab(global::Module1.ameu(unmanaged(), ((TVFaceTab) ((Autodesk.Max.IImplementable) tb).Implementation).unmanaged()), false);
+            return new TVFaceTab(global::Module1.ameu(unmanaged(), ((TVFaceTab) tb.Implementation).unmanaged()), false);
         }
 
         public virtual unsafe Autodesk.Max.ITVFace this[int i]

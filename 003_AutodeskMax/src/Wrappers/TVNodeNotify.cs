@@ -8,7 +8,7 @@ public class TVNodeNotify : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TVNodeNotify : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerTVNodeNotify)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTVNodeNotify();
+    return ((IUnmanagedContainerTVNodeNotify)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTVNodeNotify();
   }
   unsafe public virtual global::TVNodeNotify *unmanagedTVNodeNotify()
   {

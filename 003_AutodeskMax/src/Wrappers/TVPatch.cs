@@ -8,7 +8,7 @@ public class TVPatch : global::Autodesk.Max.IImplementable, IUnmanagedContainerT
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TVPatch : global::Autodesk.Max.IImplementable, IUnmanagedContainerT
     {
       return null;
     }
-    return ((IUnmanagedContainerTVPatch)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTVPatch();
+    return ((IUnmanagedContainerTVPatch)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTVPatch();
   }
   unsafe public virtual global::TVPatch *unmanagedTVPatch()
   {
@@ -112,7 +112,7 @@ public class TVPatch : global::Autodesk.Max.IImplementable, IUnmanagedContainerT
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TVPatch_get_AllTVerts(this.unmanaged());
+      return NativeMethods.TVPatch_get_AllTVerts(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.ITVPatch Assign(global::Autodesk.Max.ITVPatch from)

@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers
     public static unsafe global::TabDialogPointer* __ConvertToUnmanaged(ITabDialogPointer managed)
     {
       if (managed == null) return null;
-      return ((IUnmanagedContainerTabDialogPointer)((IImplementable)managed).Implementation).unmanagedTabDialogPointer();
+      return ((IUnmanagedContainerTabDialogPointer)managed.Implementation).unmanagedTabDialogPointer();
     }
     public virtual unsafe global::TabDialogPointer* unmanagedTabDialogPointer()
     {
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]public virtual bool Equals(ITabDialogPointer other)
     {
       if (other == null) return false;
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {

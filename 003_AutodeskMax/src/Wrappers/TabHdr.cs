@@ -8,7 +8,7 @@ public class TabHdr : global::Autodesk.Max.IImplementable, IUnmanagedContainerTa
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TabHdr : global::Autodesk.Max.IImplementable, IUnmanagedContainerTa
     {
       return null;
     }
-    return ((IUnmanagedContainerTabHdr)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTabHdr();
+    return ((IUnmanagedContainerTabHdr)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTabHdr();
   }
   unsafe public virtual global::TabHdr *unmanagedTabHdr()
   {

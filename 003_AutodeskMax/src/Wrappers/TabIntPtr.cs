@@ -8,7 +8,7 @@ public class TabIntPtr : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TabIntPtr : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerTabIntPtr)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTabIntPtr();
+    return ((IUnmanagedContainerTabIntPtr)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTabIntPtr();
   }
   unsafe public virtual global::wh *unmanagedTabIntPtr()
   {
@@ -76,7 +76,7 @@ public class TabIntPtr : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   }
   public virtual unsafe global::System.IntPtr Addr(int i)
   {
-    return (global::System.IntPtr)NativeMethods.TabIntPtr_Addr(this.unmanaged(), i);
+    return NativeMethods.TabIntPtr_Addr(this.unmanaged(), i);
   }
   public virtual unsafe int Insert(int at, int num, global::System.IntPtr el)
   {
@@ -110,21 +110,21 @@ public class TabIntPtr : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TabIntPtr_get_Item(this.unmanaged(), i);
+      return NativeMethods.TabIntPtr_get_Item(this.unmanaged(), i);
     }
   }
   public virtual unsafe global::System.IntPtr Begin
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TabIntPtr_get_Begin(this.unmanaged());
+      return NativeMethods.TabIntPtr_get_Begin(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr End
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TabIntPtr_get_End(this.unmanaged());
+      return NativeMethods.TabIntPtr_get_End(this.unmanaged());
     }
   }
   ~TabIntPtr()

@@ -8,7 +8,7 @@ public class TabMZPExtraction : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TabMZPExtraction : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerTabMZPExtraction)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTabMZPExtraction();
+    return ((IUnmanagedContainerTabMZPExtraction)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTabMZPExtraction();
   }
   unsafe public virtual global::TabMZPExtraction *unmanagedTabMZPExtraction()
   {
@@ -76,7 +76,7 @@ public class TabMZPExtraction : global::Autodesk.Max.IImplementable, IUnmanagedC
   }
   public virtual unsafe global::System.IntPtr Addr(int i)
   {
-    return (global::System.IntPtr)NativeMethods.TabMZPExtraction_Addr(this.unmanaged(), i);
+    return NativeMethods.TabMZPExtraction_Addr(this.unmanaged(), i);
   }
   public virtual unsafe int Insert(int at, int num, global::System.IntPtr el)
   {
@@ -117,14 +117,14 @@ public class TabMZPExtraction : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TabMZPExtraction_get_Begin(this.unmanaged());
+      return NativeMethods.TabMZPExtraction_get_Begin(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr End
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TabMZPExtraction_get_End(this.unmanaged());
+      return NativeMethods.TabMZPExtraction_get_End(this.unmanaged());
     }
   }
   ~TabMZPExtraction()

@@ -8,7 +8,7 @@ public class TabMtlPtr : global::Autodesk.Max.IImplementable
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }

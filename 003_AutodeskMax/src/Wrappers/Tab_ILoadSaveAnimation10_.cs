@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 
             // Null maps to null. Any other value must have an Implementation that is an
             // IUnmanagedContainerILoadSaveAnimation10, or the cast throws.
-            return ((IUnmanagedContainerILoadSaveAnimation10)((IImplementable)managed).Implementation).unmanagedILoadSaveAnimation10();
+            return ((IUnmanagedContainerILoadSaveAnimation10)managed.Implementation).unmanagedILoadSaveAnimation10();
         }
 
         /// <summary>Return the unmanaged object associated with this interface as an IntPtr.</summary>
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe IntPtr Addr(int i)
         {
             // Raw address from arrd, returned without a wrapper.
-            return (IntPtr)global::Module1.arrd(this.unmanaged(), i);
+            return global::Module1.arrd(this.unmanaged(), i);
         }
         
         /// <summary>Assign(ITab tb)</summary>
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
         {
             // tb's Implementation must be a Tab_ITrackViewPick_ or the cast throws. The result is
             // a new non-owning wrapper around arqw's return value.
-            return new Autodesk.Max.Wrappers.Tab_ITrackViewPick_(global::Module1.arqw(this.unmanaged(), ((Tab_ITrackViewPick_)((IImplementable)tb).Implementation).unmanaged()), false);
+            return new Autodesk.Max.Wrappers.Tab_ITrackViewPick_(global::Module1.arqw(this.unmanaged(), ((Tab_ITrackViewPick_)tb.Implementation).unmanaged()), false);
         }
         
         /// <summary>this[i]</summary>

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Returns the raw address from arrs without wrapping it, so no managed object tracks
             // it.
-            return (IntPtr)global::Module1.arrs(this.unmanaged(), i);
+            return global::Module1.arrs(this.unmanaged(), i);
         }
         
         /// <summary>Assign(ITab tb)</summary>
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
             // tb's Implementation must be a Tab_ILoadSaveRetargetData_ or the cast throws, and a
             // null tb throws before any native call. The result wraps arrl's return value without
             // ownership.
-            return new Autodesk.Max.Wrappers.Tab_ILoadSaveRetargetData_(global::Module1.arrl(this.unmanaged(), ((Tab_ILoadSaveRetargetData_)((IImplementable)tb).Implementation).unmanaged()), false);
+            return new Autodesk.Max.Wrappers.Tab_ILoadSaveRetargetData_(global::Module1.arrl(this.unmanaged(), ((Tab_ILoadSaveRetargetData_)tb.Implementation).unmanaged()), false);
         }
         
         /// <summary>this[i]</summary>

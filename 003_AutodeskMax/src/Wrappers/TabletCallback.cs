@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers {
     
     public static unsafe global::TabletCallback * __ConvertToUnmanaged(ITabletCallback managed) {
       if (managed == null) return null;
-      return((IUnmanagedContainerTabletCallback) ((IImplementable) managed).Implementation).unmanagedTabletCallback();
+      return((IUnmanagedContainerTabletCallback) managed.Implementation).unmanagedTabletCallback();
     }
     
     public virtual unsafe global::TabletCallback * unmanagedTabletCallback() {
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers {
       if (other == null) return false;
       // Equality is a native pointer comparison of the two Implementations, so two wrappers over
       // one pointer are equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     public override bool Equals(object obj) {

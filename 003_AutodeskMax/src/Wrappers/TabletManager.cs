@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
     
     public static unsafe global::TabletManager * __ConvertToUnmanaged(ITabletManager managed) {
       if (managed == null) return null;
-      return((IUnmanagedContainerTabletManager) ((IImplementable) managed).Implementation).unmanagedTabletManager();
+      return((IUnmanagedContainerTabletManager) managed.Implementation).unmanagedTabletManager();
     }
     
     public virtual unsafe global::TabletManager * unmanagedTabletManager() {
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers {
       // needed to handle equality testing with null
       if (other == null) return false;
       // This is true only when the other's Implementation has the same native pointer.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     
     public override bool Equals(object obj) {

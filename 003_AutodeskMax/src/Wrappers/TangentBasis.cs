@@ -8,7 +8,7 @@ public class TangentBasis : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TangentBasis : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerTangentBasis)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTangentBasis();
+    return ((IUnmanagedContainerTangentBasis)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTangentBasis();
   }
   unsafe public virtual global::TangentBasis *unmanagedTangentBasis()
   {

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
     public static unsafe global::TempBitmapManagerSilentMode* __ConvertToUnmanaged(ITempBitmapManagerSilentMode managed)
     {
       if (managed == null) return null;
-      return ((IUnmanagedContainerTempBitmapManagerSilentMode)((IImplementable)managed).Implementation).unmanagedTempBitmapManagerSilentMode();
+      return ((IUnmanagedContainerTempBitmapManagerSilentMode)managed.Implementation).unmanagedTempBitmapManagerSilentMode();
     }
     public virtual unsafe global::TempBitmapManagerSilentMode* unmanagedTempBitmapManagerSilentMode()
     {
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]public virtual bool Equals(ITempBitmapManagerSilentMode other)
     {
       if (other == null) return false;
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
     public static unsafe global::TempQuietMode* __ConvertToUnmanaged(ITempQuietMode managed)
     {
       if (managed == null) return null;
-      return ((IUnmanagedContainerTempQuietMode)((IImplementable)managed).Implementation).unmanagedTempQuietMode();
+      return ((IUnmanagedContainerTempQuietMode)managed.Implementation).unmanagedTempQuietMode();
     }
     public virtual unsafe global::TempQuietMode* unmanagedTempQuietMode()
     {
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]public virtual bool Equals(ITempQuietMode other)
     {
       if (other == null) return false;
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {

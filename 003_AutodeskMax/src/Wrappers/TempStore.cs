@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
     public static unsafe global::TempStore* __ConvertToUnmanaged(ITempStore managed)
     {
       if (managed == null) return null;
-      return ((IUnmanagedContainerTempStore)((IImplementable)managed).Implementation).unmanagedTempStore();
+      return ((IUnmanagedContainerTempStore)managed.Implementation).unmanagedTempStore();
     }
     public virtual unsafe global::TempStore* unmanagedTempStore()
     {
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]public virtual bool Equals(ITempStore other)
     {
       if (other == null) return false;
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe void PutPoint4(Autodesk.Max.IPoint4 f, System.IntPtr ptr)
     {
       // f must not be null, because its native Point4 is dereferenced and passed by value.
-      global::Module1.__TempStore_PutPoint4_0(unmanaged(), *((Point4)((IImplementable)f).Implementation).unmanaged(), ptr.ToPointer());
+      global::Module1.__TempStore_PutPoint4_0(unmanaged(), *((Point4)f.Implementation).unmanaged(), ptr.ToPointer());
     }
     public virtual unsafe void GetPoint4(Autodesk.Max.IPoint4 f, System.IntPtr ptr)
     {

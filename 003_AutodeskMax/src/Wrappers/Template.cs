@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
     public static unsafe global::Template* __ConvertToUnmanaged(ITemplate managed)
     {
       if (managed == null) return null;
-      return ((IUnmanagedContainerTemplate)((IImplementable)managed).Implementation).unmanagedTemplate();
+      return ((IUnmanagedContainerTemplate)managed.Implementation).unmanagedTemplate();
     }
     public virtual unsafe global::Template* unmanagedTemplate()
     {
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]public virtual bool Equals(ITemplate other)
     {
       if (other == null) return false;
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {

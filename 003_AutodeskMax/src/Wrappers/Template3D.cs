@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
     public static unsafe global::Template3D* __ConvertToUnmanaged(ITemplate3D managed)
     {
       if (managed == null) return null;
-      return ((IUnmanagedContainerTemplate3D)((IImplementable)managed).Implementation).unmanagedTemplate3D();
+      return ((IUnmanagedContainerTemplate3D)managed.Implementation).unmanagedTemplate3D();
     }
     public virtual unsafe global::Template3D* unmanagedTemplate3D()
     {
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]public virtual bool Equals(ITemplate3D other)
     {
       if (other == null) return false;
-      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+      return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {

@@ -8,7 +8,7 @@ public class TessApprox : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TessApprox : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerTessApprox)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTessApprox();
+    return ((IUnmanagedContainerTessApprox)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTessApprox();
   }
   unsafe public virtual global::TessApprox *unmanagedTessApprox()
   {

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerTex3D)((IImplementable)managed).Implementation).unmanagedTex3D();
+                ptr = ((IUnmanagedContainerTex3D)managed.Implementation).unmanagedTex3D();
             }
             return (global::Tex3D*)ptr;
         }

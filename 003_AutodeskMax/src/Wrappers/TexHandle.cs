@@ -14,13 +14,13 @@ namespace Autodesk.Max.Wrappers
 		protected bool owning_;
 		public unsafe TexHandle(global::TexHandle* unmanaged, [MarshalAs(UnmanagedType.U1)]bool owning) { this.unmanaged_ = unmanaged; this.owning_ = owning; }
 		public virtual unsafe global::TexHandle* unmanaged() {return this.unmanaged_;}
-		public static unsafe global::TexHandle* __ConvertToUnmanaged(ITexHandle managed) { return managed == null ? null : ((IUnmanagedContainerTexHandle)((IImplementable)managed).Implementation).unmanagedTexHandle(); }
+		public static unsafe global::TexHandle* __ConvertToUnmanaged(ITexHandle managed) { return managed == null ? null : ((IUnmanagedContainerTexHandle)managed.Implementation).unmanagedTexHandle(); }
 		public virtual unsafe global::TexHandle* unmanagedTexHandle() { return this.unmanaged(); }
 		public virtual unsafe nint NativePointer {get { return (nint)this.unmanaged(); } }
 		public virtual object Implementation { get { return this; } }
 		public override unsafe int GetHashCode() { return ((nint)this.unmanaged()).GetHashCode();}
 		[return: MarshalAs(UnmanagedType.U1)]
-		public virtual bool Equals(ITexHandle other) {  if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+		public virtual bool Equals(ITexHandle other) {  if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) { return obj == null ? false : this.Equals(obj as ITexHandle); }
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }

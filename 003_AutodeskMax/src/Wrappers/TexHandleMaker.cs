@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers {
         /// equal.
         /// </summary>
         virtual public bool Equals(Autodesk.Max.ITexHandleMaker other) {
-            return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         unsafe public override bool Equals(System.Object obj) {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
 				return (global::Texmap*)((Autodesk.Max.Plugins.Implemented)managed__).Implementor;
 			// Assumes any non-plugin argument is IImplementable with a Texmap container behind it,
 			// otherwise the casts throw.
-			return (global::Texmap*)((IUnmanagedContainerTexmap)((IImplementable)managed__).Implementation).unmanagedTexmap();
+			return ((IUnmanagedContainerTexmap)managed__.Implementation).unmanagedTexmap();
 		}
 		public virtual unsafe global::Texmap* unmanagedTexmap() { return (global::Texmap*)@unmanaged(); }
 	}

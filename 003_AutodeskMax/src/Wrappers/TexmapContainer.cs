@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::TexmapContainer*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::TexmapContainer*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::TexmapContainer*)((IUnmanagedContainerTexmapContainer)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedTexmapContainer();
+				((IUnmanagedContainerTexmapContainer)managed.Implementation).unmanagedTexmapContainer();
 		}
 		public virtual unsafe global::TexmapContainer* unmanagedTexmapContainer()
 		{

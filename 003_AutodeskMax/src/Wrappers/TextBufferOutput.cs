@@ -8,7 +8,7 @@ public class TextBufferOutput : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TextBufferOutput : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerTextBufferOutput)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTextBufferOutput();
+    return ((IUnmanagedContainerTextBufferOutput)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTextBufferOutput();
   }
   unsafe public virtual global::TextBufferOutput *unmanagedTextBufferOutput()
   {

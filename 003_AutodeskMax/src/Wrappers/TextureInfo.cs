@@ -15,7 +15,7 @@ public class TextureInfo : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerTextureInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTextureInfo();
+    return ((IUnmanagedContainerTextureInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTextureInfo();
   }
   unsafe public virtual global::TextureInfo *unmanagedTextureInfo()
   {

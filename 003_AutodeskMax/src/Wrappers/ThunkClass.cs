@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		void Destruct() { bnyu(); }
 		public virtual unsafe new global::ThunkClass* unmanaged() {return (global::ThunkClass*)base.unmanaged();}
-		public static unsafe global::ThunkClass* __ConvertToUnmanaged(IThunkClass managed) { return managed == null ? null : ((IUnmanagedContainerThunkClass)((IImplementable)managed).Implementation).unmanagedThunkClass(); }
+		public static unsafe global::ThunkClass* __ConvertToUnmanaged(IThunkClass managed) { return managed == null ? null : ((IUnmanagedContainerThunkClass)managed.Implementation).unmanagedThunkClass(); }
 		public virtual unsafe global::ThunkClass* unmanagedThunkClass() { return this.unmanaged(); }
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { if (disposing) {try{bnyu();}finally{base.Dispose(true);}} else {try{bnyu();}finally{base.Dispose(false);}} }

@@ -15,7 +15,7 @@ public class TimeChange : global::Autodesk.Max.Wrappers.TimeChangeCallback, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerTimeChange)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTimeChange();
+    return ((IUnmanagedContainerTimeChange)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTimeChange();
   }
   unsafe public virtual global::TimeChange *unmanagedTimeChange()
   {

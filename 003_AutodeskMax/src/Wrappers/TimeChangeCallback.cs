@@ -8,7 +8,7 @@ public class TimeChangeCallback : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TimeChangeCallback : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerTimeChangeCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTimeChangeCallback();
+    return ((IUnmanagedContainerTimeChangeCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTimeChangeCallback();
   }
   unsafe public virtual global::TimeChangeCallback *unmanagedTimeChangeCallback()
   {

@@ -39,11 +39,11 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe global::TimeMap* __ConvertToUnmanaged(global::Autodesk.Max.ITimeMap managed)
 		{
-			if (((object)managed == null))
+			if ((managed == null))
 			{
 				return (global::TimeMap*)(0L);
 			}
-			return (((((object)managed).GetType().IsSubclassOf((global::System.Type)typeof(global::Autodesk.Max.Plugins.Implemented)) != false)) ? (global::TimeMap*)(global::Module1.bbma((global::Autodesk.Max.Plugins.Implemented)managed)) : (global::TimeMap*)(((global::Autodesk.Max.Wrappers.IUnmanagedContainerTimeMap)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedTimeMap()));
+			return (((managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented)) != false)) ? (global::TimeMap*)(global::Module1.bbma((global::Autodesk.Max.Plugins.Implemented)managed)) : (((global::Autodesk.Max.Wrappers.IUnmanagedContainerTimeMap)managed.Implementation).unmanagedTimeMap()));
 		}
 		public virtual unsafe global::TimeMap* unmanagedTimeMap()
 		{
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 		public override unsafe int GetHashCode()
@@ -70,11 +70,11 @@ namespace Autodesk.Max.Wrappers
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual bool Equals(global::Autodesk.Max.ITimeMap other)
 		{
-			if (((object)other == null))
+			if ((other == null))
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
 		public void Dispose()
 		{
 			this.Dispose(true);
-			global::System.GC.SuppressFinalize((object)this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 }

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		public unsafe ToneOperatorInterface(global::ToneOperatorInterface* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)unmanaged, owning) {}
 		public virtual unsafe new global::ToneOperatorInterface* unmanaged() {return (global::ToneOperatorInterface*)base.unmanaged();}
-		public static unsafe global::ToneOperatorInterface* __ConvertToUnmanaged(IToneOperatorInterface managed) { return managed == null ? null : ((IUnmanagedContainerToneOperatorInterface)((IImplementable)managed).Implementation).unmanagedToneOperatorInterface(); }
+		public static unsafe global::ToneOperatorInterface* __ConvertToUnmanaged(IToneOperatorInterface managed) { return managed == null ? null : ((IUnmanagedContainerToneOperatorInterface)managed.Implementation).unmanagedToneOperatorInterface(); }
 		public virtual unsafe global::ToneOperatorInterface* unmanagedToneOperatorInterface() { return this.unmanaged(); }
 	}
 }

@@ -95,13 +95,13 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToolButtonItem.__ConvertToUnmanaged((IToolButtonItem)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToolButtonItem.__ConvertToUnmanaged((IToolButtonItem)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // The wrapper is non-owning, so the native button stays with the caller.
-      return unmanaged != IntPtr.Zero ? (object) new ToolButtonItem((global::ToolButtonItem*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToolButtonItem((global::ToolButtonItem*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

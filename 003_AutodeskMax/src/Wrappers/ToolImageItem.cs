@@ -94,13 +94,13 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToolImageItem.__ConvertToUnmanaged((IToolImageItem)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToolImageItem.__ConvertToUnmanaged((IToolImageItem)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Passes owning false, so disposing this wrapper does not claim the native item.
-      return unmanaged != IntPtr.Zero ? (object) new ToolImageItem((global::ToolImageItem*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToolImageItem((global::ToolImageItem*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

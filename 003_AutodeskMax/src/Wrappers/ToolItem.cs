@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
       
       // A null argument maps to a null pointer. Otherwise Implementation must be a ToolItem
       // container, or the cast throws.
-      return ((IUnmanagedContainerToolItem)((Autodesk.Max.IImplementable) managed).Implementation).unmanagedToolItem();
+      return ((IUnmanagedContainerToolItem)managed.Implementation).unmanagedToolItem();
     }
     
     public unsafe virtual global::ToolItem* unmanagedToolItem()
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
       
       // Equality means the same native address. Wrappers created separately for one toolbar item
       // compare equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return:  System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

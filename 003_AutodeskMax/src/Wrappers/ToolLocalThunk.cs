@@ -55,13 +55,13 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToolLocalThunk.__ConvertToUnmanaged((IToolLocalThunk)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToolLocalThunk.__ConvertToUnmanaged((IToolLocalThunk)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Wraps the incoming pointer with owning false.
-      return unmanaged != IntPtr.Zero ? (object) new ToolLocalThunk((global::ToolLocalThunk*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToolLocalThunk((global::ToolLocalThunk*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -94,13 +94,13 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToolMacroItem.__ConvertToUnmanaged((IToolMacroItem)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToolMacroItem.__ConvertToUnmanaged((IToolMacroItem)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Non-owning wrapper, so the native macro item stays with the caller.
-      return unmanaged != IntPtr.Zero ? (object) new ToolMacroItem((global::ToolMacroItem*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToolMacroItem((global::ToolMacroItem*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -94,13 +94,13 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToolOtherItem.__ConvertToUnmanaged((IToolOtherItem)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToolOtherItem.__ConvertToUnmanaged((IToolOtherItem)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Wraps the pointer with owning false, so the native item stays with the caller.
-      return unmanaged != IntPtr.Zero ? (object) new ToolOtherItem((global::ToolOtherItem*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToolOtherItem((global::ToolOtherItem*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -94,13 +94,13 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToolSeparatorItem.__ConvertToUnmanaged((IToolSeparatorItem)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToolSeparatorItem.__ConvertToUnmanaged((IToolSeparatorItem)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // The wrapper is non-owning, so disposing it leaves the native separator to the caller.
-      return unmanaged != IntPtr.Zero ? (object) new ToolSeparatorItem((global::ToolSeparatorItem*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToolSeparatorItem((global::ToolSeparatorItem*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -94,13 +94,13 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToolStatusItem.__ConvertToUnmanaged((IToolStatusItem)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToolStatusItem.__ConvertToUnmanaged((IToolStatusItem)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Creates a wrapper with owning false, so the native status item stays with the caller.
-      return unmanaged != IntPtr.Zero ? (object) new ToolStatusItem((global::ToolStatusItem*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToolStatusItem((global::ToolStatusItem*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

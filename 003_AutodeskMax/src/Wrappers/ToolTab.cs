@@ -88,13 +88,13 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToolTab.__ConvertToUnmanaged((IToolTab)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToolTab.__ConvertToUnmanaged((IToolTab)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // The wrapper is non-owning, so the native tab stays with the caller.
-      return unmanaged != IntPtr.Zero ? (object) new ToolTab((global::ToolTab*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToolTab((global::ToolTab*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers
     {
       get
       {
-        return (object) this;
+        return this;
       }
     }
 
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Wrappers
       this.Dispose(true);
       // FinalizeNative has already run in Dispose(true), so the finalizer is suppressed to keep it
       // from running a second time.
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
   #endregion
@@ -129,13 +129,13 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
-      return (IntPtr)(managed != null ? (void*)(ToolTipExtender.__ConvertToUnmanaged((IToolTipExtender)managed)) : IntPtr.Zero.ToPointer());
+      return (IntPtr)(managed != null ? (ToolTipExtender.__ConvertToUnmanaged((IToolTipExtender)managed)) : IntPtr.Zero.ToPointer());
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Wraps the pointer with owning false, so the native extender stays with the caller.
-      return unmanaged != IntPtr.Zero ? (object) new ToolTipExtender((global::ToolTipExtender*)unmanaged.ToPointer(), false) : (object)null;
+      return unmanaged != IntPtr.Zero ? new ToolTipExtender((global::ToolTipExtender*)unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

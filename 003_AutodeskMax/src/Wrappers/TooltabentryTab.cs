@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
     {
       get
       {
-        return (object) this;
+        return this;
       }
     }
 
@@ -54,14 +54,14 @@ namespace Autodesk.Max.Wrappers
     {
       // i is passed to native code without a range check. The result is an address inside the
       // native table.
-      return (IntPtr)(void*) global::Module1.TabAddr(this.@unmanaged(), i);
+      return (IntPtr)global::Module1.TabAddr(this.@unmanaged(), i);
     }
 
     public virtual unsafe ITab<Itooltabentry> Assign(ITab<Itooltabentry> tb)
     {
       // tb's Implementation must be a TooltabentryTab. The returned wrapper is non-owning, so
       // disposing it leaves the table alone.
-      return new TooltabentryTab(global::Module1.TabAssign(this.@unmanaged(), ((TooltabentryTab) ((IImplementable) tb).Implementation).@unmanaged()), false);
+      return new TooltabentryTab(global::Module1.TabAssign(this.@unmanaged(), ((TooltabentryTab) tb.Implementation).@unmanaged()), false);
     }
 
     public virtual unsafe Itooltabentry this[int i]
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
       this.Dispose(true);
       // Dispose(true) has already run FinalizeNative, so the finalizer is suppressed to keep it
       // from running twice.
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
   #endregion

@@ -27,11 +27,11 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public static unsafe global::TrackClipObject* __ConvertToUnmanaged(global::Autodesk.Max.ITrackClipObject managed)
 		{
-			if (((object)managed == null))
+			if ((managed == null))
 			{
 				return (global::TrackClipObject*)(0L);
 			}
-			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerTrackClipObject)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedTrackClipObject();
+			return ((global::Autodesk.Max.Wrappers.IUnmanagedContainerTrackClipObject)managed.Implementation).unmanagedTrackClipObject();
 		}
 		public virtual unsafe global::TrackClipObject* unmanagedTrackClipObject()
 		{
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 		public override unsafe int GetHashCode()
@@ -58,11 +58,11 @@ namespace Autodesk.Max.Wrappers
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual bool Equals(global::Autodesk.Max.ITrackClipObject other)
 		{
-			if (((object)other == null))
+			if ((other == null))
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers
 		public void Dispose()
 		{
 			this.Dispose(true);
-			global::System.GC.SuppressFinalize((object)this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 }

@@ -8,7 +8,7 @@ public class TrackHitRecord : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TrackHitRecord : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerTrackHitRecord)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTrackHitRecord();
+    return ((IUnmanagedContainerTrackHitRecord)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTrackHitRecord();
   }
   unsafe public virtual global::TrackHitRecord *unmanagedTrackHitRecord()
   {

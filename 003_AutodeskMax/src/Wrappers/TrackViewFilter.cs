@@ -15,7 +15,7 @@ public class TrackViewFilter : global::Autodesk.Max.Wrappers.InterfaceServer, IU
     {
       return null;
     }
-    return ((IUnmanagedContainerTrackViewFilter)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTrackViewFilter();
+    return ((IUnmanagedContainerTrackViewFilter)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTrackViewFilter();
   }
   unsafe public virtual global::TrackViewFilter *unmanagedTrackViewFilter()
   {

@@ -8,7 +8,7 @@ public class TrackViewPick : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TrackViewPick : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerTrackViewPick)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTrackViewPick();
+    return ((IUnmanagedContainerTrackViewPick)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTrackViewPick();
   }
   unsafe public virtual global::TrackViewPick *unmanagedTrackViewPick()
   {

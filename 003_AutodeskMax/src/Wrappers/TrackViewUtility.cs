@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return (global::TrackViewUtility*) 0L;
             }
-            return ((IUnmanagedContainerTrackViewUtility) ((IImplementable) managed).Implementation).unmanagedTrackViewUtility();
+            return ((IUnmanagedContainerTrackViewUtility) managed.Implementation).unmanagedTrackViewUtility();
         }
 
         public virtual unsafe global::TrackViewUtility* unmanagedTrackViewUtility()

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
             // cleared afterwards so a repeated call does nothing.
             if (owning_ && unmanaged() != null)
             {
-                global::Module1.biuj((void*)this.unmanaged());
+                global::Module1.biuj(this.unmanaged());
                 owning_ = false;
             }
         }

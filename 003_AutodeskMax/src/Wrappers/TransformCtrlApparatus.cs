@@ -8,7 +8,7 @@ public class TransformCtrlApparatus : global::Autodesk.Max.IImplementable, IUnma
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TransformCtrlApparatus : global::Autodesk.Max.IImplementable, IUnma
     {
       return null;
     }
-    return ((IUnmanagedContainerTransformCtrlApparatus)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTransformCtrlApparatus();
+    return ((IUnmanagedContainerTransformCtrlApparatus)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTransformCtrlApparatus();
   }
   unsafe public virtual global::TransformCtrlApparatus *unmanagedTransformCtrlApparatus()
   {
@@ -70,7 +70,7 @@ public class TransformCtrlApparatus : global::Autodesk.Max.IImplementable, IUnma
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TransformCtrlApparatus_get_TransformCursor(this.unmanaged());
+      return NativeMethods.TransformCtrlApparatus_get_TransformCursor(this.unmanaged());
     }
   }
   public virtual unsafe int UndoStringID

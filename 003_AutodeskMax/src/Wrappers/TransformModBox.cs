@@ -8,7 +8,7 @@ public class TransformModBox : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TransformModBox : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerTransformModBox)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTransformModBox();
+    return ((IUnmanagedContainerTransformModBox)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTransformModBox();
   }
   unsafe public virtual global::TransformModBox *unmanagedTransformModBox()
   {
@@ -90,7 +90,7 @@ public class TransformModBox : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.TransformModBox_get_TransformCursor(this.unmanaged());
+      return NativeMethods.TransformModBox_get_TransformCursor(this.unmanaged());
     }
   }
   public virtual unsafe int UndoStringID

@@ -8,7 +8,7 @@ public class Transformer : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Transformer : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerTransformer)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTransformer();
+    return ((IUnmanagedContainerTransformer)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTransformer();
   }
   unsafe public virtual global::Transformer *unmanagedTransformer()
   {

@@ -8,7 +8,7 @@ public class Transition : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Transition : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerTransition)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTransition();
+    return ((IUnmanagedContainerTransition)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTransition();
   }
   unsafe public virtual global::Transition *unmanagedTransition()
   {
@@ -409,7 +409,7 @@ public class Transition : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Transition_get_Hwnd(this.unmanaged());
+      return NativeMethods.Transition_get_Hwnd(this.unmanaged());
     }
     set
     {

@@ -8,7 +8,7 @@ public class TriStrip : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class TriStrip : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerTriStrip)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTriStrip();
+    return ((IUnmanagedContainerTriStrip)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedTriStrip();
   }
   unsafe public virtual global::TriStrip *unmanagedTriStrip()
   {

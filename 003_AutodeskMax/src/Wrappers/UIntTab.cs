@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public virtual unsafe IntPtr Addr(int i)
 		{
-			return (IntPtr)global::NativeMethods.UIntTab_Addr(@unmanaged(), i);
+			return global::NativeMethods.UIntTab_Addr(@unmanaged(), i);
 		}
 		
 		/// <summary>
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public virtual unsafe ITab<UInt32> Assign(ITab<UInt32> tb)
 		{
-			return new UIntTab(global::NativeMethods.UIntTab_Assign(@unmanaged(), ((UIntTab)((IImplementable)tb).Implementation).@unmanaged()), false);
+			return new UIntTab(global::NativeMethods.UIntTab_Assign(@unmanaged(), ((UIntTab)tb.Implementation).@unmanaged()), false);
 		}
 		
 		/// <summary>

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         public static unsafe global::URLTab* __ConvertToUnmanaged(Autodesk.Max.IURLTab managed) {
-            return (null == managed) ? null : ((IUnmanagedContainerURLTab)((IImplementable)managed).Implementation).unmanagedURLTab();
+            return (null == managed) ? null : ((IUnmanagedContainerURLTab)managed.Implementation).unmanagedURLTab();
         }
 
         public virtual unsafe global::URLTab* unmanagedURLTab() {

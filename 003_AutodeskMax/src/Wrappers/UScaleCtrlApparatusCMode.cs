@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
 		
 		unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 			if(unmanaged == IntPtr.Zero)
-				return(UScaleCtrlApparatusCMode)null;
+				return null;
 			// The wrapper does not own the pointer, so the native command mode outlives it.
 			return new UScaleCtrlApparatusCMode((global::UScaleCtrlApparatusCMode *)unmanaged.ToPointer(), false);
 		}

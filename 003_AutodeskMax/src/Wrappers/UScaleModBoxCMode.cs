@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
 		
 		unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 			if(unmanaged == IntPtr.Zero)
-				return(UScaleModBoxCMode)null;
+				return null;
 			// The wrapper does not own the pointer, so disposing it leaves the native mode
 			// untouched.
 			return new UScaleModBoxCMode((global::UScaleModBoxCMode *)unmanaged.ToPointer(), false);

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 					// bdil gets the typed pointer before biuj gets the same address untyped.
 					// Swapping them would give bdil an address already passed to biuj.
 					Module1.bdil( r_itr_value_destr );
-					Module1.biuj((void*)r_itr_value_destr);
+					Module1.biuj(r_itr_value_destr);
 				}
 				owning_ = false;
 			}
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Wrappers
 
 		unsafe public virtual int LanguageCharacterCount { get { return Module1.bdid(unmanaged()); } }
 
-		unsafe public virtual uint AllocatedChars { get { return (uint)(Module1.bdic(unmanaged())); } }
+		unsafe public virtual uint AllocatedChars { get { return (Module1.bdic(unmanaged())); } }
 
 		/// <summary>
 		/// U1 reads the native bool as a single byte.
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Wrappers
 			return Module1.bdhh(unmanaged(), __ConvertToUnmanaged(s), caseSensitive);
 		}
 
-		unsafe public virtual uint NumberOfLines { get { return (uint)(Module1.bdhg(unmanaged())); } }
+		unsafe public virtual uint NumberOfLines { get { return (Module1.bdhg(unmanaged())); } }
 		
 		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -250,7 +250,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 				var r_itr_value_destr = unmanaged();
 				if (r_itr_value_destr != null) {
 					Module1.bdij( r_itr_value_destr );
-					Module1.biuj((void*)r_itr_value_destr);
+					Module1.biuj(r_itr_value_destr);
 				}
 				owning_ = false;
 			}
@@ -344,12 +344,12 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 		}
 
 		unsafe public virtual uint Length(uint encoding) {
-			return (uint)(Module1.bcga(unmanaged(), encoding));
+			return (Module1.bcga(unmanaged(), encoding));
 		}
 
 		unsafe public virtual int ConversionCount { get { return Module1.bcfz(unmanaged()); } }
 
-		unsafe public virtual uint AllocatedChars { get { return (uint)(Module1.bcfy(unmanaged())); } }
+		unsafe public virtual uint AllocatedChars { get { return (Module1.bcfy(unmanaged())); } }
 
 		unsafe public virtual uint CommonLosslessCP(IMaxString param0) {
 			return Module1.bcfx(unmanaged(), __ConvertToUnmanaged(param0));
@@ -400,7 +400,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 				var r_itr_value_destr = (global::MaxSDK.Util.MaxString*)(unmanaged());
 				if (r_itr_value_destr != null) {
 					Module1.bdij( r_itr_value_destr );
-					Module1.biuj((void*)r_itr_value_destr);
+					Module1.biuj(r_itr_value_destr);
 				}
 				owning_ = false;
 			}

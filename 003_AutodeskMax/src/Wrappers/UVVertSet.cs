@@ -8,7 +8,7 @@ public class UVVertSet : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class UVVertSet : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerUVVertSet)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUVVertSet();
+    return ((IUnmanagedContainerUVVertSet)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUVVertSet();
   }
   unsafe public virtual global::UVVertSet *unmanagedUVVertSet()
   {

@@ -8,7 +8,7 @@ public class UVWMapper : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class UVWMapper : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerUVWMapper)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUVWMapper();
+    return ((IUnmanagedContainerUVWMapper)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUVWMapper();
   }
   unsafe public virtual global::UVWMapper *unmanagedUVWMapper()
   {

@@ -8,7 +8,7 @@ public class Undefined : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Undefined : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerUndefined)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUndefined();
+    return ((IUnmanagedContainerUndefined)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUndefined();
   }
   unsafe public virtual global::Undefined *unmanagedUndefined()
   {
@@ -185,7 +185,7 @@ public class Undefined : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Undefined_get_ToIntptr(this.unmanaged());
+      return NativeMethods.Undefined_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -271,7 +271,7 @@ public class Undefined : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Undefined_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.Undefined_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

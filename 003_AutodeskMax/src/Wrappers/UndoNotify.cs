@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
     {
       if( owning_ && unmanaged() != null )
       {
-        global::NativeMethods.DeleteUnmanaged( (void *) unmanaged() );
+        global::NativeMethods.DeleteUnmanaged( unmanaged() );
         owning_ = false;
       }
     }
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     public static global::UndoNotify * __ConvertToUnmanaged( Autodesk.Max.IUndoNotify managed )
     {
-      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerUndoNotify)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedUndoNotify();
+      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerUndoNotify)managed.Implementation).unmanagedUndoNotify();
     }
     /// <summary>
     /// Virtual, so a derived wrapper can supply its own pointer when it is converted through this
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Wrappers
     }
     public static global::ImportFileDropType * __ConvertToUnmanaged( Autodesk.Max.IImportFileDropType managed )
     {
-      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerImportFileDropType)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedImportFileDropType();
+      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerImportFileDropType)managed.Implementation).unmanagedImportFileDropType();
     }
     public virtual global::ImportFileDropType * unmanagedImportFileDropType() { return unmanaged(); }
   }
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Wrappers
 
     public static global::ImpNode * __ConvertToUnmanaged( Autodesk.Max.IImpNode managed )
     {
-      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerImpNode)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedImpNode();
+      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerImpNode)managed.Implementation).unmanagedImpNode();
     }
     public virtual global::ImpNode * unmanagedImpNode() { return unmanaged(); }
 
@@ -269,7 +269,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Equality compares native addresses, reached through Implementation. A wrapper and an object
       // that forwards to it therefore compare equal.
-      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals( object obj )
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Wrappers
 
     public static global::ImpInterface * __ConvertToUnmanaged( Autodesk.Max.IImpInterface managed )
     {
-      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerImpInterface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedImpInterface();
+      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerImpInterface)managed.Implementation).unmanagedImpInterface();
     }
     public virtual global::ImpInterface * unmanagedImpInterface() { return unmanaged(); }
 
@@ -347,7 +347,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs( UnmanagedType.U1 )]
     public virtual bool Equals( Autodesk.Max.IImpInterface other )
     {
-      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals( object obj )
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Wrappers
 
     public static global::IncompatibleTypes * __ConvertToUnmanaged( Autodesk.Max.IIncompatibleTypes managed )
     {
-      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerIncompatibleTypes)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIncompatibleTypes();
+      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerIncompatibleTypes)managed.Implementation).unmanagedIncompatibleTypes();
     }
     public virtual global::IncompatibleTypes * unmanagedIncompatibleTypes() { return unmanaged(); }
 
@@ -516,7 +516,7 @@ namespace Autodesk.Max.Wrappers
 
     public static global::IndexThunk * __ConvertToUnmanaged( Autodesk.Max.IIndexThunk managed )
     {
-      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerIndexThunk)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIndexThunk();
+      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerIndexThunk)managed.Implementation).unmanagedIndexThunk();
     }
     public virtual global::IndexThunk * unmanagedIndexThunk() { return unmanaged(); }
   }
@@ -560,7 +560,7 @@ namespace Autodesk.Max.Wrappers
 
     public static global::IndirectFreeThunk * __ConvertToUnmanaged( Autodesk.Max.IIndirectFreeThunk managed )
     {
-      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerIndirectFreeThunk)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIndirectFreeThunk();
+      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerIndirectFreeThunk)managed.Implementation).unmanagedIndirectFreeThunk();
     }
     public virtual global::IndirectFreeThunk * unmanagedIndirectFreeThunk() { return unmanaged(); }
   }
@@ -604,7 +604,7 @@ namespace Autodesk.Max.Wrappers
 
     public static global::LocalThunk * __ConvertToUnmanaged( Autodesk.Max.ILocalThunk managed )
     {
-      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerLocalThunk)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedLocalThunk();
+      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerLocalThunk)managed.Implementation).unmanagedLocalThunk();
     }
     public virtual global::LocalThunk * unmanagedLocalThunk() { return unmanaged(); }
   }
@@ -623,7 +623,7 @@ namespace Autodesk.Max.Wrappers
     {
       // Throws InvalidCastException unless Implementation is an
       // IUnmanagedContainerIndirectLocalThunk.
-      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerIndirectLocalThunk)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIndirectLocalThunk();
+      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerIndirectLocalThunk)managed.Implementation).unmanagedIndirectLocalThunk();
     }
     public virtual global::IndirectLocalThunk * unmanagedIndirectLocalThunk() { return unmanaged(); }
   }
@@ -721,7 +721,7 @@ namespace Autodesk.Max.Wrappers
       // object again.
       if( owning_ && unmanaged() != null )
       {
-        global::NativeMethods.DeleteUnmanaged( (void *) unmanaged() );
+        global::NativeMethods.DeleteUnmanaged( unmanaged() );
         owning_ = false;
       }
     }
@@ -736,7 +736,7 @@ namespace Autodesk.Max.Wrappers
 
     public static global::InitJointData3 * __ConvertToUnmanaged( Autodesk.Max.IInitJointData3 managed )
     {
-      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerInitJointData3)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedInitJointData3();
+      return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerInitJointData3)managed.Implementation).unmanagedInitJointData3();
     }
     public virtual global::InitJointData3 * unmanagedInitJointData3() { return unmanaged(); }
 

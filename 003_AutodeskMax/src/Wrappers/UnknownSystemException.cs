@@ -15,7 +15,7 @@ public class UnknownSystemException : global::Autodesk.Max.Wrappers.MAXScriptRun
     {
       return null;
     }
-    return ((IUnmanagedContainerUnknownSystemException)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUnknownSystemException();
+    return ((IUnmanagedContainerUnknownSystemException)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUnknownSystemException();
   }
   unsafe public virtual global::UnknownSystemException *unmanagedUnknownSystemException()
   {

@@ -8,7 +8,7 @@ public class Unsupplied : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Unsupplied : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerUnsupplied)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUnsupplied();
+    return ((IUnmanagedContainerUnsupplied)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUnsupplied();
   }
   unsafe public virtual global::Unsupplied *unmanagedUnsupplied()
   {
@@ -185,7 +185,7 @@ public class Unsupplied : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Unsupplied_get_ToIntptr(this.unmanaged());
+      return NativeMethods.Unsupplied_get_ToIntptr(this.unmanaged());
     }
   }
   public virtual unsafe bool ToBool
@@ -271,7 +271,7 @@ public class Unsupplied : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.Unsupplied_get_ToEulerangles(this.unmanaged());
+      return NativeMethods.Unsupplied_get_ToEulerangles(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.IMtl ToMtl

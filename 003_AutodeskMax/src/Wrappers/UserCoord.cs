@@ -8,7 +8,7 @@ public class UserCoord : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class UserCoord : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerUserCoord)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUserCoord();
+    return ((IUnmanagedContainerUserCoord)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUserCoord();
   }
   unsafe public virtual global::UserCoord *unmanagedUserCoord()
   {

@@ -8,7 +8,7 @@ public class UserGeneric : global::Autodesk.Max.IImplementable, IUnmanagedContai
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class UserGeneric : global::Autodesk.Max.IImplementable, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerUserGeneric)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUserGeneric();
+    return ((IUnmanagedContainerUserGeneric)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUserGeneric();
   }
   unsafe public virtual global::UserGeneric *unmanagedUserGeneric()
   {

@@ -15,7 +15,7 @@ public class UserGenericValue : global::Autodesk.Max.Wrappers.Function, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerUserGenericValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUserGenericValue();
+    return ((IUnmanagedContainerUserGenericValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUserGenericValue();
   }
   unsafe public virtual global::UserGenericValue *unmanagedUserGenericValue()
   {

@@ -15,7 +15,7 @@ public class UserGenericValueClass : global::Autodesk.Max.Wrappers.ValueMetaClas
     {
       return null;
     }
-    return ((IUnmanagedContainerUserGenericValueClass)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUserGenericValueClass();
+    return ((IUnmanagedContainerUserGenericValueClass)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUserGenericValueClass();
   }
   unsafe public virtual global::UserGenericValueClass *unmanagedUserGenericValueClass()
   {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
 			// owning_ is cleared after the delete, so a repeat call from Dispose, Destroy or the
 			// finalizer branch does nothing.
 			if (owning_ && unmanaged() != null) {
-				global::Module1.delete((void*)unmanaged(), 24UL);
+				global::Module1.delete(unmanaged(), 24UL);
 				owning_ = false;
 			}
 		}
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
 				var varResult = unmanaged()->prop;
 				// Each read makes a new non-owning Value wrapper, and a null native pointer gives
 				// null.
-				return varResult != null ? new Autodesk.Max.Wrappers.Value(varResult, false) : (Autodesk.Max.Wrappers.Value)null;
+				return varResult != null ? new Autodesk.Max.Wrappers.Value(varResult, false) : null;
 			}
 			set {
 				// Only the pointer is stored. A null value writes a null pointer.
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Wrappers
 		
 		unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 			if(unmanaged == IntPtr.Zero)
-				return(UserProp)null;
+				return null;
 			return new UserProp((global::UserProp *)unmanaged.ToPointer(), false);
 		}
 		

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
 		
 		unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 			if(unmanaged == IntPtr.Zero)
-				return(UserThrownError)null;
+				return null;
 			// The wrapper never owns the pointer, so disposing it leaves the native error alive.
 			return new UserThrownError((global::UserThrownError *)unmanaged.ToPointer(), false);
 		}

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed is null) return (global::UserType*) null;
 			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
 				(global::UserType*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
-				(global::UserType*)((IUnmanagedContainerUserType)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedUserType();
+				((IUnmanagedContainerUserType)managed.Implementation).unmanagedUserType();
 		}
 		public virtual unsafe global::UserType* unmanagedUserType()
 		{

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
             // throws.
             return (global::UtilityObj*)((managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented))) ? 
                                   global::Module1.bbma((Autodesk.Max.Plugins.Implemented)managed) :
-                                  (void*)((IUnmanagedContainerUtilityObj)(((Autodesk.Max.IImplementable)managed).Implementation)).unmanagedUtilityObj());
+                                  ((IUnmanagedContainerUtilityObj)(managed.Implementation)).unmanagedUtilityObj());
         }
 
         public virtual unsafe global::UtilityObj* unmanagedUtilityObj()
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
 			// Equality compares native addresses, so two wrappers around the same native object are
 			// equal.
-			return (bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class VDataDelta : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class VDataDelta : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerVDataDelta)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVDataDelta();
+    return ((IUnmanagedContainerVDataDelta)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVDataDelta();
   }
   unsafe public virtual global::VDataDelta *unmanagedVDataDelta()
   {

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				unsafe
 				{
-					global::Module1.biuj((void*)@unmanaged());
+					global::Module1.biuj(@unmanaged());
 				}
 				owning_ = false;
 			}
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return((IUnmanagedContainerVEdge)((IImplementable)managed).Implementation).unmanagedVEdge();
+			return((IUnmanagedContainerVEdge)managed.Implementation).unmanagedVEdge();
 		}
 
 		public unsafe virtual global::VEdge* unmanagedVEdge()
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers
 			return @unmanaged();
 		}
 
-		public unsafe virtual IntPtr NativePointer => new IntPtr((void*)@unmanaged());
+		public unsafe virtual IntPtr NativePointer => new IntPtr(@unmanaged());
 
 		public virtual object Implementation => this;
 
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public unsafe override int GetHashCode()
 		{
-			return new IntPtr((void*)@unmanaged()).GetHashCode();
+			return new IntPtr(@unmanaged()).GetHashCode();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return((IUnmanagedContainerVIZableClipFmt)((IImplementable)managed).Implementation).unmanagedVIZableClipFmt();
+			return((IUnmanagedContainerVIZableClipFmt)managed.Implementation).unmanagedVIZableClipFmt();
 		}
 
 		public unsafe virtual global::VIZableClipFmt* unmanagedVIZableClipFmt()

@@ -22,7 +22,7 @@ public partial class Value : Collectable,IUnmanagedContainerValue,IValue
     {
       return null;
     }
-    return ((IUnmanagedContainerValue)(object)((IImplementable)(object)managed).Implementation).unmanagedValue();
+    return ((IUnmanagedContainerValue)((IImplementable)(object)managed).Implementation).unmanagedValue();
   }
   unsafe public virtual global::Value *unmanagedValue()
   {

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     private unsafe void release_fixups() {
       if (owning_ && unmanaged() != null) {
-        global::Module1.delete((void*)unmanaged(), 8ul);
+        global::Module1.delete(unmanaged(), 8ul);
         owning_ = false;
       }
     }
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
         return null;
       }
 
-      return ((IUnmanagedContainerValueLoader)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedValueLoader();
+      return ((IUnmanagedContainerValueLoader)(((managed)).Implementation)).unmanagedValueLoader();
     }
     
     public virtual unsafe global::ValueLoader* unmanagedValueLoader() {
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
 
       // Equality is decided by the native address reached through the other object's
       // Implementation.
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

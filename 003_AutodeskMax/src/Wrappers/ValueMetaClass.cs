@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
             }
             // Null maps to a null native pointer. Any other argument must expose an
             // IUnmanagedContainerValueMetaClass through Implementation, or the cast throws.
-            return ((IUnmanagedContainerValueMetaClass)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedValueMetaClass();
+            return ((IUnmanagedContainerValueMetaClass)(((managed)).Implementation)).unmanagedValueMetaClass();
         }
         
         /// <summary>

@@ -8,7 +8,7 @@ public class VertMove : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class VertMove : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerVertMove)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertMove();
+    return ((IUnmanagedContainerVertMove)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertMove();
   }
   unsafe public virtual global::VertMove *unmanagedVertMove()
   {

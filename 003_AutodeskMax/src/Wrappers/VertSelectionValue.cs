@@ -15,7 +15,7 @@ public class VertSelectionValue : global::Autodesk.Max.Wrappers.MeshSelection, I
     {
       return null;
     }
-    return ((IUnmanagedContainerVertSelectionValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertSelectionValue();
+    return ((IUnmanagedContainerVertSelectionValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertSelectionValue();
   }
   unsafe public virtual global::VertSelectionValue *unmanagedVertSelectionValue()
   {

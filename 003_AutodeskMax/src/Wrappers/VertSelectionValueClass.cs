@@ -15,7 +15,7 @@ public class VertSelectionValueClass : global::Autodesk.Max.Wrappers.ValueMetaCl
     {
       return null;
     }
-    return ((IUnmanagedContainerVertSelectionValueClass)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertSelectionValueClass();
+    return ((IUnmanagedContainerVertSelectionValueClass)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertSelectionValueClass();
   }
   unsafe public virtual global::VertSelectionValueClass *unmanagedVertSelectionValueClass()
   {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Wrappers
             // finalizer from repeating it after Dispose.
             if (owning_ && unmanaged() != null)
             {
-                global::Module1.biuj((void*)unmanaged());
+                global::Module1.biuj(unmanaged());
                 owning_ = false;
             }
         }
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
             if (managed == null) return null;
             // Null maps to null. Otherwise the Implementation must be an
             // IUnmanagedContainerVertexBuffer.
-            return ((IUnmanagedContainerVertexBuffer)((IImplementable)managed).Implementation).unmanagedVertexBuffer();
+            return ((IUnmanagedContainerVertexBuffer)managed.Implementation).unmanagedVertexBuffer();
         }
         public virtual unsafe global::VertexBuffer* unmanagedVertexBuffer()
         {
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
         #endregion
         #region Methods
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
-        public virtual bool Equals(IVertexBuffer other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(IVertexBuffer other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IVertexBuffer); }
         #endregion
         #endregion

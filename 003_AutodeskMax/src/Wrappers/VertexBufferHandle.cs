@@ -8,7 +8,7 @@ public class VertexBufferHandle : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class VertexBufferHandle : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerVertexBufferHandle)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertexBufferHandle();
+    return ((IUnmanagedContainerVertexBufferHandle)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertexBufferHandle();
   }
   unsafe public virtual global::MaxSDK.Graphics.VertexBufferHandle *unmanagedVertexBufferHandle()
   {

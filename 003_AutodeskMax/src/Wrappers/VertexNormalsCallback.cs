@@ -8,7 +8,7 @@ public class VertexNormalsCallback : global::Autodesk.Max.IImplementable, IUnman
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class VertexNormalsCallback : global::Autodesk.Max.IImplementable, IUnman
     {
       return null;
     }
-    return ((IUnmanagedContainerVertexNormalsCallback)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertexNormalsCallback();
+    return ((IUnmanagedContainerVertexNormalsCallback)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertexNormalsCallback();
   }
   unsafe public virtual global::VertexNormalsCallback *unmanagedVertexNormalsCallback()
   {

@@ -8,7 +8,7 @@ public class VertexNormalsControl : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class VertexNormalsControl : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerVertexNormalsControl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertexNormalsControl();
+    return ((IUnmanagedContainerVertexNormalsControl)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVertexNormalsControl();
   }
   unsafe public virtual global::VertexNormalsControl *unmanagedVertexNormalsControl()
   {

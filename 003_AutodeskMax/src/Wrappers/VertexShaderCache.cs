@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
 				global::VertexShaderCache* native = @unmanaged();
 				if (native != null)
 				{
-					Module1.biuj((void*)native);
+					Module1.biuj(native);
 				}
 				// Cleared so a repeated Dispose does not release the same pointer twice.
 				owning_ = false;
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return (global::VertexShaderCache*)0;
 			}
-			return ((IUnmanagedContainerVertexShaderCache)((IImplementable)managed).Implementation).unmanagedVertexShaderCache();
+			return ((IUnmanagedContainerVertexShaderCache)managed.Implementation).unmanagedVertexShaderCache();
 		}
 
 		public virtual unsafe global::VertexShaderCache* unmanagedVertexShaderCache()
@@ -56,13 +56,13 @@ namespace Autodesk.Max.Wrappers
 			return @unmanaged();
 		}
 
-		public virtual unsafe IntPtr NativePointer => new IntPtr((void*)@unmanaged());
+		public virtual unsafe IntPtr NativePointer => new IntPtr(@unmanaged());
 
 		public virtual object Implementation => this;
 
 		public override unsafe int GetHashCode()
 		{
-			return new IntPtr((void*)@unmanaged()).GetHashCode();
+			return new IntPtr(@unmanaged()).GetHashCode();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				return false;
 			}
-			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

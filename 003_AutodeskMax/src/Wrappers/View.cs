@@ -17,9 +17,9 @@ namespace Autodesk.Max.Wrappers
 		}
 		public unsafe static global::View* __ConvertToUnmanaged(IView @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 				return null;
-			return ((IUnmanagedContainerView)((IImplementable) @managed).Implementation).unmanagedView();
+			return ((IUnmanagedContainerView)@managed.Implementation).unmanagedView();
 		}
 
 		public virtual unsafe global::View* unmanagedView()

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerViewExp) ((IImplementable) @managed).Implementation).unmanagedViewExp();
+            return ((IUnmanagedContainerViewExp) @managed.Implementation).unmanagedViewExp();
         }
 
         public virtual unsafe global::ViewExp* unmanagedViewExp()

@@ -15,7 +15,7 @@ public class ViewExp10 : global::Autodesk.Max.Wrappers.ViewExp, IUnmanagedContai
     {
       return null;
     }
-    return ((IUnmanagedContainerViewExp10)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedViewExp10();
+    return ((IUnmanagedContainerViewExp10)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedViewExp10();
   }
   unsafe public virtual global::ViewExp10 *unmanagedViewExp10()
   {

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed == null)
 				return null;
 			// Null in, null out.
-			return((IUnmanagedContainerViewExp11)((IImplementable)managed).Implementation).unmanagedViewExp11();
+			return((IUnmanagedContainerViewExp11)managed.Implementation).unmanagedViewExp11();
 		}
 
 		public unsafe virtual global::ViewExp11* unmanagedViewExp11()

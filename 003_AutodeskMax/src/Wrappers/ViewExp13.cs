@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
 			// Null in, null out.
 			if (managed == null)
 				return null;
-			return((IUnmanagedContainerViewExp13)((IImplementable)managed).Implementation).unmanagedViewExp13();
+			return((IUnmanagedContainerViewExp13)managed.Implementation).unmanagedViewExp13();
 		}
 
 		public unsafe virtual global::ViewExp13* unmanagedViewExp13()

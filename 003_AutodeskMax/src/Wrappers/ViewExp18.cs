@@ -21,7 +21,7 @@ namespace Autodesk.Max.Wrappers
 			// Null in, null out.
 			if (managed == null)
 				return null;
-			return((IUnmanagedContainerViewExp18)((IImplementable)managed).Implementation).unmanagedViewExp18();
+			return((IUnmanagedContainerViewExp18)managed.Implementation).unmanagedViewExp18();
 		}
 
 		public unsafe virtual global::ViewExp18* unmanagedViewExp18()

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 					if (native != null)
 					{
 						global::Module1.bdgm(native);
-						global::Module1.biuj((void*)native);
+						global::Module1.biuj(native);
 					}
 				}
 				owning_ = false;
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return((IUnmanagedContainerViewFile)((IImplementable)managed).Implementation).unmanagedViewFile();
+			return((IUnmanagedContainerViewFile)managed.Implementation).unmanagedViewFile();
 		}
 
 		public unsafe virtual global::ViewFile* unmanagedViewFile()
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Wrappers
 			return @unmanaged();
 		}
 
-		public unsafe virtual IntPtr NativePointer => new IntPtr((void*)@unmanaged());
+		public unsafe virtual IntPtr NativePointer => new IntPtr(@unmanaged());
 
 		public virtual object Implementation => this;
 
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public unsafe override int GetHashCode()
 		{
-			return new IntPtr((void*)@unmanaged()).GetHashCode();
+			return new IntPtr(@unmanaged()).GetHashCode();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

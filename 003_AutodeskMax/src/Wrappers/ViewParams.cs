@@ -15,7 +15,7 @@ public class ViewParams : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUn
     {
       return null;
     }
-    return ((IUnmanagedContainerViewParams)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedViewParams();
+    return ((IUnmanagedContainerViewParams)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedViewParams();
   }
   unsafe public virtual global::ViewParams *unmanagedViewParams()
   {
@@ -133,7 +133,7 @@ public class ViewParams : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUn
   }
   public virtual unsafe global::System.IntPtr Execute(int param0, global::System.UIntPtr param1, global::System.UIntPtr param2, global::System.UIntPtr param3)
   {
-    return (global::System.IntPtr)NativeMethods.ViewParams_Execute(this.unmanaged(), param0, param1, param2, param3);
+    return NativeMethods.ViewParams_Execute(this.unmanaged(), param0, param1, param2, param3);
   }
 }
 }

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				unsafe
 				{
-					global::Module1.biuj((void*)@unmanaged());
+					global::Module1.biuj(@unmanaged());
 				}
 				owning_ = false;
 			}
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return((IUnmanagedContainerViewWindowMetaData)((IImplementable)managed).Implementation).unmanagedViewWindowMetaData();
+			return((IUnmanagedContainerViewWindowMetaData)managed.Implementation).unmanagedViewWindowMetaData();
 		}
 
 		public unsafe virtual global::ViewWindowMetaData* unmanagedViewWindowMetaData()
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
 			return @unmanaged();
 		}
 
-		public unsafe virtual IntPtr NativePointer => new IntPtr((void*)@unmanaged());
+		public unsafe virtual IntPtr NativePointer => new IntPtr(@unmanaged());
 
 		public virtual object Implementation => this;
 
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public unsafe override int GetHashCode()
 		{
-			return new IntPtr((void*)@unmanaged()).GetHashCode();
+			return new IntPtr(@unmanaged()).GetHashCode();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (other == null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

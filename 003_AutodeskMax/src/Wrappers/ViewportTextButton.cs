@@ -15,7 +15,7 @@ public class ViewportTextButton : global::Autodesk.Max.Wrappers.IViewportButton,
     {
       return null;
     }
-    return ((IUnmanagedContainerViewportTextButton)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedViewportTextButton();
+    return ((IUnmanagedContainerViewportTextButton)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedViewportTextButton();
   }
   unsafe public virtual global::ViewportTextButton *unmanagedViewportTextButton()
   {

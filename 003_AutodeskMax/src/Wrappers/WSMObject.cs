@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerWSMObject)((IImplementable)managed).Implementation).unmanagedWSMObject();
+                ptr = ((IUnmanagedContainerWSMObject)managed.Implementation).unmanagedWSMObject();
             }
             return (global::WSMObject*)ptr;
         }

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerWSModifier)((IImplementable)managed).Implementation).unmanagedWSModifier();
+                ptr = ((IUnmanagedContainerWSModifier)managed.Implementation).unmanagedWSModifier();
             }
             return (global::WSModifier*)ptr;
         }

@@ -8,7 +8,7 @@ public class WeekSchedule : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class WeekSchedule : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerWeekSchedule)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedWeekSchedule();
+    return ((IUnmanagedContainerWeekSchedule)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedWeekSchedule();
   }
   unsafe public virtual global::WeekSchedule *unmanagedWeekSchedule()
   {

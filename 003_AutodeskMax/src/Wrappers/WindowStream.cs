@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			// Null gives a null pointer; otherwise Implementation must be an
 			// IUnmanagedContainerWindowStream, or the cast throws InvalidCastException.
-			return (managed != null) ? ((IUnmanagedContainerWindowStream)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedWindowStream() : null;
+			return (managed != null) ? ((IUnmanagedContainerWindowStream)managed.Implementation).unmanagedWindowStream() : null;
 		}
 		
 		public virtual unsafe global::WindowStream* unmanagedWindowStream()

@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static global::BitmapStorageHDR* __ConvertToUnmanaged(Autodesk.Max.IBitmapStorageHDR @managed)
         {
-            return @managed == null ? null : ((IUnmanagedContainerBitmapStorageHDR)((IImplementable)@managed).Implementation).unmanagedBitmapStorageHDR();
+            return @managed == null ? null : ((IUnmanagedContainerBitmapStorageHDR)@managed.Implementation).unmanagedBitmapStorageHDR();
         }
         public virtual global::BitmapStorageHDR* unmanagedBitmapStorageHDR()
         {
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static global::BitmapStorageLDR* __ConvertToUnmanaged(Autodesk.Max.IBitmapStorageLDR @managed)
         {
-            return @managed == null ? null : ((IUnmanagedContainerBitmapStorageLDR)((IImplementable)@managed).Implementation).unmanagedBitmapStorageLDR();
+            return @managed == null ? null : ((IUnmanagedContainerBitmapStorageLDR)@managed.Implementation).unmanagedBitmapStorageLDR();
         }
         public virtual global::BitmapStorageLDR* unmanagedBitmapStorageLDR()
         {
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed.GetType().IsSubclassOf(typeof(Implemented)))
                 @managedRetVal = global::Module1.bbma((Implemented)@managed);
             else
-                @managedRetVal = ((IUnmanagedContainerUVGen)((IImplementable)@managed).Implementation).unmanagedUVGen();
+                @managedRetVal = ((IUnmanagedContainerUVGen)@managed.Implementation).unmanagedUVGen();
             return (global::UVGen*)@managedRetVal;
         }
         /// <summary>
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Wrappers
             if (@managed.GetType().IsSubclassOf(typeof(Implemented)))
                 @managedRetVal = global::Module1.bbma((Implemented)@managed);
             else
-                @managedRetVal = ((IUnmanagedContainerTextureOutput)((IImplementable)@managed).Implementation).unmanagedTextureOutput();
+                @managedRetVal = ((IUnmanagedContainerTextureOutput)@managed.Implementation).unmanagedTextureOutput();
             return (global::TextureOutput*)@managedRetVal;
         }
         /// <summary>
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static global::BitmapTex* __ConvertToUnmanaged(Autodesk.Max.IBitmapTex @managed)
         {
-            return @managed == null ? null : ((IUnmanagedContainerBitmapTex)((IImplementable)@managed).Implementation).unmanagedBitmapTex();
+            return @managed == null ? null : ((IUnmanagedContainerBitmapTex)@managed.Implementation).unmanagedBitmapTex();
         }
         public virtual global::BitmapTex* unmanagedBitmapTex()
         {

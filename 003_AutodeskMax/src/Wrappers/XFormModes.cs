@@ -8,7 +8,7 @@ public class XFormModes : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class XFormModes : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerXFormModes)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedXFormModes();
+    return ((IUnmanagedContainerXFormModes)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedXFormModes();
   }
   unsafe public virtual global::XFormModes *unmanagedXFormModes()
   {

@@ -8,7 +8,7 @@ public class XMLAnimTreeEntry : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class XMLAnimTreeEntry : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerXMLAnimTreeEntry)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedXMLAnimTreeEntry();
+    return ((IUnmanagedContainerXMLAnimTreeEntry)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedXMLAnimTreeEntry();
   }
   unsafe public virtual global::XMLAnimTreeEntry *unmanagedXMLAnimTreeEntry()
   {

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
         public static global::XMLAnimTreeEntryList* __ConvertToUnmanaged(IXMLAnimTreeEntryList managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerXMLAnimTreeEntryList)((IImplementable)managed).Implementation).unmanagedXMLAnimTreeEntryList();
+            return ((IUnmanagedContainerXMLAnimTreeEntryList)managed.Implementation).unmanagedXMLAnimTreeEntryList();
         }
 
         public virtual global::XMLAnimTreeEntryList* unmanagedXMLAnimTreeEntryList()
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
         public virtual void FindParents(int index, ITab<int> parentIndices)
         {
             // cast
-            var _parentIndices_Implementation = (Autodesk.Max.Wrappers.hf)((IImplementable)parentIndices).Implementation;
+            var _parentIndices_Implementation = (Autodesk.Max.Wrappers.hf)parentIndices.Implementation;
 
             Module1.XMLAnimTreeEntryList_FindParents(unmanaged(), index, _parentIndices_Implementation.unmanaged());
         }
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Wrappers
         public virtual void FindChildren(int index, ITab<int> childIndices)
         {
             // cast
-            var _childIndices_Implementation = (Autodesk.Max.Wrappers.hf)((IImplementable)childIndices).Implementation;
+            var _childIndices_Implementation = (Autodesk.Max.Wrappers.hf)childIndices.Implementation;
 
             Module1.XMLAnimTreeEntryList_FindChildren(unmanaged(), index, _childIndices_Implementation.unmanaged());
         }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 
         public unsafe virtual global::abr* unmanaged()
         {
-            return (global::abr*)unmanaged_;
+            return unmanaged_;
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Wrappers
 
         public unsafe virtual IntPtr Addr(int i)
         {
-            return (IntPtr)global::Module1.amgb(unmanaged(), i);
+            return global::Module1.amgb(unmanaged(), i);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public unsafe virtual ITab<IXMLAnimTreeEntry> Assign(ITab<IXMLAnimTreeEntry> tb)
         {
-            return new XMLAnimTreeEntryTab(global::Module1.amfu(unmanaged(), ((XMLAnimTreeEntryTab)((IImplementable)tb).Implementation).unmanaged()), false);
+            return new XMLAnimTreeEntryTab(global::Module1.amfu(unmanaged(), ((XMLAnimTreeEntryTab)tb.Implementation).unmanaged()), false);
         }
 
         public unsafe virtual IXMLAnimTreeEntry this[int i]
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
 
         public unsafe XMLAnimTreeEntryTab(global::abr* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
         {
-            unmanaged_ = (global::abr*)@unmanaged;
+            unmanaged_ = @unmanaged;
             owning_ = owning;
         }
 

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers
 
             // managed must be a wrapper whose Implementation implements
             // IUnmanagedContainerXTCContainer, or the cast throws.
-            return ((IUnmanagedContainerXTCContainer)((IImplementable)managed).Implementation).unmanagedXTCContainer();
+            return ((IUnmanagedContainerXTCContainer)managed.Implementation).unmanagedXTCContainer();
         }
 
         public unsafe virtual global::XTCContainer* unmanagedXTCContainer()
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             // Equality compares native addresses, so two wrappers over one native object compare
             // equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Throws InvalidCastException when Implementation does not implement
             // IUnmanagedContainerIContainerPreferences.
-            return(global::IContainerPreferences*)(((IUnmanagedContainerIContainerPreferences)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedIContainerPreferences());
+            return(((IUnmanagedContainerIContainerPreferences)(((@managed)).Implementation)).unmanagedIContainerPreferences());
         }
         
         public virtual unsafe new global::IContainerPreferences* unmanagedIContainerPreferences() {
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Wrappers {
             // IUnmanagedContainerIContainerUpdateReplacedNode, or this cast throws. A null
             // argument yields a null pointer.
             return
-                ((global::IContainerUpdateReplacedNode*)(((IUnmanagedContainerIContainerUpdateReplacedNode)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedIContainerUpdateReplacedNode()));
+                ((((IUnmanagedContainerIContainerUpdateReplacedNode)(((@managed)).Implementation)).unmanagedIContainerUpdateReplacedNode()));
         }
         
         public virtual unsafe global::IContainerUpdateReplacedNode* unmanagedIContainerUpdateReplacedNode() {
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Equality compares the hash codes of the native addresses, not the wrapper instances.
             // other must implement IImplementable, or this cast throws InvalidCastException.
-            return this.GetHashCode().Equals(((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return this.GetHashCode().Equals(((other)).Implementation.GetHashCode());
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -429,7 +429,7 @@ namespace Autodesk.Max.Wrappers {
             // Throws InvalidCastException when Implementation does not implement
             // IUnmanagedContainerICustomControlsOptions.
             return
-                (global::ICustomControlsOptions*)(((IUnmanagedContainerICustomControlsOptions)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedICustomControlsOptions());
+                (((IUnmanagedContainerICustomControlsOptions)(((@managed)).Implementation)).unmanagedICustomControlsOptions());
         }
         
         public virtual unsafe new global::ICustomControlsOptions* unmanagedICustomControlsOptions() {
@@ -504,7 +504,7 @@ namespace Autodesk.Max.Wrappers {
             }
             // Throws InvalidCastException when Implementation does not implement
             // IUnmanagedContainerITargetedIO.
-            return ((global::ITargetedIO*)(((IUnmanagedContainerITargetedIO)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedITargetedIO()));
+            return ((((IUnmanagedContainerITargetedIO)(((@managed)).Implementation)).unmanagedITargetedIO()));
         }
         
         public virtual unsafe global::ITargetedIO* unmanagedITargetedIO() {
@@ -534,7 +534,7 @@ namespace Autodesk.Max.Wrappers {
                 return false;
             }
             // Compares native-address hash codes. other must implement IImplementable.
-            return this.GetHashCode().Equals(((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return this.GetHashCode().Equals(((other)).Implementation.GetHashCode());
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -579,7 +579,7 @@ namespace Autodesk.Max.Wrappers {
             // Throws InvalidCastException when Implementation does not implement
             // IUnmanagedContainerICustomRenderPresets.
             return
-                ((global::ICustomRenderPresets*)(((IUnmanagedContainerICustomRenderPresets)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedICustomRenderPresets()));
+                ((((IUnmanagedContainerICustomRenderPresets)(((@managed)).Implementation)).unmanagedICustomRenderPresets()));
         }
         
         public virtual unsafe global::ICustomRenderPresets* unmanagedICustomRenderPresets() {
@@ -609,7 +609,7 @@ namespace Autodesk.Max.Wrappers {
                 return false;
             }
             // Compares native-address hash codes. other must implement IImplementable.
-            return this.GetHashCode().Equals(((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return this.GetHashCode().Equals(((other)).Implementation.GetHashCode());
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -696,7 +696,7 @@ namespace Autodesk.Max.Wrappers {
             // Throws InvalidCastException when Implementation does not implement
             // IUnmanagedContainerICustAttribCollapseManager.
             return
-                ((global::ICustAttribCollapseManager*)(((IUnmanagedContainerICustAttribCollapseManager)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedICustAttribCollapseManager()));
+                ((((IUnmanagedContainerICustAttribCollapseManager)(((@managed)).Implementation)).unmanagedICustAttribCollapseManager()));
         }
         
         public virtual unsafe new global::ICustAttribCollapseManager* unmanagedICustAttribCollapseManager() {
@@ -810,7 +810,7 @@ namespace Autodesk.Max.Wrappers {
                     // Keep this order: the typed call runs on the object first, and only then does
                     // the untyped call receive the same address as void*.
                     global::Module1.bifd(ptr);
-                    global::Module1.biuj(((void*)(ptr)));
+                    global::Module1.biuj(((ptr)));
                 }
                 this.owning_ = false;
             }
@@ -836,7 +836,7 @@ namespace Autodesk.Max.Wrappers {
             // Throws InvalidCastException when Implementation does not implement
             // IUnmanagedContainerMacroButtonData. A null argument yields a null pointer.
             return
-                ((global::MacroButtonData*)(((IUnmanagedContainerMacroButtonData)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedMacroButtonData()));
+                ((((IUnmanagedContainerMacroButtonData)(((@managed)).Implementation)).unmanagedMacroButtonData()));
         }
         
         public virtual unsafe global::MacroButtonData* unmanagedMacroButtonData() {
@@ -870,7 +870,7 @@ namespace Autodesk.Max.Wrappers {
                 return false;
             }
             // Compares native-address hash codes. other must implement IImplementable.
-            return this.GetHashCode().Equals(((Autodesk.Max.IImplementable)(other)).Implementation.GetHashCode());
+            return this.GetHashCode().Equals(((other)).Implementation.GetHashCode());
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
             // to the free call.
             if (owning_ && unmanaged() != null)
             {
-                global::Module1.FreeMeshDataInstance((void*)unmanaged());
+                global::Module1.FreeMeshDataInstance(unmanaged());
                 owning_ = false;
 
             }
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Wire-mesh data is released through the same FreeMeshDataInstance call as
                 // MeshData.
-                global::Module1.FreeMeshDataInstance((void*)unmanaged());
+                global::Module1.FreeMeshDataInstance(unmanaged());
                 owning_ = false;
 
             }
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Wrappers
             if (owning_ && unmanaged() != null)
             {
                 // Face data is also released through FreeMeshDataInstance.
-                global::Module1.FreeMeshDataInstance((void*)unmanaged());
+                global::Module1.FreeMeshDataInstance(unmanaged());
                 owning_ = false;
 
             }

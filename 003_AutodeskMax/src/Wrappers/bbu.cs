@@ -55,14 +55,14 @@ namespace Autodesk.Max.Wrappers
 
     public virtual unsafe IntPtr Addr(int i)
     {
-      return ((System.IntPtr)((global::Module1.arzi(this.unmanaged(), i))));
+      return (((global::Module1.arzi(this.unmanaged(), i))));
     }
 
     public virtual unsafe ITab<ulong> Assign(ITab<ulong> tb)
     {
       // tb must be backed by bbu, or the cast throws InvalidCastException. The pointer arzb
       // returns is wrapped with owning false.
-      return new bbu((global::Module1.arzb(this.unmanaged(), ((bbu)((IImplementable)tb).Implementation).@unmanaged())), false);
+      return new bbu((global::Module1.arzb(this.unmanaged(), ((bbu)tb.Implementation).@unmanaged())), false);
     }
 
     public virtual unsafe ulong this[int i]

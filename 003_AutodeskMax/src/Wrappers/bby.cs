@@ -27,12 +27,12 @@ public partial class bby : IImplementable, ITab<Autodesk.Max.Imbm_window>, IDisp
     }
     public virtual int Count { get; }
     public virtual unsafe IntPtr Addr(int i) {
-        return (IntPtr)global::Module1.bbed(this.@unmanaged(), i);
+        return global::Module1.bbed(this.@unmanaged(), i);
     }
     public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.Imbm_window> Assign(Autodesk.Max.ITab<Autodesk.Max.Imbm_window> tb) {
         // tb must expose a bby through Implementation, or the cast throws InvalidCastException.
         // The result wraps the native list returned by bbdw and is marked as not owning it.
-        return new bby(global::Module1.bbdw(this.@unmanaged(), ((bby)((IImplementable)tb).Implementation).@unmanaged()), false);
+        return new bby(global::Module1.bbdw(this.@unmanaged(), ((bby)tb.Implementation).@unmanaged()), false);
     }
     public virtual unsafe Autodesk.Max.Imbm_window this[int i] {
         get {

@@ -8,7 +8,7 @@ public class bindShape : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class bindShape : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerbindShape)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedbindShape();
+    return ((IUnmanagedContainerbindShape)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedbindShape();
   }
   unsafe public virtual global::bindShape *unmanagedbindShape()
   {

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
 
             // Requires a wrapper from this layer; a foreign Ibinding implementation fails the
             // cast.
-            return ((IUnmanagedContainerbinding)((IImplementable)managed).Implementation).unmanagedbinding();
+            return ((IUnmanagedContainerbinding)managed.Implementation).unmanagedbinding();
         }
 
         public unsafe virtual global::binding* unmanagedbinding()
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             // Equality is by native address.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

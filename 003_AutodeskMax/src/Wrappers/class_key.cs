@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
             }
 
             // managed must come from this wrapper layer, or the cast throws.
-            return ((IUnmanagedContainerclass_key)((IImplementable)managed).Implementation).unmanagedclass_key();
+            return ((IUnmanagedContainerclass_key)managed.Implementation).unmanagedclass_key();
         }
 
         public unsafe virtual global::class_key* unmanagedclass_key()
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             // Address-based equality: wrappers over the same native object are equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

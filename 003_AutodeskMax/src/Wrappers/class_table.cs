@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers
 
             // Only wrappers from this layer work here; other Iclass_table implementations fail the
             // cast.
-            return ((IUnmanagedContainerclass_table)((IImplementable)managed).Implementation).unmanagedclass_table();
+            return ((IUnmanagedContainerclass_table)managed.Implementation).unmanagedclass_table();
         }
 
         public unsafe virtual global::class_table* unmanagedclass_table()
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             // Compares native addresses through NativePointer.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -67,12 +67,12 @@ namespace Autodesk.Max.Wrappers
             // IsSubclassOf is strict: an object whose type is exactly Implemented does not match
             // and falls to the else branch.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Anything not derived from Implemented must implement IImplementable, and its
                 // Implementation must be an IUnmanagedContainerClassDesc2, or the casts throw
                 // InvalidCastException.
-                temp = ((void*)(((IUnmanagedContainerClassDesc2)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedClassDesc2()));
+                temp = ((((IUnmanagedContainerClassDesc2)(((managed)).Implementation)).unmanagedClassDesc2()));
             }
             return ((global::ClassDesc2*)(temp));
         }

@@ -109,7 +109,7 @@ public partial class UVTangentVectors:IImplementable, IUnmanagedContainerUVTange
 		// A null wrapper maps to a null pointer. Other values are unwrapped through
 		// Implementation, so they must implement IImplementable, and that implementation must
 		// implement IUnmanagedContainerUVTangentVectors.
-		return managed==null?null:((IUnmanagedContainerUVTangentVectors)((IImplementable)managed).Implementation).unmanagedUVTangentVectors();
+		return managed==null?null:((IUnmanagedContainerUVTangentVectors)managed.Implementation).unmanagedUVTangentVectors();
 	}
 	public virtual unsafe global::UVTangentVectors* unmanagedUVTangentVectors() {
 		return unmanaged();
@@ -127,7 +127,7 @@ public partial class UVTangentVectors:IImplementable, IUnmanagedContainerUVTange
 	public virtual bool Equals(IUVTangentVectors other) {
 		// Equality compares native addresses, not tangent values. A wrapper from another source is
 		// compared through its Implementation.
-		return other==null?false:((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return other==null?false:((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 	[return:MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj) {
@@ -226,7 +226,7 @@ public partial class INodeControl:Autodesk.Max.Wrappers.FPMixinInterface, IUnman
 		return (global::CatAPI.INodeControl*)base.unmanaged();
 	}
 	public static unsafe global::CatAPI.INodeControl* __ConvertToUnmanaged(IINodeControl managed) {
-		return managed==null?null:((IUnmanagedContainerINodeControl)((IImplementable)managed).Implementation).unmanagedINodeControl();
+		return managed==null?null:((IUnmanagedContainerINodeControl)managed.Implementation).unmanagedINodeControl();
 	}
 	public virtual unsafe global::CatAPI.INodeControl* unmanagedINodeControl() { return unmanaged(); }
 	/// <summary>
@@ -241,7 +241,7 @@ public partial class IBoneGroupManager:Autodesk.Max.Wrappers.FPMixinInterface, I
 		return (global::CatAPI.IBoneGroupManager*)base.unmanaged();
 	}
 	public static unsafe global::CatAPI.IBoneGroupManager* __ConvertToUnmanaged(IIBoneGroupManager managed) {
-		return managed==null?null:((IUnmanagedContainerIBoneGroupManager)((IImplementable)managed).Implementation).unmanagedIBoneGroupManager();
+		return managed==null?null:((IUnmanagedContainerIBoneGroupManager)managed.Implementation).unmanagedIBoneGroupManager();
 	}
 	public virtual unsafe global::CatAPI.IBoneGroupManager* unmanagedIBoneGroupManager() { return unmanaged(); }
 }

@@ -66,12 +66,12 @@ namespace Autodesk.Max.Wrappers
             // IsSubclassOf does not match the Implemented type itself, only types derived from it;
             // those go through the module-level lookup.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // The object must be IImplementable and its Implementation an
                 // IUnmanagedContainerDisplayFilterCallback; otherwise the casts throw
                 // InvalidCastException instead of returning null.
-                temp = ((void*)(((IUnmanagedContainerDisplayFilterCallback)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedDisplayFilterCallback()));
+                temp = ((((IUnmanagedContainerDisplayFilterCallback)(((managed)).Implementation)).unmanagedDisplayFilterCallback()));
             }
             return ((global::DisplayFilterCallback*)(temp));
         }

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
             }
 
             // The cast fails unless managed is a wrapper from this layer.
-            return ((IUnmanagedContaineredit_window)((IImplementable)managed).Implementation).unmanagededit_window();
+            return ((IUnmanagedContaineredit_window)managed.Implementation).unmanagededit_window();
         }
 
         public unsafe virtual global::edit_window* unmanagededit_window()
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
             if (other == null)
                 return false;
             // Equal when both wrap the same native address.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

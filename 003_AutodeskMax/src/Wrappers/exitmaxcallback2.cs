@@ -65,11 +65,11 @@ namespace Autodesk.Max.Wrappers
             // Only strict subclasses of Implemented take this path, because IsSubclassOf returns
             // false for the Implemented type itself.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Other objects must be IImplementable with an Implementation of type
                 // IUnmanagedContainerExitMAXCallback2; a mismatch throws InvalidCastException.
-                temp = ((void*)(((IUnmanagedContainerExitMAXCallback2)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedExitMAXCallback2()));
+                temp = ((((IUnmanagedContainerExitMAXCallback2)(((managed)).Implementation)).unmanagedExitMAXCallback2()));
             }
             return ((global::ExitMAXCallback2*)(temp));
         }

@@ -8,7 +8,7 @@ public class free_mem : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class free_mem : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerfree_mem)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedfree_mem();
+    return ((IUnmanagedContainerfree_mem)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedfree_mem();
   }
   unsafe public virtual global::free_mem *unmanagedfree_mem()
   {

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
         unsafe public static global::IShadowLightData* __ConvertToUnmanaged(Autodesk.Max.IIShadowLightData managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerIShadowLightData)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIShadowLightData();
+            return ((IUnmanagedContainerIShadowLightData)managed.Implementation).unmanagedIShadowLightData();
         }
 
         unsafe public virtual global::IShadowLightData* unmanagedIShadowLightData()
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace Autodesk.Max.Wrappers
         unsafe public static global::IShapeRectRenderParams* __ConvertToUnmanaged(Autodesk.Max.IIShapeRectRenderParams managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerIShapeRectRenderParams)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIShapeRectRenderParams();
+            return ((IUnmanagedContainerIShapeRectRenderParams)managed.Implementation).unmanagedIShapeRectRenderParams();
         }
 
         unsafe public virtual global::IShapeRectRenderParams* unmanagedIShapeRectRenderParams()
@@ -462,7 +462,7 @@ namespace Autodesk.Max.Wrappers
         unsafe public static global::ISimpleFaceDataManager* __ConvertToUnmanaged(Autodesk.Max.IISimpleFaceDataManager managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerISimpleFaceDataManager)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedISimpleFaceDataManager();
+            return ((IUnmanagedContainerISimpleFaceDataManager)managed.Implementation).unmanagedISimpleFaceDataManager();
         }
 
         unsafe public virtual global::ISimpleFaceDataManager* unmanagedISimpleFaceDataManager()
@@ -510,7 +510,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         unsafe public virtual IntPtr Addr(int i)
         {
-            return (IntPtr)global::Module1.aqzr(this.@unmanaged(), i);
+            return global::Module1.aqzr(this.@unmanaged(), i);
         }
 
         /// <summary>
@@ -519,7 +519,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         unsafe public virtual ITab<IISimpleFaceDataChannel> Assign(ITab<IISimpleFaceDataChannel> tb)
         {
-            global::zi* other = ((SimpleFaceDataChannelTab)((Autodesk.Max.IImplementable)tb).Implementation).@unmanaged();
+            global::zi* other = ((SimpleFaceDataChannelTab)tb.Implementation).@unmanaged();
             // The native assignment result is wrapped non-owning, so disposing the returned tab is
             // not tied to this one.
             return new SimpleFaceDataChannelTab(global::Module1.aqzk(this.@unmanaged(), other), false);
@@ -584,7 +584,7 @@ namespace Autodesk.Max.Wrappers
         unsafe public static global::ManipHitData* __ConvertToUnmanaged(Autodesk.Max.IManipHitData managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerManipHitData)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedManipHitData();
+            return ((IUnmanagedContainerManipHitData)managed.Implementation).unmanagedManipHitData();
         }
 
         unsafe public virtual global::ManipHitData* unmanagedManipHitData()
@@ -615,7 +615,7 @@ namespace Autodesk.Max.Wrappers
         unsafe public virtual void FPAppendMesh(IMesh pMesh, uint flags, Max.IPoint3 unselColor, Max.IPoint3 selColor)
         {
             // A null mesh is sent to native code as a null pointer.
-            global::Mesh* tmpMesh5 = pMesh == null ? null : Mesh.__ConvertToUnmanaged((Autodesk.Max.IMesh)pMesh);
+            global::Mesh* tmpMesh5 = pMesh == null ? null : Mesh.__ConvertToUnmanaged(pMesh);
             global::Module1.biap(this.@unmanaged(), tmpMesh5, flags, Point3.__ConvertToUnmanaged(unselColor), Point3.__ConvertToUnmanaged(selColor));
             return;
         }
@@ -623,7 +623,7 @@ namespace Autodesk.Max.Wrappers
         {
             // The gizmo is converted through FPInterface.__ConvertToUnmanaged without a separate
             // null check here.
-            global::FPInterface* tmpInterface6 = FPInterface.__ConvertToUnmanaged((Autodesk.Max.IFPInterface)pGizmo);
+            global::FPInterface* tmpInterface6 = FPInterface.__ConvertToUnmanaged(pGizmo);
             global::Module1.biao(this.@unmanaged(), tmpInterface6, flags, Point3.__ConvertToUnmanaged(unselColor), Point3.__ConvertToUnmanaged(selColor));
             return;
         }
@@ -635,7 +635,7 @@ namespace Autodesk.Max.Wrappers
         }
         unsafe public virtual void FPAppendMeshEx(IMesh pMesh, uint flags, Max.IPoint3 unselColor, Max.IPoint3 selColor, [MarshalAs(UnmanagedType.U1)] bool applyUIScaling, int gizmoSize)
         {
-            global::Mesh* tmpMesh7 = pMesh == null ? null : Mesh.__ConvertToUnmanaged((Autodesk.Max.IMesh)pMesh);
+            global::Mesh* tmpMesh7 = pMesh == null ? null : Mesh.__ConvertToUnmanaged(pMesh);
             // applyUIScaling goes to native code as a bool, unlike the setters above, which
             // convert to 1 or 0.
             global::Module1.bial(this.@unmanaged(), tmpMesh7, flags, Point3.__ConvertToUnmanaged(unselColor), Point3.__ConvertToUnmanaged(selColor), applyUIScaling, gizmoSize);
@@ -643,7 +643,7 @@ namespace Autodesk.Max.Wrappers
         }
         unsafe public virtual void FPAppendGizmoEx(IFPInterface pGizmo, uint flags, Max.IPoint3 unselColor, Max.IPoint3 selColor, [MarshalAs(UnmanagedType.U1)] bool applyUIScaling)
         {
-            global::FPInterface* tmpInterface8 = FPInterface.__ConvertToUnmanaged((Autodesk.Max.IFPInterface)pGizmo);
+            global::FPInterface* tmpInterface8 = FPInterface.__ConvertToUnmanaged(pGizmo);
             global::Module1.biak(this.@unmanaged(), tmpInterface8, flags, Point3.__ConvertToUnmanaged(unselColor), Point3.__ConvertToUnmanaged(selColor), applyUIScaling);
             return;
         }
@@ -662,7 +662,7 @@ namespace Autodesk.Max.Wrappers
         unsafe public static global::ISimpleManipulator* __ConvertToUnmanaged(Autodesk.Max.IISimpleManipulator managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerISimpleManipulator)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedISimpleManipulator();
+            return ((IUnmanagedContainerISimpleManipulator)managed.Implementation).unmanagedISimpleManipulator();
         }
         unsafe public virtual global::ISimpleManipulator* unmanagedISimpleManipulator()
         {
@@ -694,7 +694,7 @@ namespace Autodesk.Max.Wrappers
         unsafe public static global::ISkinContextData* __ConvertToUnmanaged(Autodesk.Max.IISkinContextData managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerISkinContextData)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedISkinContextData();
+            return ((IUnmanagedContainerISkinContextData)managed.Implementation).unmanagedISkinContextData();
         }
 
         unsafe public virtual global::ISkinContextData* unmanagedISkinContextData()
@@ -732,7 +732,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (other == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

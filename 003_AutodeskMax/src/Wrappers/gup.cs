@@ -64,11 +64,11 @@ namespace Autodesk.Max.Wrappers
             // IsSubclassOf is strict, so only types derived from Implemented, not Implemented
             // itself, use this lookup.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Otherwise the object must be IImplementable whose Implementation is an
                 // IUnmanagedContainerGUP, or a cast throws InvalidCastException.
-                temp = ((void*)(((IUnmanagedContainerGUP)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedGUP()));
+                temp = ((((IUnmanagedContainerGUP)(((managed)).Implementation)).unmanagedGUP()));
             }
             return ((global::GUP*)(temp));
         }

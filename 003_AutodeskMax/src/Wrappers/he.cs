@@ -25,7 +25,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			get
 			{
-				return (object)this;
+				return this;
 			}
 		}
 		/// <summary>
@@ -34,13 +34,13 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public virtual unsafe global::System.IntPtr Addr(int i)
 		{
-			return (global::System.IntPtr)((void*)global::Module1.aszp(this.@unmanaged(), i));
+			return (global::System.IntPtr)(global::Module1.aszp(this.@unmanaged(), i));
 		}
 		public virtual unsafe global::Autodesk.Max.ITab<global::Autodesk.Max.IINode> Assign(global::Autodesk.Max.ITab<global::Autodesk.Max.IINode> tb)
 		{
 			// The Implementation of tb must be a he, or the cast throws. The returned wrapper does
 			// not own the pointer that native code returns.
-			return new global::Autodesk.Max.Wrappers.he(global::Module1.aszl(this.@unmanaged(), ((global::Autodesk.Max.Wrappers.he)((global::Autodesk.Max.IImplementable)tb).Implementation).@unmanaged()), false);
+			return new global::Autodesk.Max.Wrappers.he(global::Module1.aszl(this.@unmanaged(), ((global::Autodesk.Max.Wrappers.he)tb.Implementation).@unmanaged()), false);
 		}
 		public virtual unsafe global::Autodesk.Max.IINode this[int i]
 		{
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
 		public void Dispose()
 		{
 			this.Dispose(true);
-			global::System.GC.SuppressFinalize((object)this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 }

@@ -8,7 +8,7 @@ public class hf : global::Autodesk.Max.IImplementable, IUnmanagedContainerhf, gl
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class hf : global::Autodesk.Max.IImplementable, IUnmanagedContainerhf, gl
     {
       return null;
     }
-    return ((IUnmanagedContainerhf)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedhf();
+    return ((IUnmanagedContainerhf)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedhf();
   }
   unsafe public virtual global::uk *unmanagedhf()
   {
@@ -76,7 +76,7 @@ public class hf : global::Autodesk.Max.IImplementable, IUnmanagedContainerhf, gl
   }
   public virtual unsafe global::System.IntPtr Addr(int i)
   {
-    return (global::System.IntPtr)NativeMethods.hf_Addr(this.unmanaged(), i);
+    return NativeMethods.hf_Addr(this.unmanaged(), i);
   }
   public virtual unsafe int Insert(int at, int num, global::System.IntPtr el)
   {
@@ -117,14 +117,14 @@ public class hf : global::Autodesk.Max.IImplementable, IUnmanagedContainerhf, gl
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.hf_get_Begin(this.unmanaged());
+      return NativeMethods.hf_get_Begin(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr End
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.hf_get_End(this.unmanaged());
+      return NativeMethods.hf_get_End(this.unmanaged());
     }
   }
   ~hf()

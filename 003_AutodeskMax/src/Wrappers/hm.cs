@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
 
         public virtual unsafe IntPtr Addr(int i)
         {
-            return (IntPtr)((void*)global::Module1.atbs(this.@unmanaged(), i));
+            return (IntPtr)(global::Module1.atbs(this.@unmanaged(), i));
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual unsafe ITab<string> Assign(ITab<string> tb)
         {
-            return new hm(global::Module1.atbl(this.@unmanaged(), ((hm)((IImplementable)tb).Implementation).@unmanaged()), false);
+            return new hm(global::Module1.atbl(this.@unmanaged(), ((hm)tb.Implementation).@unmanaged()), false);
         }
 
         public virtual unsafe string this[int i]

@@ -8,7 +8,7 @@ public class hq : global::Autodesk.Max.IImplementable, IUnmanagedContainerhq, gl
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class hq : global::Autodesk.Max.IImplementable, IUnmanagedContainerhq, gl
     {
       return null;
     }
-    return ((IUnmanagedContainerhq)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedhq();
+    return ((IUnmanagedContainerhq)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedhq();
   }
   unsafe public virtual global::hq *unmanagedhq()
   {
@@ -76,7 +76,7 @@ public class hq : global::Autodesk.Max.IImplementable, IUnmanagedContainerhq, gl
   }
   public virtual unsafe global::System.IntPtr Addr(int i)
   {
-    return (global::System.IntPtr)NativeMethods.hq_Addr(this.unmanaged(), i);
+    return NativeMethods.hq_Addr(this.unmanaged(), i);
   }
   public virtual unsafe int Insert(int at, int num, global::System.IntPtr el)
   {
@@ -117,14 +117,14 @@ public class hq : global::Autodesk.Max.IImplementable, IUnmanagedContainerhq, gl
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.hq_get_Begin(this.unmanaged());
+      return NativeMethods.hq_get_Begin(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr End
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.hq_get_End(this.unmanaged());
+      return NativeMethods.hq_get_End(this.unmanaged());
     }
   }
   ~hq()

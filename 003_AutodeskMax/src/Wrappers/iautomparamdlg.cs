@@ -38,11 +38,11 @@ namespace Autodesk.Max.Wrappers
             void* temp = null;
             // Only strict subclasses of Implemented match here.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Other objects must be IImplementable with an IUnmanagedContainerIAutoMParamDlg
                 // Implementation, or a cast throws InvalidCastException.
-                temp = ((void*)(((IUnmanagedContainerIAutoMParamDlg)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedIAutoMParamDlg()));
+                temp = ((((IUnmanagedContainerIAutoMParamDlg)(((managed)).Implementation)).unmanagedIAutoMParamDlg()));
             }
             return ((global::IAutoMParamDlg*)(temp));
         }

@@ -53,11 +53,11 @@ namespace Autodesk.Max.Wrappers
             void* temp = null;
             // IsSubclassOf excludes Implemented itself, so only derived types use this lookup.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Any other object must be IImplementable whose Implementation is an
                 // IUnmanagedContainerIKSolver, or InvalidCastException is thrown.
-                temp = ((void*)(((IUnmanagedContainerIKSolver)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedIKSolver()));
+                temp = ((((IUnmanagedContainerIKSolver)(((managed)).Implementation)).unmanagedIKSolver()));
             }
             return ((global::IKSolver*)(temp));
         }

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
 			global::imrAdvancedTranslation* unmanaged = null;
 			// The pointer is read through the Implementation's container interface, so any wrapper
 			// whose Implementation is this class resolves to the advanced pointer.
-			unmanaged = ((IUnmanagedContainerimrAdvancedTranslation)((IImplementable)@managed).Implementation).unmanagedimrAdvancedTranslation();
+			unmanaged = ((IUnmanagedContainerimrAdvancedTranslation)@managed.Implementation).unmanagedimrAdvancedTranslation();
 
 			return unmanaged;
 		}

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
 			global::imrGeomShaderTranslation* unmanaged = null;
 			// Both casts are unchecked conversions that throw InvalidCastException when the
 			// Implementation does not expose this container.
-			unmanaged = ((IUnmanagedContainerimrGeomShaderTranslation)((IImplementable)@managed).Implementation).unmanagedimrGeomShaderTranslation();
+			unmanaged = ((IUnmanagedContainerimrGeomShaderTranslation)@managed.Implementation).unmanagedimrGeomShaderTranslation();
 
 			return unmanaged;
 		}

@@ -15,7 +15,7 @@ public class imrLightTranslation : global::Autodesk.Max.Wrappers.BaseInterface, 
     {
       return null;
     }
-    return ((IUnmanagedContainerimrLightTranslation)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrLightTranslation();
+    return ((IUnmanagedContainerimrLightTranslation)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrLightTranslation();
   }
   unsafe public virtual global::imrLightTranslation *unmanagedimrLightTranslation()
   {

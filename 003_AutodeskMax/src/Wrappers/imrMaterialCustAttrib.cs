@@ -15,7 +15,7 @@ namespace Autodesk.Max.Wrappers
         /// The owning flag is passed unchanged to the base, which decides what happens to the
         /// native object.
         /// </summary>
-        public unsafe imrMaterialCustAttrib(global::imrMaterialCustAttrib* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::CustAttrib*)@unmanaged, (bool)owning)
+        public unsafe imrMaterialCustAttrib(global::imrMaterialCustAttrib* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::CustAttrib*)@unmanaged, owning)
         {
         }
 
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public static unsafe global::imrMaterialCustAttrib* __ConvertToUnmanaged(IimrMaterialCustAttrib @managed)
         {
-            global::imrMaterialCustAttrib* _result__; if ((object)@managed == null) { _result__ = default(global::imrMaterialCustAttrib*); } else { _result__ = default(global::imrMaterialCustAttrib*); if (((object)@managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented))) { _result__ = (global::imrMaterialCustAttrib*)global::Module1.anox((Autodesk.Max.Plugins.Implemented)@managed); } else { _result__ = ((IUnmanagedContainerimrMaterialCustAttrib)((IImplementable)@managed).Implementation).unmanagedimrMaterialCustAttrib(); } }
+            global::imrMaterialCustAttrib* _result__; if (@managed == null) { _result__ = default(global::imrMaterialCustAttrib*); } else { _result__ = default(global::imrMaterialCustAttrib*); if (@managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented))) { _result__ = (global::imrMaterialCustAttrib*)global::Module1.anox((Autodesk.Max.Plugins.Implemented)@managed); } else { _result__ = ((IUnmanagedContainerimrMaterialCustAttrib)@managed.Implementation).unmanagedimrMaterialCustAttrib(); } }
             return _result__;
         }
 

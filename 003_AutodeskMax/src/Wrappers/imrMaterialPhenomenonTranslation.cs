@@ -15,7 +15,7 @@ public class imrMaterialPhenomenonTranslation : global::Autodesk.Max.Wrappers.im
     {
       return null;
     }
-    return ((IUnmanagedContainerimrMaterialPhenomenonTranslation)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrMaterialPhenomenonTranslation();
+    return ((IUnmanagedContainerimrMaterialPhenomenonTranslation)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrMaterialPhenomenonTranslation();
   }
   unsafe public virtual global::imrMaterialPhenomenonTranslation *unmanagedimrMaterialPhenomenonTranslation()
   {

@@ -15,7 +15,7 @@ public class imrPreferences : global::Autodesk.Max.Wrappers.FPStaticInterface, I
     {
       return null;
     }
-    return ((IUnmanagedContainerimrPreferences)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrPreferences();
+    return ((IUnmanagedContainerimrPreferences)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrPreferences();
   }
   unsafe public virtual global::imrPreferences *unmanagedimrPreferences()
   {

@@ -15,7 +15,7 @@ public class imrShader : global::Autodesk.Max.Wrappers.BaseInterface, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainerimrShader)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrShader();
+    return ((IUnmanagedContainerimrShader)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrShader();
   }
   unsafe public virtual global::imrShader *unmanagedimrShader()
   {

@@ -15,7 +15,7 @@ public class imrShaderClassDesc : global::Autodesk.Max.Wrappers.ClassDesc2, IUnm
     {
       return null;
     }
-    return ((IUnmanagedContainerimrShaderClassDesc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrShaderClassDesc();
+    return ((IUnmanagedContainerimrShaderClassDesc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrShaderClassDesc();
   }
   unsafe public virtual global::imrShaderClassDesc *unmanagedimrShaderClassDesc()
   {

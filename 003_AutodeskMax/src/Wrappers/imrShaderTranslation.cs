@@ -15,7 +15,7 @@ public class imrShaderTranslation : global::Autodesk.Max.Wrappers.BaseInterface,
     {
       return null;
     }
-    return ((IUnmanagedContainerimrShaderTranslation)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrShaderTranslation();
+    return ((IUnmanagedContainerimrShaderTranslation)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrShaderTranslation();
   }
   unsafe public virtual global::imrShaderTranslation *unmanagedimrShaderTranslation()
   {

@@ -15,7 +15,7 @@ public class imrShaderTranslation_ClassInfo : global::Autodesk.Max.Wrappers.FPSt
     {
       return null;
     }
-    return ((IUnmanagedContainerimrShaderTranslation_ClassInfo)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrShaderTranslation_ClassInfo();
+    return ((IUnmanagedContainerimrShaderTranslation_ClassInfo)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrShaderTranslation_ClassInfo();
   }
   unsafe public virtual global::imrShaderTranslation_ClassInfo *unmanagedimrShaderTranslation_ClassInfo()
   {

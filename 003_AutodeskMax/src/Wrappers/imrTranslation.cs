@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
 			global::imrTranslation* unmanaged = null;
 			// Casting the Implementation is what lets a managed object reach the native pointer; a
 			// mismatched Implementation throws InvalidCastException here.
-			unmanaged = ((IUnmanagedContainerimrTranslation)((IImplementable)@managed).Implementation).unmanagedimrTranslation();
+			unmanaged = ((IUnmanagedContainerimrTranslation)@managed.Implementation).unmanagedimrTranslation();
 
 			return unmanaged;
 		}

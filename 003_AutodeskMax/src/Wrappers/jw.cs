@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
         {
             // tb must be backed by a jw, or the cast throws. The returned tab wraps the native
             // result without owning it.
-            var  tmp = global::Module1.asig(this.unmanaged(),((jw)((IImplementable)tb).Implementation).unmanaged());
+            var  tmp = global::Module1.asig(this.unmanaged(),((jw)tb.Implementation).unmanaged());
             var  __result0 = new jw(tmp, false);
             return __result0;
         }

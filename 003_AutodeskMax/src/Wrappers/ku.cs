@@ -30,13 +30,13 @@ public virtual int Count {
 get;
 }
 public virtual IntPtr Addr(int i) {
-IntPtr result;unsafe{result = (IntPtr)global::Module1.arbj(@unmanaged(), i);}
+IntPtr result;unsafe{result = global::Module1.arbj(@unmanaged(), i);}
 return result;
 }
 public virtual ITab<IMaxBakeElement> Assign(ITab<IMaxBakeElement> tb) {
 // tb's Implementation must be a ku, or the cast throws. The returned ku is non-owning, so
 // disposing it does not release the result of Module1.arbc.
-ku result;unsafe{result = new ku(global::Module1.arbc(@unmanaged(), ((ku)((IImplementable)tb).Implementation).@unmanaged()), false);}
+ku result;unsafe{result = new ku(global::Module1.arbc(@unmanaged(), ((ku)tb.Implementation).@unmanaged()), false);}
 return result;
 }
 public virtual IMaxBakeElement this[int i] {

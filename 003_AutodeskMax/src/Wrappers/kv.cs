@@ -30,13 +30,13 @@ public virtual int Count {
 get;
 }
 public virtual IntPtr Addr(int i) {
-IntPtr result;unsafe{result = (IntPtr)global::Module1.arzi(@unmanaged(), i);}
+IntPtr result;unsafe{result = global::Module1.arzi(@unmanaged(), i);}
 return result;
 }
 public virtual ITab<UIntPtr> Assign(ITab<UIntPtr> tb) {
 // tb's Implementation must be a kv, or the cast throws. The result from Module1.arzb is wrapped
 // without ownership.
-kv result;unsafe{result = new kv(global::Module1.arzb(@unmanaged(), ((kv)((IImplementable)tb).Implementation).@unmanaged()), false);}
+kv result;unsafe{result = new kv(global::Module1.arzb(@unmanaged(), ((kv)tb.Implementation).@unmanaged()), false);}
 return result;
 }
 public virtual UIntPtr this[int i] {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
                 // Native memory is freed here only when this wrapper owns it. Clearing owning_
                 // afterwards makes a second Dispose call do nothing. unmanaged_ keeps the old
                 // address, though, so NativePointer and Left still use it after disposal.
-                global::Module1.delete(((void*)(this.@unmanaged())), ((ulong)(20)));
+                global::Module1.delete(((this.@unmanaged())), ((20)));
                 this.owning_ = false;
             }
         }
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Native memory is freed only when this wrapper owns it. owning_ is then cleared
                 // so that repeated Dispose calls do not free it twice.
-                global::Module1.biuj(((void*)(this.@unmanaged())));
+                global::Module1.biuj(((this.@unmanaged())));
                 this.owning_ = false;
             }
         }
@@ -551,7 +551,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Native memory is freed only when this wrapper owns it. owning_ is then cleared
                 // so that repeated Dispose calls do not free it twice.
-                global::Module1.biuj(((void*)(this.@unmanaged())));
+                global::Module1.biuj(((this.@unmanaged())));
                 this.owning_ = false;
             }
         }

@@ -8,7 +8,7 @@ public class mbm_window : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class mbm_window : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainermbm_window)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedmbm_window();
+    return ((IUnmanagedContainermbm_window)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedmbm_window();
   }
   unsafe public virtual global::mbm_window *unmanagedmbm_window()
   {
@@ -59,7 +59,7 @@ public class mbm_window : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.mbm_window_get_Window(this.unmanaged());
+      return NativeMethods.mbm_window_get_Window(this.unmanaged());
     }
     set
     {

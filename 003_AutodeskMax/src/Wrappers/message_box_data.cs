@@ -8,7 +8,7 @@ public class message_box_data : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class message_box_data : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainermessage_box_data)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedmessage_box_data();
+    return ((IUnmanagedContainermessage_box_data)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedmessage_box_data();
   }
   unsafe public virtual global::message_box_data *unmanagedmessage_box_data()
   {

@@ -15,7 +15,7 @@ public class message_box_data_ex : global::Autodesk.Max.Wrappers.message_box_dat
     {
       return null;
     }
-    return ((IUnmanagedContainermessage_box_data_ex)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedmessage_box_data_ex();
+    return ((IUnmanagedContainermessage_box_data_ex)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedmessage_box_data_ex();
   }
   unsafe public virtual global::message_box_data_ex *unmanagedmessage_box_data_ex()
   {
@@ -25,7 +25,7 @@ public class message_box_data_ex : global::Autodesk.Max.Wrappers.message_box_dat
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.message_box_data_ex_get_Parent(this.unmanaged());
+      return NativeMethods.message_box_data_ex_get_Parent(this.unmanaged());
     }
     set
     {

@@ -39,12 +39,12 @@ namespace Autodesk.Max.Wrappers
             void* temp = null;
             // IsSubclassOf is strict, so only types derived from Implemented match.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Other objects must be IImplementable with an
                 // IUnmanagedContainerModelessParamMapClassDesc2 Implementation, or
                 // InvalidCastException is thrown.
-                temp = ((void*)(((IUnmanagedContainerModelessParamMapClassDesc2)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedModelessParamMapClassDesc2()));
+                temp = ((((IUnmanagedContainerModelessParamMapClassDesc2)(((managed)).Implementation)).unmanagedModelessParamMapClassDesc2()));
             }
             return ((global::ModelessParamMapClassDesc2*)(temp));
         }

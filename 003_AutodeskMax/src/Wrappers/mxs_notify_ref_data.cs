@@ -14,7 +14,7 @@ public unsafe partial class mxs_notify_ref_data : Autodesk.Max.IImplementable, I
     {
       // 56 is the byte size passed to the sized delete. It has to stay equal to the native
       // object's size.
-      global::Module1.delete(@unmanaged(), (ulong)56);
+      global::Module1.delete(@unmanaged(), 56);
       owning_ = false;
     }
   }
@@ -82,7 +82,7 @@ public unsafe partial class mxs_notify_ref_data : Autodesk.Max.IImplementable, I
   {
     if(other == null)
       return false;
-    return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+    return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
   }
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
   public override bool Equals(

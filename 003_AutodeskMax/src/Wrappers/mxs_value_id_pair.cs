@@ -8,7 +8,7 @@ public class mxs_value_id_pair : global::Autodesk.Max.IImplementable, IUnmanaged
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class mxs_value_id_pair : global::Autodesk.Max.IImplementable, IUnmanaged
     {
       return null;
     }
-    return ((IUnmanagedContainermxs_value_id_pair)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedmxs_value_id_pair();
+    return ((IUnmanagedContainermxs_value_id_pair)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedmxs_value_id_pair();
   }
   unsafe public virtual global::mxs_value_id_pair *unmanagedmxs_value_id_pair()
   {

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual unsafe System.IntPtr Addr(int i)
         {
-            return ((System.IntPtr)(global::Module1.aryt(this.@unmanaged(), i)));
+            return ((global::Module1.aryt(this.@unmanaged(), i)));
         }
         
         public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.INURBSControlVertex> Assign(Autodesk.Max.ITab<Autodesk.Max.INURBSControlVertex> tb)
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers
             // tb must be non-null, and its Implementation must be an mz, or the casts throw. The
             // result wraps the pointer the native call returns and is marked as not owning it, so
             // it is a new wrapper and not this object.
-            return new mz(global::Module1.arym(this.@unmanaged(), ((mz)(((Autodesk.Max.IImplementable)(tb)).Implementation)).@unmanaged()), false);
+            return new mz(global::Module1.arym(this.@unmanaged(), ((mz)(((tb)).Implementation)).@unmanaged()), false);
         }
         
         public virtual unsafe Autodesk.Max.INURBSControlVertex this[int i]
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual int GetNativeDataSize()
         {
-            return ((int)(8));
+            return ((8));
         }
         
         /// <summary>
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return ((global::NURBSCurveConstPoint*)(0));
             }
-            return ((IUnmanagedContainerNURBSCurveConstPoint)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedNURBSCurveConstPoint();
+            return ((IUnmanagedContainerNURBSCurveConstPoint)(((@managed)).Implementation)).unmanagedNURBSCurveConstPoint();
         }
         
         public virtual unsafe global::NURBSCurveConstPoint* unmanagedNURBSCurveConstPoint()
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return ((System.UIntPtr)(global::Module1.bfzq(this.@unmanaged())));
+                return ((global::Module1.bfzq(this.@unmanaged())));
             }
             set
             {
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return ((Autodesk.Max.NURBSConstType)(global::Module1.bfzo(this.@unmanaged())));
+                return ((global::Module1.bfzo(this.@unmanaged())));
             }
             set
             {
@@ -459,7 +459,7 @@ namespace Autodesk.Max.Wrappers
         
         public virtual int GetNativeDataSize()
         {
-            return ((int)(8));
+            return ((8));
         }
         
         public virtual void CleanUpManagedData(object managedObj)
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return ((global::NURBSCurveCurveIntersectionPoint*)(0));
             }
-            return ((IUnmanagedContainerNURBSCurveCurveIntersectionPoint)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedNURBSCurveCurveIntersectionPoint();
+            return ((IUnmanagedContainerNURBSCurveCurveIntersectionPoint)(((@managed)).Implementation)).unmanagedNURBSCurveCurveIntersectionPoint();
         }
         
         public virtual unsafe global::NURBSCurveCurveIntersectionPoint* unmanagedNURBSCurveCurveIntersectionPoint()
@@ -542,12 +542,12 @@ namespace Autodesk.Max.Wrappers
         
         public virtual unsafe int GetParent(int pnum)
         {
-            return ((int)(global::Module1.bfyv(this.@unmanaged(), pnum)));
+            return ((global::Module1.bfyv(this.@unmanaged(), pnum)));
         }
         
         public virtual unsafe System.UIntPtr GetParentId(int pnum)
         {
-            return ((System.UIntPtr)(global::Module1.bfyu(this.@unmanaged(), pnum)));
+            return ((global::Module1.bfyu(this.@unmanaged(), pnum)));
         }
         
         /// <summary>
@@ -695,7 +695,7 @@ namespace Autodesk.Max.Wrappers
         
         public virtual int GetNativeDataSize()
         {
-            return ((int)(8));
+            return ((8));
         }
         
         public virtual void CleanUpManagedData(object managedObj)
@@ -735,7 +735,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return ((global::NURBSCurveOnSurface*)(0));
             }
-            return ((IUnmanagedContainerNURBSCurveOnSurface)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedNURBSCurveOnSurface();
+            return ((IUnmanagedContainerNURBSCurveOnSurface)(((@managed)).Implementation)).unmanagedNURBSCurveOnSurface();
         }
         
         public virtual unsafe global::NURBSCurveOnSurface* unmanagedNURBSCurveOnSurface()
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return ((int)(global::Module1.bfyo(this.@unmanaged())));
+                return ((global::Module1.bfyo(this.@unmanaged())));
             }
             set
             {
@@ -766,7 +766,7 @@ namespace Autodesk.Max.Wrappers
         {
             get
             {
-                return ((System.UIntPtr)(global::Module1.bfym(this.@unmanaged())));
+                return ((global::Module1.bfym(this.@unmanaged())));
             }
             set
             {
@@ -913,7 +913,7 @@ namespace Autodesk.Max.Wrappers
         
         public virtual int GetNativeDataSize()
         {
-            return ((int)(8));
+            return ((8));
         }
         
         public virtual void CleanUpManagedData(object managedObj)
@@ -953,7 +953,7 @@ namespace Autodesk.Max.Wrappers
             {
                 return ((global::NURBSCurveSurfaceIntersectionPoint*)(0));
             }
-            return ((IUnmanagedContainerNURBSCurveSurfaceIntersectionPoint)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedNURBSCurveSurfaceIntersectionPoint();
+            return ((IUnmanagedContainerNURBSCurveSurfaceIntersectionPoint)(((@managed)).Implementation)).unmanagedNURBSCurveSurfaceIntersectionPoint();
         }
         
         public virtual unsafe global::NURBSCurveSurfaceIntersectionPoint* unmanagedNURBSCurveSurfaceIntersectionPoint()
@@ -994,12 +994,12 @@ namespace Autodesk.Max.Wrappers
         
         public virtual unsafe int GetParent(int pnum)
         {
-            return ((int)(global::Module1.bfyb(this.@unmanaged(), pnum)));
+            return ((global::Module1.bfyb(this.@unmanaged(), pnum)));
         }
         
         public virtual unsafe System.UIntPtr GetParentId(int pnum)
         {
-            return ((System.UIntPtr)(global::Module1.bfya(this.@unmanaged(), pnum)));
+            return ((global::Module1.bfya(this.@unmanaged(), pnum)));
         }
         
         /// <summary>
@@ -1140,7 +1140,7 @@ namespace Autodesk.Max.Wrappers
         
         public virtual int GetNativeDataSize()
         {
-            return ((int)(8));
+            return ((8));
         }
         
         public virtual void CleanUpManagedData(object managedObj)
@@ -1197,7 +1197,7 @@ namespace Autodesk.Max.Wrappers
         public virtual int GetNativeDataSize()
         {
             // The value passed is one pointer of 8 bytes in a 64-bit process.
-            return ((int)(8));
+            return ((8));
         }
         
         /// <summary>

@@ -36,14 +36,14 @@ namespace Autodesk.Max.Wrappers
 
         public virtual System.IntPtr Addr(int i)
         {
-            return (System.IntPtr)Module1.aryf(@unmanaged(), i);
+            return Module1.aryf(@unmanaged(), i);
         }
 
         public virtual ITab<INURBSFuseSurfaceCV> Assign(ITab<INURBSFuseSurfaceCV> tb)
         {
             // Throws InvalidCastException unless tb's Implementation is an na. The result wraps
             // the pointer the native call returns.
-            return new na(Module1.amfo(@unmanaged(), ((na)((IImplementable)tb).Implementation).@unmanaged()), false);
+            return new na(Module1.amfo(@unmanaged(), ((na)tb.Implementation).@unmanaged()), false);
         }
 
         /// <summary>

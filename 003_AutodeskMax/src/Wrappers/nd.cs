@@ -36,14 +36,14 @@ namespace Autodesk.Max.Wrappers
 
         public virtual System.IntPtr Addr(int i)
         {
-            return (System.IntPtr)Module1.arxs(@unmanaged(), i);
+            return Module1.arxs(@unmanaged(), i);
         }
 
         public virtual ITab<INURBSFuseCurveCV> Assign(ITab<INURBSFuseCurveCV> tb)
         {
             // Throws InvalidCastException unless tb's Implementation is an nd. The result wraps
             // the pointer the native call returns.
-            return new nd(Module1.amfm(@unmanaged(), ((nd)((IImplementable)tb).Implementation).@unmanaged()), false);
+            return new nd(Module1.amfm(@unmanaged(), ((nd)tb.Implementation).@unmanaged()), false);
         }
 
         /// <summary>

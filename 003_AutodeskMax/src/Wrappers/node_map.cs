@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (owning_ && this.unmanaged() != null)
             {
-                global::Module1.delete((void*)this.unmanaged(), 80ul);
+                global::Module1.delete(this.unmanaged(), 80ul);
                 owning_ = false;
             }
         }
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
                 return null;
             }
 
-            return ((IUnmanagedContainernode_map)((IImplementable)managed).Implementation)
+            return ((IUnmanagedContainernode_map)managed.Implementation)
                 .unmanagednode_map();
         }
 
@@ -82,9 +82,9 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(Inode_map other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -66,12 +66,12 @@ namespace Autodesk.Max.Wrappers
             // Only types strictly derived from Implemented match, because IsSubclassOf excludes
             // the type itself.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Any other object must be IImplementable and its Implementation an
                 // IUnmanagedContainerNodeDisplayCallback; otherwise InvalidCastException is
                 // thrown.
-                temp = ((void*)(((IUnmanagedContainerNodeDisplayCallback)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedNodeDisplayCallback()));
+                temp = ((((IUnmanagedContainerNodeDisplayCallback)(((managed)).Implementation)).unmanagedNodeDisplayCallback()));
             }
             return ((global::NodeDisplayCallback*)(temp));
         }

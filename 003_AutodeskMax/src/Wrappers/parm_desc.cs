@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (this.owning_ && (this.@unmanaged() != null))
             {
-                global::Module1.delete((void*) this.@unmanaged(), 56ul);
+                global::Module1.delete(this.@unmanaged(), 56ul);
                 // Clearing ownership turns any later Dispose call into a no-op, so the block is
                 // never freed twice.
                 this.owning_ = false;

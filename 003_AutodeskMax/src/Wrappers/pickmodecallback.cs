@@ -65,11 +65,11 @@ namespace Autodesk.Max.Wrappers
             // IsSubclassOf is strict: the Implemented type itself does not match; only derived
             // types take this path.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Other objects need IImplementable with an IUnmanagedContainerPickModeCallback
                 // Implementation, or a cast throws InvalidCastException.
-                temp = ((void*)(((IUnmanagedContainerPickModeCallback)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedPickModeCallback()));
+                temp = ((((IUnmanagedContainerPickModeCallback)(((managed)).Implementation)).unmanagedPickModeCallback()));
             }
             return ((global::PickModeCallback*)(temp));
         }

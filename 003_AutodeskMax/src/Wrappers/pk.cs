@@ -8,7 +8,7 @@ public class pk : global::Autodesk.Max.IImplementable, IUnmanagedContainerpk, gl
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class pk : global::Autodesk.Max.IImplementable, IUnmanagedContainerpk, gl
     {
       return null;
     }
-    return ((IUnmanagedContainerpk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedpk();
+    return ((IUnmanagedContainerpk)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedpk();
   }
   unsafe public virtual global::pk *unmanagedpk()
   {
@@ -76,7 +76,7 @@ public class pk : global::Autodesk.Max.IImplementable, IUnmanagedContainerpk, gl
   }
   public virtual unsafe global::System.IntPtr Addr(int i)
   {
-    return (global::System.IntPtr)NativeMethods.pk_Addr(this.unmanaged(), i);
+    return NativeMethods.pk_Addr(this.unmanaged(), i);
   }
   public virtual unsafe int Insert(int at, int num, global::System.IntPtr el)
   {
@@ -117,14 +117,14 @@ public class pk : global::Autodesk.Max.IImplementable, IUnmanagedContainerpk, gl
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.pk_get_Begin(this.unmanaged());
+      return NativeMethods.pk_get_Begin(this.unmanaged());
     }
   }
   public virtual unsafe global::System.IntPtr End
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.pk_get_End(this.unmanaged());
+      return NativeMethods.pk_get_End(this.unmanaged());
     }
   }
   ~pk()

@@ -65,11 +65,11 @@ namespace Autodesk.Max.Wrappers
             // Only strict subclasses of Implemented match here; an object whose type is exactly
             // Implemented falls to the else branch.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Otherwise the object must be IImplementable and its Implementation an
                 // IUnmanagedContainerPostLoadCallback; a mismatch throws InvalidCastException.
-                temp = ((void*)(((IUnmanagedContainerPostLoadCallback)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedPostLoadCallback()));
+                temp = ((((IUnmanagedContainerPostLoadCallback)(((managed)).Implementation)).unmanagedPostLoadCallback()));
             }
             return ((global::PostLoadCallback*)(temp));
         }

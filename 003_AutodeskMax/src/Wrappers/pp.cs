@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers
         /// <returns>The pointer to location i.</returns>
         public virtual unsafe IntPtr Addr(int i)
         {
-            return (IntPtr)Module1.aqzb(unmanaged(), i);
+            return Module1.aqzb(unmanaged(), i);
         }
         /// <summary>
         /// Assignment operator.
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
             // The tab passed in must be a pp wrapper, or the cast throws InvalidCastException. The
             // returned wrapper is built with owning false, so disposing it never frees the pointer
             // the native assignment returned.
-            return new pp(Module1.aqyu(unmanaged(), ((pp)((IImplementable)tb).Implementation).unmanaged()), false);
+            return new pp(Module1.aqyu(unmanaged(), ((pp)tb.Implementation).unmanaged()), false);
         }
         /// <summary>
         /// Returns element at position i in the Tab.

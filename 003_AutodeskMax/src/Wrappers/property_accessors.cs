@@ -8,7 +8,7 @@ public class property_accessors : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class property_accessors : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerproperty_accessors)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedproperty_accessors();
+    return ((IUnmanagedContainerproperty_accessors)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedproperty_accessors();
   }
   unsafe public virtual global::property_accessors *unmanagedproperty_accessors()
   {

@@ -8,7 +8,7 @@ public class rollout_control : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class rollout_control : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerrollout_control)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedrollout_control();
+    return ((IUnmanagedContainerrollout_control)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedrollout_control();
   }
   unsafe public virtual global::rollout_control *unmanagedrollout_control()
   {

@@ -8,7 +8,7 @@ public class secondary : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class secondary : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainersecondary)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedsecondary();
+    return ((IUnmanagedContainersecondary)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedsecondary();
   }
   unsafe public virtual global::secondary *unmanagedsecondary()
   {

@@ -65,12 +65,12 @@ namespace Autodesk.Max.Wrappers
             // IsSubclassOf does not match Implemented itself, so only derived types use this
             // lookup.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Any other object must be IImplementable with an Implementation of type
                 // IUnmanagedContainerSelectFilterCallback, or the casts throw
                 // InvalidCastException.
-                temp = ((void*)(((IUnmanagedContainerSelectFilterCallback)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedSelectFilterCallback()));
+                temp = ((((IUnmanagedContainerSelectFilterCallback)(((managed)).Implementation)).unmanagedSelectFilterCallback()));
             }
             return ((global::SelectFilterCallback*)(temp));
         }

@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
     {
       get
       {
-        return (object) this;
+        return this;
       }
     }
 
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Wrappers
     public void Dispose()
     {
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
 

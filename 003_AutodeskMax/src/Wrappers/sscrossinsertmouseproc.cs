@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       // Goes through Implementation, so any IImplementable whose Implementation is a wrapper of
       // this type works. Any other object throws InvalidCastException.
-      return ((IUnmanagedContainerSSCrossInsertMouseProc) ((IImplementable) managed).Implementation).unmanagedSSCrossInsertMouseProc();
+      return ((IUnmanagedContainerSSCrossInsertMouseProc) managed.Implementation).unmanagedSSCrossInsertMouseProc();
     }
     
     public virtual unsafe global::SSCrossInsertMouseProc* unmanagedSSCrossInsertMouseProc() {

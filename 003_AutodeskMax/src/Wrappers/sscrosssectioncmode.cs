@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::SSCrossSectionCMode* __ConvertToUnmanaged(ISSCrossSectionCMode managed) {
       if (managed == null)
         return null;
-      return ((IUnmanagedContainerSSCrossSectionCMode) ((IImplementable) managed).Implementation).unmanagedSSCrossSectionCMode();
+      return ((IUnmanagedContainerSSCrossSectionCMode) managed.Implementation).unmanagedSSCrossSectionCMode();
     }
     
     public virtual unsafe global::SSCrossSectionCMode* unmanagedSSCrossSectionCMode() {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       // Null stays null. The cast goes through Implementation, so callers may pass any
       // IImplementable fronting a wrapper of this type; anything else throws InvalidCastException.
-      return ((IUnmanagedContainerSSCrossSectionMouseProc) ((IImplementable) managed).Implementation).unmanagedSSCrossSectionMouseProc();
+      return ((IUnmanagedContainerSSCrossSectionMouseProc) managed.Implementation).unmanagedSSCrossSectionMouseProc();
     }
     
     /// <summary>

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::SSExtendCMode* __ConvertToUnmanaged(ISSExtendCMode managed) {
       if (managed == null)
         return null;
-      return ((IUnmanagedContainerSSExtendCMode) ((IImplementable) managed).Implementation).unmanagedSSExtendCMode();
+      return ((IUnmanagedContainerSSExtendCMode) managed.Implementation).unmanagedSSExtendCMode();
     }
     
     public virtual unsafe global::SSExtendCMode* unmanagedSSExtendCMode() {

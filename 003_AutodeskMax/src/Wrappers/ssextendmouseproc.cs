@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       // Returns null for null. Otherwise the object's Implementation must be a wrapper of this
       // type, or the cast throws InvalidCastException.
-      return ((IUnmanagedContainerSSExtendMouseProc) ((IImplementable) managed).Implementation).unmanagedSSExtendMouseProc();
+      return ((IUnmanagedContainerSSExtendMouseProc) managed.Implementation).unmanagedSSExtendMouseProc();
     }
     
     public virtual unsafe global::SSExtendMouseProc* unmanagedSSExtendMouseProc() {

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::SSFilletCMode* __ConvertToUnmanaged(ISSFilletCMode managed) {
       if (managed == null)
         return null;
-      return ((IUnmanagedContainerSSFilletCMode) ((IImplementable) managed).Implementation).unmanagedSSFilletCMode();
+      return ((IUnmanagedContainerSSFilletCMode) managed.Implementation).unmanagedSSFilletCMode();
     }
     
     public virtual unsafe global::SSFilletCMode* unmanagedSSFilletCMode() {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       // The cast goes through Implementation, so a wrapper reached indirectly still resolves. An
       // object without a matching Implementation throws InvalidCastException.
-      return ((IUnmanagedContainerSSFilletMouseProc) ((IImplementable) managed).Implementation).unmanagedSSFilletMouseProc();
+      return ((IUnmanagedContainerSSFilletMouseProc) managed.Implementation).unmanagedSSFilletMouseProc();
     }
     
     /// <summary>

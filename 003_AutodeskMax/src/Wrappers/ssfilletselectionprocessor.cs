@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
         return null;
       // Null yields null. Otherwise the object's Implementation must be a wrapper of this type, or
       // InvalidCastException is thrown.
-      return ((IUnmanagedContainerSSFilletSelectionProcessor) ((IImplementable) managed).Implementation).unmanagedSSFilletSelectionProcessor();
+      return ((IUnmanagedContainerSSFilletSelectionProcessor) managed.Implementation).unmanagedSSFilletSelectionProcessor();
     }
     
     public virtual unsafe global::SSFilletSelectionProcessor* unmanagedSSFilletSelectionProcessor() {

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers {
     public static unsafe global::SSFilletTransformer* __ConvertToUnmanaged(ISSFilletTransformer managed) {
       if (managed == null)
         return null;
-      return ((IUnmanagedContainerSSFilletTransformer) ((IImplementable) managed).Implementation).unmanagedSSFilletTransformer();
+      return ((IUnmanagedContainerSSFilletTransformer) managed.Implementation).unmanagedSSFilletTransformer();
     }
     
     public virtual unsafe global::SSFilletTransformer* unmanagedSSFilletTransformer() {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
 		private unsafe void CleanupUnmanaged()
 		{
 			if (owning_ && unmanaged() != null) {
-				global::Module1.delete((void*)unmanaged(), 16UL);
+				global::Module1.delete(unmanaged(), 16UL);
 				// Clearing the flag makes later calls no-ops, so Dispose followed by the finalizer
 				// frees the struct only once.
 				owning_ = false;

@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
         {
             // Returns the address of slot i, not its value; the index is passed through unchecked,
             // so it must be in range.
-            return (System.IntPtr)(Module1.bbdc(@unmanaged(), i));
+            return (Module1.bbdc(@unmanaged(), i));
         }
 
         /// <inheritdoc/>
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers
             // The argument must be a Taddr or wrap one through Implementation, otherwise the cast
             // throws InvalidCastException. The returned wrapper is non-owning and aliases the
             // native table that the assignment returns.
-            return new Taddr(Module1.bbcv(@unmanaged(), ((Autodesk.Max.Wrappers.Taddr)((Autodesk.Max.IImplementable)tb).Implementation).@unmanaged()), false);
+            return new Taddr(Module1.bbcv(@unmanaged(), ((Autodesk.Max.Wrappers.Taddr)tb.Implementation).@unmanaged()), false);
         }
 
         /// <inheritdoc/>

@@ -8,7 +8,7 @@ public class tooltabentry : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class tooltabentry : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainertooltabentry)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedtooltabentry();
+    return ((IUnmanagedContainertooltabentry)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedtooltabentry();
   }
   unsafe public virtual global::tooltabentry *unmanagedtooltabentry()
   {

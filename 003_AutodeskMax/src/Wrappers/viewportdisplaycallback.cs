@@ -65,12 +65,12 @@ namespace Autodesk.Max.Wrappers
             // Only types strictly derived from Implemented match, since IsSubclassOf is false for
             // the type itself.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Other objects must be IImplementable, and their Implementation an
                 // IUnmanagedContainerViewportDisplayCallback; otherwise InvalidCastException is
                 // thrown.
-                temp = ((void*)(((IUnmanagedContainerViewportDisplayCallback)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedViewportDisplayCallback()));
+                temp = ((((IUnmanagedContainerViewportDisplayCallback)(((managed)).Implementation)).unmanagedViewportDisplayCallback()));
             }
             return ((global::ViewportDisplayCallback*)(temp));
         }

@@ -65,12 +65,12 @@ namespace Autodesk.Max.Wrappers
             // IsSubclassOf is strict, so only derived types, not Implemented itself, take this
             // path.
             if (managed.GetType().IsSubclassOf(typeof(global::Autodesk.Max.Plugins.Implemented))) {
-                temp = ((void*)(global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
+                temp = ((global::Module1.bbma(((global::Autodesk.Max.Plugins.Implemented)(managed)))));
             } else {
                 // Otherwise the object must be IImplementable with an
                 // IUnmanagedContainerViewWindow Implementation; a mismatch throws
                 // InvalidCastException.
-                temp = ((void*)(((IUnmanagedContainerViewWindow)(((global::Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedViewWindow()));
+                temp = ((((IUnmanagedContainerViewWindow)(((managed)).Implementation)).unmanagedViewWindow()));
             }
             return ((global::ViewWindow*)(temp));
         }

@@ -119,7 +119,7 @@ namespace Autodesk.Max.Wrappers
 				// Only the address is stored; the buffer it points to must stay valid while native
 				// code uses it.
 				void* arg_0;
-				arg_0 = (void*)((IntPtr)value);
+				arg_0 = (void*)(value);
 				(*((void**) (unmanaged() + 0L))) = arg_0;
 			}
 			

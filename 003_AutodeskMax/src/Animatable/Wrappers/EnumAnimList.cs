@@ -45,7 +45,7 @@ namespace Autodesk.Max.Animatable.Wrappers
         {
             if (@managed != null)
             {
-                return ((IUnmanagedContainerEnumAnimList)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedEnumAnimList();
+                return ((IUnmanagedContainerEnumAnimList)@managed.Implementation).unmanagedEnumAnimList();
             }
             else
             {
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Animatable.Wrappers
             else
             {
                 // Compares native addresses.
-                return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+                return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             }
         }
 

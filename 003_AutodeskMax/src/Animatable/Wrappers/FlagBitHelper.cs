@@ -52,7 +52,7 @@ namespace Autodesk.Max.Animatable.Wrappers
             if (default(object) == @managed) {
                 return null;
             }
-            return ((IUnmanagedContainerFlagBitHelper)(((IImplementable)@managed).Implementation)).unmanagedFlagBitHelper();
+            return ((IUnmanagedContainerFlagBitHelper)(@managed.Implementation)).unmanagedFlagBitHelper();
         }
         
         public virtual unsafe global::Animatable.FlagBitHelper* unmanagedFlagBitHelper() {
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Animatable.Wrappers
                 return false;
             }
             // Equality compares native addresses, not ownership.
-            var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((@other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             GC.KeepAlive(this);
             return __ret;
         }

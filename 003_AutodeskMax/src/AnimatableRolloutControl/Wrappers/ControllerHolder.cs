@@ -18,7 +18,7 @@ namespace Autodesk.Max.AnimatableRolloutControl.Wrappers
         {
             if (@managed != null)
             {
-                return ((IUnmanagedContainerControllerHolder)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedControllerHolder();
+                return ((IUnmanagedContainerControllerHolder)@managed.Implementation).unmanagedControllerHolder();
             }
             else
             {

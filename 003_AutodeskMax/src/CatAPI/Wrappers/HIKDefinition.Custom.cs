@@ -24,7 +24,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		{
 			if (this.owning_ && this.unmanaged() != null)
 			{
-				global::Module1.biuj((void*)this.unmanaged());
+				global::Module1.biuj(this.unmanaged());
 				this.owning_ = false;
 			}
 		}
@@ -52,7 +52,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		public static unsafe global::CatAPI.HIKDefinition* __ConvertToUnmanaged(IHIKDefinition managed)
 		{
 			if (managed == null) return null;
-			return ((IUnmanagedContainerHIKDefinition)((IImplementable)managed).Implementation).unmanagedHIKDefinition();
+			return ((IUnmanagedContainerHIKDefinition)managed.Implementation).unmanagedHIKDefinition();
 		}
 
 		public virtual unsafe global::CatAPI.HIKDefinition* unmanagedHIKDefinition()
@@ -84,7 +84,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		public virtual bool Equals(IHIKDefinition other)
 		{
 			if ( other == null ) return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -102,13 +102,13 @@ namespace Autodesk.Max.CatAPI.Wrappers
 			get 
 			{ 
 				
-				global::INode*   _m_nativecast = (*(global::CatAPI.HIKDefinition*)unmanaged()).MPelvis;				
+				global::INode*   _m_nativecast = (*unmanaged()).MPelvis;				
 				return _m_nativecast == null ? null : new Autodesk.Max.Wrappers.INode(_m_nativecast, false);
 			}
 			set
 			{ 
 				
-				(*(global::CatAPI.HIKDefinition*)unmanaged()).MPelvis = (value == null ? null : Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(value));				
+				(*unmanaged()).MPelvis = (value == null ? null : Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(value));				
 			}
 		}
 		

@@ -24,7 +24,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		public static unsafe global::CatAPI.ICATControl* __ConvertToUnmanaged(IICATControl managed)
 		{
 			if (managed == null) return null;
-			return ((IUnmanagedContainerICATControl)((IImplementable)managed).Implementation).unmanagedICATControl();
+			return ((IUnmanagedContainerICATControl)managed.Implementation).unmanagedICATControl();
 		}
 
 		public virtual unsafe global::CatAPI.ICATControl* unmanagedICATControl()

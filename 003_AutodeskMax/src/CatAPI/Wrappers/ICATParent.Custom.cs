@@ -23,7 +23,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		public static unsafe global::CatAPI.ICATParent* __ConvertToUnmanaged(IICATParent managed)
 		{
 			if (managed == null) return null;
-			return ((IUnmanagedContainerICATParent)((IImplementable)managed).Implementation).unmanagedICATParent();
+			return ((IUnmanagedContainerICATParent)managed.Implementation).unmanagedICATParent();
 		}
 
 		public virtual unsafe global::CatAPI.ICATParent* unmanagedICATParent()

@@ -23,7 +23,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		public static unsafe global::CatAPI.IHub* __ConvertToUnmanaged(IIHub managed)
 		{
 			if (managed == null) return null;
-			return ((IUnmanagedContainerIHub)((IImplementable)managed).Implementation).unmanagedIHub();
+			return ((IUnmanagedContainerIHub)managed.Implementation).unmanagedIHub();
 		}
 
 		public virtual unsafe global::CatAPI.IHub* unmanagedIHub()

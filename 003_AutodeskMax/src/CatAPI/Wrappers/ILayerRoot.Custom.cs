@@ -23,7 +23,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		public static unsafe global::CatAPI.ILayerRoot* __ConvertToUnmanaged(IILayerRoot managed)
 		{
 			if (managed == null) return null;
-			return ((IUnmanagedContainerILayerRoot)((IImplementable)managed).Implementation).unmanagedILayerRoot();
+			return ((IUnmanagedContainerILayerRoot)managed.Implementation).unmanagedILayerRoot();
 		}
 
 		public virtual unsafe global::CatAPI.ILayerRoot* unmanagedILayerRoot()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		public static unsafe global::CatAPI.ILimb* __ConvertToUnmanaged(IILimb managed)
 		{
 			if (managed == null) return null;
-			return ((IUnmanagedContainerILimb)((IImplementable)managed).Implementation).unmanagedILimb();
+			return ((IUnmanagedContainerILimb)managed.Implementation).unmanagedILimb();
 		}
 
 		public virtual unsafe global::CatAPI.ILimb* unmanagedILimb()

@@ -23,7 +23,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		public static unsafe global::CatAPI.ISpine* __ConvertToUnmanaged(IISpine managed)
 		{
 			if (managed == null) return null;
-			return ((IUnmanagedContainerISpine)((IImplementable)managed).Implementation).unmanagedISpine();
+			return ((IUnmanagedContainerISpine)managed.Implementation).unmanagedISpine();
 		}
 
 		public virtual unsafe global::CatAPI.ISpine* unmanagedISpine()

@@ -20,7 +20,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		public static unsafe global::CatAPI.ITail* __ConvertToUnmanaged(IITail managed)
 		{
 			if (managed == null) return null;
-			return ((IUnmanagedContainerITail)((IImplementable)managed).Implementation).unmanagedITail();
+			return ((IUnmanagedContainerITail)managed.Implementation).unmanagedITail();
 		}
 
 		public virtual unsafe global::CatAPI.ITail* unmanagedITail()

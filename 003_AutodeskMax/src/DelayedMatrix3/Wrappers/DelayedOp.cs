@@ -19,7 +19,7 @@ namespace Autodesk.Max.DelayedMatrix3.Wrappers
     /// </summary>
     private unsafe void release_fixups() {
       if (owning_ && unmanaged() != null) {
-        global::Module1.delete_unmanaged((void*)unmanaged());
+        global::Module1.delete_unmanaged(unmanaged());
         owning_ = false;
       }
     }
@@ -52,7 +52,7 @@ namespace Autodesk.Max.DelayedMatrix3.Wrappers
         return null;
       }
 
-      return ((IUnmanagedContainerDelayedOp)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedDelayedOp();
+      return ((IUnmanagedContainerDelayedOp)(((managed)).Implementation)).unmanagedDelayedOp();
     }
     
     public virtual unsafe global::DelayedMatrix3.DelayedOp* unmanagedDelayedOp() {
@@ -86,7 +86,7 @@ namespace Autodesk.Max.DelayedMatrix3.Wrappers
       }
 
       // Equality compares native addresses through the other wrapper's Implementation.
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

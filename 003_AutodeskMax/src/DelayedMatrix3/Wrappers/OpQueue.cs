@@ -62,7 +62,7 @@ namespace Autodesk.Max.DelayedMatrix3.Wrappers
     {
         if (@managed != null)
         {
-            return ((IUnmanagedContainerOpQueue)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedOpQueue();
+            return ((IUnmanagedContainerOpQueue)@managed.Implementation).unmanagedOpQueue();
         }
         else
         {

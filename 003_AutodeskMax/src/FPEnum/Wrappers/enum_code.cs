@@ -8,7 +8,7 @@ public class enum_code : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class enum_code : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerenum_code)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedenum_code();
+    return ((IUnmanagedContainerenum_code)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedenum_code();
   }
   unsafe public virtual global::FPEnum.enum_code *unmanagedenum_code()
   {

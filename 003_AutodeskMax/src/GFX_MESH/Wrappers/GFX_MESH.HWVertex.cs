@@ -27,7 +27,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
         global::GFX_MESH.HWVertex* ptr = unmanaged();
         if (ptr != null) {
           Module1.bdex(ptr);
-          Module1.biuj((void*)ptr);
+          Module1.biuj(ptr);
         }
         owning_ = false;
       }
@@ -58,7 +58,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
       // A null managed object maps to a null native pointer. Otherwise the pointer is read through
       // Implementation, which must be an IUnmanagedContainerHWVertex or the cast throws
       // InvalidCastException.
-      return ((IUnmanagedContainerHWVertex)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedHWVertex();
+      return ((IUnmanagedContainerHWVertex)managed.Implementation).unmanagedHWVertex();
     }
 
 
@@ -99,7 +99,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
         return false;
       }
       // Compares native addresses through the other object's Implementation, not vertex contents.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     /// <summary>Same as c++ impl</summary>
@@ -180,7 +180,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
 
     /// <summary>Method delegator</summary>
     public virtual unsafe IntPtr GetVCPtr(uint id) {
-      return (IntPtr)Module1.bddr(unmanaged(), id);
+      return Module1.bddr(unmanaged(), id);
     }
 
     /// <summary>Method delegator</summary>
@@ -192,7 +192,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
 
     /// <summary>Method delegator</summary>
     public virtual unsafe IntPtr GetUVW(uint id) {
-      return (IntPtr)Module1.bddp(unmanaged(), id);
+      return Module1.bddp(unmanaged(), id);
     }
 
     /// <summary>Method delegator</summary>
@@ -227,7 +227,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
     /// <summary>Method delegator</summary>
     public virtual unsafe IntPtr RawBufferPointer {
       get {
-        return (IntPtr)Module1.bddg(unmanaged());
+        return Module1.bddg(unmanaged());
       }
     }
 

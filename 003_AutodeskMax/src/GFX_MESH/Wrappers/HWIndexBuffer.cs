@@ -15,7 +15,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         /// Runs the native teardown only when this wrapper owns a non-null pointer. It then clears
         /// owning_, so a repeated Dispose does nothing.
         /// </summary>
-        unsafe void onRelease() { if (owning_ && this.unmanaged() != null) { global::GFX_MESH.HWIndexBuffer *p = this.unmanaged(); if (p != null) { global::Module1.bdfg(p); global::Module1.biuj((void *)p); } owning_ = false; } }
+        unsafe void onRelease() { if (owning_ && this.unmanaged() != null) { global::GFX_MESH.HWIndexBuffer *p = this.unmanaged(); if (p != null) { global::Module1.bdfg(p); global::Module1.biuj(p); } owning_ = false; } }
         /// <summary>
         /// When owning is false, the wrapper never tears the buffer down; its lifetime stays with
         /// whoever supplied the pointer.
@@ -29,7 +29,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         /// Null maps to a null pointer. Any other argument must expose an Implementation that is an
         /// IUnmanagedContainerHWIndexBuffer, or the cast throws InvalidCastException.
         /// </summary>
-        unsafe public static global::GFX_MESH.HWIndexBuffer* __ConvertToUnmanaged(IHWIndexBuffer @managed) { return (@managed == null) ? null : ((IUnmanagedContainerHWIndexBuffer)((IImplementable)@managed).Implementation).unmanagedHWIndexBuffer(); }
+        unsafe public static global::GFX_MESH.HWIndexBuffer* __ConvertToUnmanaged(IHWIndexBuffer @managed) { return (@managed == null) ? null : ((IUnmanagedContainerHWIndexBuffer)@managed.Implementation).unmanagedHWIndexBuffer(); }
         unsafe public virtual global::GFX_MESH.HWIndexBuffer* unmanagedHWIndexBuffer() { return this.@unmanaged(); }
 
         unsafe public virtual IntPtr NativePointer { get { return (IntPtr)(void*)this.@unmanaged(); } }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         /// <summary>
         /// Equality follows the native address, so two wrappers around one buffer compare equal.
         /// </summary>
-        public virtual bool Equals(IHWIndexBuffer other) { return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer); }
+        public virtual bool Equals(IHWIndexBuffer other) { return (other == null) ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer); }
         public override bool Equals(object obj) { return (obj == null) ? false : this.Equals(obj as IHWIndexBuffer); }
 
         unsafe public virtual void FreeBuffer() { global::Module1.bdff(this.@unmanaged()); }

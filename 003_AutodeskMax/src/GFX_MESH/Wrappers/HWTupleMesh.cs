@@ -21,7 +21,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
                 global::GFX_MESH.HWTupleMesh* tmp = unmanaged();
                 if(tmp!=null){
                     global::Module1.bikd(tmp);
-                    global::Module1.biuj((void*)tmp);
+                    global::Module1.biuj(tmp);
                 }
                 owning_ = false;
             }
@@ -44,7 +44,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         public static unsafe global::GFX_MESH.HWTupleMesh* __ConvertToUnmanaged(IHWTupleMesh managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerHWTupleMesh)((IImplementable)managed).Implementation).unmanagedHWTupleMesh();
+            return ((IUnmanagedContainerHWTupleMesh)managed.Implementation).unmanagedHWTupleMesh();
         }
         public virtual unsafe global::GFX_MESH.HWTupleMesh* unmanagedHWTupleMesh()
         {
@@ -143,7 +143,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
             global::Module1.bdem(this.unmanaged(),__tvertexList,__tgfxNormalList,__tfaceNormalList,__tchangedVerts,count);
         }
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
-        public virtual bool Equals(IHWTupleMesh other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(IHWTupleMesh other) { if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHWTupleMesh); }
         #endregion
         #endregion

@@ -2,6 +2,6 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
 {
 partial class HWTupleMeshContainer
 {
-  unsafe private void bohd() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void bohd() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

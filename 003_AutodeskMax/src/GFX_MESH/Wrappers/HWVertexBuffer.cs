@@ -15,7 +15,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         /// Native teardown happens only when the wrapper is owning and the pointer is non-null.
         /// Clearing owning_ makes it run at most once per wrapper.
         /// </summary>
-        unsafe void onRelease() { if (owning_ && this.unmanaged() != null) { global::GFX_MESH.HWVertexBuffer *p = this.unmanaged(); if (p != null) { global::Module1.bdey(p); global::Module1.biuj((void *)p); } owning_ = false; } }
+        unsafe void onRelease() { if (owning_ && this.unmanaged() != null) { global::GFX_MESH.HWVertexBuffer *p = this.unmanaged(); if (p != null) { global::Module1.bdey(p); global::Module1.biuj(p); } owning_ = false; } }
         /// <summary>
         /// With owning false, Dispose leaves the native buffer alone, and the supplier keeps it
         /// alive.
@@ -59,11 +59,11 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         /// Dispose never releases this address or the connection list pointers below. It handles
         /// only the wrapped buffer pointer.
         /// </summary>
-        unsafe public virtual IntPtr RawBufferPointer { get { return (IntPtr)(void*)global::Module1.bdcv(this.@unmanaged()); } }
+        unsafe public virtual IntPtr RawBufferPointer { get { return (IntPtr)global::Module1.bdcv(this.@unmanaged()); } }
         unsafe public virtual bool ConnectionData { get { return global::Module1.bdcu(this.@unmanaged()); } set { global::Module1.bdct(this.@unmanaged(), value); } }
         unsafe public virtual void SetConnectionData(uint i, uint oldPosID, int oldNormalID) { global::Module1.bdcs(this.@unmanaged(), i, oldPosID, oldNormalID); }
-        unsafe public virtual IntPtr PositionConnectionList { get { return (IntPtr)(void*)global::Module1.bdcr(this.@unmanaged()); } }
-        unsafe public virtual IntPtr NormalConnectionList { get { return (IntPtr)(void*)global::Module1.bdcq(this.@unmanaged()); } }
+        unsafe public virtual IntPtr PositionConnectionList { get { return (IntPtr)global::Module1.bdcr(this.@unmanaged()); } }
+        unsafe public virtual IntPtr NormalConnectionList { get { return (IntPtr)global::Module1.bdcq(this.@unmanaged()); } }
 
         ~HWVertexBuffer()
         {

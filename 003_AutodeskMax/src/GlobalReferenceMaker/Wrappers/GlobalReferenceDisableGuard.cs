@@ -32,7 +32,7 @@ namespace Autodesk.Max.GlobalReferenceMaker.Wrappers
                     // The destroy call must run before the free, or it would receive released
                     // memory.
                     GlobalReferenceDisableGuardDestroy(tmp);
-                    globalReferenceDisableGuardFree((void*)tmp);
+                    globalReferenceDisableGuardFree(tmp);
                 }
                 owning_ = false;
             }
@@ -64,7 +64,7 @@ namespace Autodesk.Max.GlobalReferenceMaker.Wrappers
             if (managed == null) return null;
             // Null maps to a null pointer. Any other argument must expose an Implementation that
             // is an unmanaged container, or the cast throws.
-            return ((IUnmanagedContainerGlobalReferenceDisableGuard)(((IImplementable)managed).Implementation)).unmanagedGlobalReferenceDisableGuard();
+            return ((IUnmanagedContainerGlobalReferenceDisableGuard)(managed.Implementation)).unmanagedGlobalReferenceDisableGuard();
         }
 
         
@@ -107,10 +107,10 @@ namespace Autodesk.Max.GlobalReferenceMaker.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IGlobalReferenceDisableGuard other)
         {
-            if ((object)other == null) return false;
+            if (other == null) return false;
             // Equality compares the native addresses, so two wrappers of one native guard count as
             // equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         

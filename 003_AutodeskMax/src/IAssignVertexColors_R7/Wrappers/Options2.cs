@@ -8,7 +8,7 @@ public class Options2 : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Options2 : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainerOptions2)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOptions2();
+    return ((IUnmanagedContainerOptions2)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOptions2();
   }
   unsafe public virtual global::IAssignVertexColors_R7.Options2 *unmanagedOptions2()
   {

@@ -8,7 +8,7 @@ public class ComboLabel : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ComboLabel : global::Autodesk.Max.IImplementable, IUnmanagedContain
     {
       return null;
     }
-    return ((IUnmanagedContainerComboLabel)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedComboLabel();
+    return ((IUnmanagedContainerComboLabel)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedComboLabel();
   }
   unsafe public virtual global::IBaseGrip.ComboLabel *unmanagedComboLabel()
   {

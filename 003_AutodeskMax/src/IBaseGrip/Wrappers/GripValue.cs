@@ -8,7 +8,7 @@ public class GripValue : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class GripValue : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerGripValue)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGripValue();
+    return ((IUnmanagedContainerGripValue)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGripValue();
   }
   unsafe public virtual global::IBaseGrip.GripValue *unmanagedGripValue()
   {

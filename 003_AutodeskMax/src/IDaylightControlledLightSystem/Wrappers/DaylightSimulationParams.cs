@@ -44,7 +44,7 @@ namespace Autodesk.Max.IDaylightControlledLightSystem.Wrappers
             {
                 return ((global::IDaylightControlledLightSystem.DaylightSimulationParams*)(0L));
             }
-            return ((Autodesk.Max.IDaylightControlledLightSystem.Wrappers.IUnmanagedContainerDaylightSimulationParams)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedDaylightSimulationParams();
+            return ((Autodesk.Max.IDaylightControlledLightSystem.Wrappers.IUnmanagedContainerDaylightSimulationParams)@managed.Implementation).unmanagedDaylightSimulationParams();
         }
         
         public virtual unsafe global::IDaylightControlledLightSystem.DaylightSimulationParams* unmanagedDaylightSimulationParams()
@@ -81,7 +81,7 @@ namespace Autodesk.Max.IDaylightControlledLightSystem.Wrappers
             {
                 return false;
             }
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class OutputVal : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -30,7 +30,7 @@ public class OutputVal : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerOutputVal)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOutputVal();
+    return ((IUnmanagedContainerOutputVal)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedOutputVal();
   }
   unsafe public virtual global::IGeometryChecker.OutputVal *unmanagedOutputVal()
   {

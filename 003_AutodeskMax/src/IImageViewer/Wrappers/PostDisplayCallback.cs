@@ -32,7 +32,7 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 		{
 			// Null gives null; the object's Implementation must implement
 			// IUnmanagedContainerPostDisplayCallback or the cast throws.
-			return _managed == null ? null : ((IUnmanagedContainerPostDisplayCallback)((Autodesk.Max.IImplementable)_managed).Implementation).unmanagedPostDisplayCallback();
+			return _managed == null ? null : ((IUnmanagedContainerPostDisplayCallback)_managed.Implementation).unmanagedPostDisplayCallback();
 		}
 		/// <summary>
 		/// Standard unmanaged getter for unmanaged Autodesk.Max.IImageViewer.PostDisplayCallback_Directorable
@@ -77,7 +77,7 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 		{
 			// Two wrappers whose native addresses match compare equal, including separate wrappers
 			// of one callback.
-			return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
+			return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
 		}
 		//object
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -32,7 +32,7 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 		/// </summary>
 		public static unsafe global::IImageViewer.PreEventHandlerCallback* __ConvertToUnmanaged(IPreEventHandlerCallback _managed)
 		{
-			return _managed == null ? null : ((IUnmanagedContainerPreEventHandlerCallback)((Autodesk.Max.IImplementable)_managed).Implementation).unmanagedPreEventHandlerCallback();
+			return _managed == null ? null : ((IUnmanagedContainerPreEventHandlerCallback)_managed.Implementation).unmanagedPreEventHandlerCallback();
 		}
 		/// <summary>
 		/// Standard unmanaged getter for unmanaged Autodesk.Max.IImageViewer.PreEventHandlerCallback_Directorable
@@ -77,7 +77,7 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 		{
 			// Equality compares native pointers only, so wrappers built separately around the same
 			// native callback are equal.
-			return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
+			return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
 		}
 		//object
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -31,7 +31,7 @@ namespace Autodesk.Max.IInteractiveRender.Wrappers {
             {
                 // Goes through Implementation rather than casting the argument directly, so any
                 // IIProgressCallback that exposes a wrapper implementation can be converted.
-                return ((Autodesk.Max.IInteractiveRender.Wrappers.IUnmanagedContainerIProgressCallback)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedIProgressCallback();
+                return ((Autodesk.Max.IInteractiveRender.Wrappers.IUnmanagedContainerIProgressCallback)(((@managed)).Implementation)).unmanagedIProgressCallback();
             }
         }
 

@@ -52,7 +52,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         {
             if (managed == null)
                 return null;
-            return ((Autodesk.Max.IKSys.Wrappers.IUnmanagedContainerLink)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedLink();
+            return ((Autodesk.Max.IKSys.Wrappers.IUnmanagedContainerLink)managed.Implementation).unmanagedLink();
         }
 
         public virtual unsafe global::IKSys.Link* unmanagedLink()
@@ -78,7 +78,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         {
             if (other == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         public override unsafe bool Equals(object obj)

@@ -144,7 +144,7 @@ namespace Autodesk.Max.IKSys.Wrappers
                 // A null pointer is skipped and leaves owning_ set.
                 if (@unmanaged() != null)
                 {
-                    Module1.biuj((void*)@unmanaged());
+                    Module1.biuj(@unmanaged());
                     owning_ = false;
                 }
             }
@@ -196,7 +196,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         {
             // Compares native pointers only, so equality depends on the pointer of the other
             // Implementation matching this pointer.
-            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
+            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)

@@ -2,6 +2,6 @@ namespace Autodesk.Max.IKSys.Wrappers
 {
 partial class LinkChain
 {
-  unsafe private void bmmc() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void bmmc() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

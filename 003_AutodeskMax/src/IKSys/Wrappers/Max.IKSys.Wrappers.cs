@@ -42,7 +42,7 @@ public partial class LinkChain: global::Autodesk.Max.IImplementable, global::Aut
 		}
 		else
 		{
-			result = ((global::Autodesk.Max.IKSys.Wrappers.IUnmanagedContainerLinkChain)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedLinkChain();
+			result = ((global::Autodesk.Max.IKSys.Wrappers.IUnmanagedContainerLinkChain)managed.Implementation).unmanagedLinkChain();
 		}
 		return result;
 	}
@@ -91,7 +91,7 @@ public partial class LinkChain: global::Autodesk.Max.IImplementable, global::Aut
 		}
 		else
 		{
-			result = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			result = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		return result;
 	}

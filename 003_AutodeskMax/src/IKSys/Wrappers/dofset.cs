@@ -27,7 +27,7 @@ namespace Autodesk.Max.IKSys.Wrappers
 	{
 	    if (owning_ && unmanaged() != null)
 	    {
-	        global::Module1.biuj((void *)unmanaged());
+	        global::Module1.biuj(unmanaged());
 	        owning_ = false;
 	    }
 	}
@@ -42,7 +42,7 @@ namespace Autodesk.Max.IKSys.Wrappers
 	{
 	    if (managed == null)
 			return null;
-	    return ((IUnmanagedContainerDofSet)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedDofSet();
+	    return ((IUnmanagedContainerDofSet)managed.Implementation).unmanagedDofSet();
 	}
 	
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.IKSys.Wrappers
 
 	unsafe virtual public bool Equals(Autodesk.Max.IKSys.IDofSet other)
 	{
-	    if (((object)other) == null)
+	    if ((other) == null)
             return false;
         return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}

@@ -34,7 +34,7 @@ namespace Autodesk.Max.IKSys.Wrappers
 	{
 	    if (managed == null)
 			return null;
-	    return ((IUnmanagedContainerZeroPlaneMap)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedZeroPlaneMap();
+	    return ((IUnmanagedContainerZeroPlaneMap)managed.Implementation).unmanagedZeroPlaneMap();
 	}
 	
 
@@ -70,7 +70,7 @@ namespace Autodesk.Max.IKSys.Wrappers
 	/// </summary>
 	unsafe virtual public bool Equals(Autodesk.Max.IKSys.IZeroPlaneMap other)
 	{
-	    if (((object)other) == null)
+	    if ((other) == null)
             return false;
         return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}

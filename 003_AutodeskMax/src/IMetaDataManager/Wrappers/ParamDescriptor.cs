@@ -8,7 +8,7 @@ public class ParamDescriptor : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ParamDescriptor : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerParamDescriptor)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamDescriptor();
+    return ((IUnmanagedContainerParamDescriptor)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedParamDescriptor();
   }
   unsafe public virtual global::IMetaDataManager.ParamDescriptor *unmanagedParamDescriptor()
   {

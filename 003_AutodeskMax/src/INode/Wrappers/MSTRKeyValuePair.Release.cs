@@ -2,6 +2,6 @@ namespace Autodesk.Max.INode.Wrappers
 {
 partial class MSTRKeyValuePair
 {
-  unsafe private void bndo() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void bndo() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

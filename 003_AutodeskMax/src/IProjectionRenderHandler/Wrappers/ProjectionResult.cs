@@ -8,7 +8,7 @@ public class ProjectionResult : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class ProjectionResult : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerProjectionResult)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedProjectionResult();
+    return ((IUnmanagedContainerProjectionResult)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedProjectionResult();
   }
   unsafe public virtual global::IProjectionRenderHandler.ProjectionResult *unmanagedProjectionResult()
   {

@@ -8,7 +8,7 @@ public class FaceColor : global::Autodesk.Max.IImplementable, IUnmanagedContaine
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FaceColor : global::Autodesk.Max.IImplementable, IUnmanagedContaine
     {
       return null;
     }
-    return ((IUnmanagedContainerFaceColor)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceColor();
+    return ((IUnmanagedContainerFaceColor)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceColor();
   }
   unsafe public virtual global::IVertexPaint.FaceColor *unmanagedFaceColor()
   {

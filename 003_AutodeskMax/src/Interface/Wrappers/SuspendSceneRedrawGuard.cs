@@ -62,7 +62,7 @@ namespace Autodesk.Max.Interface.Wrappers
             if (managed == null) return null;
             // A null argument yields a null pointer. Otherwise the Implementation must be an
             // unmanaged container, or the cast throws.
-            return ((IUnmanagedContainerSuspendSceneRedrawGuard)(((IImplementable)managed).Implementation)).unmanagedSuspendSceneRedrawGuard();
+            return ((IUnmanagedContainerSuspendSceneRedrawGuard)(managed.Implementation)).unmanagedSuspendSceneRedrawGuard();
         }
 
         
@@ -104,9 +104,9 @@ namespace Autodesk.Max.Interface.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(ISuspendSceneRedrawGuard other)
         {
-            if ((object)other == null) return false;
+            if (other == null) return false;
             // Compares native addresses, so wrappers sharing one native guard are equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         

@@ -28,7 +28,7 @@ namespace Autodesk.Max.MacroEntry.Wrappers
           bool ownership = owning_;
           if (native != null) Module1.DisableCompileGuard__DestructorProtected(native);
           if(ownership)
-            Autodesk.Max.Wrappers.Marshalling.DeleteUnmanagedContainer((void*)native);
+            Autodesk.Max.Wrappers.Marshalling.DeleteUnmanagedContainer(native);
         }
         // From here on, unmanaged() may still return the old pointer, but this wrapper no longer
         // frees it.
@@ -58,7 +58,7 @@ namespace Autodesk.Max.MacroEntry.Wrappers
     public new static unsafe global::MacroEntry.DisableCompileGuard* __ConvertToUnmanaged(IDisableCompileGuard managed) {
       // Throws InvalidCastException if Implementation does not expose
       // IUnmanagedContainerDisableCompileGuard.
-      return managed == null ? (global::MacroEntry.DisableCompileGuard*) 0 : ((IUnmanagedContainerDisableCompileGuard)(((IImplementable)managed).Implementation)).unmanagedDisableCompileGuard();
+      return managed == null ? (global::MacroEntry.DisableCompileGuard*) 0 : ((IUnmanagedContainerDisableCompileGuard)(managed.Implementation)).unmanagedDisableCompileGuard();
     }
 
     unsafe public virtual global::MacroEntry.DisableCompileGuard* unmanagedDisableCompileGuard() { 
@@ -236,7 +236,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
           bool ownership = owning_;
           if (native != null) Module1.ScopedCplusplusCallstackCaptureDisable__DestructorProtected(native);
           if(ownership)
-            Autodesk.Max.Wrappers.Marshalling.DeleteUnmanagedContainer((void*)native);
+            Autodesk.Max.Wrappers.Marshalling.DeleteUnmanagedContainer(native);
         }
         owning_ = false;
       }
@@ -260,7 +260,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
     /// pointer.
     /// </summary>
     public static unsafe global::MAXScriptException.ScopedCplusplusCallstackCaptureDisable* __ConvertToUnmanaged(IScopedCplusplusCallstackCaptureDisable managed) {
-      return managed == null ? (global::MAXScriptException.ScopedCplusplusCallstackCaptureDisable*) 0 : ((IUnmanagedContainerScopedCplusplusCallstackCaptureDisable)(((IImplementable)managed).Implementation)).unmanagedScopedCplusplusCallstackCaptureDisable();
+      return managed == null ? (global::MAXScriptException.ScopedCplusplusCallstackCaptureDisable*) 0 : ((IUnmanagedContainerScopedCplusplusCallstackCaptureDisable)(managed.Implementation)).unmanagedScopedCplusplusCallstackCaptureDisable();
     }
 
     unsafe public virtual global::MAXScriptException.ScopedCplusplusCallstackCaptureDisable* unmanagedScopedCplusplusCallstackCaptureDisable() { 
@@ -297,7 +297,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
       if (other == null) return false;
       // Equality compares native pointers, so two wrappers count as equal exactly when their
       // pointers match. Ownership plays no part in this.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs (UnmanagedType.U1)]
@@ -410,7 +410,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
           bool ownership = owning_;
           if (native != null) Module1.ScopedMXSCallstackCaptureDisable__DestructorProtected(native);
           if(ownership)
-            Autodesk.Max.Wrappers.Marshalling.DeleteUnmanagedContainer((void*)native);
+            Autodesk.Max.Wrappers.Marshalling.DeleteUnmanagedContainer(native);
         }
         owning_ = false;
       }
@@ -433,7 +433,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
     /// returned by Implementation.
     /// </summary>
     public static unsafe global::MAXScriptException.ScopedMXSCallstackCaptureDisable* __ConvertToUnmanaged(IScopedMXSCallstackCaptureDisable managed) {
-      return managed == null ? (global::MAXScriptException.ScopedMXSCallstackCaptureDisable*) 0 : ((IUnmanagedContainerScopedMXSCallstackCaptureDisable)(((IImplementable)managed).Implementation)).unmanagedScopedMXSCallstackCaptureDisable();
+      return managed == null ? (global::MAXScriptException.ScopedMXSCallstackCaptureDisable*) 0 : ((IUnmanagedContainerScopedMXSCallstackCaptureDisable)(managed.Implementation)).unmanagedScopedMXSCallstackCaptureDisable();
     }
 
     unsafe public virtual global::MAXScriptException.ScopedMXSCallstackCaptureDisable* unmanagedScopedMXSCallstackCaptureDisable() { 
@@ -467,7 +467,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
     public virtual bool Equals(IScopedMXSCallstackCaptureDisable other) {
       if (other == null) return false;
       // Two wrappers are equal when they share one native address.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs (UnmanagedType.U1)]
@@ -623,7 +623,7 @@ namespace Autodesk.Max.ReferenceSaveManager.Wrappers
         unsafe {
           bool ownership = owning_;
           if(ownership)
-            Autodesk.Max.Wrappers.Marshalling.DeleteUnmanagedContainer((void*)unmanaged());
+            Autodesk.Max.Wrappers.Marshalling.DeleteUnmanagedContainer(unmanaged());
         }
         owning_ = false;
       }
@@ -648,7 +648,7 @@ namespace Autodesk.Max.ReferenceSaveManager.Wrappers
     /// Implementation.
     /// </summary>
     public new static unsafe global::ReferenceSaveManager.PostSave* __ConvertToUnmanaged(IPostSave managed) {
-      return managed == null ? (global::ReferenceSaveManager.PostSave*) 0 : ((IUnmanagedContainerPostSave)(((IImplementable)managed).Implementation)).unmanagedPostSave();
+      return managed == null ? (global::ReferenceSaveManager.PostSave*) 0 : ((IUnmanagedContainerPostSave)(managed.Implementation)).unmanagedPostSave();
     }
 
     unsafe public virtual global::ReferenceSaveManager.PostSave* unmanagedPostSave() { 
@@ -746,7 +746,7 @@ namespace Autodesk.Max.ReferenceSaveManager.Wrappers
         unsafe {
           bool ownership = owning_;
           if(ownership)
-            Autodesk.Max.Wrappers.Marshalling.DeleteUnmanagedContainer((void*)unmanaged());
+            Autodesk.Max.Wrappers.Marshalling.DeleteUnmanagedContainer(unmanaged());
         }
         owning_ = false;
       }
@@ -767,7 +767,7 @@ namespace Autodesk.Max.ReferenceSaveManager.Wrappers
     /// IUnmanagedContainerPreSave through Implementation, or the cast throws.
     /// </summary>
     public new static unsafe global::ReferenceSaveManager.PreSave* __ConvertToUnmanaged(IPreSave managed) {
-      return managed == null ? (global::ReferenceSaveManager.PreSave*) 0 : ((IUnmanagedContainerPreSave)(((IImplementable)managed).Implementation)).unmanagedPreSave();
+      return managed == null ? (global::ReferenceSaveManager.PreSave*) 0 : ((IUnmanagedContainerPreSave)(managed.Implementation)).unmanagedPreSave();
     }
 
     unsafe public virtual global::ReferenceSaveManager.PreSave* unmanagedPreSave() { 

@@ -64,7 +64,7 @@ namespace Autodesk.Max.MacroRecorder.Wrappers
 
          // Null maps to null; a managed object whose Implementation is not an
          // IUnmanagedContainerMacroRecorderDisable throws InvalidCastException.
-         return ((IUnmanagedContainerMacroRecorderDisable)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMacroRecorderDisable();
+         return ((IUnmanagedContainerMacroRecorderDisable)managed.Implementation).unmanagedMacroRecorderDisable();
       }
 
       public virtual unsafe global::MacroRecorder.MacroRecorderDisable* unmanagedMacroRecorderDisable()
@@ -95,7 +95,7 @@ namespace Autodesk.Max.MacroRecorder.Wrappers
             return false;
 
          // Equality follows the native address, not wrapper identity.
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
       [return: MarshalAs(UnmanagedType.U1)]

@@ -47,7 +47,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
         {
           // Null maps to a null pointer; otherwise the pointer comes from the object's
           // Implementation.
-          return managed != null ? ((IUnmanagedContainerIDisposable)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIDisposable() : null;
+          return managed != null ? ((IUnmanagedContainerIDisposable)managed.Implementation).unmanagedIDisposable() : null;
         }
 
         public unsafe virtual global::MaxSDK.Graphics.IDisposable* unmanagedIDisposable()
@@ -82,7 +82,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 
           // Wrappers are equal when both resolve to the same native pointer, even if they are
           // different managed instances.
-          return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ;
+          return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

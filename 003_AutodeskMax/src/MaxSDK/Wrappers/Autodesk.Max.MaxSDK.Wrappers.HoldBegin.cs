@@ -52,7 +52,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             if (managed == null)
                 return null;
-            return ((Autodesk.Max.MaxSDK.Wrappers.IUnmanagedContainerHoldBegin)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedHoldBegin();
+            return ((Autodesk.Max.MaxSDK.Wrappers.IUnmanagedContainerHoldBegin)managed.Implementation).unmanagedHoldBegin();
         }
 
         public virtual unsafe global::MaxSDK.HoldBegin* unmanagedHoldBegin()
@@ -77,7 +77,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             if (other == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         public override unsafe bool Equals(object obj)

@@ -58,25 +58,25 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             {
                 // Each access builds a new wrapper, so reference equality between results never
                 // holds; compare with Equals.
-                return new DelayedMatrix3.Wrappers.DelayedOp(global::Module1.axra((global::MaxSDK.acn*) this.@unmanaged(), i), false);
+                return new DelayedMatrix3.Wrappers.DelayedOp(global::Module1.axra(this.@unmanaged(), i), false);
             }
         }
         public virtual unsafe IDelayedOp At(uint index)
         {
-            return new DelayedMatrix3.Wrappers.DelayedOp(global::Module1.atmz((global::MaxSDK.acn*) this.@unmanaged(), index), false);
+            return new DelayedMatrix3.Wrappers.DelayedOp(global::Module1.atmz(this.@unmanaged(), index), false);
         }
         public virtual unsafe IDelayedOp First
         {
             get
             {
-                return new DelayedMatrix3.Wrappers.DelayedOp(global::Module1.atnb((global::MaxSDK.acn*) this.@unmanaged()), false);
+                return new DelayedMatrix3.Wrappers.DelayedOp(global::Module1.atnb(this.@unmanaged()), false);
             }
         }
         public virtual unsafe IDelayedOp Last
         {
             get
             {
-                return new DelayedMatrix3.Wrappers.DelayedOp(global::Module1.atnc((global::MaxSDK.acn*) this.@unmanaged()), false);
+                return new DelayedMatrix3.Wrappers.DelayedOp(global::Module1.atnc(this.@unmanaged()), false);
             }
         }
         public virtual unsafe System.IntPtr AsArrayPtr
@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             {
                 // Returns a new non-owning wrapper built from the native call's result; the call
                 // is made with 0.
-                return new DelayedOpArray(global::Module1.auga((global::MaxSDK.acn*) this.@unmanaged(), 0ul), false);
+                return new DelayedOpArray(global::Module1.auga(this.@unmanaged(), 0ul), false);
             }
         }
         public virtual IArray<IDelayedOp> RemoveLast

@@ -20,7 +20,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     /// </summary>
     private unsafe void release_fixups() {
       if (owning_ && unmanaged() != null) {
-        global::Module1.delete_unmanaged((void*)unmanaged());
+        global::Module1.delete_unmanaged(unmanaged());
         owning_ = false;
       }
     }
@@ -57,7 +57,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         return null;
       }
 
-      return ((IUnmanagedContainerEdgeDescr)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedEdgeDescr();
+      return ((IUnmanagedContainerEdgeDescr)(((managed)).Implementation)).unmanagedEdgeDescr();
     }
     
     public virtual unsafe global::MaxSDK.EdgeDescr* unmanagedEdgeDescr() {
@@ -93,7 +93,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 
       // Equality follows the native address through the other wrapper's Implementation, not
       // wrapper identity.
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
     }
     
     [return : MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class FPValuePtrArray : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class FPValuePtrArray : global::Autodesk.Max.IImplementable, IUnmanagedCo
     {
       return null;
     }
-    return ((IUnmanagedContainerFPValuePtrArray)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPValuePtrArray();
+    return ((IUnmanagedContainerFPValuePtrArray)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFPValuePtrArray();
   }
   unsafe public virtual global::MaxSDK.FPValuePtrArray *unmanagedFPValuePtrArray()
   {
@@ -84,7 +84,7 @@ public class FPValuePtrArray : global::Autodesk.Max.IImplementable, IUnmanagedCo
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.FPValuePtrArray_get_AsArrayPtr(this.unmanaged());
+      return NativeMethods.FPValuePtrArray_get_AsArrayPtr(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.MaxSDK.IArray<global::Autodesk.Max.IFPValue> RemoveFirst

@@ -88,7 +88,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             {
                 // The result is wrapped with owning false, so disposing the returned array frees
                 // nothing.
-                return new Autodesk.Max.MaxSDK.Wrappers.GUPHandlerArray(Module1.augg(unmanaged(), ((ulong)(0))), false);
+                return new Autodesk.Max.MaxSDK.Wrappers.GUPHandlerArray(Module1.augg(unmanaged(), ((0))), false);
             }
         }
 

@@ -34,7 +34,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         return null;
       }
       
-      return ((IUnmanagedContainerIActiveShadeFragmentManager)((Autodesk.Max.IImplementable)(@managed)).Implementation).unmanagedIActiveShadeFragmentManager();
+      return ((IUnmanagedContainerIActiveShadeFragmentManager)((@managed)).Implementation).unmanagedIActiveShadeFragmentManager();
     }
     
     public virtual unsafe global::MaxSDK.IActiveShadeFragmentManager* unmanagedIActiveShadeFragmentManager()

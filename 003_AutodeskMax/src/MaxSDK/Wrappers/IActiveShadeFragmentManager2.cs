@@ -18,7 +18,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
                 return ((global::MaxSDK.IActiveShadeFragmentManager2*)(null));
             }
             // The argument's Implementation must provide this interface, or the cast throws.
-            return ((IUnmanagedContainerIActiveShadeFragmentManager2)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedIActiveShadeFragmentManager2();
+            return ((IUnmanagedContainerIActiveShadeFragmentManager2)(((managed)).Implementation)).unmanagedIActiveShadeFragmentManager2();
         }
         
         public virtual unsafe global::MaxSDK.IActiveShadeFragmentManager2* unmanagedIActiveShadeFragmentManager2() {

@@ -31,7 +31,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         return null;
       }
       
-      return ((IUnmanagedContainerIHairModifier)((Autodesk.Max.IImplementable)(@managed)).Implementation).unmanagedIHairModifier();
+      return ((IUnmanagedContainerIHairModifier)((@managed)).Implementation).unmanagedIHairModifier();
     }
     
     public virtual unsafe global::MaxSDK.IHairModifier* unmanagedIHairModifier()
@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
       {
         return false;
       }
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) /* True if underlying pointer is the same */;
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) /* True if underlying pointer is the same */;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public override bool Equals(object obj)

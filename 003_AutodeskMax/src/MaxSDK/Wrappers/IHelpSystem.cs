@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
       
       // The argument's Implementation must implement IUnmanagedContainerIHelpSystem, otherwise the
       // cast throws InvalidCastException.
-      return ((IUnmanagedContainerIHelpSystem)((Autodesk.Max.IImplementable)(@managed)).Implementation).unmanagedIHelpSystem();
+      return ((IUnmanagedContainerIHelpSystem)((@managed)).Implementation).unmanagedIHelpSystem();
     }
     
     public virtual unsafe global::MaxSDK.IHelpSystem* unmanagedIHelpSystem()

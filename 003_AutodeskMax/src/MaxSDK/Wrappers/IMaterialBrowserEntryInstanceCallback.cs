@@ -26,7 +26,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
             }
             // The argument's Implementation must implement this container interface, or the cast
             // throws.
-            return ((IUnmanagedContainerIMaterialBrowserEntryInstanceCallback)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedIMaterialBrowserEntryInstanceCallback();
+            return ((IUnmanagedContainerIMaterialBrowserEntryInstanceCallback)(((managed)).Implementation)).unmanagedIMaterialBrowserEntryInstanceCallback();
         }
         
         public virtual unsafe global::MaxSDK.IMaterialBrowserEntryInstanceCallback* unmanagedIMaterialBrowserEntryInstanceCallback() {

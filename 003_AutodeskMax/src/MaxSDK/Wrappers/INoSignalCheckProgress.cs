@@ -36,7 +36,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			}
 			// Reads the pointer through Implementation, so any IImplementable whose Implementation
 			// is an IUnmanagedContainerINoSignalCheckProgress can be passed.
-			return ((IUnmanagedContainerINoSignalCheckProgress)((IImplementable)@managed).Implementation).unmanagedINoSignalCheckProgress();
+			return ((IUnmanagedContainerINoSignalCheckProgress)@managed.Implementation).unmanagedINoSignalCheckProgress();
 		}
 
 		public virtual unsafe global::MaxSDK.INoSignalCheckProgress* unmanagedINoSignalCheckProgress()
@@ -79,7 +79,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			}
 			// Equality compares native addresses; a non-wrapper implementation of the interface is
 			// compared by its own NativePointer, if it has one.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -15,7 +15,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerIPhysicalCameraToneOperator)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIPhysicalCameraToneOperator();
+			return ((IUnmanagedContainerIPhysicalCameraToneOperator)@managed.Implementation).unmanagedIPhysicalCameraToneOperator();
 		}
 
 		public virtual unsafe global::MaxSDK.IPhysicalCameraToneOperator* unmanagedIPhysicalCameraToneOperator()

@@ -54,7 +54,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerIPhysicalCamera_BitmapApertureSampler)((IImplementable)@managed).Implementation).unmanagedIPhysicalCamera_BitmapApertureSampler();
+			return ((IUnmanagedContainerIPhysicalCamera_BitmapApertureSampler)@managed.Implementation).unmanagedIPhysicalCamera_BitmapApertureSampler();
 		}
 
 		public virtual unsafe global::MaxSDK.IPhysicalCamera_BitmapApertureSampler* unmanagedIPhysicalCamera_BitmapApertureSampler()
@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				return false;
 			}
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -24,7 +24,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
             }
             // The argument's Implementation must provide this container interface, or the cast
             // throws.
-            return ((IUnmanagedContainerISceneScriptSecurityManager)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedISceneScriptSecurityManager();
+            return ((IUnmanagedContainerISceneScriptSecurityManager)(((managed)).Implementation)).unmanagedISceneScriptSecurityManager();
         }
         
         public virtual unsafe global::MaxSDK.ISceneScriptSecurityManager* unmanagedISceneScriptSecurityManager() {

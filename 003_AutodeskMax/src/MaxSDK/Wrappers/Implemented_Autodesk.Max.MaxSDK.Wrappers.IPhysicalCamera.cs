@@ -19,13 +19,13 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             void* __result0;
             // Strict subclasses of Implemented use Module1. Any other object must be
             // IImplementable, with an IUnmanagedContainerIPhysicalCamera Implementation.
-            if (((object) managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
+            if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
             {
                 __result0 = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) managed);
             }
             else
             {
-                __result0 = ((IUnmanagedContainerIPhysicalCamera) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedIPhysicalCamera();
+                __result0 = ((IUnmanagedContainerIPhysicalCamera) managed.Implementation).unmanagedIPhysicalCamera();
             }
             return (global::MaxSDK.IPhysicalCamera*) __result0;
         }

@@ -20,13 +20,13 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             // IsSubclassOf is strict. An instance whose type is exactly Implemented takes the
             // Implementation branch. That branch throws InvalidCastException if no matching
             // container is found.
-            if (((object) managed).GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
+            if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
             {
                 __result0 = global::Module1.bbma((Autodesk.Max.Plugins.Implemented) managed);
             }
             else
             {
-                __result0 = ((IUnmanagedContainerISunPositioner) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedISunPositioner();
+                __result0 = ((IUnmanagedContainerISunPositioner) managed.Implementation).unmanagedISunPositioner();
             }
             return (global::MaxSDK.ISunPositioner*) __result0;
         }

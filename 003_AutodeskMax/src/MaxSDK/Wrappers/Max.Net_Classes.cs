@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
                 if (@unmanaged() != null)
                 {
                     // The second argument 1 is passed to the native delete helper as given.
-                    Module1.delete((void*)@unmanaged(), 1);
+                    Module1.delete(@unmanaged(), 1);
                     owning_ = false;
                 }
             }
@@ -73,7 +73,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         public virtual bool Equals(Autodesk.Max.MaxSDK.IDeleteThisDestructor other)
         {
             // Equality rests on the native pointer of the other Implementation, not on type.
-            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
+            return other == null ? false : (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)

@@ -27,7 +27,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			// Frees only when owning and non-null, so borrowed pointers from marshalers (owning
 			// false) are never freed here.
 			if (this.owning_ && this.@unmanaged() != null) {
-				global::Module1.bfij((void *)this.@unmanaged());
+				global::Module1.bfij(this.@unmanaged());
 				this.owning_ = false;
 			}
 		}

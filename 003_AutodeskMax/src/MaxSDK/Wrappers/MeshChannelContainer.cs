@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
                 global::MaxSDK.MeshChannelContainer* container = @unmanaged();
                 if (container != null) {
                     global::NativeMethods.DestroyMeshChannelContainer(container);
-                    global::NativeMethods.OperatorDelete((void*) container);
+                    global::NativeMethods.OperatorDelete(container);
                 }
                 // Clearing ownership makes later calls do nothing, so Dispose followed by
                 // finalization frees only once.
@@ -99,7 +99,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             if (other == null) {
                 return false;
             }
-            bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object) other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            bool result = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             GC.KeepAlive(this);
             return result;
         }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
             }
             // The argument's Implementation must provide this container interface, or the cast
             // throws.
-            return ((IUnmanagedContainerMtlSwitcherInterface)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedMtlSwitcherInterface();
+            return ((IUnmanagedContainerMtlSwitcherInterface)(((managed)).Implementation)).unmanagedMtlSwitcherInterface();
         }
         
         public virtual unsafe global::MaxSDK.MtlSwitcherInterface* unmanagedMtlSwitcherInterface() {

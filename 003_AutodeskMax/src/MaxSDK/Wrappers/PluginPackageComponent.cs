@@ -34,7 +34,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerPluginPackageComponent)((IImplementable)@managed).Implementation).unmanagedPluginPackageComponent();
+			return ((IUnmanagedContainerPluginPackageComponent)@managed.Implementation).unmanagedPluginPackageComponent();
 		}
 
 		public virtual unsafe global::MaxSDK.PluginPackageComponent* unmanagedPluginPackageComponent()
@@ -74,7 +74,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				return false;
 			}
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			if (managed is null)
 				return null;
-			return ((IUnmanagedContainerPluginPackageInfo)((IImplementable)managed).Implementation).unmanagedPluginPackageInfo();
+			return ((IUnmanagedContainerPluginPackageInfo)managed.Implementation).unmanagedPluginPackageInfo();
 		}
 		public virtual unsafe global::MaxSDK.PluginPackageInfo* unmanagedPluginPackageInfo()
 		{
@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 				return false;
 			// Equality compares native pointers, meaning two wrappers are equal when they share a
 			// native address.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)

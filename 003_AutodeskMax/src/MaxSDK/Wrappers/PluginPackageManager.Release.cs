@@ -2,6 +2,6 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 {
 partial class PluginPackageManager
 {
-  unsafe private void ReleaseNative() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void ReleaseNative() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

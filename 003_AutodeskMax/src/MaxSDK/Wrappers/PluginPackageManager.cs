@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			if (managed is null)
 				return null;
-			return ((IUnmanagedContainerPluginPackageManager)((IImplementable)managed).Implementation).unmanagedPluginPackageManager();
+			return ((IUnmanagedContainerPluginPackageManager)managed.Implementation).unmanagedPluginPackageManager();
 		}
 		public virtual unsafe global::MaxSDK.PluginPackageManager* unmanagedPluginPackageManager()
 		{
@@ -66,7 +66,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			if (other is null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -99,12 +99,12 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				// The native count is reinterpreted as uint, so it is never negative on the
 				// managed side.
-				return (uint)global::Module1.bdas(unmanaged());
+				return global::Module1.bdas(unmanaged());
 			}
 		}
 		public virtual unsafe uint GetComponentCount(global::Autodesk.Max.MaxSDK.PluginPackageManager.Components component)
 		{
-			return (uint)global::Module1.bdaq(unmanaged(), component);
+			return global::Module1.bdaq(unmanaged(), component);
 		}
 		public virtual unsafe void CollectPackageInfo()
 		{

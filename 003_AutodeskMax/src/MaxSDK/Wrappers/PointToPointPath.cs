@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			if (managed is null)
 				return null;
-			return ((IUnmanagedContainerPointToPointPath)((IImplementable)managed).Implementation).unmanagedPointToPointPath();
+			return ((IUnmanagedContainerPointToPointPath)managed.Implementation).unmanagedPointToPointPath();
 		}
 		public virtual unsafe global::MaxSDK.PointToPointPath* unmanagedPointToPointPath()
 		{
@@ -62,7 +62,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			if (other is null)
 				return false;
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)

@@ -52,7 +52,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
             if ((managed == null)) {
                 return ((global::MaxSDK.RemediateNonManifoldGeometry*)(null));
             }
-            return ((IUnmanagedContainerRemediateNonManifoldGeometry)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedRemediateNonManifoldGeometry();
+            return ((IUnmanagedContainerRemediateNonManifoldGeometry)(((managed)).Implementation)).unmanagedRemediateNonManifoldGeometry();
         }
         
         public virtual unsafe global::MaxSDK.RemediateNonManifoldGeometry* unmanagedRemediateNonManifoldGeometry() {
@@ -90,7 +90,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
             }
             // Equality means the same native address. The other object must be IImplementable, or
             // the cast throws.
-            bool __result = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            bool __result = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             System.GC.KeepAlive(this);
             return __result;
         }
@@ -121,7 +121,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
         /// on the face index, if any, happen in native code.
         /// </summary>
         public virtual unsafe System.IntPtr GetManifoldEdgesForFace(int indexFace) {
-            System.IntPtr __result = ((System.IntPtr)(global::Module1.bevr(@unmanaged(), indexFace)));
+            System.IntPtr __result = ((global::Module1.bevr(@unmanaged(), indexFace)));
             System.GC.KeepAlive(this);
             return __result;
         }
@@ -130,7 +130,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
         /// Returns a raw pointer without wrapping it. The edge index is passed through as given.
         /// </summary>
         public virtual unsafe System.IntPtr GetEdgeDataforManifoldEdge(int indexEdge) {
-            System.IntPtr __result = ((System.IntPtr)(global::Module1.bevq(@unmanaged(), indexEdge)));
+            System.IntPtr __result = ((global::Module1.bevq(@unmanaged(), indexEdge)));
             System.GC.KeepAlive(this);
             return __result;
         }

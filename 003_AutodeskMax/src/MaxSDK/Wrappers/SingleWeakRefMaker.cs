@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			if (managed is null)
 				return null;
-			return ((IUnmanagedContainerSingleWeakRefMaker)((IImplementable)managed).Implementation).unmanagedSingleWeakRefMaker();
+			return ((IUnmanagedContainerSingleWeakRefMaker)managed.Implementation).unmanagedSingleWeakRefMaker();
 		}
 		public virtual unsafe global::MaxSDK.SingleWeakRefMaker* unmanagedSingleWeakRefMaker()
 		{

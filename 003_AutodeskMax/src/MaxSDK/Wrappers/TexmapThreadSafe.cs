@@ -24,7 +24,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			if (managed is null)
 				return null;
-			return ((IUnmanagedContainerTexmapThreadSafe)((IImplementable)managed).Implementation).unmanagedTexmapThreadSafe();
+			return ((IUnmanagedContainerTexmapThreadSafe)managed.Implementation).unmanagedTexmapThreadSafe();
 		}
 		public virtual unsafe global::MaxSDK.TexmapThreadSafe* unmanagedTexmapThreadSafe()
 		{

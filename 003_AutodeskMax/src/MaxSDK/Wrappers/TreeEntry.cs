@@ -88,7 +88,7 @@ public partial class TreeEntry : IImplementable, IUnmanagedContainerTreeEntry, I
 		{
 			return false;
 		}
-		bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		GC.KeepAlive(this);
 		return flag;
 	}
@@ -107,7 +107,7 @@ public partial class TreeEntry : IImplementable, IUnmanagedContainerTreeEntry, I
 	{
 		get
 		{
-			UIntPtr result = (UIntPtr)NativeMethods.TreeEntry_AnimHandle(@unmanaged());
+			UIntPtr result = NativeMethods.TreeEntry_AnimHandle(@unmanaged());
 			GC.KeepAlive(this);
 			return result;
 		}
@@ -117,7 +117,7 @@ public partial class TreeEntry : IImplementable, IUnmanagedContainerTreeEntry, I
 	{
 		get
 		{
-			UIntPtr result = (UIntPtr)NativeMethods.TreeEntry_ClientHandle(@unmanaged());
+			UIntPtr result = NativeMethods.TreeEntry_ClientHandle(@unmanaged());
 			GC.KeepAlive(this);
 			return result;
 		}

@@ -18,10 +18,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         public virtual unsafe global::MaxSDK.VertexNormal* @unmanaged() { return unmanaged_; }
         public static unsafe global::MaxSDK.VertexNormal* __ConvertToUnmanaged(IVertexNormal @managed)
         {
-            if ((object)@managed == null) { return null; }
+            if (@managed == null) { return null; }
             // Any IVertexNormal whose Implementation is a native container works here. A null
             // wrapper maps to a null native pointer.
-            return ((IUnmanagedContainerVertexNormal)(object)@managed.Implementation).unmanagedVertexNormal();
+            return ((IUnmanagedContainerVertexNormal)@managed.Implementation).unmanagedVertexNormal();
         }
         public virtual unsafe global::MaxSDK.VertexNormal* unmanagedVertexNormal() { return @unmanaged(); }
         public virtual unsafe IntPtr NativePointer { get { return (IntPtr)@unmanaged(); } }
@@ -39,7 +39,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 
         public virtual  bool Equals(IVertexNormal other)
         {
-            if ((object)other == null) { return false; }
+            if (other == null) { return false; }
             // Equality is pointer identity: it compares the native addresses, so two wrappers over
             // the same native record compare equal.
             return ((global::Autodesk.Max.INativeObject)this).NativePointer == (other.Implementation as global::Autodesk.Max.INativeObject)?.NativePointer;

@@ -20,7 +20,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			if (managed is null)
 				return null;
-			return ((IUnmanagedContainerWindowsMessageFilter)((IImplementable)managed).Implementation).unmanagedWindowsMessageFilter();
+			return ((IUnmanagedContainerWindowsMessageFilter)managed.Implementation).unmanagedWindowsMessageFilter();
 		}
 		public virtual unsafe global::MaxSDK.WindowsMessageFilter* unmanagedWindowsMessageFilter()
 		{

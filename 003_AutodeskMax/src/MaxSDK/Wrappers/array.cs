@@ -107,7 +107,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             {
                 // The result borrows native memory owned by this array, so it must not be used
                 // after this array's storage is released.
-                return new Array(Module1.baiq(@unmanaged(), (ulong)0), false);
+                return new Array(Module1.baiq(@unmanaged(), 0), false);
             }
         }
 

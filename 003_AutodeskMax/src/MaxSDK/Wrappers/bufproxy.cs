@@ -46,7 +46,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             if ((owning_ && (@unmanaged() != null)))
             {
-                Module1.biuj((void*)@unmanaged());
+                Module1.biuj(@unmanaged());
                 owning_ = false;
             }
         }
@@ -144,7 +144,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             if ((owning_ && (@unmanaged() != null)))
             {
-                Module1.biuj((void*)@unmanaged());
+                Module1.biuj(@unmanaged());
                 owning_ = false;
             }
         }
@@ -262,7 +262,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             if ((owning_ && (@unmanaged() != null)))
             {
-                Module1.biuj((void*)@unmanaged());
+                Module1.biuj(@unmanaged());
                 owning_ = false;
             }
         }

@@ -55,7 +55,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
       {
         // A null argument yields a null pointer. Any other argument must expose an Implementation
         // that implements the container interface, or the cast throws InvalidCastException.
-        tmp0 = ((Autodesk.Max.MaxSDK.Wrappers.IUnmanagedContainerMNChannelContainer)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMNChannelContainer();
+        tmp0 = ((Autodesk.Max.MaxSDK.Wrappers.IUnmanagedContainerMNChannelContainer)managed.Implementation).unmanagedMNChannelContainer();
       }
       return tmp0;
     }
@@ -118,7 +118,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
         return false;
       }
       System.Boolean retval;
-      var tmp = ((IImplementable)other).Implementation;
+      var tmp = other.Implementation;
       // Compares native pointers, so wrappers sharing one native address count as equal.
       retval = ((global::Autodesk.Max.INativeObject)this).NativePointer == (tmp as global::Autodesk.Max.INativeObject)?.NativePointer;
       
@@ -233,7 +233,7 @@ namespace Autodesk.Max.Wrappers {
       var tmp0 = default(global::MXS_Exit_ValueLocalArray_Scope*);
       if (managed != null)
       {
-        tmp0 = ((IUnmanagedContainerMXS_Exit_ValueLocalArray_Scope)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMXS_Exit_ValueLocalArray_Scope();
+        tmp0 = ((IUnmanagedContainerMXS_Exit_ValueLocalArray_Scope)managed.Implementation).unmanagedMXS_Exit_ValueLocalArray_Scope();
       }
       return tmp0;
     }
@@ -315,7 +315,7 @@ namespace Autodesk.Max.Wrappers {
     {
       // Wraps the pointer as non-owning, so collecting the wrapper never frees memory that native
       // code still owns. A zero pointer yields null.
-      var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.MXS_Exit_ValueLocalArray_Scope)null: new Autodesk.Max.Wrappers.MXS_Exit_ValueLocalArray_Scope((global::MXS_Exit_ValueLocalArray_Scope*)unmanaged.ToPointer(), false);
+      var retval = unmanaged == IntPtr.Zero? null: new Autodesk.Max.Wrappers.MXS_Exit_ValueLocalArray_Scope((global::MXS_Exit_ValueLocalArray_Scope*)unmanaged.ToPointer(), false);
       GC.KeepAlive(this);
       return retval;
     }
@@ -380,7 +380,7 @@ namespace Autodesk.Max.Wrappers {
       var tmp0 = default(global::Point3Octree*);
       if (managed != null)
       {
-        tmp0 = ((IUnmanagedContainerPoint3Octree)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedPoint3Octree();
+        tmp0 = ((IUnmanagedContainerPoint3Octree)managed.Implementation).unmanagedPoint3Octree();
       }
       return tmp0;
     }
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Wrappers {
         return false;
       }
       System.Boolean retval;
-      var tmp = ((IImplementable)other).Implementation;
+      var tmp = other.Implementation;
       // Equality relies on the native pointer, not on reference identity.
       retval = ((global::Autodesk.Max.INativeObject)this).NativePointer == (tmp as global::Autodesk.Max.INativeObject)?.NativePointer;
       
@@ -510,7 +510,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Non-owning wrapper: the octree stays under the control of whoever passed it in.
-      var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.Point3Octree)null: new Autodesk.Max.Wrappers.Point3Octree((global::Point3Octree*)unmanaged.ToPointer(), false);
+      var retval = unmanaged == IntPtr.Zero? null: new Autodesk.Max.Wrappers.Point3Octree((global::Point3Octree*)unmanaged.ToPointer(), false);
       GC.KeepAlive(this);
       return retval;
     }
@@ -576,7 +576,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Returned wrappers never own the native container. A zero pointer maps to null.
-      var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.PointControllerContainer)null: new Autodesk.Max.Wrappers.PointControllerContainer((global::PointControllerContainer*)unmanaged.ToPointer(), false);
+      var retval = unmanaged == IntPtr.Zero? null: new Autodesk.Max.Wrappers.PointControllerContainer((global::PointControllerContainer*)unmanaged.ToPointer(), false);
       GC.KeepAlive(this);
       return retval;
     }
@@ -620,7 +620,7 @@ namespace Autodesk.Max.Wrappers {
       var tmp0 = default(global::SecurityException*);
       if (managed != null)
       {
-        tmp0 = ((IUnmanagedContainerSecurityException)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSecurityException();
+        tmp0 = ((IUnmanagedContainerSecurityException)managed.Implementation).unmanagedSecurityException();
       }
       return tmp0;
     }
@@ -692,7 +692,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Exception objects coming from native code are wrapped without taking ownership.
-      var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.SecurityException)null: new Autodesk.Max.Wrappers.SecurityException((global::SecurityException*)unmanaged.ToPointer(), false);
+      var retval = unmanaged == IntPtr.Zero? null: new Autodesk.Max.Wrappers.SecurityException((global::SecurityException*)unmanaged.ToPointer(), false);
       GC.KeepAlive(this);
       return retval;
     }
@@ -737,7 +737,7 @@ namespace Autodesk.Max.Wrappers {
       {
         // The Implementation must implement IUnmanagedContainerViewExp22, otherwise the cast
         // throws.
-        tmp0 = ((IUnmanagedContainerViewExp22)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedViewExp22();
+        tmp0 = ((IUnmanagedContainerViewExp22)managed.Implementation).unmanagedViewExp22();
       }
       return tmp0;
     }
@@ -785,7 +785,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Viewport wrappers built during marshaling never own the native view.
-      var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.ViewExp22)null: new Autodesk.Max.Wrappers.ViewExp22((global::ViewExp22*)unmanaged.ToPointer(), false);
+      var retval = unmanaged == IntPtr.Zero? null: new Autodesk.Max.Wrappers.ViewExp22((global::ViewExp22*)unmanaged.ToPointer(), false);
       GC.KeepAlive(this);
       return retval;
     }
@@ -833,7 +833,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       if (managed != null)
       {
         // A null filter converts to a null pointer, and no Implementation is accessed.
-        tmp0 = ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIPerViewportFilter)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIPerViewportFilter();
+        tmp0 = ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIPerViewportFilter)managed.Implementation).unmanagedIPerViewportFilter();
       }
       return tmp0;
     }
@@ -886,7 +886,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         return false;
       }
       System.Boolean retval;
-      var tmp = ((IImplementable)other).Implementation;
+      var tmp = other.Implementation;
       retval = ((global::Autodesk.Max.INativeObject)this).NativePointer == (tmp as global::Autodesk.Max.INativeObject)?.NativePointer;
       
       GC.KeepAlive(this);
@@ -939,7 +939,7 @@ namespace Autodesk.Max.Wrappers {
       var tmp0 = default(global::ViewExp23*);
       if (managed != null)
       {
-        tmp0 = ((IUnmanagedContainerViewExp23)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedViewExp23();
+        tmp0 = ((IUnmanagedContainerViewExp23)managed.Implementation).unmanagedViewExp23();
       }
       return tmp0;
     }
@@ -987,7 +987,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // A zero pointer yields null. Otherwise a non-owning ViewExp23 wraps the address.
-      var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.ViewExp23)null: new Autodesk.Max.Wrappers.ViewExp23((global::ViewExp23*)unmanaged.ToPointer(), false);
+      var retval = unmanaged == IntPtr.Zero? null: new Autodesk.Max.Wrappers.ViewExp23((global::ViewExp23*)unmanaged.ToPointer(), false);
       GC.KeepAlive(this);
       return retval;
     }
@@ -1048,7 +1048,7 @@ namespace Autodesk.Max.Wrappers {
       var tmp0 = default(global::AutoBackupDisableHelper*);
       if (managed != null)
       {
-        tmp0 = ((IUnmanagedContainerAutoBackupDisableHelper)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedAutoBackupDisableHelper();
+        tmp0 = ((IUnmanagedContainerAutoBackupDisableHelper)managed.Implementation).unmanagedAutoBackupDisableHelper();
       }
       return tmp0;
     }
@@ -1098,7 +1098,7 @@ namespace Autodesk.Max.Wrappers {
         return false;
       }
       System.Boolean retval;
-      var tmp = ((IImplementable)other).Implementation;
+      var tmp = other.Implementation;
       retval = ((global::Autodesk.Max.INativeObject)this).NativePointer == (tmp as global::Autodesk.Max.INativeObject)?.NativePointer;
       
       GC.KeepAlive(this);

@@ -8,7 +8,7 @@ public class pe : global::Autodesk.Max.IImplementable, IUnmanagedContainerpe, gl
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class pe : global::Autodesk.Max.IImplementable, IUnmanagedContainerpe, gl
     {
       return null;
     }
-    return ((IUnmanagedContainerpe)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedpe();
+    return ((IUnmanagedContainerpe)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedpe();
   }
   unsafe public virtual global::MaxSDK.pe *unmanagedpe()
   {
@@ -84,7 +84,7 @@ public class pe : global::Autodesk.Max.IImplementable, IUnmanagedContainerpe, gl
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.pe_get_AsArrayPtr(this.unmanaged());
+      return NativeMethods.pe_get_AsArrayPtr(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.MaxSDK.IArray<global::Autodesk.Max.IPoint3> RemoveFirst

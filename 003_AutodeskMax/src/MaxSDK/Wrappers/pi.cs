@@ -51,13 +51,13 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             get
             {
-                int tmp0_return = (int)(*global::Module1.auaw(this.@unmanaged(), i));
+                int tmp0_return = (*global::Module1.auaw(this.@unmanaged(), i));
                 return tmp0_return;
             }
         }
         public virtual unsafe int At(uint index)
         {
-            int tmp0_return = (int)(*global::Module1.auax(this.@unmanaged(), index));
+            int tmp0_return = (*global::Module1.auax(this.@unmanaged(), index));
             return tmp0_return;
         }
     
@@ -69,7 +69,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             get
             {
-                int tmp0_return = (int)(*global::Module1.auaz(this.@unmanaged()));
+                int tmp0_return = (*global::Module1.auaz(this.@unmanaged()));
                 return tmp0_return;
             }
         }
@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             get
             {
-                int tmp0_return = (int)(*global::Module1.auba(this.@unmanaged()));
+                int tmp0_return = (*global::Module1.auba(this.@unmanaged()));
                 return tmp0_return;
             }
         }

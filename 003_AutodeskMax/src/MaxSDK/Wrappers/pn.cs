@@ -8,7 +8,7 @@ public class pn : global::Autodesk.Max.IImplementable, IUnmanagedContainerpn, gl
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class pn : global::Autodesk.Max.IImplementable, IUnmanagedContainerpn, gl
     {
       return null;
     }
-    return ((IUnmanagedContainerpn)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedpn();
+    return ((IUnmanagedContainerpn)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedpn();
   }
   unsafe public virtual global::MaxSDK.pn *unmanagedpn()
   {
@@ -84,7 +84,7 @@ public class pn : global::Autodesk.Max.IImplementable, IUnmanagedContainerpn, gl
   {
     get
     {
-      return (global::System.IntPtr)NativeMethods.pn_get_AsArrayPtr(this.unmanaged());
+      return NativeMethods.pn_get_AsArrayPtr(this.unmanaged());
     }
   }
   public virtual unsafe global::Autodesk.Max.MaxSDK.IArray<uint> RemoveFirst

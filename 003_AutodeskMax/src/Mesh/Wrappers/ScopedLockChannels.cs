@@ -50,7 +50,7 @@ namespace Autodesk.Max.Mesh.Wrappers
             if (default(object) == @managed) {
                 return null;
             }
-            return ((IUnmanagedContainerScopedLockChannels)(((IImplementable)@managed).Implementation)).unmanagedScopedLockChannels();
+            return ((IUnmanagedContainerScopedLockChannels)(@managed.Implementation)).unmanagedScopedLockChannels();
         }
         
         public virtual unsafe global::Mesh.ScopedLockChannels* unmanagedScopedLockChannels() {
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Mesh.Wrappers
                 return false;
             }
             // Equality compares native addresses, not ownership.
-            var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((@other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             GC.KeepAlive(this);
             return __ret;
         }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.PF.Wrappers
 				if (ptr != null)
 				{
 					global::Module1.bcdd(ptr);
-					global::Module1.biuj((void*)ptr);
+					global::Module1.biuj(ptr);
 				}
 				// Clearing the flag makes any later call a no-op, so disposing twice frees the
 				// native object only once.
@@ -56,7 +56,7 @@ namespace Autodesk.Max.PF.Wrappers
 			}
 			// A non-null argument must expose an Implementation that implements
 			// IUnmanagedContainerCreatedChannelLinker, or the cast throws.
-			return (global::PF.CreatedChannelLinker*)(void*)((IUnmanagedContainerCreatedChannelLinker)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedCreatedChannelLinker();
+			return (global::PF.CreatedChannelLinker*)(void*)((IUnmanagedContainerCreatedChannelLinker)@managed.Implementation).unmanagedCreatedChannelLinker();
 		}
 
 		public virtual unsafe global::PF.CreatedChannelLinker* unmanagedCreatedChannelLinker()
@@ -94,7 +94,7 @@ namespace Autodesk.Max.PF.Wrappers
 			}
 			// Equality compares native pointers, so two wrappers over the same native object are
 			// equal whatever their ownership; other must implement IImplementable.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -8,7 +8,7 @@ public class map_spec : global::Autodesk.Max.IImplementable, IUnmanagedContainer
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class map_spec : global::Autodesk.Max.IImplementable, IUnmanagedContainer
     {
       return null;
     }
-    return ((IUnmanagedContainermap_spec)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedmap_spec();
+    return ((IUnmanagedContainermap_spec)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedmap_spec();
   }
   unsafe public virtual global::ParamBlockDesc2.map_spec *unmanagedmap_spec()
   {

@@ -14,13 +14,13 @@ namespace Autodesk.Max.ToneOperator.Wrappers
 		protected bool owning_;
 		public unsafe ThreadedProcessor(global::ToneOperator.ThreadedProcessor* unmanaged, [MarshalAs(UnmanagedType.U1)]bool owning) { this.unmanaged_ = unmanaged; this.owning_ = owning; }
 		public virtual unsafe global::ToneOperator.ThreadedProcessor* unmanaged() {return this.unmanaged_;}
-		public static unsafe global::ToneOperator.ThreadedProcessor* __ConvertToUnmanaged(IThreadedProcessor managed) { return managed == null ? null : ((IUnmanagedContainerThreadedProcessor)((IImplementable)managed).Implementation).unmanagedThreadedProcessor(); }
+		public static unsafe global::ToneOperator.ThreadedProcessor* __ConvertToUnmanaged(IThreadedProcessor managed) { return managed == null ? null : ((IUnmanagedContainerThreadedProcessor)managed.Implementation).unmanagedThreadedProcessor(); }
 		public virtual unsafe global::ToneOperator.ThreadedProcessor* unmanagedThreadedProcessor() { return this.unmanaged(); }
 		public virtual unsafe nint NativePointer {get { return (nint)this.unmanaged(); } }
 		public virtual object Implementation { get { return this; } }
 		public override unsafe int GetHashCode() { return ((nint)this.unmanaged()).GetHashCode();}
 		[return: MarshalAs(UnmanagedType.U1)]
-		public virtual bool Equals(IThreadedProcessor other) {  if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+		public virtual bool Equals(IThreadedProcessor other) {  if (other == null) return false; return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) { return obj == null ? false : this.Equals(obj as IThreadedProcessor); }
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }

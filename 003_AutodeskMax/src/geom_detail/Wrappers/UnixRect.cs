@@ -51,7 +51,7 @@ namespace Autodesk.Max.geom_detail.Wrappers {
             if ((managed == null)) {
                 return ((global::geom_detail.UnixRect*)(null));
             }
-            return ((IUnmanagedContainerUnixRect)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedUnixRect();
+            return ((IUnmanagedContainerUnixRect)(((managed)).Implementation)).unmanagedUnixRect();
         }
         
         public virtual unsafe global::geom_detail.UnixRect* unmanagedUnixRect() {
@@ -89,7 +89,7 @@ namespace Autodesk.Max.geom_detail.Wrappers {
             }
             // Equal means the same native address. A managed object that is not IImplementable
             // throws.
-            bool __result = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            bool __result = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             System.GC.KeepAlive(this);
             return __result;
         }

@@ -8,7 +8,7 @@ public class AreaPrimitive : global::Autodesk.Max.IImplementable, IUnmanagedCont
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AreaPrimitive : global::Autodesk.Max.IImplementable, IUnmanagedCont
     {
       return null;
     }
-    return ((IUnmanagedContainerAreaPrimitive)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaPrimitive();
+    return ((IUnmanagedContainerAreaPrimitive)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaPrimitive();
   }
   unsafe public virtual global::imrLightTranslation.AreaPrimitive *unmanagedAreaPrimitive()
   {

@@ -8,7 +8,7 @@ public class VectorStruct : global::Autodesk.Max.IImplementable, IUnmanagedConta
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class VectorStruct : global::Autodesk.Max.IImplementable, IUnmanagedConta
     {
       return null;
     }
-    return ((IUnmanagedContainerVectorStruct)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVectorStruct();
+    return ((IUnmanagedContainerVectorStruct)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedVectorStruct();
   }
   unsafe public virtual global::imrLightTranslation.VectorStruct *unmanagedVectorStruct()
   {

@@ -8,7 +8,7 @@ public class AdditionalDependency : global::Autodesk.Max.IImplementable, IUnmana
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AdditionalDependency : global::Autodesk.Max.IImplementable, IUnmana
     {
       return null;
     }
-    return ((IUnmanagedContainerAdditionalDependency)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAdditionalDependency();
+    return ((IUnmanagedContainerAdditionalDependency)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAdditionalDependency();
   }
   unsafe public virtual global::imrShaderTranslation.AdditionalDependency *unmanagedAdditionalDependency()
   {

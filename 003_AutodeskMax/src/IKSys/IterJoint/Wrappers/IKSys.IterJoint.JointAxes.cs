@@ -25,7 +25,7 @@ namespace Autodesk.Max.IKSys.IterJoint.Wrappers {
       if (owning_ && unmanaged() != null) {
         global::IKSys.IterJoint.JointAxes* ptr = unmanaged();
         if (ptr != null) {
-          Module1.biuj((void*)ptr);
+          Module1.biuj(ptr);
         }
         owning_ = false;
       }
@@ -54,7 +54,7 @@ namespace Autodesk.Max.IKSys.IterJoint.Wrappers {
       }
       // A null argument gives a null pointer. Otherwise Implementation must be an
       // IUnmanagedContainerJointAxes or the cast throws.
-      return ((IUnmanagedContainerJointAxes)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedJointAxes();
+      return ((IUnmanagedContainerJointAxes)managed.Implementation).unmanagedJointAxes();
     }
 
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.IKSys.IterJoint.Wrappers {
       if (other == null) {
         return false;
       }
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     /// <summary>Same as c++ impl</summary>

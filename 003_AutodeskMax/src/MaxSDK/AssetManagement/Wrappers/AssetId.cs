@@ -65,7 +65,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
 
         public static unsafe global::MaxSDK.AssetManagement.AssetId* __ConvertToUnmanaged(IAssetId managed)
         {
-            return managed == null ? (global::MaxSDK.AssetManagement.AssetId*)null : ((IUnmanagedContainerAssetId)((IAssetId)managed).Implementation).unmanagedAssetId();
+            return managed == null ? (global::MaxSDK.AssetManagement.AssetId*)null : ((IUnmanagedContainerAssetId)managed.Implementation).unmanagedAssetId();
         }
 
         public unsafe virtual global::MaxSDK.AssetManagement.AssetId* unmanagedAssetId()
@@ -110,7 +110,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
         {
             if (other == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
 			if (managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerAssetUser)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedAssetUser();
+			return ((IUnmanagedContainerAssetUser)managed.Implementation).unmanagedAssetUser();
 		}
 		public virtual unsafe global::MaxSDK.AssetManagement.AssetUser* unmanagedAssetUser() {
 			return unmanaged();

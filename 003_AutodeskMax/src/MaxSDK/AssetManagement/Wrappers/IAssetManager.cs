@@ -31,7 +31,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
             // This goes through Implementation rather than casting the argument, so any
             // IImplementable whose implementation is a matching container is accepted. Anything
             // else throws InvalidCastException.
-            global::MaxSDK.AssetManagement.IAssetManager* tmp0_return = ((global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IUnmanagedContainerIAssetManager)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIAssetManager();
+            global::MaxSDK.AssetManagement.IAssetManager* tmp0_return = ((global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IUnmanagedContainerIAssetManager)@managed.Implementation).unmanagedIAssetManager();
             return tmp0_return;
         }
     
@@ -49,7 +49,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
             };
             // Equality compares native pointers, so it depends on NativePointer in the base class,
             // and any argument that is not IImplementable throws on the cast.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }
 }

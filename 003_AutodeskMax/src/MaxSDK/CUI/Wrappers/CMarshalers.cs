@@ -80,7 +80,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		/// </summary>
 		unsafe public static global::MaxSDK.GeomBind.ISparseVertexWeights* __ConvertToUnmanaged(IISparseVertexWeights @managed)
 		{
-			return @managed != null ? ((IUnmanagedContainerISparseVertexWeights)((IImplementable)@managed).Implementation).unmanagedISparseVertexWeights() : null;
+			return @managed != null ? ((IUnmanagedContainerISparseVertexWeights)@managed.Implementation).unmanagedISparseVertexWeights() : null;
 		}
 		
 		unsafe public virtual global::MaxSDK.GeomBind.ISparseVertexWeights* unmanagedISparseVertexWeights()
@@ -112,7 +112,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 			if(other == null) {
 				return false;
 			}
-			return this.GetHashCode().Equals(((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return this.GetHashCode().Equals(other.Implementation.GetHashCode()) ? true : false;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
@@ -198,7 +198,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		
 		unsafe public static global::MaxSDK.GeomBind.IMesh* __ConvertToUnmanaged(IIMesh @managed)
 		{
-			return @managed != null ? ((IUnmanagedContainerIMesh)((IImplementable)@managed).Implementation).unmanagedIMesh() : null;
+			return @managed != null ? ((IUnmanagedContainerIMesh)@managed.Implementation).unmanagedIMesh() : null;
 		}
 		
 		unsafe public virtual global::MaxSDK.GeomBind.IMesh* unmanagedIMesh()
@@ -230,7 +230,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 			if(other == null) {
 				return false;
 			}
-			return this.GetHashCode().Equals(((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return this.GetHashCode().Equals(other.Implementation.GetHashCode()) ? true : false;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
@@ -308,7 +308,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		
 		unsafe public static global::MaxSDK.GeomBind.ITransformHierarchy* __ConvertToUnmanaged(IITransformHierarchy @managed)
 		{
-			return @managed != null ? ((IUnmanagedContainerITransformHierarchy)((IImplementable)@managed).Implementation).unmanagedITransformHierarchy() : null;
+			return @managed != null ? ((IUnmanagedContainerITransformHierarchy)@managed.Implementation).unmanagedITransformHierarchy() : null;
 		}
 		
 		unsafe public virtual global::MaxSDK.GeomBind.ITransformHierarchy* unmanagedITransformHierarchy()
@@ -340,7 +340,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 			if(other == null) {
 				return false;
 			}
-			return this.GetHashCode().Equals(((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return this.GetHashCode().Equals(other.Implementation.GetHashCode()) ? true : false;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
@@ -418,7 +418,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		
 		unsafe public static global::MaxSDK.GeomBind.IProgress* __ConvertToUnmanaged(IIProgress @managed)
 		{
-			return @managed != null ? ((IUnmanagedContainerIProgress)((IImplementable)@managed).Implementation).unmanagedIProgress() : null;
+			return @managed != null ? ((IUnmanagedContainerIProgress)@managed.Implementation).unmanagedIProgress() : null;
 		}
 		
 		unsafe public virtual global::MaxSDK.GeomBind.IProgress* unmanagedIProgress()
@@ -450,7 +450,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 			if(other == null) {
 				return false;
 			}
-			return this.GetHashCode().Equals(((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return this.GetHashCode().Equals(other.Implementation.GetHashCode()) ? true : false;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
@@ -528,7 +528,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		
 		unsafe public static global::MaxSDK.GeomBind.IContext* __ConvertToUnmanaged(IIContext @managed)
 		{
-			return @managed != null ? ((IUnmanagedContainerIContext)((IImplementable)@managed).Implementation).unmanagedIContext() : null;
+			return @managed != null ? ((IUnmanagedContainerIContext)@managed.Implementation).unmanagedIContext() : null;
 		}
 		
 		unsafe public virtual global::MaxSDK.GeomBind.IContext* unmanagedIContext()
@@ -560,7 +560,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 			if(other == null) {
 				return false;
 			}
-			return this.GetHashCode().Equals(((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return this.GetHashCode().Equals(other.Implementation.GetHashCode()) ? true : false;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
@@ -678,7 +678,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers
 		/// </summary>
 		unsafe public static global::MaxSDK.GeomBind.ISparseVertexWeights.Influence* __ConvertToUnmanaged(IInfluence @managed)
 		{
-			return @managed != null ? ((IUnmanagedContainerInfluence)((IImplementable)@managed).Implementation).unmanagedInfluence() : null;
+			return @managed != null ? ((IUnmanagedContainerInfluence)@managed.Implementation).unmanagedInfluence() : null;
 		}
 		
 		unsafe public virtual global::MaxSDK.GeomBind.ISparseVertexWeights.Influence* unmanagedInfluence()
@@ -718,7 +718,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers
 			if(other == null) {
 				return false;
 			}
-			return this.GetHashCode().Equals(((IImplementable)other).Implementation.GetHashCode()) ? true : false;
+			return this.GetHashCode().Equals(other.Implementation.GetHashCode()) ? true : false;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)

@@ -31,7 +31,7 @@ namespace Autodesk.Max.MaxSDK.CUI.Wrappers
             }
             // The lookup goes through Implementation, so any IImplementable backed by a matching
             // container is accepted. Other objects throw on the cast.
-            global::MaxSDK.CUI.IMouseConfigManager* tmp0_return = ((global::Autodesk.Max.MaxSDK.CUI.Wrappers.IUnmanagedContainerIMouseConfigManager)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIMouseConfigManager();
+            global::MaxSDK.CUI.IMouseConfigManager* tmp0_return = ((global::Autodesk.Max.MaxSDK.CUI.Wrappers.IUnmanagedContainerIMouseConfigManager)@managed.Implementation).unmanagedIMouseConfigManager();
             return tmp0_return;
         }
     

@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             {
                 return (global::MaxSDK.ChannelData.IDataChannelEngine*)0L;
             }
-            global::MaxSDK.ChannelData.IDataChannelEngine* tmp0_return = ((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIDataChannelEngine)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIDataChannelEngine();
+            global::MaxSDK.ChannelData.IDataChannelEngine* tmp0_return = ((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIDataChannelEngine)@managed.Implementation).unmanagedIDataChannelEngine();
             return tmp0_return;
         }
     

@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
         {
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.biuj((void*)this.@unmanaged());
+                global::Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -51,7 +51,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             {
                 return (global::MaxSDK.ChannelData.IInputData*)0L;
             }
-            global::MaxSDK.ChannelData.IInputData* tmp0_return = ((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIInputData)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIInputData();
+            global::MaxSDK.ChannelData.IInputData* tmp0_return = ((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIInputData)@managed.Implementation).unmanagedIInputData();
             return tmp0_return;
         }
     

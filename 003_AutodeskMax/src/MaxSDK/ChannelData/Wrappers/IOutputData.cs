@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
         {
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.biuj((void*)this.@unmanaged());
+                global::Module1.biuj(this.@unmanaged());
                 this.owning_ = false;
             }
         }
@@ -51,7 +51,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             {
                 return (global::MaxSDK.ChannelData.IOutputData*)0L;
             }
-            global::MaxSDK.ChannelData.IOutputData* tmp0_return = ((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIOutputData)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIOutputData();
+            global::MaxSDK.ChannelData.IOutputData* tmp0_return = ((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIOutputData)@managed.Implementation).unmanagedIOutputData();
             return tmp0_return;
         }
     

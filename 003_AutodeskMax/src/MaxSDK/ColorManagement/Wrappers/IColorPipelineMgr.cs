@@ -30,11 +30,11 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
         {
             // A null wrapper maps to a null native pointer, which matches the marshaler's handling
             // of zero.
-            if((object)managed == null)
+            if(managed == null)
                 return null;
             // Resolves the pointer through Implementation. If Implementation is not an
             // IUnmanagedContainerIColorPipelineMgr, the cast throws InvalidCastException.
-            return ((global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IUnmanagedContainerIColorPipelineMgr)((global::Autodesk.Max.IImplementable)managed).Implementation)
+            return ((global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IUnmanagedContainerIColorPipelineMgr)managed.Implementation)
                 .unmanagedIColorPipelineMgr();
         }
         /// <summary>

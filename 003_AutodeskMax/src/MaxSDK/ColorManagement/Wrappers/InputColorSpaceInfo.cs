@@ -97,7 +97,7 @@ public partial class InputColorSpaceInfo : IImplementable, IUnmanagedContainerIn
 		{
 			return false;
 		}
-		bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		GC.KeepAlive(this);
 		return flag;
 	}

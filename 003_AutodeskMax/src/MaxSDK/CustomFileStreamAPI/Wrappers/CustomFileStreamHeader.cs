@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
         {
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.delete((void*)this.@unmanaged(), 12ul);
+                global::Module1.delete(this.@unmanaged(), 12ul);
                 this.owning_ = false;
             }
         }
@@ -51,7 +51,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             {
                 return (global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader*)0L;
             }
-            global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader* tmp0_return = ((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnmanagedContainerCustomFileStreamHeader)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedCustomFileStreamHeader();
+            global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader* tmp0_return = ((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnmanagedContainerCustomFileStreamHeader)@managed.Implementation).unmanagedCustomFileStreamHeader();
             return tmp0_return;
         }
     
@@ -119,12 +119,12 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
         {
             get
             {
-                ushort tmp0_return = (ushort)(*(ushort*)this.@unmanaged());
+                ushort tmp0_return = (*(ushort*)this.@unmanaged());
                 return tmp0_return;
             }
             set
             {
-                *(ushort*)this.@unmanaged() = (ushort)value;
+                *(ushort*)this.@unmanaged() = value;
             }
         }
         ~CustomFileStreamHeader()

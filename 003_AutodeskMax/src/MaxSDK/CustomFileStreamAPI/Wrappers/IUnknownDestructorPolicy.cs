@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
         {
             if (this.owning_ && this.@unmanaged() != null)
             {
-                global::Module1.delete((void*)this.@unmanaged(), 1ul);
+                global::Module1.delete(this.@unmanaged(), 1ul);
                 this.owning_ = false;
             }
         }
@@ -52,7 +52,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             {
                 return (global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy*)0L;
             }
-            global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy* tmp0_return = ((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnmanagedContainerIUnknownDestructorPolicy)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIUnknownDestructorPolicy();
+            global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy* tmp0_return = ((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnmanagedContainerIUnknownDestructorPolicy)@managed.Implementation).unmanagedIUnknownDestructorPolicy();
             return tmp0_return;
         }
     

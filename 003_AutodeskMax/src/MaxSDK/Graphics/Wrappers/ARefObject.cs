@@ -20,7 +20,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if (managed == null)
                 return null;
-            return ((IUnmanagedContainerARefObject)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedARefObject();
+            return ((IUnmanagedContainerARefObject)managed.Implementation).unmanagedARefObject();
         }
 
         public unsafe virtual global::MaxSDK.Graphics.ARefObject* unmanagedARefObject()

@@ -50,10 +50,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     public static unsafe global::MaxSDK.Graphics.AutoRestoreRenderNodeMaterial* __ConvertToUnmanaged(IAutoRestoreRenderNodeMaterial @managed)
     {
-      if ((object)@managed == null) return null;
+      if (@managed == null) return null;
       // Goes through Implementation so that any IImplementable whose implementation holds this
       // native type can be converted, not only this class.
-      return ((IUnmanagedContainerAutoRestoreRenderNodeMaterial)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedAutoRestoreRenderNodeMaterial();
+      return ((IUnmanagedContainerAutoRestoreRenderNodeMaterial)@managed.Implementation).unmanagedAutoRestoreRenderNodeMaterial();
     }
 
 
@@ -76,10 +76,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     public virtual bool Equals(IAutoRestoreRenderNodeMaterial other)
     {
-      if ((object)other == null)  return false;
+      if (other == null)  return false;
       // Equality compares native addresses, so wrappers made separately for one pointer compare
       // equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
 

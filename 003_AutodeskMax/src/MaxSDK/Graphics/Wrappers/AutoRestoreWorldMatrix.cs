@@ -41,13 +41,13 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// A null wrapper maps to a null pointer. Otherwise Implementation must implement the container
     /// interface, or the cast throws.
     /// </summary>
-    public static unsafe global::MaxSDK.Graphics.AutoRestoreWorldMatrix *__ConvertToUnmanaged(IAutoRestoreWorldMatrix managed) => !(managed == null) ? ((IUnmanagedContainerAutoRestoreWorldMatrix) ((IImplementable) managed).Implementation).unmanagedAutoRestoreWorldMatrix() : null;
+    public static unsafe global::MaxSDK.Graphics.AutoRestoreWorldMatrix *__ConvertToUnmanaged(IAutoRestoreWorldMatrix managed) => !(managed == null) ? ((IUnmanagedContainerAutoRestoreWorldMatrix) managed.Implementation).unmanagedAutoRestoreWorldMatrix() : null;
 
     public virtual unsafe global::MaxSDK.Graphics.AutoRestoreWorldMatrix *unmanagedAutoRestoreWorldMatrix() => this.@unmanaged();
 
     public virtual unsafe IntPtr NativePointer => (IntPtr) this.@unmanaged();
 
-    public virtual object Implementation => (object) this;
+    public virtual object Implementation => this;
 
     /// <summary>
     /// The hash follows the native pointer, so wrappers over the same native object hash alike, and
@@ -65,7 +65,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       bool flag;
       if (other != null)
       {
-        flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
       else
       {
@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     public void Dispose()
     {
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
 }

@@ -41,7 +41,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
             if (this.owning_ && (this.@unmanaged() != null)) {
                 global::MaxSDK.Graphics.Matrix44* P_0 = this.@unmanaged();
                 if ((P_0 != null)) {
-                    global::Module1.biuj(((void*)(P_0)));
+                    global::Module1.biuj(((P_0)));
                 }
                 this.owning_ = false;
             }
@@ -75,9 +75,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         /// </summary>
         public static unsafe global::MaxSDK.Graphics.Matrix44* __ConvertToUnmanaged(IMatrix44 managed) {
             IMatrix44 P_0 = managed;
-            if (((((object)(P_0)) == null) 
+            if (((((P_0)) == null) 
                         == false)) {
-                IUnmanagedContainerMatrix44 P_1 = ((IUnmanagedContainerMatrix44)(((Autodesk.Max.IImplementable)(P_0)).Implementation));
+                IUnmanagedContainerMatrix44 P_1 = ((IUnmanagedContainerMatrix44)(((P_0)).Implementation));
                 global::MaxSDK.Graphics.Matrix44* P_2 = P_1.unmanagedMatrix44();
                 return P_2;
             }
@@ -112,10 +112,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IMatrix44 other) {
             IMatrix44 P_0 = other;
-            if ((((object)(P_0)) == null)) {
+            if ((((P_0)) == null)) {
                 return false;
             }
-            IImplementable P_1 = ((Autodesk.Max.IImplementable)(P_0));
+            IImplementable P_1 = ((P_0));
             object P_2 = P_1.Implementation;
             // Equality compares each wrapper's native pointer, not the element values. Two separate
             // wrappers around the same native matrix therefore compare equal.
@@ -156,7 +156,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
             // floats of 4 bytes each, the whole 4×4 matrix.
             if ((((IntPtr)(P_0)) != ((IntPtr)(P_1)))) {
                 global::MaxSDK.Graphics.Matrix44* P_2 = this.@unmanaged();
-                global::Module1.ayew(((void*)(P_2)), ((ulong)(64)), ((void*)(P_0)), ((ulong)(64)));
+                global::Module1.ayew(((P_2)), ((64)), ((P_0)), ((64)));
             }
             global::MaxSDK.Graphics.Matrix44* P_3 = this.@unmanaged();
             // The returned wrapper does not own the memory, so disposing it never frees this

@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       return (global::MaxSDK.Graphics.BaseMaterialHandle *) base.@unmanaged();
     }
 
-    public static unsafe global::MaxSDK.Graphics.BaseMaterialHandle *__ConvertToUnmanaged(IBaseMaterialHandle managed) => !(managed == null) ? ((IUnmanagedContainerBaseMaterialHandle) ((IImplementable) managed).Implementation).unmanagedBaseMaterialHandle() : null;
+    public static unsafe global::MaxSDK.Graphics.BaseMaterialHandle *__ConvertToUnmanaged(IBaseMaterialHandle managed) => !(managed == null) ? ((IUnmanagedContainerBaseMaterialHandle) managed.Implementation).unmanagedBaseMaterialHandle() : null;
 
     public virtual unsafe global::MaxSDK.Graphics.BaseMaterialHandle *unmanagedBaseMaterialHandle()
     {
@@ -33,7 +33,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     {
       // The result does not own its pointer, so disposing it never frees the native object the
       // assignment returns.
-      return (IBaseMaterialHandle) new BaseMaterialHandle(global::Module1.bczi(this.@unmanaged(), BaseMaterialHandle.__ConvertToUnmanaged(from)), false);
+      return new BaseMaterialHandle(global::Module1.bczi(this.@unmanaged(), BaseMaterialHandle.__ConvertToUnmanaged(from)), false);
     }
 
     public virtual unsafe void Activate(IDrawContext drawContext)

@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             if (managed == null)
                 return null;
 
-            return ((IUnmanagedContainerBaseRasterHandle)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedBaseRasterHandle();
+            return ((IUnmanagedContainerBaseRasterHandle)managed.Implementation).unmanagedBaseRasterHandle();
         }
 
         public virtual unsafe global::MaxSDK.Graphics.BaseRasterHandle* unmanagedBaseRasterHandle()
@@ -51,7 +51,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             get
             {
-                return (uint)Module1.bcza(unmanaged());
+                return Module1.bcza(unmanaged());
             }
         }
         
@@ -59,7 +59,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             get
             {
-                return (uint)Module1.bcyz(unmanaged());
+                return Module1.bcyz(unmanaged());
             }
         }
         

@@ -35,7 +35,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			// Unwraps through Implementation, so decorators that implement IImplementable still
 			// yield the inner native pointer; null gives a zero pointer.
-			return (managed != null) ? ((IUnmanagedContainerBlendState)((IImplementable)managed).Implementation).unmanagedBlendState() : ((global::MaxSDK.Graphics.BlendState*)0L);
+			return (managed != null) ? ((IUnmanagedContainerBlendState)managed.Implementation).unmanagedBlendState() : ((global::MaxSDK.Graphics.BlendState*)0L);
 		}
 
 		public unsafe virtual global::MaxSDK.Graphics.BlendState* unmanagedBlendState()
@@ -59,7 +59,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual bool Equals(IBlendState other)
 		{
 			// Equality compares the native addresses.
-			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

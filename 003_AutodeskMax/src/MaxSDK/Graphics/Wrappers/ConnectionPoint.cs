@@ -37,7 +37,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// </summary>
 		public unsafe static global::MaxSDK.Graphics.ConnectionPoint* __ConvertToUnmanaged(IConnectionPoint managed)
 		{
-			return (managed != null) ? ((IUnmanagedContainerConnectionPoint)((IImplementable)managed).Implementation).unmanagedConnectionPoint() : ((global::MaxSDK.Graphics.ConnectionPoint*)0L);
+			return (managed != null) ? ((IUnmanagedContainerConnectionPoint)managed.Implementation).unmanagedConnectionPoint() : ((global::MaxSDK.Graphics.ConnectionPoint*)0L);
 		}
 
 		public unsafe virtual global::MaxSDK.Graphics.ConnectionPoint* unmanagedConnectionPoint()
@@ -61,7 +61,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual bool Equals(IConnectionPoint other)
 		{
 			// Equality is equality of the native addresses.
-			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

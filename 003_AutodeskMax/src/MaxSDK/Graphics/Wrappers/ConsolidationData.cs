@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if ((this.owning_ && (this.@unmanaged() != null)))
             {
-                Module1.DeleteNative(((void*)(this.@unmanaged())));
+                Module1.DeleteNative(((this.@unmanaged())));
                 this.owning_ = false;
             }
         }
@@ -101,7 +101,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual bool Equals(IConsolidationData other)
         {
             return ((other != null) ? 
-                    (((global::Autodesk.Max.INativeObject)this).NativePointer == (((object)(other.Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) : 
+                    (((global::Autodesk.Max.INativeObject)this).NativePointer == (((other.Implementation)) as global::Autodesk.Max.INativeObject)?.NativePointer) : 
                     false);
         }
         

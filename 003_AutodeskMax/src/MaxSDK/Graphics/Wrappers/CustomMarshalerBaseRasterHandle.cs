@@ -36,7 +36,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			// Wrappers built here pass owning false, so the managed side never takes ownership of
 			// the native object.
-			return (IBaseRasterHandle)((!(unmanaged == IntPtr.Zero)) ? new BaseRasterHandle((global::MaxSDK.Graphics.BaseRasterHandle*)unmanaged.ToPointer(), false) : null);
+			return ((!(unmanaged == IntPtr.Zero)) ? new BaseRasterHandle((global::MaxSDK.Graphics.BaseRasterHandle*)unmanaged.ToPointer(), false) : null);
 		}
 
 		public virtual int GetNativeDataSize()

@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			// Returns a non-owning wrapper, so marshaling back never frees the native blend state.
-			return (IBlendState)((!(unmanaged == IntPtr.Zero)) ? new BlendState((global::MaxSDK.Graphics.BlendState*)unmanaged.ToPointer(), false) : null);
+			return ((!(unmanaged == IntPtr.Zero)) ? new BlendState((global::MaxSDK.Graphics.BlendState*)unmanaged.ToPointer(), false) : null);
 		}
 
 		public virtual int GetNativeDataSize()

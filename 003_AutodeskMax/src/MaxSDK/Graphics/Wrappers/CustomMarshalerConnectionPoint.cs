@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			// Produces a non-owning wrapper, so native memory is not released through it.
-			return (IConnectionPoint)((!(unmanaged == IntPtr.Zero)) ? new ConnectionPoint((global::MaxSDK.Graphics.ConnectionPoint*)unmanaged.ToPointer(), false) : null);
+			return ((!(unmanaged == IntPtr.Zero)) ? new ConnectionPoint((global::MaxSDK.Graphics.ConnectionPoint*)unmanaged.ToPointer(), false) : null);
 		}
 
 		public virtual int GetNativeDataSize()

@@ -30,7 +30,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			// Wrappers created here do not own the native handle.
-			return (ICustomRenderItemHandle)((!(unmanaged == IntPtr.Zero)) ? new CustomRenderItemHandle((global::MaxSDK.Graphics.CustomRenderItemHandle*)unmanaged.ToPointer(), false) : null);
+			return ((!(unmanaged == IntPtr.Zero)) ? new CustomRenderItemHandle((global::MaxSDK.Graphics.CustomRenderItemHandle*)unmanaged.ToPointer(), false) : null);
 		}
 
 		public virtual int GetNativeDataSize()

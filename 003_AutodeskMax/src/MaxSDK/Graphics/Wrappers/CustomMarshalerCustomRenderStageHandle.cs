@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			// Non-owning wrapper, so marshaling back never frees the stage.
-			return (ICustomRenderStageHandle)((!(unmanaged == IntPtr.Zero)) ? new CustomRenderStageHandle((global::MaxSDK.Graphics.CustomRenderStageHandle*)unmanaged.ToPointer(), false) : null);
+			return ((!(unmanaged == IntPtr.Zero)) ? new CustomRenderStageHandle((global::MaxSDK.Graphics.CustomRenderStageHandle*)unmanaged.ToPointer(), false) : null);
 		}
 
 		public virtual int GetNativeDataSize()

@@ -20,7 +20,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
 		public unsafe static global::MaxSDK.Graphics.CustomRenderItemHandle* __ConvertToUnmanaged(ICustomRenderItemHandle managed)
 		{
-			return (managed != null) ? ((IUnmanagedContainerCustomRenderItemHandle)((IImplementable)managed).Implementation).unmanagedCustomRenderItemHandle() : ((global::MaxSDK.Graphics.CustomRenderItemHandle*)0L);
+			return (managed != null) ? ((IUnmanagedContainerCustomRenderItemHandle)managed.Implementation).unmanagedCustomRenderItemHandle() : ((global::MaxSDK.Graphics.CustomRenderItemHandle*)0L);
 		}
 
 		public unsafe virtual global::MaxSDK.Graphics.CustomRenderItemHandle* unmanagedCustomRenderItemHandle()
@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			// The returned wrapper is non-owning; the native assignment result refers to storage
 			// this object or the native side already owns.
-			return (ICustomRenderItemHandle)new CustomRenderItemHandle(NativeMethods.CustomRenderItemHandle_Assign(@unmanaged(), __ConvertToUnmanaged(from)), false);
+			return new CustomRenderItemHandle(NativeMethods.CustomRenderItemHandle_Assign(@unmanaged(), __ConvertToUnmanaged(from)), false);
 		}
 
 		public unsafe virtual void Initialize()

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
 		public unsafe static global::MaxSDK.Graphics.CustomRenderStageHandle* __ConvertToUnmanaged(ICustomRenderStageHandle managed)
 		{
-			return (managed != null) ? ((IUnmanagedContainerCustomRenderStageHandle)((IImplementable)managed).Implementation).unmanagedCustomRenderStageHandle() : ((global::MaxSDK.Graphics.CustomRenderStageHandle*)0L);
+			return (managed != null) ? ((IUnmanagedContainerCustomRenderStageHandle)managed.Implementation).unmanagedCustomRenderStageHandle() : ((global::MaxSDK.Graphics.CustomRenderStageHandle*)0L);
 		}
 
 		public unsafe virtual global::MaxSDK.Graphics.CustomRenderStageHandle* unmanagedCustomRenderStageHandle()
@@ -34,7 +34,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public unsafe virtual ICustomRenderStageHandle Assign(ICustomRenderStageHandle from)
 		{
 			// Returns a non-owning wrapper around the native assignment result.
-			return (ICustomRenderStageHandle)new CustomRenderStageHandle(NativeMethods.CustomRenderStageHandle_Assign(@unmanaged(), __ConvertToUnmanaged(from)), false);
+			return new CustomRenderStageHandle(NativeMethods.CustomRenderStageHandle_Assign(@unmanaged(), __ConvertToUnmanaged(from)), false);
 		}
 
 		public unsafe virtual void Initialize()
@@ -65,7 +65,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			{
 				// Each get builds a new non-owning AColor wrapper over the returned native
 				// pointer, so edits to it go straight to the native object.
-				return (IAColor)new global::Autodesk.Max.Wrappers.AColor(NativeMethods.CustomRenderStageHandle_getBackgroundColor(@unmanaged()), false);
+				return new global::Autodesk.Max.Wrappers.AColor(NativeMethods.CustomRenderStageHandle_getBackgroundColor(@unmanaged()), false);
 			}
 			set
 			{
@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			get
 			{
 				// Each get returns a new non-owning Point4 wrapper over native data.
-				return (IPoint4)new global::Autodesk.Max.Wrappers.Point4(NativeMethods.CustomRenderStageHandle_getViewport(@unmanaged()), false);
+				return new global::Autodesk.Max.Wrappers.Point4(NativeMethods.CustomRenderStageHandle_getViewport(@unmanaged()), false);
 			}
 			set
 			{

@@ -20,7 +20,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			// the same block twice.
 			if(owning_ && @unmanaged() != null)
 			{
-				global::Module1.MxFree((void*)@unmanaged());
+				global::Module1.MxFree(@unmanaged());
 				owning_ = false;
 			}
 		}
@@ -37,7 +37,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public static unsafe global::MaxSDK.Graphics.DeviceCaps* __ConvertToUnmanaged(IDeviceCaps ___managed)
 		{
 			if(___managed == null) return null;
-			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerDeviceCaps)((Autodesk.Max.IImplementable)___managed).Implementation).unmanagedDeviceCaps();
+			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerDeviceCaps)___managed.Implementation).unmanagedDeviceCaps();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.DeviceCaps* unmanagedDeviceCaps()
 		{
@@ -65,7 +65,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual bool Equals(IDeviceCaps other)
 		{
 			if(other == null) return false;
-			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
+			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -80,11 +80,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			get
 			{
-				return (GraphicFeatureLevel)((global::MaxSDK.Graphics.DeviceCaps*)this.@unmanaged())->FeatureLevel;
+				return (GraphicFeatureLevel)(this.@unmanaged())->FeatureLevel;
 			}
 			set
 			{
-				((global::MaxSDK.Graphics.DeviceCaps*)this.@unmanaged())->FeatureLevel = (global::MaxSDK.Graphics.GraphicFeatureLevel)value;
+				(this.@unmanaged())->FeatureLevel = (global::MaxSDK.Graphics.GraphicFeatureLevel)value;
 			}
 		}
 		~DeviceCaps()

@@ -35,9 +35,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     public static unsafe global::MaxSDK.Graphics.DrawContext* __ConvertToUnmanaged(IDrawContext @managed)
     {
-      if ((object)@managed == null) return null;
+      if (@managed == null) return null;
       // Resolves through Implementation so any IImplementable backed by a DrawContext converts.
-      return ((IUnmanagedContainerDrawContext)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedDrawContext();
+      return ((IUnmanagedContainerDrawContext)@managed.Implementation).unmanagedDrawContext();
     }
 
 
@@ -60,9 +60,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     public virtual bool Equals(IDrawContext other)
     {
-      if ((object)other == null)  return false;
+      if (other == null)  return false;
       // Equality is by native address.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
 

@@ -19,10 +19,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// </summary>
 		public static unsafe global::MaxSDK.Graphics.EffectHandle* __ConvertToUnmanaged(IEffectHandle @managed)
 		{
-			if ((object)@managed == null) {
+			if (@managed == null) {
 				return null;
 			} else {
-				return ((IUnmanagedContainerEffectHandle)((IImplementable)@managed).Implementation).unmanagedEffectHandle();
+				return ((IUnmanagedContainerEffectHandle)@managed.Implementation).unmanagedEffectHandle();
 			}
 		}
 		

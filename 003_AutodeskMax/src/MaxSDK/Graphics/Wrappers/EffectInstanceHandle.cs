@@ -23,10 +23,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// </summary>
 		public static unsafe global::MaxSDK.Graphics.EffectInstanceHandle* __ConvertToUnmanaged(IEffectInstanceHandle @managed)
 		{
-			if ((object)@managed == null) {
+			if (@managed == null) {
 				return null;
 			} else {
-				return ((IUnmanagedContainerEffectInstanceHandle)((IImplementable)@managed).Implementation).unmanagedEffectInstanceHandle();
+				return ((IUnmanagedContainerEffectInstanceHandle)@managed.Implementation).unmanagedEffectInstanceHandle();
 			}
 		}
 		
@@ -101,7 +101,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe void SetIntArrayParameter(int index, IIPoint3 value, uint count)
 		{
 			global::IPoint3* __value_0;
-			if ((object)value != null) {
+			if (value != null) {
 				__value_0 = Autodesk.Max.Wrappers.IPoint3.__ConvertToUnmanaged(value);
 			} else {
 				__value_0 = null;
@@ -112,7 +112,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe void SetIntArrayParameter(int index, IIPoint2 value, uint count)
 		{
 			global::IPoint2* __value_1;
-			if ((object)value != null) {
+			if (value != null) {
 				__value_1 = Autodesk.Max.Wrappers.IPoint2.__ConvertToUnmanaged(value);
 			} else {
 				__value_1 = null;
@@ -169,7 +169,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe void SetFloatArrayParameter(int index, IPoint4 value, uint count)
 		{
 			global::Point4* __value_2;
-			if ((object)value != null) {
+			if (value != null) {
 				__value_2 = Autodesk.Max.Wrappers.Point4.__ConvertToUnmanaged(value);
 			} else {
 				__value_2 = null;
@@ -180,7 +180,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe void SetFloatArrayParameter(int index, IPoint3 value, uint count)
 		{
 			global::Point3* __value_3;
-			if ((object)value != null) {
+			if (value != null) {
 				__value_3 = Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value);
 			} else {
 				__value_3 = null;
@@ -191,7 +191,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe void SetFloatArrayParameter(int index, IPoint2 value, uint count)
 		{
 			global::Point2* __value_4;
-			if ((object)value != null) {
+			if (value != null) {
 				__value_4 = Autodesk.Max.Wrappers.Point2.__ConvertToUnmanaged(value);
 			} else {
 				__value_4 = null;
@@ -228,7 +228,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe void SetMatrixArrayParameter(int index, IMatrix44 value, uint count)
 		{
 			global::MaxSDK.Graphics.Matrix44* __value_5;
-			if ((object)value != null) {
+			if (value != null) {
 				__value_5 = Matrix44.__ConvertToUnmanaged(value);
 			} else {
 				__value_5 = null;

@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       
       // Throws if the object's Implementation does not also implement IUnmanagedContainerFragment,
       // so only wrappers from this library can be passed in.
-      return ((IUnmanagedContainerFragment)((Autodesk.Max.IImplementable)(@managed)).Implementation).unmanagedFragment();
+      return ((IUnmanagedContainerFragment)((@managed)).Implementation).unmanagedFragment();
     }
     
     public virtual unsafe global::MaxSDK.Graphics.Fragment* unmanagedFragment()
@@ -53,14 +53,14 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     {
       get
       {
-        return (uint)global::Module1.bcwn(@unmanaged());
+        return global::Module1.bcwn(@unmanaged());
       }
     }
     public virtual unsafe uint NumberOfOutputs
     {
       get
       {
-        return (uint)global::Module1.bcwm(@unmanaged());
+        return global::Module1.bcwm(@unmanaged());
       }
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     {
       get
       {
-        return (uint)global::Module1.bcwg(@unmanaged());
+        return global::Module1.bcwg(@unmanaged());
       }
     }
     public virtual unsafe Autodesk.Max.ITab<uint> RegisteredMessageIDs

@@ -84,10 +84,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// </summary>
 		public static unsafe global::MaxSDK.Graphics.FragmentGraph* __ConvertToUnmanaged(IFragmentGraph @managed)
 		{
-			if ((object)@managed == null) {
+			if (@managed == null) {
 				return null;
 			} else {
-				return ((IUnmanagedContainerFragmentGraph)((IImplementable)@managed).Implementation).unmanagedFragmentGraph();
+				return ((IUnmanagedContainerFragmentGraph)@managed.Implementation).unmanagedFragmentGraph();
 			}
 		}
 		
@@ -124,7 +124,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe UInt32 NodeCount
 		{
 			get {
-				return (uint)global::NativeMethods.FragmentGraph_NodeCount(@unmanaged());
+				return global::NativeMethods.FragmentGraph_NodeCount(@unmanaged());
 			}
 		}
 		

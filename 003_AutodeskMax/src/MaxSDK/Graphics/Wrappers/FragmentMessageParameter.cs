@@ -20,7 +20,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			if (owning_) {
 				if (@unmanaged() != null) {
-					global::NativeMethods.Delete((void*)@unmanaged());
+					global::NativeMethods.Delete(@unmanaged());
 					owning_ = false;
 				}
 			}
@@ -33,10 +33,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		
 		public static unsafe global::MaxSDK.Graphics.FragmentMessageParameter* __ConvertToUnmanaged(IFragmentMessageParameter @managed)
 		{
-			if ((object)@managed == null) {
+			if (@managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerFragmentMessageParameter)((IImplementable)@managed).Implementation).unmanagedFragmentMessageParameter();
+			return ((IUnmanagedContainerFragmentMessageParameter)@managed.Implementation).unmanagedFragmentMessageParameter();
 		}
 		
 		public virtual unsafe global::MaxSDK.Graphics.FragmentMessageParameter* unmanagedFragmentMessageParameter()
@@ -97,18 +97,18 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(IFragmentMessageParameter other)
 		{
-			if ((object)other == null) {
+			if (other == null) {
 				return false;
 			}
 			// other must resolve through Implementation. Matching native pointers are treated as
 			// equality.
-			return (bool)(((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
+			return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false);
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			if (((object)obj) != null) {
+			if ((obj) != null) {
 				return this.Equals(obj as IFragmentMessageParameter);
 			} else {
 				return false;

@@ -99,7 +99,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             // Compares this wrapper's native pointer with that of the other side's Implementation.
             // For two wrappers of this class, that means comparing their native addresses. other
             // must implement IImplementable for the cast to succeed.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

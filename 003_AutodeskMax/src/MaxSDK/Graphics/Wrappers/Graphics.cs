@@ -30,7 +30,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
             if (managed != null)
-                return new IntPtr((void*)ISimpleMaterialExt.__ConvertToUnmanaged((IISimpleMaterialExt)managed));
+                return new IntPtr(ISimpleMaterialExt.__ConvertToUnmanaged((IISimpleMaterialExt)managed));
             IntPtr zero = IntPtr.Zero;
             IntPtr result = zero;
             return result;
@@ -90,7 +90,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             global::MaxSDK.Graphics.ITextureDisplay* unmanaged;
             if (managed != null)
-                unmanaged = ((IUnmanagedContainerITextureDisplay)((IImplementable)managed).Implementation).unmanagedITextureDisplay();
+                unmanaged = ((IUnmanagedContainerITextureDisplay)managed.Implementation).unmanagedITextureDisplay();
             else
                 unmanaged = null;
             global::MaxSDK.Graphics.ITextureDisplay* result = unmanaged;
@@ -116,7 +116,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
             if (managed != null)
-                return new IntPtr((void*)ITextureDisplay.__ConvertToUnmanaged((IITextureDisplay)managed));
+                return new IntPtr(ITextureDisplay.__ConvertToUnmanaged((IITextureDisplay)managed));
             IntPtr zero = IntPtr.Zero;
             IntPtr result = zero;
             return result;
@@ -172,7 +172,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                     // biuj on its raw memory; swapping them would hand already-released memory to
                     // bctf.
                     Module1.bctf(num);
-                    Module1.biuj((void*)num);
+                    Module1.biuj(num);
                 }
                 // Cleared inside the branch, so a wrapper built with owning false never reaches
                 // the delete path at all.
@@ -209,7 +209,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             global::MaxSDK.Graphics.Variable* unmanaged;
             if (managed != null)
-                unmanaged = ((IUnmanagedContainerVariable)((IImplementable)managed).Implementation).unmanagedVariable();
+                unmanaged = ((IUnmanagedContainerVariable)managed.Implementation).unmanagedVariable();
             else
                 unmanaged = null;
             global::MaxSDK.Graphics.Variable* result = unmanaged;
@@ -225,7 +225,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             get
             {
-                return new IntPtr((void*)unmanaged());
+                return new IntPtr(unmanaged());
             }
         }
 
@@ -243,7 +243,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// </summary>
         public override unsafe int GetHashCode()
         {
-            IntPtr intPtr = new IntPtr((void*)unmanaged());
+            IntPtr intPtr = new IntPtr(unmanaged());
             return intPtr.GetHashCode();
         }
 
@@ -255,7 +255,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             // Equality means the same native address as the other wrapper's Implementation; no
             // values are compared. Wrappers of different types that share an address also compare
             // equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -290,7 +290,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             [return: MarshalAs(UnmanagedType.U2)]
             get
             {
-                return (char)Module1.bcmc(unmanaged());
+                return Module1.bcmc(unmanaged());
             }
         }
 
@@ -695,7 +695,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
             if (managed != null)
-                return new IntPtr((void*)IVariableDictionary.__ConvertToUnmanaged((IIVariableDictionary)managed));
+                return new IntPtr(IVariableDictionary.__ConvertToUnmanaged((IIVariableDictionary)managed));
             IntPtr zero = IntPtr.Zero;
             IntPtr result = zero;
             return result;
@@ -739,7 +739,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
             if (managed != null)
-                return new IntPtr((void*)IView.__ConvertToUnmanaged((IIView)managed));
+                return new IntPtr(IView.__ConvertToUnmanaged((IIView)managed));
             IntPtr zero = IntPtr.Zero;
             IntPtr result = zero;
             return result;
@@ -783,7 +783,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
             if (managed != null)
-                return new IntPtr((void*)IViewportViewSetting.__ConvertToUnmanaged((IIViewportViewSetting)managed));
+                return new IntPtr(IViewportViewSetting.__ConvertToUnmanaged((IIViewportViewSetting)managed));
             IntPtr zero = IntPtr.Zero;
             IntPtr result = zero;
             return result;
@@ -849,7 +849,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             global::MaxSDK.Graphics.RasterizerState* unmanaged;
             if (managed != null)
-                unmanaged = ((IUnmanagedContainerRasterizerState)((IImplementable)managed).Implementation).unmanagedRasterizerState();
+                unmanaged = ((IUnmanagedContainerRasterizerState)managed.Implementation).unmanagedRasterizerState();
             else
                 unmanaged = null;
             global::MaxSDK.Graphics.RasterizerState* result = unmanaged;
@@ -865,7 +865,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             get
             {
-                return new IntPtr((void*)unmanaged());
+                return new IntPtr(unmanaged());
             }
         }
 
@@ -879,7 +879,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
         public override unsafe int GetHashCode()
         {
-            IntPtr intPtr = new IntPtr((void*)unmanaged());
+            IntPtr intPtr = new IntPtr(unmanaged());
             return intPtr.GetHashCode();
         }
 
@@ -889,7 +889,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             if (other == null)
                 return false;
             // Compares native addresses, so any two wrappers around one native state are equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -935,7 +935,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
             if (managed != null)
-                return new IntPtr((void*)IVirtualDevice.__ConvertToUnmanaged((IIVirtualDevice)managed));
+                return new IntPtr(IVirtualDevice.__ConvertToUnmanaged((IIVirtualDevice)managed));
             IntPtr zero = IntPtr.Zero;
             IntPtr result = zero;
             return result;

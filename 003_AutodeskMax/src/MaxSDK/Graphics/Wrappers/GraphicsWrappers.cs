@@ -54,7 +54,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             
             // A non-null argument must implement IImplementable, and its Implementation must be
             // the unmanaged container. Otherwise these casts throw InvalidCastException.
-            return ((Autodesk.Max.MaxSDK.Graphics.IUnmanagedContainerSolidColorMaterialHandle)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedSolidColorMaterialHandle();
+            return ((Autodesk.Max.MaxSDK.Graphics.IUnmanagedContainerSolidColorMaterialHandle)managed.Implementation).unmanagedSolidColorMaterialHandle();
         }
         public virtual unsafe global::MaxSDK.Graphics.SolidColorMaterialHandle* unmanagedSolidColorMaterialHandle()
         {
@@ -133,7 +133,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             
             // The object must expose an IUnmanagedContainerStandardMaterialHandle through
             // IImplementable, or the casts throw.
-            return ((Autodesk.Max.MaxSDK.Graphics.IUnmanagedContainerStandardMaterialHandle)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedStandardMaterialHandle();
+            return ((Autodesk.Max.MaxSDK.Graphics.IUnmanagedContainerStandardMaterialHandle)managed.Implementation).unmanagedStandardMaterialHandle();
         }
         public virtual unsafe global::MaxSDK.Graphics.StandardMaterialHandle* unmanagedStandardMaterialHandle()
         {

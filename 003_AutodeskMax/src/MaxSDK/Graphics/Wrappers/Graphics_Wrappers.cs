@@ -292,7 +292,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             }
             // Only managed cameras backed by this wrapper convert. Other implementations of
             // IICamera fail the container cast.
-            return ((IUnmanagedContainerICamera)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedICamera();
+            return ((IUnmanagedContainerICamera)(((@managed)).Implementation)).unmanagedICamera();
         }
         
         public virtual unsafe global::MaxSDK.Graphics.ICamera* unmanagedICamera()
@@ -373,7 +373,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             // Conversion goes through Implementation, so only managed objects that wrap a native
             // key convert. Any other implementation of IIConsolidationKey throws
             // InvalidCastException.
-            return ((IUnmanagedContainerIConsolidationKey)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedIConsolidationKey();
+            return ((IUnmanagedContainerIConsolidationKey)(((@managed)).Implementation)).unmanagedIConsolidationKey();
         }
         
         public virtual unsafe global::MaxSDK.Graphics.IConsolidationKey* unmanagedIConsolidationKey()
@@ -450,7 +450,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             }
             // Requires the managed object to be backed by a native consolidation render item. Any
             // other object throws InvalidCastException.
-            return ((IUnmanagedContainerIConsolidationRenderItem)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedIConsolidationRenderItem();
+            return ((IUnmanagedContainerIConsolidationRenderItem)(((@managed)).Implementation)).unmanagedIConsolidationRenderItem();
         }
         
         public virtual unsafe global::MaxSDK.Graphics.IConsolidationRenderItem* unmanagedIConsolidationRenderItem()
@@ -543,7 +543,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             }
             // Conversion requires a strategy created by this wrapper layer. Other implementations
             // of IIConsolidationStrategy throw on the cast.
-            return ((IUnmanagedContainerIConsolidationStrategy)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedIConsolidationStrategy();
+            return ((IUnmanagedContainerIConsolidationStrategy)(((@managed)).Implementation)).unmanagedIConsolidationStrategy();
         }
         
         public virtual unsafe global::MaxSDK.Graphics.IConsolidationStrategy* unmanagedIConsolidationStrategy()
@@ -586,7 +586,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             }
             // Strategies are equal when their native pointers match. Two wrappers created
             // separately by the marshaler for the same native strategy therefore compare equal.
-            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

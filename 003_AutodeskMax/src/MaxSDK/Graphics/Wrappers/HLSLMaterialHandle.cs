@@ -110,10 +110,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     /// </summary>
     public virtual unsafe void SetBoolParameter(int index, [MarshalAs(UnmanagedType.U1)] bool value)
   {
-      int T_0 = (int) 0;
+      int T_0 = 0;
       if (value)
         T_0 = 1;
-      int valueInt = (int) T_0;
+      int valueInt = T_0;
             HLSLMaterialHandle_SetBoolParameter(unmanaged(), index, valueInt);
   }
 

@@ -40,12 +40,12 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             // A null wrapper maps to a null native pointer, which matches the marshaler's handling
             // of zero.
-            if((object)managed == null)
+            if(managed == null)
                 return null;
             // Resolves the pointer through Implementation, so any IIActiveShadeFragment whose
             // Implementation is a container works. Any other Implementation makes the cast throw
             // InvalidCastException.
-            return ((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIActiveShadeFragment)((global::Autodesk.Max.IImplementable)managed).Implementation)
+            return ((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIActiveShadeFragment)managed.Implementation)
                 .unmanagedIActiveShadeFragment();
         }
         /// <summary>
@@ -89,11 +89,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(global::Autodesk.Max.MaxSDK.Graphics.IIActiveShadeFragment other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
             // Compares the native pointers of this wrapper and other's Implementation. The other
             // object must be IImplementable, or the cast throws.
-            var __result_ = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            var __result_ = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             global::System.GC.KeepAlive(this);
             return __result_;
         }

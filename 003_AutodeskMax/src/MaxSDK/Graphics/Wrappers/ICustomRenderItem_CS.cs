@@ -7,7 +7,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if (managed == null)
                 return null;
-            return ((IUnmanagedContainerICustomRenderItem)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedICustomRenderItem();
+            return ((IUnmanagedContainerICustomRenderItem)managed.Implementation).unmanagedICustomRenderItem();
         }
 
         public unsafe virtual global::MaxSDK.Graphics.ICustomRenderItem* unmanagedICustomRenderItem()
@@ -36,7 +36,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if (other == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public static unsafe new global::MaxSDK.Graphics.IDisplayCallback* __ConvertToUnmanaged(IIDisplayCallback ___managed)
 		{
 			if(___managed == null) return null;
-			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIDisplayCallback)((Autodesk.Max.IImplementable)___managed).Implementation).unmanagedIDisplayCallback();
+			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIDisplayCallback)___managed.Implementation).unmanagedIDisplayCallback();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.IDisplayCallback* unmanagedIDisplayCallback()
 		{
@@ -31,7 +31,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// </summary>
 		public virtual unsafe void Display(int t, IIPrimitiveRenderer renderer, IDisplayCallbackContext displayContext)
 		{
-			global::Module1.Display_native((global::MaxSDK.Graphics.IDisplayCallback*)this.@unmanaged(), (int)t, (global::MaxSDK.Graphics.IPrimitiveRenderer*)Autodesk.Max.MaxSDK.Graphics.Wrappers.IPrimitiveRenderer.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer)renderer), (global::MaxSDK.Graphics.DisplayCallbackContext*)Autodesk.Max.MaxSDK.Graphics.Wrappers.DisplayCallbackContext.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext)displayContext));
+			global::Module1.Display_native(this.@unmanaged(), t, Autodesk.Max.MaxSDK.Graphics.Wrappers.IPrimitiveRenderer.__ConvertToUnmanaged(renderer), Autodesk.Max.MaxSDK.Graphics.Wrappers.DisplayCallbackContext.__ConvertToUnmanaged(displayContext));
 		}
 		/// <summary>
 		/// This method always throws, so the managed wrapper offers no body to run here. Use
@@ -47,7 +47,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			if(other == null) return false;
 			// Equality compares this object's native pointer with that of the other object's
 			// implementation.
-			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
+			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 	} //IDisplayCallback
 	/// <summary>

@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public static unsafe global::MaxSDK.Graphics.IDisplayManager* __ConvertToUnmanaged(IIDisplayManager ___managed)
 		{
 			if(___managed == null) return null;
-			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIDisplayManager)((Autodesk.Max.IImplementable)___managed).Implementation).unmanagedIDisplayManager();
+			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIDisplayManager)___managed.Implementation).unmanagedIDisplayManager();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.IDisplayManager* unmanagedIDisplayManager()
 		{

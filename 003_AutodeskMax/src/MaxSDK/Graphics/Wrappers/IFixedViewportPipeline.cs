@@ -34,7 +34,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public static unsafe global::MaxSDK.Graphics.IFixedViewportPipeline* __ConvertToUnmanaged(IIFixedViewportPipeline ___managed)
 		{
 			if(___managed == null) return null;
-			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIFixedViewportPipeline)((Autodesk.Max.IImplementable)___managed).Implementation).unmanagedIFixedViewportPipeline();
+			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIFixedViewportPipeline)___managed.Implementation).unmanagedIFixedViewportPipeline();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.IFixedViewportPipeline* unmanagedIFixedViewportPipeline()
 		{
@@ -63,7 +63,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			if(other == null) return false;
 			// Identity is the native pointer, so separate wrappers of one pipeline are equal.
-			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
+			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)

@@ -26,7 +26,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public static unsafe global::MaxSDK.Graphics.IHLSLMaterialTranslator* __ConvertToUnmanaged(IIHLSLMaterialTranslator ___managed)
 		{
 			if(___managed == null) return null;
-			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIHLSLMaterialTranslator)((Autodesk.Max.IImplementable)___managed).Implementation).unmanagedIHLSLMaterialTranslator();
+			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIHLSLMaterialTranslator)___managed.Implementation).unmanagedIHLSLMaterialTranslator();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.IHLSLMaterialTranslator* unmanagedIHLSLMaterialTranslator()
 		{

@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public static unsafe global::MaxSDK.Graphics.IMeshDisplay2* __ConvertToUnmanaged(IIMeshDisplay2 ___managed)
 		{
 			if(___managed == null) return null;
-			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIMeshDisplay2)((Autodesk.Max.IImplementable)___managed).Implementation).unmanagedIMeshDisplay2();
+			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIMeshDisplay2)___managed.Implementation).unmanagedIMeshDisplay2();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.IMeshDisplay2* unmanagedIMeshDisplay2()
 		{

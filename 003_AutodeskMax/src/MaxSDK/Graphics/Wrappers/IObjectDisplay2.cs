@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public static unsafe global::MaxSDK.Graphics.IObjectDisplay2* __ConvertToUnmanaged(IIObjectDisplay2 ___managed)
 		{
 			if(___managed == null) return null;
-			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIObjectDisplay2)((Autodesk.Max.IImplementable)___managed).Implementation).unmanagedIObjectDisplay2();
+			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIObjectDisplay2)___managed.Implementation).unmanagedIObjectDisplay2();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.IObjectDisplay2* unmanagedIObjectDisplay2()
 		{

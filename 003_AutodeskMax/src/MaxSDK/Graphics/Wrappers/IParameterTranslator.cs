@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			if(___managed == null) return null;
 			// The argument's Implementation must be an IUnmanagedContainerIParameterTranslator, or
 			// the cast throws.
-			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIParameterTranslator)((Autodesk.Max.IImplementable)___managed).Implementation).unmanagedIParameterTranslator();
+			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIParameterTranslator)___managed.Implementation).unmanagedIParameterTranslator();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.IParameterTranslator* unmanagedIParameterTranslator()
 		{

@@ -34,7 +34,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public static unsafe global::MaxSDK.Graphics.IPrimitiveRenderer* __ConvertToUnmanaged(IIPrimitiveRenderer ___managed)
 		{
 			if(___managed == null) return null;
-			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIPrimitiveRenderer)((Autodesk.Max.IImplementable)___managed).Implementation).unmanagedIPrimitiveRenderer();
+			return ((Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIPrimitiveRenderer)___managed.Implementation).unmanagedIPrimitiveRenderer();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.IPrimitiveRenderer* unmanagedIPrimitiveRenderer()
 		{
@@ -67,7 +67,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			if(other == null) return false;
 			// Equality compares native pointers, so wrappers around the same native pointer count
 			// as equal even when they are different managed objects.
-			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
+			return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? true : false);
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)

@@ -26,7 +26,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 return null;
             // An Implementation that is not an IUnmanagedContainerIRefObject throws
             // InvalidCastException.
-            return ((IUnmanagedContainerIRefObject)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIRefObject();
+            return ((IUnmanagedContainerIRefObject)managed.Implementation).unmanagedIRefObject();
         }
 
         public unsafe virtual global::MaxSDK.Graphics.IRefObject* unmanagedIRefObject()
@@ -57,7 +57,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if (other == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {

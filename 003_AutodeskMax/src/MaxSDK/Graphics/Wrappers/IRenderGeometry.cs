@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     ) {
       return managed == null
         ? null
-        : ((IUnmanagedContainerIRenderGeometry) ((IImplementable) managed).Implementation).unmanagedIRenderGeometry()
+        : ((IUnmanagedContainerIRenderGeometry) managed.Implementation).unmanagedIRenderGeometry()
         ;
     }
 
@@ -38,7 +38,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     public virtual bool Equals(IIRefObject other) {
       return other == null
         ? false
-        : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
   }
 }

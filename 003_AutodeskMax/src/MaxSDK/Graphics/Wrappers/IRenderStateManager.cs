@@ -28,7 +28,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       // anything that implements IImplementable can be resolved.
       return managed == null
         ? null
-        : ((IUnmanagedContainerIRenderStateManager) ((IImplementable) managed).Implementation)
+        : ((IUnmanagedContainerIRenderStateManager) managed.Implementation)
           .unmanagedIRenderStateManager();
     }
 
@@ -54,7 +54,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
 
     public virtual bool Equals(IIRenderStateManager other) {
       // Equality compares native pointers only.
-      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     public override bool Equals(object obj) {

@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return((IUnmanagedContainerIRenderView)((IImplementable)managed).Implementation).unmanagedIRenderView();
+			return((IUnmanagedContainerIRenderView)managed.Implementation).unmanagedIRenderView();
 		}
 
 		public unsafe virtual global::MaxSDK.Graphics.IRenderView* unmanagedIRenderView()

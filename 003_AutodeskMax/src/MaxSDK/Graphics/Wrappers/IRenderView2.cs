@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return((IUnmanagedContainerIRenderView2)((IImplementable)managed).Implementation).unmanagedIRenderView2();
+			return((IUnmanagedContainerIRenderView2)managed.Implementation).unmanagedIRenderView2();
 		}
 
 		public unsafe virtual global::MaxSDK.Graphics.IRenderView2* unmanagedIRenderView2()

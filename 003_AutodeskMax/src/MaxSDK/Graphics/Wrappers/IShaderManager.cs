@@ -26,7 +26,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       // object.
       return managed == null
         ? null
-        : ((IUnmanagedContainerIShaderManager) ((IImplementable) managed).Implementation).unmanagedIShaderManager()
+        : ((IUnmanagedContainerIShaderManager) managed.Implementation).unmanagedIShaderManager()
         ;
     }
 

@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       // A null wrapper gives a null pointer; otherwise the pointer is read through Implementation.
       return managed == null
         ? null
-        : ((IUnmanagedContainerIShaderManagerCreator) ((IImplementable) managed).Implementation)
+        : ((IUnmanagedContainerIShaderManagerCreator) managed.Implementation)
           .unmanagedIShaderManagerCreator();
     }
 

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       // A null wrapper gives a null pointer; the native address comes from Implementation.
       return managed == null
         ? null
-        : ((IUnmanagedContainerISimpleMaterial) ((IImplementable) managed).Implementation)
+        : ((IUnmanagedContainerISimpleMaterial) managed.Implementation)
           .unmanagedISimpleMaterial();
     }
 

@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       // A null wrapper gives a null pointer; otherwise the address comes from Implementation.
       return managed == null
         ? null
-        : ((IUnmanagedContainerISimpleMaterialExt) ((IImplementable) managed).Implementation)
+        : ((IUnmanagedContainerISimpleMaterialExt) managed.Implementation)
           .unmanagedISimpleMaterialExt();
     }
 

@@ -11,10 +11,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// </summary>
 		public static unsafe global::MaxSDK.Graphics.IVariableDictionary* __ConvertToUnmanaged(IIVariableDictionary @managed)
 		{
-			if ((object)@managed == null) {
+			if (@managed == null) {
 				return null;
 			}
-			return ((IUnmanagedContainerIVariableDictionary)((IImplementable)@managed).Implementation).unmanagedIVariableDictionary();
+			return ((IUnmanagedContainerIVariableDictionary)@managed.Implementation).unmanagedIVariableDictionary();
 		}
 		
 		public virtual unsafe global::MaxSDK.Graphics.IVariableDictionary* unmanagedIVariableDictionary()

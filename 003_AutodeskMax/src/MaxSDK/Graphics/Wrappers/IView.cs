@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		{
 			if (managed == null)
 				return null;
-			return((IUnmanagedContainerIView)((IImplementable)managed).Implementation).unmanagedIView();
+			return((IUnmanagedContainerIView)managed.Implementation).unmanagedIView();
 		}
 
 		public unsafe virtual global::MaxSDK.Graphics.IView* unmanagedIView()

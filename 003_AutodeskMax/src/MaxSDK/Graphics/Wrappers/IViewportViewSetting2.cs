@@ -21,11 +21,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public static unsafe global::MaxSDK.Graphics.IViewportViewSetting2* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.IIViewportViewSetting2 managed)
         {
             // A null wrapper maps to a null native pointer.
-            if((object)managed == null)
+            if(managed == null)
                 return null;
             // Resolves the pointer through Implementation. If Implementation is not an
             // IUnmanagedContainerIViewportViewSetting2, the cast throws InvalidCastException.
-            return ((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIViewportViewSetting2)((global::Autodesk.Max.IImplementable)managed).Implementation)
+            return ((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIViewportViewSetting2)managed.Implementation)
                 .unmanagedIViewportViewSetting2();
         }
         /// <summary>

@@ -18,10 +18,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// </summary>
 		public static unsafe global::MaxSDK.Graphics.Input* __ConvertToUnmanaged(IInput @managed)
 		{
-			if ((object)@managed == null) {
+			if (@managed == null) {
 				return null;
 			} else {
-				return ((IUnmanagedContainerInput)((IImplementable)@managed).Implementation).unmanagedInput();
+				return ((IUnmanagedContainerInput)@managed.Implementation).unmanagedInput();
 			}
 		}
 		
@@ -45,7 +45,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe bool SetVarSource(IOutput pVarSource)
 		{
 			global::MaxSDK.Graphics.Output* __pVarSource_0;
-			if ((object)pVarSource != null) {
+			if (pVarSource != null) {
 				__pVarSource_0 = Output.__ConvertToUnmanaged(pVarSource);
 			} else {
 				__pVarSource_0 = null;

@@ -21,7 +21,7 @@ partial class HLSLMaterialHandle
   public virtual unsafe void SetMatrixArrayParameter(string parameterName, global::Autodesk.Max.IMatrix44 value, uint count) { global::Autodesk.Max.Wrappers.NativeMethods.HLSLMaterialHandle_SetMatrixArrayParameter(this.unmanaged(), parameterName, global::Autodesk.Max.MaxSDK.Graphics.Wrappers.Matrix44.__ConvertToUnmanaged(value), count); }
   unsafe void global::Autodesk.Max.IHLSLMaterialHandle.SetMatrixParameter(int index, global::Autodesk.Max.IMatrix44 value) { HLSLMaterialHandle_SetMatrixParameter(unmanaged(), index, Matrix44.__ConvertToUnmanaged(value)); }
   unsafe void global::Autodesk.Max.IHLSLMaterialHandle.SetMatrixArrayParameter(int index, global::Autodesk.Max.IMatrix44 value, uint count) { HLSLMaterialHandle_SetMatrixArrayParameter(unmanaged(), index, Matrix44.__ConvertToUnmanaged(value), count); }
-  unsafe void global::Autodesk.Max.IHLSLMaterialHandle.SetTextureParameter(int index, global::Autodesk.Max.ITextureHandle textureHandle) { SetTextureParameter(index, (global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle)textureHandle); }
+  unsafe void global::Autodesk.Max.IHLSLMaterialHandle.SetTextureParameter(int index, global::Autodesk.Max.ITextureHandle textureHandle) { SetTextureParameter(index, textureHandle); }
   public virtual unsafe void SetTextureParameter(string parameterName, global::Autodesk.Max.ITextureHandle textureHandle) { global::Autodesk.Max.Wrappers.NativeMethods.HLSLMaterialHandle_SetTextureParameter(this.unmanaged(), parameterName, TextureHandle.__ConvertToUnmanaged(textureHandle)); }
   public virtual unsafe void SetTextureParameter(string parameterName, global::Autodesk.Max.MaxSDK.Graphics.ITargetHandle textureHandle) { global::Autodesk.Max.Wrappers.NativeMethods.HLSLMaterialHandle_SetTextureParameter(this.unmanaged(), parameterName, TargetHandle.__ConvertToUnmanaged(textureHandle)); }
   public virtual unsafe void SetBufferParameter(string parameterName, global::Autodesk.Max.MaxSDK.Graphics.ISmartHandle bufferHandle) { global::Autodesk.Max.Wrappers.NativeMethods.HLSLMaterialHandle_SetBufferParameter(this.unmanaged(), parameterName, SmartHandle.__ConvertToUnmanaged(bufferHandle)); }
@@ -30,8 +30,8 @@ partial class HLSLMaterialHandle
 }
 partial class IRefObject
 {
-  public static unsafe global::MaxSDK.Graphics.IRefObject* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.IIRefObject managed) { return managed == null ? null : ((IUnmanagedContainerIRefObject)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedIRefObject(); }
-  bool global::System.IEquatable<global::Autodesk.Max.MaxSDK.Graphics.IIRefObject>.Equals(global::Autodesk.Max.MaxSDK.Graphics.IIRefObject other) { return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+  public static unsafe global::MaxSDK.Graphics.IRefObject* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.IIRefObject managed) { return managed == null ? null : ((IUnmanagedContainerIRefObject)managed.Implementation).unmanagedIRefObject(); }
+  bool global::System.IEquatable<global::Autodesk.Max.MaxSDK.Graphics.IIRefObject>.Equals(global::Autodesk.Max.MaxSDK.Graphics.IIRefObject other) { return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
   global::Autodesk.Max.MaxSDK.Graphics.IIRefObject global::Autodesk.Max.MaxSDK.Graphics.IIRefObject.QueryInterface(global::Autodesk.Max.IInterface_ID interfaceID) { return QueryInterface(interfaceID); }
 }
 partial class IRenderGeometry
@@ -116,7 +116,7 @@ partial class IShaderManagerCreator
 }
 partial class Matrix44
 {
-  public static unsafe global::MaxSDK.Graphics.Matrix44* __ConvertToUnmanaged(global::Autodesk.Max.IMatrix44 managed) { return managed == null ? null : ((IUnmanagedContainerMatrix44)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedMatrix44(); }
+  public static unsafe global::MaxSDK.Graphics.Matrix44* __ConvertToUnmanaged(global::Autodesk.Max.IMatrix44 managed) { return managed == null ? null : ((IUnmanagedContainerMatrix44)managed.Implementation).unmanagedMatrix44(); }
   public virtual unsafe float _12 { get { return ((float*)this.@unmanaged())[1]; } set { ((float*)this.@unmanaged())[1] = value; } }
   public virtual unsafe float _13 { get { return ((float*)this.@unmanaged())[2]; } set { ((float*)this.@unmanaged())[2] = value; } }
   public virtual unsafe float _14 { get { return ((float*)this.@unmanaged())[3]; } set { ((float*)this.@unmanaged())[3] = value; } }
@@ -133,7 +133,7 @@ partial class Matrix44
   public virtual unsafe float _43 { get { return ((float*)this.@unmanaged())[14]; } set { ((float*)this.@unmanaged())[14] = value; } }
   public virtual unsafe float _44 { get { return ((float*)this.@unmanaged())[15]; } set { ((float*)this.@unmanaged())[15] = value; } }
   public virtual unsafe float[,] M { get { float* p = (float*)this.@unmanaged(); float[,] m = new float[4, 4]; for (int i = 0; i < 16; i++) m[i / 4, i % 4] = p[i]; return m; } }
-  bool global::System.IEquatable<global::Autodesk.Max.IMatrix44>.Equals(global::Autodesk.Max.IMatrix44 other) { return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+  bool global::System.IEquatable<global::Autodesk.Max.IMatrix44>.Equals(global::Autodesk.Max.IMatrix44 other) { return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
   global::Autodesk.Max.IMatrix44 global::Autodesk.Max.IMatrix44.Assign(global::Autodesk.Max.IMatrix44 from) { return Assign((global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)from); }
   global::Autodesk.Max.IMatrix44 global::Autodesk.Max.IMatrix44.MakeMultiply(global::Autodesk.Max.IMatrix44 m2) { return MakeMultiply((global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)m2); }
   global::Autodesk.Max.IMatrix44 global::Autodesk.Max.IMatrix44.MakeTranspose { get { return MakeTranspose; } }
@@ -153,7 +153,7 @@ partial class Matrix44
 }
 partial class UpdateDisplayContext
 {
-  public static unsafe global::MaxSDK.Graphics.UpdateDisplayContext* __ConvertToUnmanaged(global::Autodesk.Max.IUpdateDisplayContext managed) { return managed == null ? null : ((IUnmanagedContainerUpdateDisplayContext)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedUpdateDisplayContext(); }
+  public static unsafe global::MaxSDK.Graphics.UpdateDisplayContext* __ConvertToUnmanaged(global::Autodesk.Max.IUpdateDisplayContext managed) { return managed == null ? null : ((IUnmanagedContainerUpdateDisplayContext)managed.Implementation).unmanagedUpdateDisplayContext(); }
 }
 }
 namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
@@ -167,8 +167,8 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 {
 partial class MaxString
 {
-  public static unsafe global::MaxSDK.Util.MaxString* __ConvertToUnmanaged(global::Autodesk.Max.IMaxString managed) { return managed == null ? null : ((IUnmanagedContainerMaxString)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedMaxString(); }
-  bool global::System.IEquatable<global::Autodesk.Max.IMaxString>.Equals(global::Autodesk.Max.IMaxString other) { return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+  public static unsafe global::MaxSDK.Util.MaxString* __ConvertToUnmanaged(global::Autodesk.Max.IMaxString managed) { return managed == null ? null : ((IUnmanagedContainerMaxString)managed.Implementation).unmanagedMaxString(); }
+  bool global::System.IEquatable<global::Autodesk.Max.IMaxString>.Equals(global::Autodesk.Max.IMaxString other) { return other != null && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
   global::Autodesk.Max.IMaxString global::Autodesk.Max.IMaxString.Assign(global::Autodesk.Max.IMaxString param0) { return Assign((global::Autodesk.Max.MaxSDK.Util.IMaxString)param0); }
   global::Autodesk.Max.IMaxString global::Autodesk.Max.IMaxString.IncreaseBy(global::Autodesk.Max.IMaxString param0) { return IncreaseBy((global::Autodesk.Max.MaxSDK.Util.IMaxString)param0); }
   int global::Autodesk.Max.IMaxString.Compare(global::Autodesk.Max.IMaxString param0) { return Compare((global::Autodesk.Max.MaxSDK.Util.IMaxString)param0); }

@@ -24,7 +24,7 @@ public partial class LockedRect:IImplementable, IUnmanagedContainerLockedRect, I
 	{
 		if (owning_ && this.unmanaged() != null)
 		{
-			global::Module1.biuj((void*)this.unmanaged());
+			global::Module1.biuj(this.unmanaged());
 			// Clearing the flag turns later calls into no-ops, so Dispose followed by the
 			// finalizer releases only once.
 			this.owning_ = false;
@@ -65,7 +65,7 @@ public partial class LockedRect:IImplementable, IUnmanagedContainerLockedRect, I
 		}
 		// Throws InvalidCastException unless managed is IImplementable and its Implementation is
 		// an IUnmanagedContainerLockedRect.
-		return ((IUnmanagedContainerLockedRect)((IImplementable)managed).Implementation).unmanagedLockedRect();
+		return ((IUnmanagedContainerLockedRect)managed.Implementation).unmanagedLockedRect();
 	}
 
 	/// Wraps an ILockedRect`.
@@ -98,7 +98,7 @@ public partial class LockedRect:IImplementable, IUnmanagedContainerLockedRect, I
 			return false;
 		}
 		// Equal when both wrap the same native address, even if they are distinct managed objects.
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	/// Returns true if the specified object is equal to the current object.

@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// A null argument yields a null pointer. Any other argument must be IImplementable with an
         /// Implementation that exposes the native pointer, or the casts throw.
         /// </summary>
-        public static unsafe global::MaxSDK.Graphics.MaterialRequiredStreamElement* __ConvertToUnmanaged(IMaterialRequiredStreamElement @managed) { return (object)@managed == null ? (global::MaxSDK.Graphics.MaterialRequiredStreamElement*) 0 : ((IUnmanagedContainerMaterialRequiredStreamElement)((IImplementable)@managed).Implementation).unmanagedMaterialRequiredStreamElement(); }
+        public static unsafe global::MaxSDK.Graphics.MaterialRequiredStreamElement* __ConvertToUnmanaged(IMaterialRequiredStreamElement @managed) { return @managed == null ? (global::MaxSDK.Graphics.MaterialRequiredStreamElement*) 0 : ((IUnmanagedContainerMaterialRequiredStreamElement)@managed.Implementation).unmanagedMaterialRequiredStreamElement(); }
         public virtual unsafe global::MaxSDK.Graphics.MaterialRequiredStreamElement* unmanagedMaterialRequiredStreamElement() { return @unmanaged(); }
 
         private unsafe void ReleaseUnmanaged()
@@ -37,8 +37,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 global::MaxSDK.Graphics.MaterialRequiredStreamElement* __unmanaged = @unmanaged();
                 if (__unmanaged != null)
                 {
-                    global::Module1.bctc((global::MaxSDK.Graphics.MaterialRequiredStreamElement*)__unmanaged);
-                    global::Module1.biuj((void*)__unmanaged);
+                    global::Module1.bctc(__unmanaged);
+                    global::Module1.biuj(__unmanaged);
                 }
                 
                 owning_ = false;
@@ -67,10 +67,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IMaterialRequiredStreamElement other)
         {
-            if ((object)other == null) return false;
+            if (other == null) return false;
             // Only native pointers are compared here, so two distinct native objects with equal
             // field values are not equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

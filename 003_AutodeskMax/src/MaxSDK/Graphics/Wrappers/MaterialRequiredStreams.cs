@@ -31,7 +31,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
           // Both native calls run, in this order, only for an owned, non-null pointer.
           global::Module1.bich(arg0);
-          global::Module1.biuj((void *) arg0);
+          global::Module1.biuj(arg0);
         }
         // Clearing ownership makes a second Dispose skip both calls.
         this.owning_ = false;
@@ -40,13 +40,13 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     public virtual unsafe global::MaxSDK.Graphics.MaterialRequiredStreams *@unmanaged() => this.unmanaged_;
 
-    public static unsafe global::MaxSDK.Graphics.MaterialRequiredStreams *__ConvertToUnmanaged(IMaterialRequiredStreams managed) => !(managed == null) ? ((IUnmanagedContainerMaterialRequiredStreams) ((IImplementable) managed).Implementation).unmanagedMaterialRequiredStreams() : null;
+    public static unsafe global::MaxSDK.Graphics.MaterialRequiredStreams *__ConvertToUnmanaged(IMaterialRequiredStreams managed) => !(managed == null) ? ((IUnmanagedContainerMaterialRequiredStreams) managed.Implementation).unmanagedMaterialRequiredStreams() : null;
 
     public virtual unsafe global::MaxSDK.Graphics.MaterialRequiredStreams *unmanagedMaterialRequiredStreams() => this.@unmanaged();
 
     public virtual unsafe IntPtr NativePointer => (IntPtr) this.@unmanaged();
 
-    public virtual object Implementation => (object) this;
+    public virtual object Implementation => this;
 
     /// <summary>
     /// The hash follows the native pointer, so Equals compares wrapper identity rather than stream
@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       bool flag;
       if (other != null)
       {
-        flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
       else
       {
@@ -82,22 +82,22 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     public virtual unsafe IMaterialRequiredStreams Assign(IMaterialRequiredStreams from)
     {
       // The returned wrapper does not own its pointer; disposing it never frees the native object.
-      return (IMaterialRequiredStreams) new MaterialRequiredStreams(global::Module1.bctb(this.@unmanaged(), MaterialRequiredStreams.__ConvertToUnmanaged(from)), false);
+      return new MaterialRequiredStreams(global::Module1.bctb(this.@unmanaged(), MaterialRequiredStreams.__ConvertToUnmanaged(from)), false);
     }
 
     public virtual unsafe void Clear() => global::Module1.bcta(this.@unmanaged());
 
     public virtual unsafe uint AddStream(IMaterialRequiredStreamElement streamElement)
     {
-      return (uint) global::Module1.bcsz(this.@unmanaged(), MaterialRequiredStreamElement.__ConvertToUnmanaged(streamElement));
+      return global::Module1.bcsz(this.@unmanaged(), MaterialRequiredStreamElement.__ConvertToUnmanaged(streamElement));
     }
 
     public virtual unsafe uint FindStream(IMaterialRequiredStreamElement streamElement)
     {
-      return (uint) global::Module1.bcsy(this.@unmanaged(), MaterialRequiredStreamElement.__ConvertToUnmanaged(streamElement));
+      return global::Module1.bcsy(this.@unmanaged(), MaterialRequiredStreamElement.__ConvertToUnmanaged(streamElement));
     }
 
-    public virtual unsafe uint NumberOfStreams => (uint) global::Module1.bcsx(this.@unmanaged());
+    public virtual unsafe uint NumberOfStreams => global::Module1.bcsx(this.@unmanaged());
 
     public virtual unsafe int Compare(IMaterialRequiredStreams rhs)
     {
@@ -199,7 +199,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     public void Dispose()
     {
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
 }

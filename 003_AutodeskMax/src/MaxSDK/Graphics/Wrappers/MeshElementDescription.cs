@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
                     // The native destructor has to run before operator_delete releases the memory.
                     // In the reverse order the destructor would touch freed storage.
                     global::Module1.MaxSDK_Graphics_IMeshElementDescription_dtor(__unmanaged__value);
-                    global::Module1.operator_delete((void*) __unmanaged__value);
+                    global::Module1.operator_delete(__unmanaged__value);
                 }
                 owning_ = false;
             }

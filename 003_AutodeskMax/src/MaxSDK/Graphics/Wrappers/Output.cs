@@ -19,10 +19,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// </summary>
 		public static unsafe global::MaxSDK.Graphics.Output* __ConvertToUnmanaged(IOutput @managed)
 		{
-			if ((object)@managed == null) {
+			if (@managed == null) {
 				return null;
 			} else {
-				return ((IUnmanagedContainerOutput)((IImplementable)@managed).Implementation).unmanagedOutput();
+				return ((IUnmanagedContainerOutput)@managed.Implementation).unmanagedOutput();
 			}
 		}
 		
@@ -42,7 +42,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public virtual unsafe UInt32 NumberOfVarTargets
 		{
 			get {
-				return (uint)global::NativeMethods.Output_NumberOfVarTargets(@unmanaged());
+				return global::NativeMethods.Output_NumberOfVarTargets(@unmanaged());
 			}
 		}
 		

@@ -80,7 +80,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             get
             {
-                return ((uint)(Module1.GetQueryDataSize(this.unmanaged())));
+                return ((Module1.GetQueryDataSize(this.unmanaged())));
             }
         }
 

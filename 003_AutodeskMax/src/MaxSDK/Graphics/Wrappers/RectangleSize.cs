@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     unsafe private void DisposeUnmanaged() {
       // Clearing owning_ after the delete makes a second Dispose a no-op.
       if (owning_ && unmanaged() != null) {
-        global::Module1.delete((void*)unmanaged(), 16ul);
+        global::Module1.delete(unmanaged(), 16ul);
         owning_ = false;
       }
     }

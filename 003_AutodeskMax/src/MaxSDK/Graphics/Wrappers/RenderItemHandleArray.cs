@@ -15,7 +15,7 @@ public class RenderItemHandleArray : global::Autodesk.Max.MaxSDK.Graphics.Wrappe
     {
       return null;
     }
-    return ((IUnmanagedContainerRenderItemHandleArray)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderItemHandleArray();
+    return ((IUnmanagedContainerRenderItemHandleArray)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedRenderItemHandleArray();
   }
   unsafe public virtual global::MaxSDK.Graphics.RenderItemHandleArray *unmanagedRenderItemHandleArray()
   {

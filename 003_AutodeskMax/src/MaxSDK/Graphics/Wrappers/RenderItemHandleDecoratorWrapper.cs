@@ -64,11 +64,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if(managed == null)
                 return (global::MaxSDK.Graphics.RenderItemHandleDecorator*)global::System.IntPtr.Zero;
-            return ((Autodesk.Max.MaxSDK.Graphics.IUnmanagedContainerRenderItemHandleDecorator)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedRenderItemHandleDecorator();
+            return ((Autodesk.Max.MaxSDK.Graphics.IUnmanagedContainerRenderItemHandleDecorator)managed.Implementation).unmanagedRenderItemHandleDecorator();
         }
         public virtual unsafe global::MaxSDK.Graphics.RenderItemHandleDecorator* unmanagedRenderItemHandleDecorator()
         {
-            return ((global::MaxSDK.Graphics.RenderItemHandleDecorator*)(this.@unmanaged()));
+            return ((this.@unmanaged()));
         }
         #region IRenderItemHandleDecorator overridden methods
         #region Assign
@@ -88,7 +88,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool Initialize(Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle itemToDecorate)
         {
-            return (bool)global::Module1.AutodeskMaxMaxSDKGraphicsInitialize(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.RenderItemHandle.__ConvertToUnmanaged(itemToDecorate));
+            return global::Module1.AutodeskMaxMaxSDKGraphicsInitialize(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.RenderItemHandle.__ConvertToUnmanaged(itemToDecorate));
         }
         #endregion // Initialize
         #region SetOffsetMatrix
@@ -105,7 +105,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool GetOffsetMatrix(Autodesk.Max.IMatrix44 offsetMatrix)
         {
-            return (bool)global::Module1.AutodeskMaxMaxSDKGraphicsGetOffsetMatrix(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.Matrix44.__ConvertToUnmanaged(offsetMatrix));
+            return global::Module1.AutodeskMaxMaxSDKGraphicsGetOffsetMatrix(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.Matrix44.__ConvertToUnmanaged(offsetMatrix));
         }
         #endregion // GetOffsetMatrix
         #region SetAbsoluteMatrix
@@ -122,7 +122,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool GetAbsoluteMatrix(Autodesk.Max.IMatrix44 absoluteMatrix)
         {
-            return (bool)global::Module1.AutodeskMaxMaxSDKGraphicsGetAbsoluteMatrix(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.Matrix44.__ConvertToUnmanaged(absoluteMatrix));
+            return global::Module1.AutodeskMaxMaxSDKGraphicsGetAbsoluteMatrix(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.Matrix44.__ConvertToUnmanaged(absoluteMatrix));
         }
         #endregion // GetAbsoluteMatrix
         #endregion // overridden methods

@@ -30,7 +30,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             if (managed == null)
                 return null;
 
-            return ((IUnmanagedContainerRenderItemHandle)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedRenderItemHandle();
+            return ((IUnmanagedContainerRenderItemHandle)managed.Implementation).unmanagedRenderItemHandle();
         }
 
         public virtual unsafe global::MaxSDK.Graphics.RenderItemHandle* unmanagedRenderItemHandle()

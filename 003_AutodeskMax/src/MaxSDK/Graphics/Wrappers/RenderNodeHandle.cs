@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         /** <exclude/> <summary></summary> */
         public unsafe RenderNodeHandle(global::MaxSDK.Graphics.RenderNodeHandle* /* Native Class Pointer */ @unmanaged,
                      [MarshalAs(UnmanagedType.U1)] bool /* bool */ owning) :
-                base(((/* Native_Cast */ global::MaxSDK.Graphics.SmartHandle*) (((global::MaxSDK.Graphics.RenderNodeHandle*) @unmanaged)))
+                base(((/* Native_Cast */ global::MaxSDK.Graphics.SmartHandle*) ((@unmanaged)))
          , owning)
         {
         }
@@ -200,7 +200,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
                 /// <returns>The number of render item instances.</returns></summary>
         public virtual unsafe uint NumberOfRenderItems {
             get {
-                return (uint) global::Module1.MaxSDK_Graphics_IRenderNodeHandle_NumberOfRenderItems_get(this.@unmanaged());
+                return global::Module1.MaxSDK_Graphics_IRenderNodeHandle_NumberOfRenderItems_get(this.@unmanaged());
             }
         }
 

@@ -34,7 +34,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 {
 
                     global::Module1.AutodeskMaxMaxSDKGraphicsRenderNodeIterator__RenderNodeIterator(nativeIterator);
-                    global::Module1.delete((void*)nativeIterator, 8ul);
+                    global::Module1.delete(nativeIterator, 8ul);
                 }
                 // Cleared even though unmanaged_ is kept, so later calls skip the release.
                 this.owning_ = false;
@@ -101,12 +101,12 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if(managed == null)
                 return (global::MaxSDK.Graphics.RenderNodeIterator*)global::System.IntPtr.Zero;
-            return ((Autodesk.Max.MaxSDK.Graphics.IUnmanagedContainerRenderNodeIterator)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedRenderNodeIterator();
+            return ((Autodesk.Max.MaxSDK.Graphics.IUnmanagedContainerRenderNodeIterator)managed.Implementation).unmanagedRenderNodeIterator();
         }
 
         public virtual unsafe global::MaxSDK.Graphics.RenderNodeIterator* unmanagedRenderNodeIterator()
         {
-            return ((global::MaxSDK.Graphics.RenderNodeIterator*)(this.@unmanaged()));
+            return ((this.@unmanaged()));
         }
 
         #region IImplementable Implementation
@@ -144,9 +144,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// </summary>
         public virtual bool Equals(Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator other)
         {
-            if(((object)other) == null)
+            if((other) == null)
                 return false;
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(System.Object obj)
@@ -177,7 +177,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool OperatorEquals(Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator right)
         {
-            return (bool)global::Module1.AutodeskMaxMaxSDKGraphicsOperatorEquals(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.RenderNodeIterator.__ConvertToUnmanaged(right));
+            return global::Module1.AutodeskMaxMaxSDKGraphicsOperatorEquals(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.RenderNodeIterator.__ConvertToUnmanaged(right));
         }
         #endregion // OperatorEquals
         #region Multiply

@@ -43,7 +43,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     ) {
       return managed == null
         ? null
-        : ((IUnmanagedContainerRenderRegion) ((IImplementable) managed).Implementation).unmanagedRenderRegion();
+        : ((IUnmanagedContainerRenderRegion) managed.Implementation).unmanagedRenderRegion();
     }
 
     public virtual unsafe global::MaxSDK.Graphics.RenderRegion* unmanagedRenderRegion() {
@@ -66,7 +66,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     }
 
     public virtual bool Equals(IRenderRegion other) {
-      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return other == null ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     public override bool Equals(object obj) {

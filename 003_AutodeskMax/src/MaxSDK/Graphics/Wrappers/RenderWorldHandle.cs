@@ -24,7 +24,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
 		public unsafe static global::MaxSDK.Graphics.RenderWorldHandle* __ConvertToUnmanaged(IRenderWorldHandle managed)
 		{
-			return (managed != null) ? ((IUnmanagedContainerRenderWorldHandle)((IImplementable)managed).Implementation).unmanagedRenderWorldHandle() : ((global::MaxSDK.Graphics.RenderWorldHandle*)0L);
+			return (managed != null) ? ((IUnmanagedContainerRenderWorldHandle)managed.Implementation).unmanagedRenderWorldHandle() : ((global::MaxSDK.Graphics.RenderWorldHandle*)0L);
 		}
 
 		public unsafe virtual global::MaxSDK.Graphics.RenderWorldHandle* unmanagedRenderWorldHandle()
@@ -35,7 +35,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public unsafe virtual IRenderWorldHandle Assign(IRenderWorldHandle from)
 		{
 			// Returns a non-owning wrapper, so disposing it does not release the assigned world.
-			return (IRenderWorldHandle)new RenderWorldHandle(NativeMethods.RenderWorldHandle_Assign(@unmanaged(), __ConvertToUnmanaged(from)), false);
+			return new RenderWorldHandle(NativeMethods.RenderWorldHandle_Assign(@unmanaged(), __ConvertToUnmanaged(from)), false);
 		}
 
 		/// <summary>
@@ -75,14 +75,14 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// <summary>
 		/// The native count is cast to uint.
 		/// </summary>
-		public unsafe virtual uint NumberOfNodes => (uint)NativeMethods.RenderWorldHandle_getNodeCount(@unmanaged());
+		public unsafe virtual uint NumberOfNodes => NativeMethods.RenderWorldHandle_getNodeCount(@unmanaged());
 
 		public unsafe virtual IBox3 WorldBox
 		{
 			get
 			{
 				// The box is wrapped without ownership, so its lifetime stays with native code.
-				return (IBox3)new global::Autodesk.Max.Wrappers.Box3(NativeMethods.RenderWorldHandle_getBoundingBox(@unmanaged()), false);
+				return new global::Autodesk.Max.Wrappers.Box3(NativeMethods.RenderWorldHandle_getBoundingBox(@unmanaged()), false);
 			}
 		}
 

@@ -29,11 +29,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             // A null wrapper maps to a null native pointer, which matches the marshaler's handling
             // of zero.
-            if((object)managed == null)
+            if(managed == null)
                 return null;
             // Resolves the pointer through Implementation. If Implementation is not an
             // IUnmanagedContainerShadowMapData, the cast throws InvalidCastException.
-            return ((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerShadowMapData)((global::Autodesk.Max.IImplementable)managed).Implementation)
+            return ((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerShadowMapData)managed.Implementation)
                 .unmanagedShadowMapData();
         }
         /// <summary>

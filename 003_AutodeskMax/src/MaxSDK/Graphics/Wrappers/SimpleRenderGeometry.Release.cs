@@ -2,6 +2,6 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 {
 partial class SimpleRenderGeometry
 {
-  unsafe private void Dispose_Internal() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void Dispose_Internal() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

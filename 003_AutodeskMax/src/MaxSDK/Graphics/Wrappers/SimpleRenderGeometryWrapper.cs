@@ -52,7 +52,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if(managed == null)
                 return (global::MaxSDK.Graphics.SimpleRenderGeometry*)global::System.IntPtr.Zero;
-            return ((Autodesk.Max.MaxSDK.Graphics.IUnmanagedContainerSimpleRenderGeometry)((global::Autodesk.Max.IImplementable)managed).Implementation).unmanagedSimpleRenderGeometry();
+            return ((Autodesk.Max.MaxSDK.Graphics.IUnmanagedContainerSimpleRenderGeometry)managed.Implementation).unmanagedSimpleRenderGeometry();
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// Each read queries the native object, so the value reflects earlier AddVertexBuffer
         /// calls.
         /// </summary>
-        public virtual unsafe uint VertexBufferCount => (uint)global::Module1.AutodeskMaxMaxSDKGraphicsvertexBufferCount(this.@unmanaged());
+        public virtual unsafe uint VertexBufferCount => global::Module1.AutodeskMaxMaxSDKGraphicsvertexBufferCount(this.@unmanaged());
         #endregion // VertexBufferCount
         #region SetStartPrimitive
         /// <summary>

@@ -14,7 +14,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if (owning_ && unmanaged() != null)
             {
-                global::Module1.biuj((void*)unmanaged());
+                global::Module1.biuj(unmanaged());
                 // Clearing the flag means that when both Dispose and the finalizer run, the native
                 // object is released only once.
                 owning_ = false;
@@ -36,10 +36,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual unsafe global::MaxSDK.Graphics.SimpleVertexStream* unmanaged() { return unmanaged_; }
         public static unsafe global::MaxSDK.Graphics.SimpleVertexStream* __ConvertToUnmanaged(ISimpleVertexStream managed)
         {
-            if ((object)managed == null) return null;
+            if (managed == null) return null;
             // Goes through Implementation so that any wrapper implementing the interface yields
             // its native pointer.
-            return ((IUnmanagedContainerSimpleVertexStream)((IImplementable)managed).Implementation).unmanagedSimpleVertexStream();
+            return ((IUnmanagedContainerSimpleVertexStream)managed.Implementation).unmanagedSimpleVertexStream();
         }
         public virtual unsafe global::MaxSDK.Graphics.SimpleVertexStream* unmanagedSimpleVertexStream() { return unmanaged(); }
         public virtual unsafe IntPtr NativePointer { get { return (IntPtr)unmanaged(); } }
@@ -51,11 +51,11 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         }
         public virtual bool Equals(ISimpleVertexStream other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
             // Equality compares the native address, so wrappers over the same native object compare
             // equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {
@@ -67,7 +67,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// Positions uses the first pointer-sized field of the native object. The returned Point3
         /// does not own that memory. Assigning null stores a null pointer.
         /// </summary>
-        public virtual unsafe Autodesk.Max.IPoint3 Positions { get { var ptr = *(global::Point3**)unmanaged(); return ptr == null ? (Autodesk.Max.Wrappers.Point3)null : new Autodesk.Max.Wrappers.Point3(ptr, false); } set { *(global::Point3**)unmanaged() = (object)value != null ? global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value) : null; } }
+        public virtual unsafe Autodesk.Max.IPoint3 Positions { get { var ptr = *(global::Point3**)unmanaged(); return ptr == null ? null : new Autodesk.Max.Wrappers.Point3(ptr, false); } set { *(global::Point3**)unmanaged() = value != null ? global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value) : null; } }
         #region IDisposable Support
 
         [HandleProcessCorruptedStateExceptions]

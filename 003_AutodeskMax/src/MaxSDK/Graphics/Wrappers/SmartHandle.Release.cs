@@ -2,6 +2,6 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 {
 partial class SmartHandle
 {
-  unsafe private void Cleanup() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void Cleanup() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

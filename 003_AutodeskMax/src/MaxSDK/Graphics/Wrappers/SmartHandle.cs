@@ -37,9 +37,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     public static unsafe global::MaxSDK.Graphics.SmartHandle* __ConvertToUnmanaged(ISmartHandle @managed)
     {
-      if ((object)@managed == null) return null;
+      if (@managed == null) return null;
       // Resolves through Implementation, so any IImplementable backed by a SmartHandle converts.
-      return ((IUnmanagedContainerSmartHandle)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedSmartHandle();
+      return ((IUnmanagedContainerSmartHandle)@managed.Implementation).unmanagedSmartHandle();
     }
 
 
@@ -62,9 +62,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     public virtual bool Equals(ISmartHandle other)
     {
-      if ((object)other == null)  return false;
+      if (other == null)  return false;
       // Compares native addresses rather than managed identity.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
     [return: MarshalAs(UnmanagedType.U1)]
 
@@ -95,7 +95,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
       // The returned IRefObject does not own its pointer; a null native result gives null.
       get { global::MaxSDK.Graphics.IRefObject* __result__ = global::Module1.bcoo(unmanaged()); return __result__ != null ? new IRefObject(__result__, false) : null; }
       // Assigning null passes a null pointer to the native setter.
-      set { global::MaxSDK.Graphics.IRefObject* __arg0__ = (object)value != null ? IRefObject.__ConvertToUnmanaged(value) : null; global::Module1.bcon(unmanaged(), __arg0__);  }
+      set { global::MaxSDK.Graphics.IRefObject* __arg0__ = value != null ? IRefObject.__ConvertToUnmanaged(value) : null; global::Module1.bcon(unmanaged(), __arg0__);  }
     }
 
 

@@ -27,7 +27,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             // Resolves through Implementation so that a managed object standing in for this
             // wrapper still yields the native pointer of the object it delegates to. Null maps to
             // a null pointer.
-            return @managed == null ? null : ((IUnmanagedContainerStencilOperation)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedStencilOperation();
+            return @managed == null ? null : ((IUnmanagedContainerStencilOperation)@managed.Implementation).unmanagedStencilOperation();
         }
         public virtual unsafe global::MaxSDK.Graphics.StencilOperation* unmanagedStencilOperation() { return unmanaged(); }
         public virtual unsafe IntPtr NativePointer { get { return (IntPtr)unmanaged(); } }
@@ -39,7 +39,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); } // we want pointer comparisons only
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(IStencilOperation other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(IStencilOperation other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IStencilOperation); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
@@ -61,7 +61,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public unsafe DepthStencilState(IntPtr unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base() { unmanaged_ = (global::MaxSDK.Graphics.DepthStencilState*)unmanaged; owning_ = owning; }
         public virtual unsafe global::MaxSDK.Graphics.DepthStencilState* unmanaged() { return unmanaged_; }
         public static unsafe global::MaxSDK.Graphics.DepthStencilState* __ConvertToUnmanaged(IDepthStencilState @managed) {
-            return @managed == null ? null : ((IUnmanagedContainerDepthStencilState)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedDepthStencilState();
+            return @managed == null ? null : ((IUnmanagedContainerDepthStencilState)@managed.Implementation).unmanagedDepthStencilState();
         }
         public virtual unsafe global::MaxSDK.Graphics.DepthStencilState* unmanagedDepthStencilState() { return unmanaged(); }
         public virtual unsafe IntPtr NativePointer { get { return (IntPtr)unmanaged(); } }
@@ -69,7 +69,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); } // we want pointer comparisons only
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(IDepthStencilState other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(IDepthStencilState other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IDepthStencilState); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
@@ -121,7 +121,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public unsafe DisplayCallbackContext(IntPtr unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base() { unmanaged_ = (global::MaxSDK.Graphics.DisplayCallbackContext*)unmanaged; owning_ = owning; }
         public virtual unsafe global::MaxSDK.Graphics.DisplayCallbackContext* unmanaged() { return unmanaged_; }
         public static unsafe global::MaxSDK.Graphics.DisplayCallbackContext* __ConvertToUnmanaged(IDisplayCallbackContext @managed) {
-            return @managed == null ? null : ((IUnmanagedContainerDisplayCallbackContext)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedDisplayCallbackContext();
+            return @managed == null ? null : ((IUnmanagedContainerDisplayCallbackContext)@managed.Implementation).unmanagedDisplayCallbackContext();
         }
         public virtual unsafe global::MaxSDK.Graphics.DisplayCallbackContext* unmanagedDisplayCallbackContext() { return unmanaged(); }
         public virtual unsafe IntPtr NativePointer { get { return (IntPtr)unmanaged(); } }
@@ -129,7 +129,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); } // we want pointer comparisons only
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(IDisplayCallbackContext other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(IDisplayCallbackContext other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IDisplayCallbackContext); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
@@ -169,7 +169,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// </summary>
         public virtual unsafe global::MaxSDK.Graphics.DisplayTextureHelper* unmanaged() { return (global::MaxSDK.Graphics.DisplayTextureHelper*) base.unmanaged(); }
         public static unsafe global::MaxSDK.Graphics.DisplayTextureHelper* __ConvertToUnmanaged(IDisplayTextureHelper @managed) {
-            return @managed == null ? null : ((IUnmanagedContainerDisplayTextureHelper)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedDisplayTextureHelper();
+            return @managed == null ? null : ((IUnmanagedContainerDisplayTextureHelper)@managed.Implementation).unmanagedDisplayTextureHelper();
         }
         public virtual unsafe global::MaxSDK.Graphics.DisplayTextureHelper* unmanagedDisplayTextureHelper() { return unmanaged(); }
     }
@@ -191,7 +191,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// </summary>
         public virtual unsafe global::MaxSDK.Graphics.DisplayTextureHelperExt* unmanaged() { return (global::MaxSDK.Graphics.DisplayTextureHelperExt*) base.unmanaged(); }
         public static unsafe global::MaxSDK.Graphics.DisplayTextureHelperExt* __ConvertToUnmanaged(IDisplayTextureHelperExt @managed) {
-            return @managed == null ? null : ((IUnmanagedContainerDisplayTextureHelperExt)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedDisplayTextureHelperExt();
+            return @managed == null ? null : ((IUnmanagedContainerDisplayTextureHelperExt)@managed.Implementation).unmanagedDisplayTextureHelperExt();
         }
         public virtual unsafe global::MaxSDK.Graphics.DisplayTextureHelperExt* unmanagedDisplayTextureHelperExt() { return unmanaged(); }
     }
@@ -222,7 +222,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public unsafe IVirtualDevice(IntPtr unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base() { unmanaged_ = (global::MaxSDK.Graphics.IVirtualDevice*)unmanaged; owning_ = owning; }
         public virtual unsafe global::MaxSDK.Graphics.IVirtualDevice* unmanaged() { return unmanaged_; }
         public static unsafe global::MaxSDK.Graphics.IVirtualDevice* __ConvertToUnmanaged(IIVirtualDevice @managed) {
-            return @managed == null ? null : ((IUnmanagedContainerIVirtualDevice)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIVirtualDevice();
+            return @managed == null ? null : ((IUnmanagedContainerIVirtualDevice)@managed.Implementation).unmanagedIVirtualDevice();
         }
         public virtual unsafe global::MaxSDK.Graphics.IVirtualDevice* unmanagedIVirtualDevice() { return unmanaged(); }
         public virtual unsafe IntPtr NativePointer { get { return (IntPtr)unmanaged(); } }
@@ -230,7 +230,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); } // we want pointer comparisons only
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(IIVirtualDevice other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((global::Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
+        public virtual bool Equals(IIVirtualDevice other) { return (null == other) ? false : ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer; }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IIVirtualDevice); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
@@ -248,7 +248,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// </summary>
         public virtual unsafe global::MaxSDK.Graphics.IViewportViewSetting* unmanaged() { return (global::MaxSDK.Graphics.IViewportViewSetting*) base.unmanaged(); }
         public static unsafe global::MaxSDK.Graphics.IViewportViewSetting* __ConvertToUnmanaged(IIViewportViewSetting @managed) {
-            return @managed == null ? null : ((IUnmanagedContainerIViewportViewSetting)((global::Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIViewportViewSetting();
+            return @managed == null ? null : ((IUnmanagedContainerIViewportViewSetting)@managed.Implementation).unmanagedIViewportViewSetting();
         }
         public virtual unsafe global::MaxSDK.Graphics.IViewportViewSetting* unmanagedIViewportViewSetting() { return unmanaged(); }
     }

@@ -28,7 +28,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 // Any ITargetBlendState passed here must also implement IImplementable, and its
                 // Implementation must be an IUnmanagedContainerTargetBlendState. Otherwise the
                 // casts throw.
-                return ((IUnmanagedContainerTargetBlendState)((IImplementable)@managed).Implementation).unmanagedTargetBlendState();
+                return ((IUnmanagedContainerTargetBlendState)@managed.Implementation).unmanagedTargetBlendState();
             }
             else
             {
@@ -77,7 +77,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
                 // objects wrapping the same native blend state count as equal. The other side is
                 // reached through Implementation, so a proxy implementing the interface compares by
                 // the object behind it.
-                return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+                return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -268,7 +268,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             // Wrappers made by the marshaler pass owning as false, so they never delete.
             if ((this.owning_ && (this.unmanaged() != null)))
             {
-                global::Module1.delete_TextureHandleUtility((void*)this.unmanaged());
+                global::Module1.delete_TextureHandleUtility(this.unmanaged());
                 // Clearing the flag makes a second Dispose a no-op instead of a second delete. The
                 // pointer itself is kept, so NativePointer and Equals still report the old address
                 // after release.
@@ -294,7 +294,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             {
                 // The argument must expose, through IImplementable, an object that is an
                 // IUnmanagedContainerTextureHandleUtility.
-                return ((IUnmanagedContainerTextureHandleUtility)((IImplementable)@managed).Implementation).unmanagedTextureHandleUtility();
+                return ((IUnmanagedContainerTextureHandleUtility)@managed.Implementation).unmanagedTextureHandleUtility();
             }
             else
             {
@@ -335,7 +335,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             {
                 // The comparison is by native pointer, as in the other wrappers, so wrappers around
                 // the same native utility are equal.
-                return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+                return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -765,7 +765,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             {
                 // The argument must resolve, through Implementation, to an
                 // IUnmanagedContainerEvaluationContext, or the cast throws.
-                return ((IUnmanagedContainerEvaluationContext)((IImplementable)@managed).Implementation).unmanagedEvaluationContext();
+                return ((IUnmanagedContainerEvaluationContext)@managed.Implementation).unmanagedEvaluationContext();
             }
             else
             {
@@ -805,7 +805,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             else
             {
                 // Equality is by native pointer, so two wrappers around one context are equal.
-                return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+                return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]

@@ -26,7 +26,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             if (managed == null)
                 return null;
 
-            return ((IUnmanagedContainerTargetHandle)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedTargetHandle();
+            return ((IUnmanagedContainerTargetHandle)managed.Implementation).unmanagedTargetHandle();
         }
 
         public virtual unsafe global::MaxSDK.Graphics.TargetHandle* unmanagedTargetHandle()

@@ -20,7 +20,7 @@ public partial class TextureCoordStream:IImplementable, IUnmanagedContainerTextu
 	{
 		if (owning_ && this.unmanaged() != null)
 		{
-			global::Module1.biuj((void*)this.unmanaged());
+			global::Module1.biuj(this.unmanaged());
 			// Resetting owning_ stops a second call, such as the finalizer after Dispose, from
 			// releasing again.
 			this.owning_ = false;
@@ -61,7 +61,7 @@ public partial class TextureCoordStream:IImplementable, IUnmanagedContainerTextu
 		}
 		// A null argument yields null. Otherwise managed must be IImplementable with an
 		// IUnmanagedContainerTextureCoordStream implementation, or a cast throws.
-		return ((IUnmanagedContainerTextureCoordStream)((IImplementable)managed).Implementation).unmanagedTextureCoordStream();
+		return ((IUnmanagedContainerTextureCoordStream)managed.Implementation).unmanagedTextureCoordStream();
 	}
 
 	/// Wraps an ITextureCoordStream`.
@@ -95,7 +95,7 @@ public partial class TextureCoordStream:IImplementable, IUnmanagedContainerTextu
 		}
 		// Wrappers over the same native address are equal. The comparison goes through the other
 		// wrapper's Implementation.
-		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+		return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 	}
 
 	/// Returns true if the specified object is equal to the current object.

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             // A null handle maps to a null native pointer. Any other handle must implement
             // IImplementable, and its Implementation must be an IUnmanagedContainerTextureHandle,
             // or the casts throw InvalidCastException.
-            return ((managed == null) ? ((global::MaxSDK.Graphics.TextureHandle*) 0L) : ((global::MaxSDK.Graphics.TextureHandle*) ((IUnmanagedContainerTextureHandle) ((global::Autodesk.Max.IImplementable) managed).Implementation).unmanagedTextureHandle()));
+            return ((managed == null) ? ((global::MaxSDK.Graphics.TextureHandle*) 0L) : (((IUnmanagedContainerTextureHandle) managed.Implementation).unmanagedTextureHandle()));
         }
 
         public virtual unsafe global::MaxSDK.Graphics.TextureHandle* unmanagedTextureHandle()
@@ -52,7 +52,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             get
             {
-                return (uint) Module1.bcna(this.unmanaged());
+                return Module1.bcna(this.unmanaged());
             }
         }
 

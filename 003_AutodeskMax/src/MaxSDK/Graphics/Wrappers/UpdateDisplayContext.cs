@@ -8,7 +8,7 @@ public partial class UpdateDisplayContext : global::Autodesk.Max.IImplementable,
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public partial class UpdateDisplayContext : global::Autodesk.Max.IImplementable,
     {
       return null;
     }
-    return ((IUnmanagedContainerUpdateDisplayContext)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUpdateDisplayContext();
+    return ((IUnmanagedContainerUpdateDisplayContext)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedUpdateDisplayContext();
   }
   unsafe public virtual global::MaxSDK.Graphics.UpdateDisplayContext *unmanagedUpdateDisplayContext()
   {

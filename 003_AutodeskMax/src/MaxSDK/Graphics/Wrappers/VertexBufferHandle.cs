@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         /** <exclude/> <summary></summary> */
         public unsafe VertexBufferHandle(global::MaxSDK.Graphics.VertexBufferHandle* /* Native Class Pointer */ @unmanaged,
                      [MarshalAs(UnmanagedType.U1)] bool /* bool */ owning) :
-                base(((/* Native_Cast */ global::MaxSDK.Graphics.SmartHandle*) (((global::MaxSDK.Graphics.VertexBufferHandle*) @unmanaged)))
+                base(((/* Native_Cast */ global::MaxSDK.Graphics.SmartHandle*) ((@unmanaged)))
          , owning)
         {
         }
@@ -61,21 +61,21 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
                 // Stride is bytes per vertex, so the vertex data spans VertexStride ×
                 // NumberOfVertices bytes. For example, a stride of 32 with 100 vertices covers
                 // 3200 bytes.
-                return (uint) global::Module1.MaxSDK_Graphics_IVertexBufferHandle_VertexStride_get(this.@unmanaged());
+                return global::Module1.MaxSDK_Graphics_IVertexBufferHandle_VertexStride_get(this.@unmanaged());
             }
         }
 
         /// <summary> Returns the number of elements/vertices in the buffer.</summary>
         public virtual unsafe uint NumberOfVertices {
             get {
-                return (uint) global::Module1.MaxSDK_Graphics_IVertexBufferHandle_NumberOfVertices_get(this.@unmanaged());
+                return global::Module1.MaxSDK_Graphics_IVertexBufferHandle_NumberOfVertices_get(this.@unmanaged());
             }
         }
 
         /// <summary> Returns the capacity of the buffer.</summary>
         public virtual unsafe uint Capacity {
             get {
-                return (uint) global::Module1.MaxSDK_Graphics_IVertexBufferHandle_Capacity_get(this.@unmanaged());
+                return global::Module1.MaxSDK_Graphics_IVertexBufferHandle_Capacity_get(this.@unmanaged());
             }
         }
 

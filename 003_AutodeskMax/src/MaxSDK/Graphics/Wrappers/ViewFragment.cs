@@ -30,7 +30,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         return null;
       }
       
-      return ((IUnmanagedContainerViewFragment)((Autodesk.Max.IImplementable)(@managed)).Implementation).unmanagedViewFragment();
+      return ((IUnmanagedContainerViewFragment)((@managed)).Implementation).unmanagedViewFragment();
     }
     
     public virtual unsafe global::MaxSDK.Graphics.ViewFragment* unmanagedViewFragment()

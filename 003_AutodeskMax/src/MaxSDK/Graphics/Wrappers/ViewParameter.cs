@@ -51,7 +51,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     unsafe public virtual uint Width {
       // The native value is narrowed to uint by a plain cast.
       get {
-        return (uint)global::Module1.bckp(unmanaged());
+        return global::Module1.bckp(unmanaged());
       }
     }
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
 /// </summary>
     unsafe public virtual uint Height {
       get {
-        return (uint)global::Module1.bcko(unmanaged());
+        return global::Module1.bcko(unmanaged());
       }
     }
 

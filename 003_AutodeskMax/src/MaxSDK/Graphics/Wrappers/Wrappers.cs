@@ -19,10 +19,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// IUnmanagedContainerImmediateFragment; any other object throws InvalidCastException.
 		/// </summary>
 		public static unsafe global::MaxSDK.Graphics.ImmediateFragment* __ConvertToUnmanaged(global::Autodesk.Max.IImmediateFragment @managed) {
-			if((object)@managed == null) {
+			if(@managed == null) {
 				return ((global::MaxSDK.Graphics.ImmediateFragment*)(void*)(IntPtr.Zero));
 			}
-			return ((IUnmanagedContainerImmediateFragment)(object)((global::Autodesk.Max.IImplementable)(object)@managed).Implementation).unmanagedImmediateFragment();
+			return ((IUnmanagedContainerImmediateFragment)((global::Autodesk.Max.IImplementable)(object)@managed).Implementation).unmanagedImmediateFragment();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.ImmediateFragment* unmanagedImmediateFragment() {
 			return @unmanaged();
@@ -65,10 +65,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// implements IUnmanagedContainerImmediateRenderItemHandle, or the cast throws.
 		/// </summary>
 		public static unsafe global::MaxSDK.Graphics.ImmediateRenderItemHandle* __ConvertToUnmanaged(global::Autodesk.Max.IImmediateRenderItemHandle @managed) {
-			if((object)@managed == null) {
+			if(@managed == null) {
 				return ((global::MaxSDK.Graphics.ImmediateRenderItemHandle*)(void*)(IntPtr.Zero));
 			}
-			return ((IUnmanagedContainerImmediateRenderItemHandle)(object)((global::Autodesk.Max.IImplementable)(object)@managed).Implementation).unmanagedImmediateRenderItemHandle();
+			return ((IUnmanagedContainerImmediateRenderItemHandle)((global::Autodesk.Max.IImplementable)(object)@managed).Implementation).unmanagedImmediateRenderItemHandle();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.ImmediateRenderItemHandle* unmanagedImmediateRenderItemHandle() {
 			return @unmanaged();
@@ -112,10 +112,10 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// as null.
 		/// </summary>
 		public static unsafe global::MaxSDK.Graphics.IndexBufferHandle* __ConvertToUnmanaged(global::Autodesk.Max.IIndexBufferHandle @managed) {
-			if((object)@managed == null) {
+			if(@managed == null) {
 				return ((global::MaxSDK.Graphics.IndexBufferHandle*)(void*)(IntPtr.Zero));
 			}
-			return ((IUnmanagedContainerIndexBufferHandle)(object)((global::Autodesk.Max.IImplementable)(object)@managed).Implementation).unmanagedIndexBufferHandle();
+			return ((IUnmanagedContainerIndexBufferHandle)((global::Autodesk.Max.IImplementable)(object)@managed).Implementation).unmanagedIndexBufferHandle();
 		}
 		public virtual unsafe global::MaxSDK.Graphics.IndexBufferHandle* unmanagedIndexBufferHandle() {
 			return @unmanaged();
@@ -134,7 +134,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		public virtual unsafe uint NumberOfIndices {
 			get {
-				return (uint)(global::Module1.bcty(@unmanaged()));
+				return (global::Module1.bcty(@unmanaged()));
 			}
 		}
 		public virtual unsafe void Unlock()
@@ -158,7 +158,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		public virtual unsafe uint StartOffset {
 			get {
-				return (uint)(global::Module1.bctr(@unmanaged()));
+				return (global::Module1.bctr(@unmanaged()));
 			}
 		}
 		/// <summary>

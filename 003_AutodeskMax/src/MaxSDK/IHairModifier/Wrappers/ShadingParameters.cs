@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.IHairModifier.Wrappers
       if(@owning_ && (@unmanaged() != null))
       {
         // The size passed to delete must equal the native object's size.
-        global::Module1.delete((void*)@unmanaged(), 48UL);
+        global::Module1.delete(@unmanaged(), 48UL);
         @owning_ = false;
       }
     }
@@ -48,7 +48,7 @@ namespace Autodesk.Max.MaxSDK.IHairModifier.Wrappers
         return null;
       }
       
-      return ((IUnmanagedContainerShadingParameters)((Autodesk.Max.IImplementable)(@managed)).Implementation).unmanagedShadingParameters();
+      return ((IUnmanagedContainerShadingParameters)((@managed)).Implementation).unmanagedShadingParameters();
     }
     
     public virtual unsafe global::MaxSDK.IHairModifier.ShadingParameters* unmanagedShadingParameters()
@@ -86,7 +86,7 @@ namespace Autodesk.Max.MaxSDK.IHairModifier.Wrappers
         return false;
       }
       // Equality compares the native pointers.
-      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) /* True if underlying pointer is the same */;
+      return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) /* True if underlying pointer is the same */;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public override bool Equals(object obj)

@@ -74,7 +74,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera.Wrappers
        unsafe public static global::MaxSDK.IPhysicalCamera.RenderTransformEvaluationGuard* __ConvertToUnmanaged(IRenderTransformEvaluationGuard managed)
       {
          if (managed == null) return null;
-         return ((IUnmanagedContainerRenderTransformEvaluationGuard)((IImplementable)managed).Implementation).unmanagedRenderTransformEvaluationGuard();
+         return ((IUnmanagedContainerRenderTransformEvaluationGuard)managed.Implementation).unmanagedRenderTransformEvaluationGuard();
       }
 
        unsafe virtual public global::MaxSDK.IPhysicalCamera.RenderTransformEvaluationGuard* unmanagedRenderTransformEvaluationGuard()
@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera.Wrappers
 
        virtual public object Implementation
       {
-         get { return (object)this; }
+         get { return this; }
       }
 
        /// <summary>
@@ -102,7 +102,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera.Wrappers
        [return: MarshalAs(UnmanagedType.I1)]public virtual bool Equals(IRenderTransformEvaluationGuard other)
       {
          if (other == null) return false;
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
        [return: MarshalAs(UnmanagedType.I1)]public override bool Equals(object obj)
       {

@@ -33,7 +33,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCameraToneOperator.Wrappers
 						{
 							// The 48-byte size must match the native Parameters layout, or the
 							// sized delete is wrong.
-							Module1.@delete((void*)native, 48UL);
+							Module1.@delete(native, 48UL);
 						}
 					}
 					this.owning_ = false;
@@ -58,7 +58,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCameraToneOperator.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerParameters)((IImplementable)@managed).Implementation).unmanagedParameters();
+			return ((IUnmanagedContainerParameters)@managed.Implementation).unmanagedParameters();
 		}
 
 		public virtual unsafe global::MaxSDK.IPhysicalCameraToneOperator.Parameters* unmanagedParameters()
@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCameraToneOperator.Wrappers
 			{
 				return false;
 			}
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

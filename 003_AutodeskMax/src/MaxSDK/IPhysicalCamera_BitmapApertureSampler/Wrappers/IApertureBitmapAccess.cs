@@ -54,7 +54,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers
         {
             if (@managed != null)
             {
-                return ((IUnmanagedContainerIApertureBitmapAccess)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIApertureBitmapAccess();
+                return ((IUnmanagedContainerIApertureBitmapAccess)@managed.Implementation).unmanagedIApertureBitmapAccess();
             }
             else
             {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers
             else
             {
                 // Equality compares native addresses.
-                return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+                return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             }
         }
 

@@ -31,7 +31,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers
 						checked
 						{
 							// 12 must stay equal to the native RGBValue size, 3 × 4 bytes.
-							Module1.@delete((void*)native, 12UL);
+							Module1.@delete(native, 12UL);
 						}
 					}
 					this.owning_ = false;
@@ -56,7 +56,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerRGBValue)((IImplementable)@managed).Implementation).unmanagedRGBValue();
+			return ((IUnmanagedContainerRGBValue)@managed.Implementation).unmanagedRGBValue();
 		}
 
 		public virtual unsafe global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.RGBValue* unmanagedRGBValue()
@@ -93,7 +93,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers
 			{
 				return false;
 			}
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -30,7 +30,7 @@ namespace Autodesk.Max.MaxSDK.ISunPositioner.Wrappers
 						checked
 						{
 							// 16 must match the native struct size, or the sized delete is wrong.
-							Module1.@delete((void*)native, 16UL);
+							Module1.@delete(native, 16UL);
 						}
 					}
 					this.owning_ = false;
@@ -55,7 +55,7 @@ namespace Autodesk.Max.MaxSDK.ISunPositioner.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerWeatherMeasurements)((IImplementable)@managed).Implementation).unmanagedWeatherMeasurements();
+			return ((IUnmanagedContainerWeatherMeasurements)@managed.Implementation).unmanagedWeatherMeasurements();
 		}
 
 		public virtual unsafe global::MaxSDK.ISunPositioner.WeatherMeasurements* unmanagedWeatherMeasurements()
@@ -95,7 +95,7 @@ namespace Autodesk.Max.MaxSDK.ISunPositioner.Wrappers
 			{
 				return false;
 			}
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -49,8 +49,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
                 return null;
             }
 
-            IUnmanagedContainerIGenericEvent implementation = ((IUnmanagedContainerIGenericEvent)(((Autodesk.Max.IImplementable)(managed)).Implementation));
-            return ((IUnmanagedContainerIGenericEvent)(implementation)).unmanagedIGenericEvent();
+            IUnmanagedContainerIGenericEvent implementation = ((IUnmanagedContainerIGenericEvent)(((managed)).Implementation));
+            return ((implementation)).unmanagedIGenericEvent();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IGenericEvent* unmanagedIGenericEvent()
@@ -100,7 +100,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             }
 
             // A different IIGenericEvent wrapping the same pointer is equal.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -49,8 +49,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
                 return null;
             }
 
-            IUnmanagedContainerIInteractiveRenderingCallback implementation = ((IUnmanagedContainerIInteractiveRenderingCallback)(((Autodesk.Max.IImplementable)(managed)).Implementation));
-            return ((IUnmanagedContainerIInteractiveRenderingCallback)(implementation)).unmanagedIInteractiveRenderingCallback();
+            IUnmanagedContainerIInteractiveRenderingCallback implementation = ((IUnmanagedContainerIInteractiveRenderingCallback)(((managed)).Implementation));
+            return ((implementation)).unmanagedIInteractiveRenderingCallback();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingCallback* unmanagedIInteractiveRenderingCallback()
@@ -99,7 +99,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             }
 
             // Equal when the native pointers match, even for different wrapper instances.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -49,8 +49,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
                 return null;
             }
 
-            IUnmanagedContainerINotificationClient implementation = ((IUnmanagedContainerINotificationClient)(((Autodesk.Max.IImplementable)(managed)).Implementation));
-            return ((IUnmanagedContainerINotificationClient)(implementation)).unmanagedINotificationClient();
+            IUnmanagedContainerINotificationClient implementation = ((IUnmanagedContainerINotificationClient)(((managed)).Implementation));
+            return ((implementation)).unmanagedINotificationClient();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.INotificationClient* unmanagedINotificationClient()
@@ -97,7 +97,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             }
 
             // Compares native pointers, so separate wrappers of the same client are equal.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

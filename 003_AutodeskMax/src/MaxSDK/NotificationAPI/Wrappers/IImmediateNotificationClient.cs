@@ -47,7 +47,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return default;
             }
-            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIImmediateNotificationClient)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIImmediateNotificationClient();
+            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIImmediateNotificationClient)managed.Implementation).unmanagedIImmediateNotificationClient();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IImmediateNotificationClient* unmanagedIImmediateNotificationClient()

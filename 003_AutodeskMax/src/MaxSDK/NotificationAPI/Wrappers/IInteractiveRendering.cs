@@ -39,7 +39,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingClient* @unmanaged()
         {
-            return (global::MaxSDK.NotificationAPI.IInteractiveRenderingClient*)unmanaged_;
+            return unmanaged_;
         }
 
         public static unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingClient* __ConvertToUnmanaged(
@@ -53,7 +53,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             // Goes through Implementation rather than the interface itself, so a managed
             // implementation can hand back the native pointer of the object it wraps; the cast
             // throws InvalidCastException if that object is no container.
-            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIInteractiveRenderingClient)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIInteractiveRenderingClient();
+            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIInteractiveRenderingClient)managed.Implementation).unmanagedIInteractiveRenderingClient();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingClient* unmanagedIInteractiveRenderingClient()
@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return false;
             }
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object? obj)
@@ -146,7 +146,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return default;
             }
-            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIImmediateInteractiveRenderingClient)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIImmediateInteractiveRenderingClient();
+            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIImmediateInteractiveRenderingClient)managed.Implementation).unmanagedIImmediateInteractiveRenderingClient();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IImmediateInteractiveRenderingClient* unmanagedIImmediateInteractiveRenderingClient()
@@ -169,7 +169,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return false;
             }
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
     }
 

@@ -34,7 +34,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingManager* @unmanaged()
         {
-            return (global::MaxSDK.NotificationAPI.IInteractiveRenderingManager*)unmanaged_;
+            return unmanaged_;
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return default;
             }
-            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIInteractiveRenderingManager)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIInteractiveRenderingManager();
+            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIInteractiveRenderingManager)managed.Implementation).unmanagedIInteractiveRenderingManager();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingManager* unmanagedIInteractiveRenderingManager()
@@ -91,7 +91,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return false;
             }
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

@@ -42,7 +42,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return default;
             }
-            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIMaterialEvent)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIMaterialEvent();
+            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIMaterialEvent)managed.Implementation).unmanagedIMaterialEvent();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IMaterialEvent* unmanagedIMaterialEvent()

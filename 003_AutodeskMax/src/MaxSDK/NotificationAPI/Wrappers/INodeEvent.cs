@@ -42,7 +42,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return default;
             }
-            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerINodeEvent)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedINodeEvent();
+            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerINodeEvent)managed.Implementation).unmanagedINodeEvent();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.INodeEvent* unmanagedINodeEvent()

@@ -15,7 +15,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
             // The managed object is first reduced to its Implementation, so any
             // IINodeParamBlockEvent whose Implementation is not an
             // IUnmanagedContainerINodeParamBlockEvent throws an InvalidCastException here.
-            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerINodeParamBlockEvent)( (Autodesk.Max.IImplementable)@managed ).Implementation ).unmanagedINodeParamBlockEvent();
+            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerINodeParamBlockEvent)( @managed ).Implementation ).unmanagedINodeParamBlockEvent();
         }
     
         public virtual unsafe global::MaxSDK.NotificationAPI.INodeParamBlockEvent* unmanagedINodeParamBlockEvent() {

@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
                 return null;
             // This throws an InvalidCastException when the Implementation does not expose
             // IUnmanagedContainerINodePropertyEvent.
-            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerINodePropertyEvent)( (Autodesk.Max.IImplementable)@managed ).Implementation ).unmanagedINodePropertyEvent();
+            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerINodePropertyEvent)( @managed ).Implementation ).unmanagedINodePropertyEvent();
         }
     
         public virtual unsafe global::MaxSDK.NotificationAPI.INodePropertyEvent* unmanagedINodePropertyEvent() {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
 
         public virtual unsafe global::MaxSDK.NotificationAPI.INotificationCallback* @unmanaged()
         {
-            return (global::MaxSDK.NotificationAPI.INotificationCallback*)unmanaged_;
+            return unmanaged_;
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return default;
             }
-            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerINotificationCallback)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedINotificationCallback();
+            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerINotificationCallback)managed.Implementation).unmanagedINotificationCallback();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.INotificationCallback* unmanagedINotificationCallback()
@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return false;
             }
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public override bool Equals(object obj)

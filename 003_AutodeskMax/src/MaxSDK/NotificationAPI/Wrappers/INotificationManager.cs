@@ -19,7 +19,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
                 return null;
             // Throws an InvalidCastException when the Implementation does not expose
             // IUnmanagedContainerINotificationManager.
-            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerINotificationManager)( (Autodesk.Max.IImplementable)@managed ).Implementation ).unmanagedINotificationManager();
+            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerINotificationManager)( @managed ).Implementation ).unmanagedINotificationManager();
         }
     
         public virtual unsafe global::MaxSDK.NotificationAPI.INotificationManager* unmanagedINotificationManager() {
@@ -54,7 +54,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
             if (other == null)
                 return false;
             // Equality compares native pointers only.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((( (Autodesk.Max.IImplementable)other ).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((( other ).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override System.Boolean Equals(System.Object obj) {
             // The cast throws an InvalidCastException for a non-null object that is not an

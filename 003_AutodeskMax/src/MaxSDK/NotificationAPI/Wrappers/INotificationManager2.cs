@@ -37,7 +37,7 @@ public partial class INotificationManager2:
 			return null;
 		// The Implementation of the argument must implement
 		// IUnmanagedContainerINotificationManager2, or the cast throws.
-		return ( ( IUnmanagedContainerINotificationManager2 ) ( ( IImplementable ) managed ).Implementation ).unmanagedINotificationManager2();
+		return ( ( IUnmanagedContainerINotificationManager2 ) ( managed ).Implementation ).unmanagedINotificationManager2();
 	}
 	unsafe public virtual global::MaxSDK.NotificationAPI.INotificationManager2 * unmanagedINotificationManager2() { return unmanaged(); }
 } // INotificationManager2

@@ -48,7 +48,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return default;
             }
-            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIOnDemandInteractiveRenderingClient)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIOnDemandInteractiveRenderingClient();
+            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIOnDemandInteractiveRenderingClient)managed.Implementation).unmanagedIOnDemandInteractiveRenderingClient();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IOnDemandInteractiveRenderingClient* unmanagedIOnDemandInteractiveRenderingClient()

@@ -19,7 +19,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
                 return null;
             // Throws an InvalidCastException when the Implementation does not expose
             // IUnmanagedContainerIOnDemandNotificationClient.
-            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerIOnDemandNotificationClient)( (Autodesk.Max.IImplementable)@managed ).Implementation ).unmanagedIOnDemandNotificationClient();
+            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerIOnDemandNotificationClient)( @managed ).Implementation ).unmanagedIOnDemandNotificationClient();
         }
     
         public virtual unsafe global::MaxSDK.NotificationAPI.IOnDemandNotificationClient* unmanagedIOnDemandNotificationClient() {

@@ -15,7 +15,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
                 return null;
             // Throws an InvalidCastException when the Implementation does not expose
             // IUnmanagedContainerIReferenceTargetEvent.
-            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerIReferenceTargetEvent)( (Autodesk.Max.IImplementable)@managed ).Implementation ).unmanagedIReferenceTargetEvent();
+            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerIReferenceTargetEvent)( @managed ).Implementation ).unmanagedIReferenceTargetEvent();
         }
     
         public virtual unsafe global::MaxSDK.NotificationAPI.IReferenceTargetEvent* unmanagedIReferenceTargetEvent() {

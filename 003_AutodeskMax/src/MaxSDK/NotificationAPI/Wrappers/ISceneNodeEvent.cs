@@ -14,7 +14,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
                 return null;
             // Throws an InvalidCastException when the Implementation does not expose
             // IUnmanagedContainerISceneNodeEvent.
-            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerISceneNodeEvent)( (Autodesk.Max.IImplementable)@managed ).Implementation ).unmanagedISceneNodeEvent();
+            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerISceneNodeEvent)( @managed ).Implementation ).unmanagedISceneNodeEvent();
         }
     
         public virtual unsafe global::MaxSDK.NotificationAPI.ISceneNodeEvent* unmanagedISceneNodeEvent() {

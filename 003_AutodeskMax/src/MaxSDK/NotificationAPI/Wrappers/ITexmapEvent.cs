@@ -14,7 +14,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
                 return null;
             // Throws an InvalidCastException when the Implementation does not expose
             // IUnmanagedContainerITexmapEvent.
-            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerITexmapEvent)( (Autodesk.Max.IImplementable)@managed ).Implementation ).unmanagedITexmapEvent();
+            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerITexmapEvent)( @managed ).Implementation ).unmanagedITexmapEvent();
         }
     
         public virtual unsafe global::MaxSDK.NotificationAPI.ITexmapEvent* unmanagedITexmapEvent() {

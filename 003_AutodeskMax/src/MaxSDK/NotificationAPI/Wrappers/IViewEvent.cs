@@ -46,7 +46,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return default;
             }
-            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIViewEvent)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIViewEvent();
+            return ((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIViewEvent)managed.Implementation).unmanagedIViewEvent();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.IViewEvent* unmanagedIViewEvent()

@@ -15,7 +15,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
                     // The native destructor runs first and the 104-byte block is released after
                     // it; reversing the order would run the destructor on freed memory.
                     Module1.delete_MaxSDK__NotificationAPI__ParamBlockData(native);
-                    Module1.delete((void*)native, 104ul);
+                    Module1.delete(native, 104ul);
                 }
                 owning_ = false;
             }
@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
         public static unsafe global::MaxSDK.NotificationAPI.ParamBlockData* __ConvertToUnmanaged(MaxSDK.NotificationAPI.IParamBlockData @managed) {
             if (System.Object.ReferenceEquals(@managed, null))
                 return null;
-            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerParamBlockData)( (Autodesk.Max.IImplementable)@managed ).Implementation ).unmanagedParamBlockData();
+            return ( (MaxSDK.NotificationAPI.IUnmanagedContainerParamBlockData)( @managed ).Implementation ).unmanagedParamBlockData();
         }
     
         public virtual unsafe global::MaxSDK.NotificationAPI.ParamBlockData* unmanagedParamBlockData() {
@@ -65,7 +65,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
             if (other == null)
                 return false;
             // Equality compares native pointers only.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((( (Autodesk.Max.IImplementable)other ).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((( other ).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override System.Boolean Equals(System.Object obj) {
             // The cast throws an InvalidCastException for a non-null object of another type.

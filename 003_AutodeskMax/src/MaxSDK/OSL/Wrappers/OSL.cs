@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
                 return default(global::MaxSDK.OSL.NodeProperties*);
             // Resolves through Implementation so that any IImplementable backed by this wrapper
             // yields the native pointer. Other objects throw InvalidCastException.
-            return ((IUnmanagedContainerNodeProperties)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedNodeProperties();
+            return ((IUnmanagedContainerNodeProperties)managed.Implementation).unmanagedNodeProperties();
         }
 
         public virtual unsafe global::MaxSDK.OSL.NodeProperties* unmanagedNodeProperties()
@@ -116,7 +116,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
             if (other == null)
                 return false;
             // Equality compares native addresses. The other object must be IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -187,7 +187,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
                 return default(global::MaxSDK.OSL.INodePropertyManager*);
             // Resolves through Implementation. An argument that is not IImplementable, or not
             // backed by this wrapper type, throws InvalidCastException.
-            return ((IUnmanagedContainerINodePropertyManager)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedINodePropertyManager();
+            return ((IUnmanagedContainerINodePropertyManager)managed.Implementation).unmanagedINodePropertyManager();
         }
 
         public virtual unsafe global::MaxSDK.OSL.INodePropertyManager* unmanagedINodePropertyManager()
@@ -225,7 +225,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
             if (other == null)
                 return false;
             // Equality compares native addresses. The other object must be IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -373,7 +373,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
                 return default(global::MaxSDK.OSL.INodePropertyValue*);
             // Resolves through Implementation. Objects that are not IImplementable, or not backed
             // by this wrapper type, throw InvalidCastException.
-            return ((IUnmanagedContainerINodePropertyValue)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedINodePropertyValue();
+            return ((IUnmanagedContainerINodePropertyValue)managed.Implementation).unmanagedINodePropertyValue();
         }
 
         public virtual unsafe global::MaxSDK.OSL.INodePropertyValue* unmanagedINodePropertyValue()
@@ -411,7 +411,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
             if (other == null)
                 return false;
             // Equality compares native addresses. The other object must be IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -553,7 +553,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
                 return default(global::MaxSDK.OSL.IOSLGlobalInterface*);
             // Resolves through Implementation. Objects that are not IImplementable, or not backed
             // by this wrapper type, throw InvalidCastException.
-            return ((IUnmanagedContainerIOSLGlobalInterface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIOSLGlobalInterface();
+            return ((IUnmanagedContainerIOSLGlobalInterface)managed.Implementation).unmanagedIOSLGlobalInterface();
         }
 
         public virtual unsafe global::MaxSDK.OSL.IOSLGlobalInterface* unmanagedIOSLGlobalInterface()
@@ -685,7 +685,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
                 return default(global::MaxSDK.OSL.IOSLMapInterface*);
             // Resolves through Implementation. Objects that are not IImplementable, or not backed
             // by this wrapper type, throw InvalidCastException.
-            return ((IUnmanagedContainerIOSLMapInterface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIOSLMapInterface();
+            return ((IUnmanagedContainerIOSLMapInterface)managed.Implementation).unmanagedIOSLMapInterface();
         }
 
         public virtual unsafe global::MaxSDK.OSL.IOSLMapInterface* unmanagedIOSLMapInterface()
@@ -723,7 +723,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
             if (other == null)
                 return false;
             // Equality compares native addresses. The other object must be IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -868,7 +868,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
                 return default(global::MaxSDK.OSL.IOSLRaytracingInterface*);
             // Resolves through Implementation. Objects that are not IImplementable, or not backed
             // by this wrapper type, throw InvalidCastException.
-            return ((IUnmanagedContainerIOSLRaytracingInterface)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIOSLRaytracingInterface();
+            return ((IUnmanagedContainerIOSLRaytracingInterface)managed.Implementation).unmanagedIOSLRaytracingInterface();
         }
 
         public virtual unsafe global::MaxSDK.OSL.IOSLRaytracingInterface* unmanagedIOSLRaytracingInterface()
@@ -907,7 +907,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
             if (other == null)
                 return false;
             // Equality compares native addresses. The other object must be IImplementable.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

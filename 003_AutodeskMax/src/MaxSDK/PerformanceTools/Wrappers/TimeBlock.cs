@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
                     // This native call runs on the live object before its memory is released.
                     // Swapping these two lines would hand freed memory to native code.
                     Module1.bcja(native);
-                    Module1.biuj((void*)native);
+                    Module1.biuj(native);
                 }
                 // Clearing the flag turns a second Dispose into a no-op, so the block is neither
                 // closed nor freed twice.
@@ -68,7 +68,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
             if (managed == null) return null;
             // The object's Implementation must implement IUnmanagedContainerTimeBlock, or this
             // cast throws InvalidCastException.
-            return ((IUnmanagedContainerTimeBlock)((IImplementable)managed).Implementation).unmanagedTimeBlock();
+            return ((IUnmanagedContainerTimeBlock)managed.Implementation).unmanagedTimeBlock();
         }
         public virtual unsafe global::MaxSDK.PerformanceTools.TimeBlock* unmanagedTimeBlock()
         {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
                 return false;
             // Equality is decided by comparing the native pointer of this wrapper with that of the
             // other's Implementation.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {

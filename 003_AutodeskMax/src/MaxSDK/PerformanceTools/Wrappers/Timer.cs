@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
             // pointers are left alone.
             if (owning_ && unmanaged() != null)
             {
-                Module1.biuj((void*)unmanaged());
+                Module1.biuj(unmanaged());
                 // Clearing the flag turns a second Dispose into a no-op, so the same pointer is
                 // never released twice.
                 owning_ = false;
@@ -67,7 +67,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
             if (managed == null) return null;
             // The object's Implementation must implement IUnmanagedContainerTimer, or this cast
             // throws InvalidCastException.
-            return ((IUnmanagedContainerTimer)((IImplementable)managed).Implementation).unmanagedTimer();
+            return ((IUnmanagedContainerTimer)managed.Implementation).unmanagedTimer();
         }
         public virtual unsafe global::MaxSDK.PerformanceTools.Timer* unmanagedTimer()
         {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
                 return false;
             // Equality is decided by comparing the native pointer of this wrapper with that of the
             // other's Implementation.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;;
         }
         public override bool Equals(object obj)
         {

@@ -41,7 +41,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
     /// Reports pointer size, eight bytes, since only the address crosses the boundary.
     /// </summary>
     unsafe public virtual int GetNativeDataSize() {
-      return (int)8;
+      return 8;
     }
     
     /// <summary>

@@ -40,7 +40,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
     /// Size of the pointer only, eight bytes, not the point data.
     /// </summary>
     unsafe public virtual int GetNativeDataSize() {
-      return (int)8;
+      return 8;
     }
     
     unsafe public virtual void CleanUpManagedData( object s ) {}

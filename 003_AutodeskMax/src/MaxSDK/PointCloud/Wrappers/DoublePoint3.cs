@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
             // pointers are left alone.
             if (owning_ && unmanaged() != null)
             {
-                Module1.biuj((void*)unmanaged());
+                Module1.biuj(unmanaged());
                 // Clearing the flag turns a second Dispose into a no-op, so the same pointer is
                 // never released twice.
                 owning_ = false;
@@ -67,7 +67,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
             if (managed == null) return null;
             // The object's Implementation must implement IUnmanagedContainerDoublePoint3, or this
             // cast throws InvalidCastException.
-            return ((IUnmanagedContainerDoublePoint3)((IImplementable)managed).Implementation).unmanagedDoublePoint3();
+            return ((IUnmanagedContainerDoublePoint3)managed.Implementation).unmanagedDoublePoint3();
         }
         public virtual unsafe global::MaxSDK.PointCloud.DoublePoint3* unmanagedDoublePoint3()
         {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
                 return false;
             // Equality is decided by comparing the native pointer of this wrapper with that of the
             // other's Implementation.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;;
         }
         public override bool Equals(object obj)
         {

@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
             if (managed == null) return null;
             // The object's Implementation must implement IUnmanagedContainerIPointCloud, or this
             // cast throws InvalidCastException.
-            return ((IUnmanagedContainerIPointCloud)((IImplementable)managed).Implementation).unmanagedIPointCloud();
+            return ((IUnmanagedContainerIPointCloud)managed.Implementation).unmanagedIPointCloud();
         }
         public virtual unsafe global::MaxSDK.PointCloud.IPointCloud* unmanagedIPointCloud()
         {

@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
             if (managed == null) return null;
             // The object's Implementation must implement IUnmanagedContainerIPointCloudEx, or this
             // cast throws InvalidCastException.
-            return ((IUnmanagedContainerIPointCloudEx)((IImplementable)managed).Implementation).unmanagedIPointCloudEx();
+            return ((IUnmanagedContainerIPointCloudEx)managed.Implementation).unmanagedIPointCloudEx();
         }
         public virtual unsafe global::MaxSDK.PointCloud.IPointCloudEx* unmanagedIPointCloudEx()
         {

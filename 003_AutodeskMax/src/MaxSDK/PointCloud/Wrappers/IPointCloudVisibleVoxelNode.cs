@@ -40,7 +40,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
             // The object's Implementation must implement
             // IUnmanagedContainerIPointCloudVisibleVoxelNode, or this cast throws
             // InvalidCastException.
-            return ((IUnmanagedContainerIPointCloudVisibleVoxelNode)((IImplementable)managed).Implementation).unmanagedIPointCloudVisibleVoxelNode();
+            return ((IUnmanagedContainerIPointCloudVisibleVoxelNode)managed.Implementation).unmanagedIPointCloudVisibleVoxelNode();
         }
         public virtual unsafe global::MaxSDK.PointCloud.IPointCloudVisibleVoxelNode* unmanagedIPointCloudVisibleVoxelNode()
         {
@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
                 return false;
             // Equality is decided by comparing the native pointer of this wrapper with that of the
             // other's Implementation.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {

@@ -49,7 +49,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 			}
 			// The argument's Implementation must implement IUnmanagedContainerPointCloudVertex,
 			// otherwise the cast throws.
-			return  ((IUnmanagedContainerPointCloudVertex)((IImplementable) managed).Implementation).unmanagedPointCloudVertex();
+			return  ((IUnmanagedContainerPointCloudVertex)managed.Implementation).unmanagedPointCloudVertex();
 		}
 		unsafe public virtual global::MaxSDK.PointCloud.PointCloudVertex* unmanagedPointCloudVertex() {
 			return  this.@unmanaged();
@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 				return  false;
 			}
 			
-			return  ((bool)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true) : (false)));
+			return  (((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true) : (false)));
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {
@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 		/// </summary>
 		unsafe public virtual IDoublePoint3 MPosition {
 			get {
-				return  new DoublePoint3(&((*(global::MaxSDK.PointCloud.PointCloudVertex*)this.@unmanaged()).mPosition), false);
+				return  new DoublePoint3(&((*this.@unmanaged()).mPosition), false);
 			}
 		}
 		[HandleProcessCorruptedStateExceptions]

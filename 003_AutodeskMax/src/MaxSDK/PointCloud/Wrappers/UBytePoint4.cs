@@ -49,7 +49,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 			}
 			// Unwraps through Implementation, so the argument must come from a wrapper
 			// implementing IUnmanagedContainerUBytePoint4 or the cast throws.
-			return  ((IUnmanagedContainerUBytePoint4)((IImplementable) managed).Implementation).unmanagedUBytePoint4();
+			return  ((IUnmanagedContainerUBytePoint4)managed.Implementation).unmanagedUBytePoint4();
 		}
 		unsafe public virtual global::MaxSDK.PointCloud.UBytePoint4* unmanagedUBytePoint4() {
 			return  this.@unmanaged();
@@ -79,7 +79,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 			}
 			
 			// Equality compares the native addresses, not the byte values stored at the address.
-			return  ((bool)((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true) : (false)));
+			return  (((((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer) ? (true) : (false)));
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {

@@ -40,7 +40,7 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers {
     /// Eight bytes, the size of the pointer.
     /// </summary>
     unsafe public virtual int GetNativeDataSize() {
-      return (int)8;
+      return 8;
     }
     
     unsafe public virtual void CleanUpManagedData( object s ) {}

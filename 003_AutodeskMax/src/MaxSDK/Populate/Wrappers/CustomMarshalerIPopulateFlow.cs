@@ -39,7 +39,7 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers {
     /// Pointer size, eight bytes, is all that crosses.
     /// </summary>
     unsafe public virtual int GetNativeDataSize() {
-      return (int)8;
+      return 8;
     }
     
     unsafe public virtual void CleanUpManagedData( object s ) {}

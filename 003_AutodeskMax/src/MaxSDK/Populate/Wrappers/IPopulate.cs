@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers {
 			}
 			// Throws if the argument's Implementation does not implement
 			// IUnmanagedContainerIPopulate.
-			return  ((IUnmanagedContainerIPopulate)((IImplementable) managed).Implementation).unmanagedIPopulate();
+			return  ((IUnmanagedContainerIPopulate)managed.Implementation).unmanagedIPopulate();
 		}
 		unsafe public virtual global::MaxSDK.Populate.IPopulate* unmanagedIPopulate() {
 			return  this.@unmanaged();

@@ -19,7 +19,7 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers {
 			}
 			// The argument's Implementation must implement IUnmanagedContainerIPopulateFlow or the
 			// cast throws.
-			return  ((IUnmanagedContainerIPopulateFlow)((IImplementable) managed).Implementation).unmanagedIPopulateFlow();
+			return  ((IUnmanagedContainerIPopulateFlow)managed.Implementation).unmanagedIPopulateFlow();
 		}
 		unsafe public virtual global::MaxSDK.Populate.IPopulateFlow* unmanagedIPopulateFlow() {
 			return  this.@unmanaged();

@@ -2,6 +2,6 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers
 {
 partial class IPopulateIdleArea
 {
-  unsafe private void UnmanagedRelease() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void UnmanagedRelease() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

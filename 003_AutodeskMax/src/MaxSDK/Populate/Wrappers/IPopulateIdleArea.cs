@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers {
 			}
 			// Throws if the argument's Implementation does not implement
 			// IUnmanagedContainerIPopulateIdleArea.
-			return  ((IUnmanagedContainerIPopulateIdleArea)((IImplementable) managed).Implementation).unmanagedIPopulateIdleArea();
+			return  ((IUnmanagedContainerIPopulateIdleArea)managed.Implementation).unmanagedIPopulateIdleArea();
 		}
 		unsafe public virtual global::MaxSDK.Populate.IPopulateIdleArea* unmanagedIPopulateIdleArea() {
 			return  this.@unmanaged();

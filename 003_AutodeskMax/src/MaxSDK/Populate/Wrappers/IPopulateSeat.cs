@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers {
 			}
 			// Throws if the argument's Implementation does not implement
 			// IUnmanagedContainerIPopulateSeat.
-			return  ((IUnmanagedContainerIPopulateSeat)((IImplementable) managed).Implementation).unmanagedIPopulateSeat();
+			return  ((IUnmanagedContainerIPopulateSeat)managed.Implementation).unmanagedIPopulateSeat();
 		}
 		unsafe public virtual global::MaxSDK.Populate.IPopulateSeat* unmanagedIPopulateSeat() {
 			return  this.@unmanaged();

@@ -31,7 +31,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				if (ptr != null)
 				{
 					Module1.blub((WStr *)ptr);
-					Module1.delete((void *)ptr, 24uL);
+					Module1.delete(ptr, 24uL);
 				}
 				// Cleared so that a repeated Dispose frees nothing.
 				owning_ = false;
@@ -52,7 +52,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerChannelInfo)((IImplementable)@managed).Implementation).unmanagedChannelInfo();
+			return ((IUnmanagedContainerChannelInfo)@managed.Implementation).unmanagedChannelInfo();
 		}
 		public virtual unsafe global::MaxSDK.RenderTimeInstancing.ChannelInfo* unmanagedChannelInfo()
 		{
@@ -67,7 +67,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				return result;
 			}
 		}
-		public virtual object Implementation => (object)this;
+		public virtual object Implementation => this;
 		/// <summary>
 		/// The hash comes from the native address, so wrappers over the same pointer hash alike.
 		/// </summary>
@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return false;
 			}
-			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return flag;
 		}
@@ -136,7 +136,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		public void Dispose()
 		{
 			Dispose(true);
-			GC.SuppressFinalize((object)this);
+			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
 	}

@@ -24,7 +24,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			if (owning_ && @unmanaged() != null)
 			{
-				Module1.delete((void *)@unmanaged(), 8uL);
+				Module1.delete(@unmanaged(), 8uL);
 				owning_ = false;
 			}
 		}
@@ -46,7 +46,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerInstanceMatIDInfo)((IImplementable)@managed).Implementation).unmanagedInstanceMatIDInfo();
+			return ((IUnmanagedContainerInstanceMatIDInfo)@managed.Implementation).unmanagedInstanceMatIDInfo();
 		}
 		public virtual unsafe global::MaxSDK.RenderTimeInstancing.InstanceMatIDInfo* unmanagedInstanceMatIDInfo()
 		{
@@ -61,7 +61,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				return result;
 			}
 		}
-		public virtual object Implementation => (object)this;
+		public virtual object Implementation => this;
 		/// <summary>
 		/// Identity is the native address: two wrappers over the same pointer give the same hash.
 		/// </summary>
@@ -82,7 +82,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return false;
 			}
-			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return flag;
 		}
@@ -130,7 +130,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		public void Dispose()
 		{
 			Dispose(true);
-			GC.SuppressFinalize((object)this);
+			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
 	}

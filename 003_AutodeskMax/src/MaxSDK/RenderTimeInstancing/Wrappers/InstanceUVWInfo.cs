@@ -24,7 +24,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			if (owning_ && @unmanaged() != null)
 			{
-				Module1.delete((void *)@unmanaged(), 16uL);
+				Module1.delete(@unmanaged(), 16uL);
 				owning_ = false;
 			}
 		}
@@ -43,7 +43,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerInstanceUVWInfo)((IImplementable)@managed).Implementation).unmanagedInstanceUVWInfo();
+			return ((IUnmanagedContainerInstanceUVWInfo)@managed.Implementation).unmanagedInstanceUVWInfo();
 		}
 		public virtual unsafe global::MaxSDK.RenderTimeInstancing.InstanceUVWInfo* unmanagedInstanceUVWInfo()
 		{
@@ -58,7 +58,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				return result;
 			}
 		}
-		public virtual object Implementation => (object)this;
+		public virtual object Implementation => this;
 		/// <summary>
 		/// The hash is derived from the native address, so identity depends on the pointer, not on
 		/// Channel.
@@ -81,7 +81,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return false;
 			}
-			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return flag;
 		}
@@ -145,7 +145,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		public void Dispose()
 		{
 			Dispose(true);
-			GC.SuppressFinalize((object)this);
+			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
 	}

@@ -26,7 +26,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		{
 			if (owning_ && @unmanaged() != null)
 			{
-				Module1.delete((void *)@unmanaged(), 16uL);
+				Module1.delete(@unmanaged(), 16uL);
 				owning_ = false;
 			}
 		}
@@ -49,7 +49,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerMotionBlurInfo)((IImplementable)@managed).Implementation).unmanagedMotionBlurInfo();
+			return ((IUnmanagedContainerMotionBlurInfo)@managed.Implementation).unmanagedMotionBlurInfo();
 		}
 		public virtual unsafe global::MaxSDK.RenderTimeInstancing.MotionBlurInfo* unmanagedMotionBlurInfo()
 		{
@@ -68,7 +68,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 				return result;
 			}
 		}
-		public virtual object Implementation => (object)this;
+		public virtual object Implementation => this;
 		/// <summary>
 		/// The hash is taken from the native address, so two wrappers around the same pointer hash
 		/// alike.
@@ -91,7 +91,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return false;
 			}
-			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			bool flag = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 			GC.KeepAlive(this);
 			return flag;
 		}
@@ -144,7 +144,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 		public void Dispose()
 		{
 			Dispose(true);
-			GC.SuppressFinalize((object)this);
+			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
 	}
@@ -172,7 +172,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerRenderTimeInstancingInterface)((IImplementable)@managed).Implementation).unmanagedRenderTimeInstancingInterface();
+			return ((IUnmanagedContainerRenderTimeInstancingInterface)@managed.Implementation).unmanagedRenderTimeInstancingInterface();
 		}
 		public virtual unsafe global::MaxSDK.RenderTimeInstancing.RenderTimeInstancingInterface* unmanagedRenderTimeInstancingInterface()
 		{

@@ -33,7 +33,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerRenderInstanceSource)((IImplementable)@managed).Implementation).unmanagedRenderInstanceSource();
+			return ((IUnmanagedContainerRenderInstanceSource)@managed.Implementation).unmanagedRenderInstanceSource();
 		}
 		public virtual unsafe global::MaxSDK.RenderTimeInstancing.RenderInstanceSource* unmanagedRenderInstanceSource()
 		{

@@ -31,7 +31,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerRenderInstanceTarget)((IImplementable)@managed).Implementation).unmanagedRenderInstanceTarget();
+			return ((IUnmanagedContainerRenderInstanceTarget)@managed.Implementation).unmanagedRenderInstanceTarget();
 		}
 		/// <summary>
 		/// Reaches the native pointer through the container interface, so callers holding only the

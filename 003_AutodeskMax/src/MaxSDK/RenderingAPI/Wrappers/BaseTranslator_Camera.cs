@@ -42,7 +42,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (managed == null) return null;
             // Resolves through Implementation, so the object passed in must expose an
             // IUnmanagedContainerBaseTranslator_Camera there or the cast throws.
-            return ((IUnmanagedContainerBaseTranslator_Camera)((IImplementable)managed).Implementation).unmanagedBaseTranslator_Camera();
+            return ((IUnmanagedContainerBaseTranslator_Camera)managed.Implementation).unmanagedBaseTranslator_Camera();
         }
 
         // Unmanaged Getter
@@ -59,7 +59,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 
             // Compares native addresses across types, so a camera translator equals a change
             // notifier when both wrap the same address.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         #endregion Equals
 

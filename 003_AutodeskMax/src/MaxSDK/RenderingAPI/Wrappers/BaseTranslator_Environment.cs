@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         public static unsafe global::MaxSDK.RenderingAPI.BaseTranslator_Environment* __ConvertToUnmanaged(IBaseTranslator_Environment managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerBaseTranslator_Environment)((IImplementable)managed).Implementation).unmanagedBaseTranslator_Environment();
+            return ((IUnmanagedContainerBaseTranslator_Environment)managed.Implementation).unmanagedBaseTranslator_Environment();
         }
 
         // Unmanaged Getter

@@ -141,7 +141,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (managed == null) return null;
             // The Implementation of the object passed in must expose
             // IUnmanagedContainerBaseTranslator_INode, or the cast throws.
-            return ((IUnmanagedContainerBaseTranslator_INode)((IImplementable)managed).Implementation).unmanagedBaseTranslator_INode();
+            return ((IUnmanagedContainerBaseTranslator_INode)managed.Implementation).unmanagedBaseTranslator_INode();
         }
 
         // Unmanaged Getter
@@ -159,14 +159,14 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             // These three overloads compare native addresses with the instancing-pool notifier,
             // change-notifier and notification-callback views of the same node translator, so each
             // view of one native object compares equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public virtual bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier other)
         {
             if (other == null)
                 return false;
 
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback other)
@@ -174,7 +174,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (other == null)
                 return false;
 
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         #endregion Equals
 

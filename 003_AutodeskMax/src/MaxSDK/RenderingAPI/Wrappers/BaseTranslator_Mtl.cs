@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         public static unsafe global::MaxSDK.RenderingAPI.BaseTranslator_Mtl* __ConvertToUnmanaged(IBaseTranslator_Mtl managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerBaseTranslator_Mtl)((IImplementable)managed).Implementation).unmanagedBaseTranslator_Mtl();
+            return ((IUnmanagedContainerBaseTranslator_Mtl)managed.Implementation).unmanagedBaseTranslator_Mtl();
         }
 
         // Unmanaged Getter

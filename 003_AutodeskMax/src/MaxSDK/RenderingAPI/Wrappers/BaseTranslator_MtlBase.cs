@@ -30,7 +30,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         public static unsafe global::MaxSDK.RenderingAPI.BaseTranslator_MtlBase* __ConvertToUnmanaged(IBaseTranslator_MtlBase managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerBaseTranslator_MtlBase)((IImplementable)managed).Implementation).unmanagedBaseTranslator_MtlBase();
+            return ((IUnmanagedContainerBaseTranslator_MtlBase)managed.Implementation).unmanagedBaseTranslator_MtlBase();
         }
 
         // Unmanaged Getter

@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
                 return null;
             // Resolves through Implementation, so a managed subclass that forwards to another
             // wrapper still yields that wrapper's native pointer.
-            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerBaseTranslator_Object)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedBaseTranslator_Object();
+            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerBaseTranslator_Object)managed.Implementation).unmanagedBaseTranslator_Object();
         }
 
         /// <exclude/>
@@ -63,7 +63,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
             if (other == null) return false;
             // Uses the native address as identity, matching the scheme of the other wrappers.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         /// Overloaded to match values, not just the references; useful in dictionaries.
@@ -71,7 +71,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         public virtual bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier other)
         {
             if (other == null) return false;
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }
 

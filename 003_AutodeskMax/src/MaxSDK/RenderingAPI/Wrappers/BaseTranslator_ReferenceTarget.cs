@@ -42,7 +42,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (managed == null) return null;
             // The Implementation of the object passed in must be an
             // IUnmanagedContainerBaseTranslator_ReferenceTarget, or the cast throws.
-            return ((IUnmanagedContainerBaseTranslator_ReferenceTarget)((IImplementable)managed).Implementation).unmanagedBaseTranslator_ReferenceTarget();
+            return ((IUnmanagedContainerBaseTranslator_ReferenceTarget)managed.Implementation).unmanagedBaseTranslator_ReferenceTarget();
         }
 
         // Unmanaged Getter
@@ -59,7 +59,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 
             // Equal when the notification callback wraps the same native address, regardless of its
             // managed type.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         #endregion Equals
 

@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         public static unsafe global::MaxSDK.RenderingAPI.BaseTranslator_Texmap* __ConvertToUnmanaged(IBaseTranslator_Texmap managed)
         {
             if (managed == null) return null;
-            return ((IUnmanagedContainerBaseTranslator_Texmap)((IImplementable)managed).Implementation).unmanagedBaseTranslator_Texmap();
+            return ((IUnmanagedContainerBaseTranslator_Texmap)managed.Implementation).unmanagedBaseTranslator_Texmap();
         }
 
         // Unmanaged Getter

@@ -49,7 +49,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             // Goes through Implementation rather than casting the argument, so any IImplementable
             // whose Implementation is a container for this type can be converted; anything else
             // throws an invalid cast.
-            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerICameraContainer)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedICameraContainer();
+            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerICameraContainer)managed.Implementation).unmanagedICameraContainer();
         }
 
         /// <exclude/>
@@ -100,7 +100,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (other == null) return false;
             // Equality compares native addresses, so wrappers built separately around one native
             // object count as equal.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

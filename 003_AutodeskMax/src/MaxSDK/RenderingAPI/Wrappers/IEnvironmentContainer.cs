@@ -31,7 +31,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             {
                 // Otherwise the object must be IImplementable, and its Implementation must expose
                 // this container interface, or the casts throw.
-                ptr = ((IUnmanagedContainerIEnvironmentContainer)((IImplementable)managed).Implementation).unmanagedIEnvironmentContainer();
+                ptr = ((IUnmanagedContainerIEnvironmentContainer)managed.Implementation).unmanagedIEnvironmentContainer();
             }
             return (global::MaxSDK.RenderingAPI.IEnvironmentContainer*)ptr;
         }

@@ -47,7 +47,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
                 return null;
             // Goes through Implementation, so wrappers that forward to another wrapper still yield
             // that wrapper's native pointer; other objects throw an invalid cast.
-            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerIFrameBufferProcessor)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIFrameBufferProcessor();
+            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerIFrameBufferProcessor)managed.Implementation).unmanagedIFrameBufferProcessor();
         }
 
         /// <exclude/>
@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
             if (other == null) return false;
             // Equality compares native addresses.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
         public unsafe IInteractiveRenderSession(global::MaxSDK.RenderingAPI.IInteractiveRenderSession* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning): base((global::MaxSDK.RenderingAPI.IRenderSession*)unmanaged, owning) {
         }
 
-        public unsafe IInteractiveRenderSession(void* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning): base((void*)unmanaged, owning) {
+        public unsafe IInteractiveRenderSession(void* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning): base(unmanaged, owning) {
         }
 
         public unsafe IInteractiveRenderSession(IntPtr unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning): base((void*)unmanaged, owning) {
@@ -43,7 +43,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             // that delegates to a wrapper still yields that wrapper's native pointer. If
             // Implementation does not implement the container interface, the cast throws
             // InvalidCastException.
-            return ((IUnmanagedContainerIInteractiveRenderSession)((IImplementable)managed).Implementation).unmanagedIInteractiveRenderSession();
+            return ((IUnmanagedContainerIInteractiveRenderSession)managed.Implementation).unmanagedIInteractiveRenderSession();
         }
 
         public virtual unsafe global::MaxSDK.RenderingAPI.IInteractiveRenderSession* unmanagedIInteractiveRenderSession() {

@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
         public unsafe IOfflineRenderSession(global::MaxSDK.RenderingAPI.IOfflineRenderSession* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning): base((global::MaxSDK.RenderingAPI.IRenderSession*)unmanaged, owning) {
         }
 
-        public unsafe IOfflineRenderSession(void* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning): base((void*)unmanaged, owning) {
+        public unsafe IOfflineRenderSession(void* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning): base(unmanaged, owning) {
         }
 
         public unsafe IOfflineRenderSession(IntPtr unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning): base((void*)unmanaged, owning) {
@@ -41,7 +41,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             }
             // Resolves through Implementation so that delegating objects map to the wrapped
             // pointer. Any other implementation throws InvalidCastException here.
-            return ((IUnmanagedContainerIOfflineRenderSession)((IImplementable)managed).Implementation).unmanagedIOfflineRenderSession();
+            return ((IUnmanagedContainerIOfflineRenderSession)managed.Implementation).unmanagedIOfflineRenderSession();
         }
 
         public virtual unsafe global::MaxSDK.RenderingAPI.IOfflineRenderSession* unmanagedIOfflineRenderSession() {

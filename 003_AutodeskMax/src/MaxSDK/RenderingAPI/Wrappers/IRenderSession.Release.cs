@@ -2,6 +2,6 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 {
 partial class IRenderSession
 {
-  unsafe private void ReleaseUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void ReleaseUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

@@ -43,7 +43,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (managed == null)
                 return null;
             // Throws an invalid cast unless Implementation exposes the render-session container.
-            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerIRenderSession)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIRenderSession();
+            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerIRenderSession)managed.Implementation).unmanagedIRenderSession();
         }
 
         /// <exclude/>
@@ -93,7 +93,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
             if (other == null) return false;
             // Identity is compared by native address.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

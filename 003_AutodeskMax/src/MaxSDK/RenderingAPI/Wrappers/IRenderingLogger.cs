@@ -49,7 +49,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             if (null == managed) {
                 return null;
             }
-            return ((IUnmanagedContainerIRenderingLogger)((IImplementable)managed).Implementation).unmanagedIRenderingLogger();
+            return ((IUnmanagedContainerIRenderingLogger)managed.Implementation).unmanagedIRenderingLogger();
         }
 
         public virtual unsafe global::MaxSDK.RenderingAPI.IRenderingLogger* unmanagedIRenderingLogger() {
@@ -86,7 +86,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
                 return false;
             }
             // Equality compares native pointers.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

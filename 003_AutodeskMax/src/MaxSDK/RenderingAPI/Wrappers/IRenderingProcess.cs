@@ -51,7 +51,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             }
             // Resolves through Implementation so that delegating objects map to the wrapped
             // pointer. Any other implementation throws InvalidCastException.
-            return ((IUnmanagedContainerIRenderingProcess)((IImplementable)managed).Implementation).unmanagedIRenderingProcess();
+            return ((IUnmanagedContainerIRenderingProcess)managed.Implementation).unmanagedIRenderingProcess();
         }
 
         public virtual unsafe global::MaxSDK.RenderingAPI.IRenderingProcess* unmanagedIRenderingProcess() {
@@ -85,7 +85,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
                 return false;
             }
             // Equality compares native pointers.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

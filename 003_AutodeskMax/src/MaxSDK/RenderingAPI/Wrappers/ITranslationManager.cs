@@ -60,7 +60,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 		public virtual System.Boolean  Equals(IITranslationManager  other)
 		{
 			// Equality is by native address, so separate wrappers of one manager compare equal.
-			return ((object)other != null) && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((System.Object) other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return (other != null) && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override System.Boolean  Equals(System.Object  obj)

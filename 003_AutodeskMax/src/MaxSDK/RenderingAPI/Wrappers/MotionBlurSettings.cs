@@ -57,7 +57,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
                 return null;
             // Throws an invalid cast unless Implementation exposes the motion-blur settings
             // container.
-            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerMotionBlurSettings)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMotionBlurSettings();
+            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerMotionBlurSettings)managed.Implementation).unmanagedMotionBlurSettings();
         }
 
         /// <exclude/>
@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
             if (other == null) return false;
             // Equal means same native object, not equal settings.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

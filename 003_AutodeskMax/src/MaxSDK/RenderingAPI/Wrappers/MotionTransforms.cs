@@ -57,7 +57,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
                 return null;
             // Resolves through Implementation, so any IImplementable exposing this container
             // converts; other objects throw an invalid cast.
-            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerMotionTransforms)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedMotionTransforms();
+            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerMotionTransforms)managed.Implementation).unmanagedMotionTransforms();
         }
 
         /// <exclude/>
@@ -108,7 +108,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
             if (other == null) return false;
             // Equality means same native address, not equal matrix contents; use OperatorEquals to
             // compare values natively.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

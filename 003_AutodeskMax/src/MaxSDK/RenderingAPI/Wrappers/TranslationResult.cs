@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 			// no-op instead of a double free.
 			if (owning_ && @unmanaged() != null)
 			{
-				Module1.delete(@unmanaged(), (ulong) 0x4);
+				Module1.delete(@unmanaged(), 0x4);
 				owning_ = false;
 			}
 		}
@@ -86,7 +86,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 		{
 			// Equality compares only native addresses, so it follows pointer identity and not
 			// managed identity.
-			return ((object)other != null) && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((System.Object) other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return (other != null) && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override System.Boolean  Equals(System.Object  obj)

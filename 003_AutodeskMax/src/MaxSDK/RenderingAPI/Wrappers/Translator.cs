@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
 			}
 			// The argument's Implementation must implement IUnmanagedContainerTranslator or the
 			// cast throws.
-			return  ((IUnmanagedContainerTranslator)((IImplementable) managed).Implementation).unmanagedTranslator();
+			return  ((IUnmanagedContainerTranslator)managed.Implementation).unmanagedTranslator();
 		}
 		unsafe public virtual global::MaxSDK.RenderingAPI.Translator* unmanagedTranslator() {
 			return  this.@unmanaged();

@@ -69,7 +69,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 		public virtual System.Boolean  Equals(ITranslatorKey  other)
 		{
 			// Two keys are equal when their native addresses match, not when their contents match.
-			return ((object)other != null) && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((System.Object) other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return (other != null) && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override System.Boolean  Equals(System.Object  obj)

@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 			// by finalization.
 			if (owning_ && @unmanaged() != null)
 			{
-				Module1.delete(@unmanaged(), (ulong) 0x18);
+				Module1.delete(@unmanaged(), 0x18);
 				owning_ = false;
 			}
 		}
@@ -80,7 +80,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual System.Boolean  Equals(ITranslatorStatistics  other)
 		{
-			return ((object)other != null) && ((global::Autodesk.Max.INativeObject)this).NativePointer == (((System.Object) other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return (other != null) && ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override System.Boolean  Equals(System.Object  obj)

@@ -2,6 +2,6 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
 {
 partial class CSkinEngine
 {
-  unsafe private void borl() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void borl() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

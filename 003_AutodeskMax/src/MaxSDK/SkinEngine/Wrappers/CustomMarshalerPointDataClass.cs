@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
       // the cookie is ignored.
       if (CustomMarshalerPointDataClass.instance == null)
         CustomMarshalerPointDataClass.instance = new CustomMarshalerPointDataClass();
-      return (ICustomMarshaler) CustomMarshalerPointDataClass.instance;
+      return CustomMarshalerPointDataClass.instance;
     }
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
@@ -36,7 +36,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
           // The wrapper is non-owning, so the native object stays owned by the caller.
-          return unmanaged != System.IntPtr.Zero ? (object) new PointDataClass((global::MaxSDK.SkinEngine.PointDataClass*) unmanaged.ToPointer(), false) : (object) null;
+          return unmanaged != System.IntPtr.Zero ? new PointDataClass((global::MaxSDK.SkinEngine.PointDataClass*) unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

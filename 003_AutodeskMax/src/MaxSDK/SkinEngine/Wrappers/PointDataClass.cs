@@ -35,7 +35,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             if (owning_ && @unmanaged() != null)
             {
                 // Frees the native block, passing a size of 128 bytes.
-                global::Module1.delete((void*)@unmanaged(), (ulong) 128);
+                global::Module1.delete(@unmanaged(), 128);
                 // Cleared so that a second Dispose call does not free the same block twice.
                 this.owning_ = false;    
             }
@@ -109,7 +109,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             }
             set
             {
-                *(int*)@unmanaged() = (int)value;
+                *(int*)@unmanaged() = value;
             }
         }
 

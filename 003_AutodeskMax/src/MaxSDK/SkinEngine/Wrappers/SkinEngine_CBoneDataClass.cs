@@ -33,7 +33,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             {
                 // The 164 passed here is the byte size given to the sized delete; it must match
                 // the native object's size.
-                global::Module1.delete((void*)@unmanaged(), 164ul);
+                global::Module1.delete(@unmanaged(), 164ul);
                 owning_ = false;
             }
         }

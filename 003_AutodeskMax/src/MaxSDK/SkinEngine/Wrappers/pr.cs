@@ -33,7 +33,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             if (owning_ && @unmanaged() != null)
             {
                 // Frees the native block, passing a size of 16 bytes.
-                global::Module1.delete((void*)@unmanaged(), (ulong) 16);
+                global::Module1.delete(@unmanaged(), 16);
                 // Cleared so that repeated disposal frees the block only once.
                 this.owning_ = false;    
             }

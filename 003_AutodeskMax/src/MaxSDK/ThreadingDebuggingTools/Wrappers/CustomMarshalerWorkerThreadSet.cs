@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.ThreadingDebuggingTools.Wrappers
       // the cookie is ignored.
       if (CustomMarshalerWorkerThreadSet.instance == null)
         CustomMarshalerWorkerThreadSet.instance = new CustomMarshalerWorkerThreadSet();
-      return (ICustomMarshaler) CustomMarshalerWorkerThreadSet.instance;
+      return CustomMarshalerWorkerThreadSet.instance;
     }
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
@@ -35,7 +35,7 @@ namespace Autodesk.Max.MaxSDK.ThreadingDebuggingTools.Wrappers
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
           // Wrappers made here are non-owning and never destroy the native thread set.
-          return unmanaged != System.IntPtr.Zero ? (object) new WorkerThreadSet((global::MaxSDK.ThreadingDebuggingTools.WorkerThreadSet*) unmanaged.ToPointer(), false) : (object) null;
+          return unmanaged != System.IntPtr.Zero ? new WorkerThreadSet((global::MaxSDK.ThreadingDebuggingTools.WorkerThreadSet*) unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -37,7 +37,7 @@ namespace Autodesk.Max.MaxSDK.ThreadingDebuggingTools.Wrappers
                 if (native != null)
                 {
                     // Destroys the native object through Module1.amao with flag 1.
-                    global::Module1.amao(native, (byte) 1);
+                    global::Module1.amao(native, 1);
                 }
                 // Cleared so that repeated disposal destroys the object only once.
                 this.owning_ = false;    

@@ -26,7 +26,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 		{
 			// A null managed object becomes a null native pointer. MarshalNativeToManaged maps
 			// that back to null, so null survives the round trip.
-			if ((System.Object)managed == null)
+			if (managed == null)
 			{
 				return IntPtr.Zero;
 			}
@@ -93,7 +93,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
 		public virtual IntPtr MarshalManagedToNative(object managed)
 		{
-			if ((System.Object)managed == null)
+			if (managed == null)
 			{
 				return IntPtr.Zero;
 			}
@@ -145,13 +145,13 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 				unsafe
 				{
 					global::MaxSDK.Util.FileMutexObject* unmanaged_ = unmanaged();
-					if ((void*)unmanaged_ != (void*)IntPtr.Zero)
+					if (unmanaged_ != (void*)IntPtr.Zero)
 					{
 						// The destructor has to run before Free. Freeing first would leave the
 						// destructor working on released memory, and the native mutex would never
 						// be released.
 						global::MaxSDK.Util.FileMutexObject.__CallDestructor(unmanaged_);
-						UnmanagedMemory.Free((void*)unmanaged_);
+						UnmanagedMemory.Free(unmanaged_);
 					}
 				}
 				// This is cleared only inside the owning branch. A non-owning wrapper never
@@ -186,7 +186,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			}
 			// Going through Implementation lets a proxy or derived managed object hand over the
 			// pointer of the wrapper it stands for.
-			return ((IUnmanagedContainerFileMutexObject)((IImplementable)managed).Implementation).unmanagedFileMutexObject();
+			return ((IUnmanagedContainerFileMutexObject)managed.Implementation).unmanagedFileMutexObject();
 		}
 
 		public virtual unsafe global::MaxSDK.Util.FileMutexObject* unmanagedFileMutexObject()
@@ -265,7 +265,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
 		public virtual IntPtr MarshalManagedToNative(object managed)
 		{
-			if ((System.Object)managed == null)
+			if (managed == null)
 			{
 				return IntPtr.Zero;
 			}
@@ -330,7 +330,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerIBailOutBusyProcessManager)((IImplementable)managed).Implementation).unmanagedIBailOutBusyProcessManager();
+			return ((IUnmanagedContainerIBailOutBusyProcessManager)managed.Implementation).unmanagedIBailOutBusyProcessManager();
 		}
 
 		public virtual unsafe global::MaxSDK.Util.IBailOutBusyProcessManager* unmanagedIBailOutBusyProcessManager()
@@ -372,7 +372,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			}
 			// Equality compares native pointers only, so wrappers of one native pointer count as
 			// equal.
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -418,7 +418,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
 		public virtual IntPtr MarshalManagedToNative(object @managed)
 		{
-			if ((System.Object)@managed == null)
+			if (@managed == null)
 			{
 				return IntPtr.Zero;
 			}
@@ -464,7 +464,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerIDlgShowingStatusForPolyObj)((IImplementable)managed).Implementation).unmanagedIDlgShowingStatusForPolyObj();
+			return ((IUnmanagedContainerIDlgShowingStatusForPolyObj)managed.Implementation).unmanagedIDlgShowingStatusForPolyObj();
 		}
 
 		public virtual unsafe global::MaxSDK.Util.IDlgShowingStatusForPolyObj* unmanagedIDlgShowingStatusForPolyObj()
@@ -487,7 +487,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
 		public virtual IntPtr MarshalManagedToNative(object managed)
 		{
-			if ((System.Object)managed == null)
+			if (managed == null)
 			{
 				return IntPtr.Zero;
 			}
@@ -545,7 +545,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerITipSystem)((IImplementable)managed).Implementation).unmanagedITipSystem();
+			return ((IUnmanagedContainerITipSystem)managed.Implementation).unmanagedITipSystem();
 		}
 
 		public virtual unsafe global::MaxSDK.Util.ITipSystem* unmanagedITipSystem()
@@ -585,7 +585,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			{
 				return false;
 			}
-			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+			return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
 		}
 
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -623,7 +623,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
 		public virtual IntPtr MarshalManagedToNative(object managed)
 		{
-			if ((System.Object)managed == null)
+			if (managed == null)
 			{
 				return IntPtr.Zero;
 			}
@@ -676,7 +676,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
 		public virtual IntPtr MarshalManagedToNative(object managed)
 		{
-			if ((System.Object)managed == null)
+			if (managed == null)
 			{
 				return IntPtr.Zero;
 			}
@@ -727,7 +727,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
 		public virtual IntPtr MarshalManagedToNative(object managed)
 		{
-			if ((System.Object)managed == null)
+			if (managed == null)
 			{
 				return IntPtr.Zero;
 			}
@@ -778,7 +778,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
 		public virtual IntPtr MarshalManagedToNative(object managed)
 		{
-			if ((System.Object)managed == null)
+			if (managed == null)
 			{
 				return IntPtr.Zero;
 			}
@@ -829,7 +829,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
 		public virtual IntPtr MarshalManagedToNative(object managed)
 		{
-			if ((System.Object)managed == null)
+			if (managed == null)
 			{
 				return IntPtr.Zero;
 			}
@@ -890,7 +890,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerNullDereferenceException)((IImplementable)managed).Implementation).unmanagedNullDereferenceException();
+			return ((IUnmanagedContainerNullDereferenceException)managed.Implementation).unmanagedNullDereferenceException();
 		}
 
 		public virtual unsafe global::MaxSDK.Util.NullDereferenceException* unmanagedNullDereferenceException()

@@ -66,7 +66,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
                 return null;
             // The argument's Implementation must implement IUnmanagedContainerBailOutManager, or
             // this cast throws.
-            return ((IUnmanagedContainerBailOutManager)((IImplementable)managed).Implementation).unmanagedBailOutManager();
+            return ((IUnmanagedContainerBailOutManager)managed.Implementation).unmanagedBailOutManager();
         }
 
         public virtual unsafe global::MaxSDK.Util.BailOutManager* unmanagedBailOutManager()
@@ -96,7 +96,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         {
             if (other == null) return false;
             // Equality compares native addresses rather than managed references.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -48,7 +48,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
                 return null;
             // The argument's Implementation must implement IUnmanagedContainerBinaryStream, or
             // this cast throws.
-            return ((IUnmanagedContainerBinaryStream)((IImplementable)managed).Implementation).unmanagedBinaryStream();
+            return ((IUnmanagedContainerBinaryStream)managed.Implementation).unmanagedBinaryStream();
         }
 
         public virtual unsafe global::MaxSDK.Util.BinaryStream* unmanagedBinaryStream()
@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         {
             if (other == null) return false;
             // Equality compares native addresses rather than managed references.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

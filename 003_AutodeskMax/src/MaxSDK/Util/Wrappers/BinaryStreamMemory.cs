@@ -36,7 +36,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
                 return null;
             // The argument's Implementation must implement IUnmanagedContainerBinaryStreamMemory,
             // or this cast throws.
-            return ((IUnmanagedContainerBinaryStreamMemory)((IImplementable)managed).Implementation).unmanagedBinaryStreamMemory();
+            return ((IUnmanagedContainerBinaryStreamMemory)managed.Implementation).unmanagedBinaryStreamMemory();
         }
 
         public virtual unsafe global::MaxSDK.Util.BinaryStreamMemory* unmanagedBinaryStreamMemory()
@@ -49,7 +49,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             get
             {
                 // The native result is cast to uint, so values above uint.MaxValue are truncated.
-                return (uint)
+                return 
                     (global::Module1.bcht(@unmanaged()));
             }
         }
@@ -59,7 +59,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             get
             {
                 // Truncated to uint like the other size properties.
-                return (uint)
+                return 
                     (global::Module1.bchs(@unmanaged()));
             }
         }
@@ -69,7 +69,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             get
             {
                 // Read from native state on each access and not cached.
-                return (uint)
+                return 
                     (global::Module1.bchr(@unmanaged()));
             }
         }
@@ -79,7 +79,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             get
             {
                 // Truncated to uint; this value may differ from Length.
-                return (uint)
+                return 
                     (global::Module1.bchq(@unmanaged()));
             }
         }
@@ -90,7 +90,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             {
                 // Raw pointer into native memory; it can become stale once the stream changes
                 // size, compacts or resets.
-                return (IntPtr)
+                return 
                     (global::Module1.bchp(@unmanaged()));
             }
         }
@@ -99,8 +99,8 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         {
             // pos is widened to ulong before the native call; no bounds check happens on the
             // managed side.
-            return (IntPtr)
-                (global::Module1.bchp(@unmanaged(), (ulong)(pos)));
+            return 
+                (global::Module1.bchp(@unmanaged(), (pos)));
         }
 
         public virtual unsafe System.IntPtr CurrentData
@@ -108,7 +108,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             get
             {
                 // Raw pointer that is invalidated by the same operations as Data.
-                return (IntPtr)
+                return 
                     (global::Module1.bcho(@unmanaged()));
             }
         }

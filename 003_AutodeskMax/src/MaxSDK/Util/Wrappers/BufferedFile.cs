@@ -39,7 +39,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             if (default(object) == @managed) {
                 return null;
             }
-            return ((IUnmanagedContainerBufferedFile)(((IImplementable)@managed).Implementation)).unmanagedBufferedFile();
+            return ((IUnmanagedContainerBufferedFile)(@managed.Implementation)).unmanagedBufferedFile();
         }
         
         public virtual unsafe global::MaxSDK.Util.BufferedFile* unmanagedBufferedFile() {
@@ -81,7 +81,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             }
             // Equality compares the native addresses. Wrappers of the same object are equal
             // whatever their ownership flags.
-            var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)@other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            var __ret = (((global::Autodesk.Max.INativeObject)this).NativePointer == ((@other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
             GC.KeepAlive(this);
             return __ret;
         }

@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       {
         if (this.@unmanaged() != null)
         {
-          Module1.biuj((void*) this.@unmanaged());
+          Module1.biuj(this.@unmanaged());
           this.owning_ = false;
         }
       }
@@ -68,7 +68,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
     {
       get
       {
-        return (object) this;
+        return this;
       }
     }
 
@@ -174,7 +174,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       get
       {
         // The native result is cast to uint without a range check.
-        return (uint) Module1.bchd(this.@unmanaged());
+        return Module1.bchd(this.@unmanaged());
       }
     }
 
@@ -257,7 +257,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
     {
       // Finalization is suppressed only after the release has run.
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
 

@@ -66,7 +66,7 @@ public partial class CharAccumulator : IImplementable, IUnmanagedContainerCharAc
         if (@managed == null)
             return ((global::MaxSDK.Util.CharAccumulator*)0);
         else
-            return ((IUnmanagedContainerCharAccumulator)((IImplementable)@managed).Implementation).unmanagedCharAccumulator();
+            return ((IUnmanagedContainerCharAccumulator)@managed.Implementation).unmanagedCharAccumulator();
     }
 
     virtual public unsafe global::MaxSDK.Util.CharAccumulator* unmanagedCharAccumulator()
@@ -104,7 +104,7 @@ public partial class CharAccumulator : IImplementable, IUnmanagedContainerCharAc
         if (other == null)
             return false;
         // Equality compares the native addresses, not wrapper identity.
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -138,7 +138,7 @@ public partial class CharAccumulator : IImplementable, IUnmanagedContainerCharAc
     {
         get
         {
-            return (UInt32)Module1.CharAccumulator_Length(this.unmanaged());
+            return Module1.CharAccumulator_Length(this.unmanaged());
         }
     }
 

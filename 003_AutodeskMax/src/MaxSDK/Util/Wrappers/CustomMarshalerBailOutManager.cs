@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       // cookie is ignored.
       if (CustomMarshalerBailOutManager.instance == null)
         CustomMarshalerBailOutManager.instance = new CustomMarshalerBailOutManager();
-      return (ICustomMarshaler) CustomMarshalerBailOutManager.instance;
+      return CustomMarshalerBailOutManager.instance;
     }
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
@@ -35,7 +35,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
           // The wrapper is non-owning, so the caller keeps ownership of the native manager.
-          return unmanaged != System.IntPtr.Zero ? (object) new BailOutManager((global::MaxSDK.Util.BailOutManager*) unmanaged.ToPointer(), false) : (object) null;
+          return unmanaged != System.IntPtr.Zero ? new BailOutManager((global::MaxSDK.Util.BailOutManager*) unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       // cookie is ignored.
       if (CustomMarshalerBinaryStream.instance == null)
         CustomMarshalerBinaryStream.instance = new CustomMarshalerBinaryStream();
-      return (ICustomMarshaler) CustomMarshalerBinaryStream.instance;
+      return CustomMarshalerBinaryStream.instance;
     }
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
@@ -35,7 +35,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
           // Creates a non-owning wrapper; the native stream's lifetime stays with the caller.
-          return unmanaged != System.IntPtr.Zero ? (object) new BinaryStream((global::MaxSDK.Util.BinaryStream*) unmanaged.ToPointer(), false) : (object) null;
+          return unmanaged != System.IntPtr.Zero ? new BinaryStream((global::MaxSDK.Util.BinaryStream*) unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

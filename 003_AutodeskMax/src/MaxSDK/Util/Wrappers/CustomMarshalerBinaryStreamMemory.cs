@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       // cookie is ignored.
       if (CustomMarshalerBinaryStreamMemory.instance == null)
         CustomMarshalerBinaryStreamMemory.instance = new CustomMarshalerBinaryStreamMemory();
-      return (ICustomMarshaler) CustomMarshalerBinaryStreamMemory.instance;
+      return CustomMarshalerBinaryStreamMemory.instance;
     }
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
@@ -35,7 +35,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
           // Creates a non-owning wrapper; the native memory stream remains the caller's to free.
-          return unmanaged != System.IntPtr.Zero ? (object) new BinaryStreamMemory((global::MaxSDK.Util.BinaryStreamMemory*) unmanaged.ToPointer(), false) : (object) null;
+          return unmanaged != System.IntPtr.Zero ? new BinaryStreamMemory((global::MaxSDK.Util.BinaryStreamMemory*) unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       // cookie is ignored.
       if (CustomMarshalerChar.instance == null)
         CustomMarshalerChar.instance = new CustomMarshalerChar();
-      return (ICustomMarshaler) CustomMarshalerChar.instance;
+      return CustomMarshalerChar.instance;
     }
 
     public virtual unsafe IntPtr MarshalManagedToNative(object managed)
@@ -34,7 +34,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
           // Wraps the pointer with owning set to false, so the caller keeps ownership.
-          return unmanaged != System.IntPtr.Zero ? (object) new Char((global::MaxSDK.Util.Char*) unmanaged.ToPointer(), false) : (object) null;
+          return unmanaged != System.IntPtr.Zero ? new Char((global::MaxSDK.Util.Char*) unmanaged.ToPointer(), false) : null;
     }
 
     public virtual int GetNativeDataSize()

@@ -45,7 +45,7 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
         if (@managed == null)
             return ((global::MaxSDK.Util.Exception*)0);
         else
-            return ((IUnmanagedContainerException)((IImplementable)@managed).Implementation).unmanagedException();
+            return ((IUnmanagedContainerException)@managed.Implementation).unmanagedException();
     }
 
     virtual public unsafe global::MaxSDK.Util.Exception* unmanagedException()
@@ -82,7 +82,7 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
     {
         if (other == null)
             return false;
-        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+        return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -277,7 +277,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
                 global::MaxSDK.Util.ScopedTrace* unmanagedInstance = unmanaged();
                 if(unmanagedInstance != null) {
                     Module1.ScopedTrace_Destructor(unmanagedInstance);
-                    Module1.DeallocateMaxBlock((void*)unmanagedInstance);
+                    Module1.DeallocateMaxBlock(unmanagedInstance);
                 }
                 owning_ = false;
             }
@@ -382,7 +382,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         /// </summary>
         void DisposeInternal() {
             if (owning_ && unmanaged() != null) {
-                Module1.DeallocateMaxBlock((void*)unmanaged());
+                Module1.DeallocateMaxBlock(unmanaged());
                 owning_ = false;
             }
         }
@@ -651,7 +651,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
             if (owning_ && unmanaged() != null) {
                 // The size passed here must stay equal to the size of the native struct, or the
                 // sized delete releases the wrong amount.
-                Module1.delete((void*)unmanaged(), 16);
+                Module1.delete(unmanaged(), 16);
                 owning_ = false;
             }
         }

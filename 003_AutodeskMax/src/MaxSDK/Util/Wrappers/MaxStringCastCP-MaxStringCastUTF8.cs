@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 				if (pointer != null)
 				{
 					global::Module1.DestructMaxString((global::MaxSDK.Util.MaxString*)pointer);
-					global::Module1.DeleteMemory((void*)pointer);
+					global::Module1.DeleteMemory(pointer);
 				}
 				owning_ = false;
 			}
@@ -46,11 +46,11 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 		/// </summary>
 		public static unsafe global::MaxSDK.Util.MaxStringCastCP* __ConvertToUnmanaged(IMaxStringCastCP @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerMaxStringCastCP)((IImplementable)@managed).Implementation).unmanagedMaxStringCastCP();
+			return ((IUnmanagedContainerMaxStringCastCP)@managed.Implementation).unmanagedMaxStringCastCP();
 		}
 
 		public virtual unsafe global::MaxSDK.Util.MaxStringCastCP* unmanagedMaxStringCastCP()
@@ -108,7 +108,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 				if (pointer != null)
 				{
 					global::Module1.DestructMaxString((global::MaxSDK.Util.MaxString*)pointer);
-					global::Module1.DeleteMemory((void*)pointer);
+					global::Module1.DeleteMemory(pointer);
 				}
 				owning_ = false;
 			}
@@ -130,11 +130,11 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 		/// </summary>
 		public static unsafe global::MaxSDK.Util.MaxStringCastUTF8* __ConvertToUnmanaged(IMaxStringCastUTF8 @managed)
 		{
-			if ((object)@managed == null)
+			if (@managed == null)
 			{
 				return null;
 			}
-			return ((IUnmanagedContainerMaxStringCastUTF8)((IImplementable)@managed).Implementation).unmanagedMaxStringCastUTF8();
+			return ((IUnmanagedContainerMaxStringCastUTF8)@managed.Implementation).unmanagedMaxStringCastUTF8();
 		}
 
 		public virtual unsafe global::MaxSDK.Util.MaxStringCastUTF8* unmanagedMaxStringCastUTF8()

@@ -78,11 +78,11 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers {
                 void* Result;
                 if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
                 {
-                    Result = ((void*)(Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
+                    Result = ((Module1.__ConvertToUnmanagedRawImplemented(((Autodesk.Max.Plugins.Implemented)(managed)))));
                 }
                 else
                 {
-                    Result = ((global::MaxSDK.Util.Noncopyable*)(((IUnmanagedContainerNoncopyable)(((Autodesk.Max.IImplementable)(managed)).Implementation)).unmanagedNoncopyable()));
+                    Result = ((((IUnmanagedContainerNoncopyable)(((managed)).Implementation)).unmanagedNoncopyable()));
                 }
                 return ((global::MaxSDK.Util.Noncopyable*)(Result));
             }
@@ -132,7 +132,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers {
             if (other == null)
                 return false;
             // Casting to IImplementable throws if other does not implement it.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object? obj)

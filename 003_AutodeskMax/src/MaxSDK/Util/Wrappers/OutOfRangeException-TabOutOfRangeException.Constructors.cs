@@ -2,15 +2,15 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 {
 partial class OutOfRangeException
 {
-  unsafe private void DisposeInternal() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void DisposeInternal() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 partial class RunTimeException
 {
-  unsafe private void DisposeInternal() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void DisposeInternal() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 partial class TabOutOfRangeException
 {
   unsafe public TabOutOfRangeException(global::MaxSDK.Util.TabOutOfRangeException* unmanaged, bool owning) : base((global::MaxSDK.Util.OutOfRangeException*)unmanaged, owning) {}
-  unsafe private void DisposeInternal() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void DisposeInternal() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

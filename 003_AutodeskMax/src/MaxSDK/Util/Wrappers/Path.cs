@@ -8,7 +8,7 @@ public class Path : global::Autodesk.Max.IImplementable, IUnmanagedContainerPath
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class Path : global::Autodesk.Max.IImplementable, IUnmanagedContainerPath
     {
       return null;
     }
-    return ((IUnmanagedContainerPath)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPath();
+    return ((IUnmanagedContainerPath)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPath();
   }
   unsafe public virtual global::MaxSDK.Util.Path *unmanagedPath()
   {

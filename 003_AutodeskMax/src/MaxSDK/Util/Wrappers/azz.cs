@@ -70,7 +70,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       bal* return__ = default;
       // p must be backed by azz. Any other implementation throws InvalidCastException, and a null
       // p throws NullReferenceException.
-      bal* p__uarg = ((azz)((IImplementable)p).Implementation).@unmanaged();
+      bal* p__uarg = ((azz)p.Implementation).@unmanaged();
       return__ = this.@unmanaged();
       *((long*)return__) = *((long*)p__uarg);
       return new Autodesk.Max.MaxSDK.Util.Wrappers.azz(return__, false);

@@ -70,7 +70,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       bam* return__ = default;
       // Copies the first eight bytes of p's native object into this one. p must be backed by baa,
       // or the cast throws InvalidCastException.
-      bam* p__uarg = ((baa)((IImplementable)p).Implementation).@unmanaged();
+      bam* p__uarg = ((baa)p.Implementation).@unmanaged();
       return__ = this.@unmanaged();
       *((long*)return__) = *((long*)p__uarg);
       return new Autodesk.Max.MaxSDK.Util.Wrappers.baa(return__, false);

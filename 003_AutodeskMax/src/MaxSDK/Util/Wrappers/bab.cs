@@ -70,7 +70,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
       ban* return__ = default;
       // p must wrap a bab, or the cast throws InvalidCastException. The returned wrapper never
       // frees this native object.
-      ban* p__uarg = ((bab)((IImplementable)p).Implementation).@unmanaged();
+      ban* p__uarg = ((bab)p.Implementation).@unmanaged();
       return__ = this.@unmanaged();
       *((long*)return__) = *((long*)p__uarg);
       return new Autodesk.Max.MaxSDK.Util.Wrappers.bab(return__, false);

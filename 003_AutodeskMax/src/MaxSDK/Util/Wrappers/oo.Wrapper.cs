@@ -84,7 +84,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         {
             global::MaxSDK.Util.abk* res3;
             // Throws if p is null or its Implementation is not a char_iterator_char.
-            global::MaxSDK.Util.abk* b = ((Autodesk.Max.MaxSDK.Util.Wrappers.char_iterator_char) ((IImplementable)p).Implementation).@unmanaged();
+            global::MaxSDK.Util.abk* b = ((Autodesk.Max.MaxSDK.Util.Wrappers.char_iterator_char) p.Implementation).@unmanaged();
             // Copies only the stored pointer; the two iterators remain separate native objects.
             res3 = @unmanaged();
             global::MaxSDK.Util.abk* res2;

@@ -8,7 +8,7 @@ public class AreaLight_cylinder : global::Autodesk.Max.IImplementable, IUnmanage
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AreaLight_cylinder : global::Autodesk.Max.IImplementable, IUnmanage
     {
       return null;
     }
-    return ((IUnmanagedContainerAreaLight_cylinder)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaLight_cylinder();
+    return ((IUnmanagedContainerAreaLight_cylinder)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaLight_cylinder();
   }
   unsafe public virtual global::imrLightTranslation.AreaPrimitive.AreaLight_cylinder *unmanagedAreaLight_cylinder()
   {

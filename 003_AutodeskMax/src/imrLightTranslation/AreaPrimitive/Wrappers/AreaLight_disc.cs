@@ -8,7 +8,7 @@ public class AreaLight_disc : global::Autodesk.Max.IImplementable, IUnmanagedCon
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AreaLight_disc : global::Autodesk.Max.IImplementable, IUnmanagedCon
     {
       return null;
     }
-    return ((IUnmanagedContainerAreaLight_disc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaLight_disc();
+    return ((IUnmanagedContainerAreaLight_disc)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaLight_disc();
   }
   unsafe public virtual global::imrLightTranslation.AreaPrimitive.AreaLight_disc *unmanagedAreaLight_disc()
   {

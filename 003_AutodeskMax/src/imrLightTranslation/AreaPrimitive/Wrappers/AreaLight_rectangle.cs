@@ -8,7 +8,7 @@ public class AreaLight_rectangle : global::Autodesk.Max.IImplementable, IUnmanag
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AreaLight_rectangle : global::Autodesk.Max.IImplementable, IUnmanag
     {
       return null;
     }
-    return ((IUnmanagedContainerAreaLight_rectangle)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaLight_rectangle();
+    return ((IUnmanagedContainerAreaLight_rectangle)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaLight_rectangle();
   }
   unsafe public virtual global::imrLightTranslation.AreaPrimitive.AreaLight_rectangle *unmanagedAreaLight_rectangle()
   {

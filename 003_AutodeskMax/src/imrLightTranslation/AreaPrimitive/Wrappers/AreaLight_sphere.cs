@@ -8,7 +8,7 @@ public class AreaLight_sphere : global::Autodesk.Max.IImplementable, IUnmanagedC
   {
     if (this.owning_ && (this.unmanaged_ != null))
     {
-      NativeMethods.Delete(((void*)this.unmanaged_));
+      NativeMethods.Delete((this.unmanaged_));
       this.owning_ = false;
     }
   }
@@ -27,7 +27,7 @@ public class AreaLight_sphere : global::Autodesk.Max.IImplementable, IUnmanagedC
     {
       return null;
     }
-    return ((IUnmanagedContainerAreaLight_sphere)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaLight_sphere();
+    return ((IUnmanagedContainerAreaLight_sphere)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedAreaLight_sphere();
   }
   unsafe public virtual global::imrLightTranslation.AreaPrimitive.AreaLight_sphere *unmanagedAreaLight_sphere()
   {

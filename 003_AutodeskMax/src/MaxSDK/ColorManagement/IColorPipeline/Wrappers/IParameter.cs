@@ -42,13 +42,13 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers
         {
             // A null wrapper maps to a null native pointer. This matches the marshaler, which
             // turns zero back into null.
-            if((object)managed == null)
+            if(managed == null)
                 return null;
             // This goes through Implementation rather than using managed directly, so any
             // IIParameter whose Implementation is a container yields that container's pointer. If
             // Implementation is not an IUnmanagedContainerIParameter, the cast throws
             // InvalidCastException.
-            return ((global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IUnmanagedContainerIParameter)((global::Autodesk.Max.IImplementable)managed).Implementation)
+            return ((global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IUnmanagedContainerIParameter)managed.Implementation)
                 .unmanagedIParameter();
         }
         /// <summary>
@@ -92,11 +92,11 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Equals(global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
             // Equality compares the native pointer of this wrapper with that of other's
             // Implementation. The other object must also be IImplementable, or the cast throws.
-            var __result_ = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            var __result_ = ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
             global::System.GC.KeepAlive(this);
             return __result_;
         }

@@ -33,7 +33,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
             // The managed interface is cast to IImplementable and then to the container interface
             // taken from Implementation. Passing an IParameterDesc that is not backed by one of
             // these wrappers throws InvalidCastException rather than returning null.
-            return ((IUnmanagedContainerParameterDesc)(((Autodesk.Max.IImplementable)(@managed)).Implementation)).unmanagedParameterDesc();
+            return ((IUnmanagedContainerParameterDesc)(((@managed)).Implementation)).unmanagedParameterDesc();
         }
         
         public virtual unsafe global::MaxSDK.Graphics.HLSLMaterialHandle.ParameterDesc* unmanagedParameterDesc()
@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
             // ParameterDesc therefore compare equal even when they are distinct managed objects.
             // The other side is reached through Implementation, so any IParameterDesc passed here
             // must also be an IImplementable, or the cast throws.
-            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
+            return ((((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer));
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -26,8 +26,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
                 return null;
             }
 
-            IUnmanagedContainerMeshEdgeRenderItem implementation = ((IUnmanagedContainerMeshEdgeRenderItem)(((Autodesk.Max.IImplementable)(managed)).Implementation));
-            return ((IUnmanagedContainerMeshEdgeRenderItem)(implementation)).unmanagedMeshEdgeRenderItem();
+            IUnmanagedContainerMeshEdgeRenderItem implementation = ((IUnmanagedContainerMeshEdgeRenderItem)(((managed)).Implementation));
+            return ((implementation)).unmanagedMeshEdgeRenderItem();
         }
 
         public virtual unsafe global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* unmanagedMeshEdgeRenderItem()
@@ -111,7 +111,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
                 return false;
             }
 
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         /// <summary>

@@ -15,8 +15,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
                 return null;
             }
 
-            IUnmanagedContainerSplineConsolidationItem implementation = ((IUnmanagedContainerSplineConsolidationItem)(((Autodesk.Max.IImplementable)(managed)).Implementation));
-            return ((IUnmanagedContainerSplineConsolidationItem)(implementation)).unmanagedSplineConsolidationItem();
+            IUnmanagedContainerSplineConsolidationItem implementation = ((IUnmanagedContainerSplineConsolidationItem)(((managed)).Implementation));
+            return ((implementation)).unmanagedSplineConsolidationItem();
         }
 
         public virtual unsafe global::MaxSDK.Graphics.Utilities.SplineConsolidationItem* unmanagedSplineConsolidationItem()
@@ -32,7 +32,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
                 return false;
             }
 
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
     }
 }

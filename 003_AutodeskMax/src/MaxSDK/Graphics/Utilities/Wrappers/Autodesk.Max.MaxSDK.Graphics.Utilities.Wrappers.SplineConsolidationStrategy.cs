@@ -37,8 +37,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
                 return null;
             }
 
-            IUnmanagedContainerSplineConsolidationStrategy implementation = ((IUnmanagedContainerSplineConsolidationStrategy)(((Autodesk.Max.IImplementable)(managed)).Implementation));
-            return ((IUnmanagedContainerSplineConsolidationStrategy)(implementation)).unmanagedSplineConsolidationStrategy();
+            IUnmanagedContainerSplineConsolidationStrategy implementation = ((IUnmanagedContainerSplineConsolidationStrategy)(((managed)).Implementation));
+            return ((implementation)).unmanagedSplineConsolidationStrategy();
         }
 
         public virtual unsafe global::MaxSDK.Graphics.Utilities.SplineConsolidationStrategy* unmanagedSplineConsolidationStrategy()

@@ -26,8 +26,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
                 return null;
             }
 
-            IUnmanagedContainerSplineItemKey implementation = ((IUnmanagedContainerSplineItemKey)(((Autodesk.Max.IImplementable)(managed)).Implementation));
-            return ((IUnmanagedContainerSplineItemKey)(implementation)).unmanagedSplineItemKey();
+            IUnmanagedContainerSplineItemKey implementation = ((IUnmanagedContainerSplineItemKey)(((managed)).Implementation));
+            return ((implementation)).unmanagedSplineItemKey();
         }
 
         public virtual unsafe global::MaxSDK.Graphics.Utilities.SplineItemKey* unmanagedSplineItemKey()

@@ -23,8 +23,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
                 return null;
             }
 
-            IUnmanagedContainerSplineRenderItem implementation = ((IUnmanagedContainerSplineRenderItem)(((Autodesk.Max.IImplementable)(managed)).Implementation));
-            return ((IUnmanagedContainerSplineRenderItem)(implementation)).unmanagedSplineRenderItem();
+            IUnmanagedContainerSplineRenderItem implementation = ((IUnmanagedContainerSplineRenderItem)(((managed)).Implementation));
+            return ((implementation)).unmanagedSplineRenderItem();
         }
 
         public virtual unsafe global::MaxSDK.Graphics.Utilities.SplineRenderItem* unmanagedSplineRenderItem()
@@ -101,7 +101,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
                 return false;
             }
 
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)(other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((other)).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return null;
       }
-      return ((IUnmanagedContainerMarkerConsolidationItem) ((IImplementable) managed).Implementation).unmanagedMarkerConsolidationItem();
+      return ((IUnmanagedContainerMarkerConsolidationItem) managed.Implementation).unmanagedMarkerConsolidationItem();
     }
     public virtual unsafe global::MaxSDK.Graphics.Utilities.MarkerConsolidationItem* unmanagedMarkerConsolidationItem()
     {
@@ -37,7 +37,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       }
       // Equality is by native pointer, not by native contents: two distinct wrappers around the
       // same native pointer compare equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
   }
 

@@ -40,7 +40,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return null;
       }
-      return ((IUnmanagedContainerMarkerConsolidationStrategy) ((IImplementable) managed).Implementation).unmanagedMarkerConsolidationStrategy();
+      return ((IUnmanagedContainerMarkerConsolidationStrategy) managed.Implementation).unmanagedMarkerConsolidationStrategy();
     }
     
     public virtual unsafe global::MaxSDK.Graphics.Utilities.MarkerConsolidationStrategy* unmanagedMarkerConsolidationStrategy()

@@ -27,7 +27,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return null;
       }
-      return ((IUnmanagedContainerMarkerItemKey) ((IImplementable) managed).Implementation).unmanagedMarkerItemKey();
+      return ((IUnmanagedContainerMarkerItemKey) managed.Implementation).unmanagedMarkerItemKey();
     }
 
     public virtual unsafe global::MaxSDK.Graphics.Utilities.MarkerItemKey* unmanagedMarkerItemKey()

@@ -18,7 +18,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return null;
       }
-      return ((IUnmanagedContainerMeshEdgeConsolidationItemDX11) ((IImplementable) managed).Implementation).unmanagedMeshEdgeConsolidationItemDX11();
+      return ((IUnmanagedContainerMeshEdgeConsolidationItemDX11) managed.Implementation).unmanagedMeshEdgeConsolidationItemDX11();
     }
 
     public virtual unsafe global::MaxSDK.Graphics.Utilities.MeshEdgeConsolidationItemDX11* unmanagedMeshEdgeConsolidationItemDX11()
@@ -48,7 +48,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         return false;
       }
       // Native pointer comparison; two wrappers over one native item are equal.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
   }
 

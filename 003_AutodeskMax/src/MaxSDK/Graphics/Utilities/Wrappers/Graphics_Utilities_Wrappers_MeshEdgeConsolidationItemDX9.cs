@@ -18,7 +18,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return null;
       }
-      return ((IUnmanagedContainerMeshEdgeConsolidationItemDX9) ((IImplementable) managed).Implementation).unmanagedMeshEdgeConsolidationItemDX9();
+      return ((IUnmanagedContainerMeshEdgeConsolidationItemDX9) managed.Implementation).unmanagedMeshEdgeConsolidationItemDX9();
     }
 
     /// <summary>

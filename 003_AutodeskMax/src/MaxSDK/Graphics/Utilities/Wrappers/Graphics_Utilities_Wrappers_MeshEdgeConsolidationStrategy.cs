@@ -37,7 +37,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return null;
       }
-      return ((IUnmanagedContainerMeshEdgeConsolidationStrategy) ((IImplementable) managed).Implementation).unmanagedMeshEdgeConsolidationStrategy();
+      return ((IUnmanagedContainerMeshEdgeConsolidationStrategy) managed.Implementation).unmanagedMeshEdgeConsolidationStrategy();
     }
     
     public virtual unsafe global::MaxSDK.Graphics.Utilities.MeshEdgeConsolidationStrategy* unmanagedMeshEdgeConsolidationStrategy()

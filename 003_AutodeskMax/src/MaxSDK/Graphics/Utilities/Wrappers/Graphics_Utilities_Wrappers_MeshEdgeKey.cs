@@ -27,7 +27,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return null;
       }
-      return ((IUnmanagedContainerMeshEdgeKey) ((IImplementable) managed).Implementation).unmanagedMeshEdgeKey();
+      return ((IUnmanagedContainerMeshEdgeKey) managed.Implementation).unmanagedMeshEdgeKey();
     }
 
     public virtual unsafe global::MaxSDK.Graphics.Utilities.MeshEdgeKey* unmanagedMeshEdgeKey()

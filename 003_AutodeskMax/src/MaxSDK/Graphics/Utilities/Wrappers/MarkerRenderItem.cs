@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
       {
         return null;
       }
-      return ((IUnmanagedContainerMarkerRenderItem) ((IImplementable) managed).Implementation).unmanagedMarkerRenderItem();
+      return ((IUnmanagedContainerMarkerRenderItem) managed.Implementation).unmanagedMarkerRenderItem();
     }
 
     public virtual unsafe global::MaxSDK.Graphics.Utilities.MarkerRenderItem* unmanagedMarkerRenderItem()
@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
         return false;
       }
       // Compares native pointers, not native contents.
-      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable) other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+      return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
     }
         
     /// <summary>

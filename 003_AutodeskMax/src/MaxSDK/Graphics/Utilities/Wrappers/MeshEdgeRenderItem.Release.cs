@@ -2,6 +2,6 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
 {
 partial class MeshEdgeRenderItem
 {
-  unsafe private void boou() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe private void boou() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete(unmanaged()); owning_ = false; } }
 }
 }

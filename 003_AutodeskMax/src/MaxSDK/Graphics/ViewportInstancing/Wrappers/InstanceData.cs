@@ -61,7 +61,7 @@ public partial class InstanceData:
 			return null;
 		// Any IInstanceData passed in must have an Implementation that also implements
 		// IUnmanagedContainerInstanceData. If it does not, the cast throws InvalidCastException.
-		return ( ( IUnmanagedContainerInstanceData ) ( ( IImplementable ) managed ).Implementation ).unmanagedInstanceData();
+		return ( ( IUnmanagedContainerInstanceData ) ( managed ).Implementation ).unmanagedInstanceData();
 	}
 	unsafe public virtual global::MaxSDK.Graphics.ViewportInstancing.InstanceData * unmanagedInstanceData() { return unmanaged(); }
 	unsafe public virtual System.IntPtr NativePointer {

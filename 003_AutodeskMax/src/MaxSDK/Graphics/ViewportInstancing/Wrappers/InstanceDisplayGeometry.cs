@@ -25,7 +25,7 @@ public partial class InstanceDisplayGeometry:
 			return null;
 		// The Implementation of the argument must implement
 		// IUnmanagedContainerInstanceDisplayGeometry, or the cast throws.
-		return ((IUnmanagedContainerInstanceDisplayGeometry) ( ( IImplementable ) managed ).Implementation ).unmanagedInstanceDisplayGeometry();
+		return ((IUnmanagedContainerInstanceDisplayGeometry) ( managed ).Implementation ).unmanagedInstanceDisplayGeometry();
 	}
 	unsafe public virtual global::MaxSDK.Graphics.ViewportInstancing.InstanceDisplayGeometry * unmanagedInstanceDisplayGeometry() { return @unmanaged(); }
 	/// <summary>

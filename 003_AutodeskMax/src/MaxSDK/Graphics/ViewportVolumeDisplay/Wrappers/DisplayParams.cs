@@ -59,7 +59,7 @@ public partial class DisplayParams:
 			return null;
 		// The Implementation of the argument must implement IUnmanagedContainerDisplayParams, or
 		// the cast throws.
-		return ( ( IUnmanagedContainerDisplayParams ) ( ( IImplementable ) managed ).Implementation ).unmanagedDisplayParams();
+		return ( ( IUnmanagedContainerDisplayParams ) ( managed ).Implementation ).unmanagedDisplayParams();
 	}
 	unsafe public virtual global::MaxSDK.Graphics.ViewportVolumeDisplay.DisplayParams * unmanagedDisplayParams() { return unmanaged(); }
 	unsafe public virtual System.IntPtr NativePointer {

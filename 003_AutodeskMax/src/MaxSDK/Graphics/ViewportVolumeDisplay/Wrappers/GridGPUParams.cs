@@ -62,7 +62,7 @@ public partial class GridGPUParams:
 			return null;
 		// The Implementation of the argument must also implement IUnmanagedContainerGridGPUParams,
 		// or the cast throws.
-		return ( ( IUnmanagedContainerGridGPUParams ) ( ( IImplementable ) managed ).Implementation ).unmanagedGridGPUParams();
+		return ( ( IUnmanagedContainerGridGPUParams ) ( managed ).Implementation ).unmanagedGridGPUParams();
 	}
 	unsafe public virtual global::MaxSDK.Graphics.ViewportVolumeDisplay.GridGPUParams * unmanagedGridGPUParams() { return unmanaged(); }
 	unsafe public virtual System.IntPtr NativePointer {

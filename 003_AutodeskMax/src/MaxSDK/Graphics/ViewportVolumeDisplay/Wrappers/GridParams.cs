@@ -56,7 +56,7 @@ public partial class GridParams:
 			return null;
 		// The Implementation of the argument must implement IUnmanagedContainerGridParams, or the
 		// cast throws.
-		return ( ( IUnmanagedContainerGridParams ) ( ( IImplementable ) managed ).Implementation ).unmanagedGridParams();
+		return ( ( IUnmanagedContainerGridParams ) ( managed ).Implementation ).unmanagedGridParams();
 	}
 	unsafe public virtual global::MaxSDK.Graphics.ViewportVolumeDisplay.GridParams * unmanagedGridParams() { return unmanaged(); }
 	unsafe public virtual System.IntPtr NativePointer {

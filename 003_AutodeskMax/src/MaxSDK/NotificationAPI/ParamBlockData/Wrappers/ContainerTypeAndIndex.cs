@@ -76,7 +76,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.Wrappers
             // Resolves through Implementation so that any IImplementable whose implementation is
             // this wrapper type yields the native pointer. An argument that is not IImplementable,
             // or whose implementation is not this container type, throws InvalidCastException.
-            return ((IUnmanagedContainerContainerTypeAndIndex)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedContainerTypeAndIndex();
+            return ((IUnmanagedContainerContainerTypeAndIndex)managed.Implementation).unmanagedContainerTypeAndIndex();
         }
 
         public virtual unsafe global::MaxSDK.NotificationAPI.ParamBlockData.ContainerTypeAndIndex* unmanagedContainerTypeAndIndex()
@@ -116,7 +116,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.Wrappers
                 return false;
             // Two wrappers are equal when their native addresses match. The other object must be
             // IImplementable, or the cast throws.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer ? true : false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

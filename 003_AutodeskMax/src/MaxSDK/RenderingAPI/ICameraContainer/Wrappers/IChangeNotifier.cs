@@ -58,7 +58,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.Wrappers
             // IImplementable whose implementation holds a native pointer can be converted. Throws
             // InvalidCastException if that implementation is not an
             // IUnmanagedContainerIChangeNotifier.
-            return ((IUnmanagedContainerIChangeNotifier)((IImplementable)managed).Implementation).unmanagedIChangeNotifier();
+            return ((IUnmanagedContainerIChangeNotifier)managed.Implementation).unmanagedIChangeNotifier();
         }
 
         #region INativeWrapper
@@ -76,7 +76,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.Wrappers
         {
             get
             {
-                return (IIChangeNotifier)this;
+                return this;
             }
         }
         #endregion IImplementable
@@ -108,7 +108,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.Wrappers
                 return false;
 
             // Equality is by native address, so wrappers of one native object compare equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {

@@ -46,7 +46,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.Wrappers
             if (managed == null)
                 return null;
             // Throws an invalid cast unless Implementation exposes the reader container.
-            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerIFrameBufferReader)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIFrameBufferReader();
+            return ((Autodesk.Max.MaxSDK.IUnmanagedContainerIFrameBufferReader)managed.Implementation).unmanagedIFrameBufferReader();
         }
 
         /// <exclude/>
@@ -95,7 +95,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.Wrappers
         {
             if (other == null) return false;
             // Identity is decided by native address.
-            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
+            return (((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer);
         }
 
         ///<summary>

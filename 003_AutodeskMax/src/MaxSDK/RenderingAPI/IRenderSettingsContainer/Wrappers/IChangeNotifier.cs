@@ -51,7 +51,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.Wrappers {
             }
             // Resolves through Implementation so that delegating objects map to the wrapped
             // pointer. Any other implementation throws InvalidCastException.
-            return ((IUnmanagedContainerIChangeNotifier)((IImplementable)managed).Implementation).unmanagedIChangeNotifier();
+            return ((IUnmanagedContainerIChangeNotifier)managed.Implementation).unmanagedIChangeNotifier();
         }
 
         public virtual unsafe global::MaxSDK.RenderingAPI.IRenderSettingsContainer.IChangeNotifier* unmanagedIChangeNotifier() {
@@ -84,7 +84,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.Wrappers {
                 return false;
             }
             // Equality compares native pointers.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -50,7 +50,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.Wrappers {
             }
             // Resolves through Implementation so that delegating objects map to the wrapped
             // pointer. Any other implementation throws InvalidCastException.
-            return ((IUnmanagedContainerIMainThreadJob)((IImplementable)managed).Implementation).unmanagedIMainThreadJob();
+            return ((IUnmanagedContainerIMainThreadJob)managed.Implementation).unmanagedIMainThreadJob();
         }
 
         public virtual unsafe global::MaxSDK.RenderingAPI.IRenderingProcess.IMainThreadJob* unmanagedIMainThreadJob() {
@@ -83,7 +83,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.Wrappers {
                 return false;
             }
             // Equality compares native pointers.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

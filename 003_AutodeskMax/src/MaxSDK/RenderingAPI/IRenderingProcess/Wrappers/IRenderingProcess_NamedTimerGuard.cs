@@ -33,7 +33,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.Wrappers
                     // Runs on the native object before its memory is released on the next line;
                     // the order must stay.
                     global::Module1.alzv(@unmanaged);
-                    global::Module1.biuj((void*)@unmanaged);
+                    global::Module1.biuj(@unmanaged);
                 }
                 owning_ = false;
             }
@@ -54,7 +54,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerNamedTimerGuard)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedNamedTimerGuard();
+            return ((IUnmanagedContainerNamedTimerGuard)@managed.Implementation).unmanagedNamedTimerGuard();
         }
 
         public virtual unsafe global::MaxSDK.RenderingAPI.IRenderingProcess.NamedTimerGuard* unmanagedNamedTimerGuard()

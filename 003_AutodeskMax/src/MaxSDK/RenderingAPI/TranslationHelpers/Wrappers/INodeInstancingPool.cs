@@ -53,7 +53,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers
             if (managed == null) return null;
             // The Implementation of the object passed in must be an
             // IUnmanagedContainerINodeInstancingPool, or the cast throws.
-            return ((IUnmanagedContainerINodeInstancingPool)((IImplementable)managed).Implementation).unmanagedINodeInstancingPool();
+            return ((IUnmanagedContainerINodeInstancingPool)managed.Implementation).unmanagedINodeInstancingPool();
         }
 
         #region INativeWrapper
@@ -71,7 +71,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers
         {
             get
             {
-                return (IINodeInstancingPool)this;
+                return this;
             }
         }
         #endregion IImplementable
@@ -103,7 +103,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers
                 return false;
 
             // Compares native addresses, so separate wrappers of one pool are equal.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {

@@ -37,7 +37,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers
             {
                 return null;
             }
-            return ((IUnmanagedContainerINodeInstancingPool2)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedINodeInstancingPool2();
+            return ((IUnmanagedContainerINodeInstancingPool2)@managed.Implementation).unmanagedINodeInstancingPool2();
         }
 
         public virtual unsafe global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool2* unmanagedINodeInstancingPool2()

@@ -18,7 +18,7 @@ namespace Autodesk.Max.MaxSDK.Util.DebugHelpers.Wrappers
 
         void DisposeInternal() {
             if (owning_ && unmanaged() != null) {
-                Module1.delete((void*)unmanaged(), 24);
+                Module1.delete(unmanaged(), 24);
                 owning_ = false;
             }
         }

@@ -63,7 +63,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        unsafe public static global::MaxSDK.Util.TextFile.BaseTextReader* __ConvertToUnmanaged(IBaseTextReader managed)
       {
          if (managed == null) return null;
-         return ((IUnmanagedContainerBaseTextReader)((IImplementable)managed).Implementation).unmanagedBaseTextReader();
+         return ((IUnmanagedContainerBaseTextReader)managed.Implementation).unmanagedBaseTextReader();
       }
 
        unsafe virtual public global::MaxSDK.Util.TextFile.BaseTextReader* unmanagedBaseTextReader()
@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
 
        virtual public object Implementation
       {
-         get { return (object)this; }
+         get { return this; }
       }
 
        /// <summary>
@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        [return: MarshalAs(UnmanagedType.I1)]public virtual bool Equals(IBaseTextReader other)
       {
          if (other == null) return false;
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
        [return: MarshalAs(UnmanagedType.I1)]public override bool Equals(object obj)
       {
@@ -187,7 +187,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        unsafe public static global::MaxSDK.Util.TextFile.BaseTextWriter* __ConvertToUnmanaged(IBaseTextWriter managed)
       {
          if (managed == null) return null;
-         return ((IUnmanagedContainerBaseTextWriter)((IImplementable)managed).Implementation).unmanagedBaseTextWriter();
+         return ((IUnmanagedContainerBaseTextWriter)managed.Implementation).unmanagedBaseTextWriter();
       }
 
        unsafe virtual public global::MaxSDK.Util.TextFile.BaseTextWriter* unmanagedBaseTextWriter()
@@ -202,7 +202,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
 
        virtual public object Implementation
       {
-         get { return (object)this; }
+         get { return this; }
       }
 
        /// <summary>
@@ -215,7 +215,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        [return: MarshalAs(UnmanagedType.I1)]public virtual bool Equals(IBaseTextWriter other)
       {
          if (other == null) return false;
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
        [return: MarshalAs(UnmanagedType.I1)]public override bool Equals(object obj)
       {
@@ -284,7 +284,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        unsafe public static new global::MaxSDK.Util.TextFile.Reader* __ConvertToUnmanaged(IReader managed)
       {
          if (managed == null) return null;
-         return ((IUnmanagedContainerReader)((IImplementable)managed).Implementation).unmanagedReader();
+         return ((IUnmanagedContainerReader)managed.Implementation).unmanagedReader();
       }
 
        unsafe virtual public global::MaxSDK.Util.TextFile.Reader* unmanagedReader()
@@ -328,22 +328,22 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        unsafe public virtual uint ReadBufferSize
       {
          // Native values are narrowed to uint for the managed interface.
-         get { return (uint)Module1.bcdq(@unmanaged()); }
+         get { return Module1.bcdq(@unmanaged()); }
       }
 
        unsafe public virtual uint DetectSize
       {
-         get { return (uint)Module1.bcdp(@unmanaged()); }
+         get { return Module1.bcdp(@unmanaged()); }
       }
 
        unsafe public virtual uint NumberOfChars
       {
-         get { return (uint)Module1.bcdo(@unmanaged()); }
+         get { return Module1.bcdo(@unmanaged()); }
       }
 
        unsafe public virtual uint NumberOfLines
       {
-         get { return (uint)Module1.bcdn(@unmanaged()); }
+         get { return Module1.bcdn(@unmanaged()); }
       }
 
        unsafe public virtual MaxSDK.Util.TextFile.Reader.EOFCharacterHandling EOFCharacterHandling
@@ -421,7 +421,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        unsafe public static new global::MaxSDK.Util.TextFile.ReaderWriter* __ConvertToUnmanaged(IReaderWriter managed)
       {
          if (managed == null) return null;
-         return ((IUnmanagedContainerReaderWriter)((IImplementable)managed).Implementation).unmanagedReaderWriter();
+         return ((IUnmanagedContainerReaderWriter)managed.Implementation).unmanagedReaderWriter();
       }
 
        unsafe virtual public global::MaxSDK.Util.TextFile.ReaderWriter* unmanagedReaderWriter()
@@ -462,7 +462,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        [return: MarshalAs(UnmanagedType.I1)]public virtual bool Equals(IBaseTextReader other)
       {
          if (other == null) return false;
-         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+         return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
       }
 
        [HandleProcessCorruptedStateExceptions]
@@ -536,7 +536,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        unsafe public static new global::MaxSDK.Util.TextFile.Writer* __ConvertToUnmanaged(IWriter managed)
       {
          if (managed == null) return null;
-         return ((IUnmanagedContainerWriter)((IImplementable)managed).Implementation).unmanagedWriter();
+         return ((IUnmanagedContainerWriter)managed.Implementation).unmanagedWriter();
       }
 
        unsafe virtual public global::MaxSDK.Util.TextFile.Writer* unmanagedWriter()
@@ -574,12 +574,12 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
        /// </summary>
        unsafe public virtual uint WriteChar([MarshalAs(UnmanagedType.U2)]char character)
       {
-         return (uint)Module1.bcde(@unmanaged(), (sbyte)character);
+         return Module1.bcde(@unmanaged(), (sbyte)character);
       }
 
        unsafe public virtual uint WriteChar_([MarshalAs(UnmanagedType.U2)]char character)
       {
-         return (uint)Module1.bcde(@unmanaged(), character);
+         return Module1.bcde(@unmanaged(), character);
       }
 
        [HandleProcessCorruptedStateExceptions]

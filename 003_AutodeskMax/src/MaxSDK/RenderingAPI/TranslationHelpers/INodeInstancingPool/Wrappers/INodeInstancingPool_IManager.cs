@@ -43,7 +43,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
             {
                 return null;
             }
-            return ((IUnmanagedContainerIManager)((Autodesk.Max.IImplementable)@managed).Implementation).unmanagedIManager();
+            return ((IUnmanagedContainerIManager)@managed.Implementation).unmanagedIManager();
         }
 
         public virtual unsafe global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IManager* unmanagedIManager()
@@ -87,7 +87,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
             {
                 return false;
             }
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((Autodesk.Max.IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -53,7 +53,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
             if (managed == null) return null;
             // The Implementation of the object passed in must expose IUnmanagedContainerINotifier,
             // or the cast throws.
-            return ((IUnmanagedContainerINotifier)((IImplementable)managed).Implementation).unmanagedINotifier();
+            return ((IUnmanagedContainerINotifier)managed.Implementation).unmanagedINotifier();
         }
 
         #region INativeWrapper
@@ -71,7 +71,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
         {
             get
             {
-                return (IINotifier)this;
+                return this;
             }
         }
         #endregion IImplementable
@@ -103,7 +103,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
 
             // Equal when the native addresses match, including wrappers from other classes that
             // expose the same native notifier.
-            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((((IImplementable)other).Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
+            return ((global::Autodesk.Max.INativeObject)this).NativePointer == ((other.Implementation) as global::Autodesk.Max.INativeObject)?.NativePointer;
         }
         public override bool Equals(object obj)
         {
