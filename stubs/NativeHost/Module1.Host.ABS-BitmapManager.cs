@@ -220,8 +220,8 @@ internal partial class Module1
 	internal static unsafe void AlertData_set_Notifications(global::AlertData* p0, uint p1) { }
 	internal static unsafe void AlertData_set_NthFrames(global::AlertData* p0, int p1) { }
 	internal static unsafe int AllFloatersAreHidden() => default;
-	internal static unsafe void* AllocObject(ulong p0) => (void*)HostAlloc((ulong)p0);
-	internal static unsafe void* AllocateNative(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* AllocObject(ulong p0) => HostAlloc(p0);
+	internal static unsafe void* AllocateNative(ulong p0) => HostAlloc(p0);
 	internal static unsafe void AngAxisFromQ(global::Quat* p0, float* p1, global::Point3* p2) { }
 	internal static unsafe global::Autodesk.Max.IValue AngAxisValue_Apply(global::AngAxisValue* p0, global::Value* p1, int p2, global::CallContext* p3) => default;
 	internal static unsafe global::Autodesk.Max.IValue AngAxisValue_ApplyNoAllocFrame(global::AngAxisValue* p0, global::Value* p1, int p2, global::CallContext* p3) => default;
@@ -808,7 +808,7 @@ internal partial class Module1
 	internal static unsafe void BMM_SAT_set_SatB(global::BMM_SAT* p0, global::System.IntPtr p1) { }
 	internal static unsafe void BMM_SAT_set_SatG(global::BMM_SAT* p0, global::System.IntPtr p1) { }
 	internal static unsafe global::MaxSDK.Util.BailOutManager* BailOutManager_BailOutManager(global::MaxSDK.Util.BailOutManager* p0) => default;
-	internal static unsafe void* BailOutManager_new(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* BailOutManager_new(ulong p0) => HostAlloc(p0);
 	internal static unsafe void BaseBehavior_AddAppDataChunk(global::BaseBehavior* p0, global::Class_ID* p1, global::Autodesk.Max.SClass_ID p2, uint p3, byte[] p4) { }
 	internal static unsafe void BaseBehavior_AddNewKey(global::BaseBehavior* p0, int p1, uint p2) { }
 	internal static unsafe void BaseBehavior_AddNoteTrack(global::BaseBehavior* p0, global::NoteTrack* p1) { }

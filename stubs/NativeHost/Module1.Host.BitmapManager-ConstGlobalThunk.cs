@@ -615,7 +615,7 @@ internal partial class Module1
 	internal static unsafe global::AColor* CRTOP_m_ctor___ptr64_AColor(global::AColor* p0, void* p1) => p0;
 	internal static unsafe global::AColor* CRTOP_m_ctor___ptr64_AColor(global::AColor* p0, uint p1, float p2) => p0;
 	internal static unsafe void CRTOP_operator_delete__Udpv___Ptr(void* p0) { HostFree(p0); }
-	internal static unsafe void* CRTOP_operator_new__dpv(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* CRTOP_operator_new__dpv(ulong p0) => HostAlloc(p0);
 	internal static unsafe uint CRTOP_static_exp_BroadcastATSNotification__3IK(uint p0, uint p1) => default;
 	internal static unsafe global::Point3* CSkinEngine_GetInterpCurvePiece3D(global::MaxSDK.SkinEngine.CSkinEngine* p0, int p1, int p2, int p3, float p4) => default;
 	internal static unsafe global::Point3* CSkinEngine_GetTangentPiece3D(global::MaxSDK.SkinEngine.CSkinEngine* p0, int p1, int p2, int p3, float p4) => default;
@@ -915,7 +915,7 @@ internal partial class Module1
 	internal static unsafe global::MaxSDK.Util.Char* Char_get_ToLower(global::MaxSDK.Util.Char* p0) => default;
 	internal static unsafe global::Autodesk.Max.IMaxString Char_get_ToMaxString(global::MaxSDK.Util.Char* p0) => default;
 	internal static unsafe global::MaxSDK.Util.Char* Char_get_ToUpper(global::MaxSDK.Util.Char* p0) => default;
-	internal static unsafe void* Char_new(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* Char_new(ulong p0) => HostAlloc(p0);
 	internal static unsafe bool CheckAbortCallback_Progress(global::CheckAbortCallback* p0, int p1, int p2) => default;
 	internal static unsafe void CheckAbortCallback_SetTitle(global::CheckAbortCallback* p0, string p1) { }
 	internal static unsafe bool CheckAbortCallback_get_Check(global::CheckAbortCallback* p0) => default;

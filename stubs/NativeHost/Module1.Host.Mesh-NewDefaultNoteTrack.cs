@@ -1472,7 +1472,7 @@ internal partial class Module1
 	internal static unsafe global::Autodesk.Max.ITab<global::System.IntPtr> NamedVertSelSetList_get_Names(global::NamedVertSelSetList* p0) => default;
 	internal static unsafe void NamedVertSelSetList_set_Names(global::NamedVertSelSetList* p0, global::wh* p1) { }
 	internal static unsafe void NativeDelete(void* p0) { }
-	internal static unsafe void* NativeNew(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* NativeNew(ulong p0) => HostAlloc(p0);
 	internal static unsafe uint NetworkStatus_get_BadPackets(global::NetworkStatus* p0) => default;
 	internal static unsafe global::System.DateTime NetworkStatus_get_BootTime(global::NetworkStatus* p0) => default;
 	internal static unsafe uint NetworkStatus_get_DroppedPackets(global::NetworkStatus* p0) => default;

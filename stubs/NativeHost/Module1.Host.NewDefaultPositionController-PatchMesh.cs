@@ -560,7 +560,7 @@ internal partial class Module1
 	internal static unsafe string OperationDesc_get_CommandName(global::OperationDesc* p0) => default;
 	internal static unsafe void OperatorDelete(void* p0) { HostFree(p0); }
 	internal static unsafe void OperatorDelete(global::MaxSDK.ColorManagement.ImageLayoutInfo* p0, ulong p1) { HostFree(p0); }
-	internal static unsafe void* OperatorNew(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* OperatorNew(ulong p0) => HostAlloc(p0);
 	internal static unsafe bool Options2_get_CastShadows(global::IAssignVertexColors_R7.Options2* p0) => default;
 	internal static unsafe global::Autodesk.Max.LightingModel.LightingModel Options2_get_LightingModel(global::IAssignVertexColors_R7.Options2* p0) => default;
 	internal static unsafe int Options2_get_MapChannel(global::IAssignVertexColors_R7.Options2* p0) => default;

@@ -1322,7 +1322,7 @@ internal partial class Module1
 	internal static unsafe global::TempBitmapManagerSilentMode* _TempBitmapManagerSilentMode_TempBitmapManagerSilentMode(global::TempBitmapManagerSilentMode* p0, int p1) => default;
 	internal static unsafe global::TempQuietMode* _TempQuietMode_TempQuietMode(global::TempQuietMode* p0, int p1) => default;
 	internal static unsafe void _ToolItem_Delete(void* p0) { HostFree(p0); }
-	internal static unsafe void* _ToolItem_New(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* _ToolItem_New(ulong p0) => HostAlloc(p0);
 	internal static unsafe global::ToolSeparatorItem* _ToolSeparatorItem_ToolSeparatorItem(global::ToolSeparatorItem* p0, int p1, int p2, int p3, int p4) => p0;
 	internal static unsafe global::ToolStatusItem* _ToolStatusItem_ToolStatusItem(global::ToolStatusItem* p0, int p1, int p2, int p3, int p4, uint p5, int p6) => p0;
 	internal static unsafe global::ValueConverter* _VC() => default;
@@ -1331,7 +1331,7 @@ internal partial class Module1
 	internal static unsafe global::MaxSDK.Util.StopWatch* _ZN7MaxSDK4Util9StopWatchC1Ev(global::MaxSDK.Util.StopWatch* p0) => p0;
 	internal static unsafe global::MaxSDK.EdgeDescr* _ZN7MaxSDK9EdgeDescrC1Eiif(global::MaxSDK.EdgeDescr* p0, int p1, int p2, float p3) => p0;
 	internal static unsafe global::MaxSDK.HoldBegin* _ZN7MaxSDK9HoldBeginC1Ev(global::MaxSDK.HoldBegin* p0) => p0;
-	internal static unsafe void* _Znwy(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* _Znwy(ulong p0) => HostAlloc(p0);
 	internal static unsafe void __ExceptionPtrCopy(global::std.exception_ptr* p0, global::std.exception_ptr* p1) { }
 	internal static unsafe void __ExceptionPtrDestroy(global::std.exception_ptr* p0) { }
 	internal static unsafe void __TempBitmapManagerSilentMode_Destroy_0(global::TempBitmapManagerSilentMode* p0) { }
@@ -1449,7 +1449,7 @@ internal partial class Module1
 	internal static unsafe float anjw(void* p0) => default;
 	internal static unsafe bool anjx(global::ItemID* p0, global::ItemID* p1) => default;
 	internal static unsafe void aodl(void* p0) { }
-	internal static unsafe void* aodm(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* aodm(ulong p0) => HostAlloc(p0);
 	internal static unsafe uint aojg(global::Autodesk.Max.MaxSDK.PerformanceTools.ThreadTools.ThreadType p0) => default;
 	internal static unsafe void aovu(global::Autodesk.Max.Wrappers.BMM_Color_64 p0, global::BMM_Color_fl p1) { }
 	internal static unsafe char** aqyt(global::acg* p0, int p1) => default;

@@ -170,8 +170,8 @@ internal partial class Module1
 	internal static unsafe int avzw(global::PatchMesh* p0, int p1) => default;
 	internal static unsafe void awav(global::PatchMesh* p0, int p1, float p2, float p3, float p4) { }
 	internal static unsafe void awaw(global::PatchMesh* p0, int p1, int p2, float p3, float p4, float p5) { }
-	internal static unsafe void* away(global::PatchTVert* p0, float p1, float p2, float p3) => (void*)p0;
-	internal static unsafe void* away(global::PatchTVert* p0) => (void*)p0;
+	internal static unsafe void* away(global::PatchTVert* p0, float p1, float p2, float p3) => p0;
+	internal static unsafe void* away(global::PatchTVert* p0) => p0;
 	internal static unsafe global::Value* awcj(global::Value* p0) => default;
 	internal static unsafe global::Value* awck(global::Value* p0) => default;
 	internal static unsafe void* awcl(global::MSPlugin* p0, global::MSPlugin* p1, global::ReferenceTarget* p2, global::RemapDir* p3) => default;
@@ -251,7 +251,7 @@ internal partial class Module1
 	internal static unsafe global::MaxSDK.Graphics.IShaderManagerCreator* babj() => default;
 	internal static unsafe global::MaxSDK.Populate.IPopulateFlow* babl(global::Object* p0) => default;
 	internal static unsafe global::MaxSDK.Populate.IPopulateSeat* babn(global::Object* p0) => default;
-	internal static unsafe void* babq(global::MaxSDK.RenderingAPI.MotionTransforms* p0) => (void*)p0;
+	internal static unsafe void* babq(global::MaxSDK.RenderingAPI.MotionTransforms* p0) => p0;
 	internal static unsafe global::Autodesk.Max.MaxSDK.Util.IMaxStringCast<char> bac_ToMCHAR(global::bao* p0, uint p1) => default;
 	internal static unsafe global::Autodesk.Max.MaxSDK.Util.IMaxStringCast<char> bac_ToOLESTR(global::bao* p0, uint p1) => default;
 	internal static unsafe global::System.IntPtr bac_get_Data(global::bao* p0) => default;
@@ -321,12 +321,12 @@ internal partial class Module1
 	internal static unsafe int bcau(global::OperationDesc* p0) => default;
 	internal static unsafe void* bcaw(global::OperationDesc* p0) => default;
 	internal static unsafe int bcax(global::OperationDesc* p0) => default;
-	internal static unsafe void* bcba(global::OperationDesc* p0, int p1) => (void*)p0;
+	internal static unsafe void* bcba(global::OperationDesc* p0, int p1) => p0;
 	internal static unsafe void bcbb(global::OperationDesc* p0) { }
 	internal static unsafe int bcbe(global::GartarixTrueBlock* p0) => default;
 	internal static unsafe void bcbf(global::GartarixTrueBlock* p0, int p1) { }
 	internal static unsafe global::Autodesk.Max.MXSDictionaryValue.key_type bcbm(global::MXSDictionaryValue* p0) => default;
-	internal static unsafe void* bcbn(global::GartarixTrueBlockIterator* p0, global::GartarixTrueBlock* p1) => (void*)p0;
+	internal static unsafe void* bcbn(global::GartarixTrueBlockIterator* p0, global::GartarixTrueBlock* p1) => p0;
 	internal static unsafe bool bcbx(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) => default;
 	internal static unsafe void bcby(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) { }
 	internal static unsafe bool bcbz(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) => default;

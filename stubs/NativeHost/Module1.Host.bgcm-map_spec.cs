@@ -558,9 +558,9 @@ internal partial class Module1
 	internal static unsafe bool bicm(global::IPFTest* p0, bool p1, global::INode* p2) => default;
 	internal static unsafe bool bicn(global::IPFTest* p0, global::INode* p1, global::INode* p2) => default;
 	internal static unsafe void bicy(global::MXS_Exit_ValueLocalArray_Scope* p0) { }
-	internal static unsafe void* bidi(global::GartarixTrueBlock* p0, int p1, uint p2) => (void*)p0;
-	internal static unsafe void* bidi(global::GartarixTrueBlock* p0, global::GartarixTrueBlock* p1) => (void*)p0;
-	internal static unsafe void* bidi(global::GartarixTrueBlock* p0) => (void*)p0;
+	internal static unsafe void* bidi(global::GartarixTrueBlock* p0, int p1, uint p2) => p0;
+	internal static unsafe void* bidi(global::GartarixTrueBlock* p0, global::GartarixTrueBlock* p1) => p0;
+	internal static unsafe void* bidi(global::GartarixTrueBlock* p0) => p0;
 	internal static unsafe void bidj(global::GartarixTrueBlock* p0, int p1) { }
 	internal static unsafe void bidl(global::IParticleChannelPoint3R* p0, global::Point3* p1, global::Point3* p2) { }
 	internal static unsafe void bidm(global::IParticleChannelMeshR* p0, global::Point3* p1, global::Point3* p2) { }
@@ -963,7 +963,7 @@ internal partial class Module1
 	internal static unsafe void bjih(global::BezFontManager* p0) { }
 	internal static unsafe void bjii(global::BezFontManager* p0) { }
 	internal static unsafe void bjij(global::BezFontManager* p0) { }
-	internal static unsafe void* bjlo(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* bjlo(ulong p0) => HostAlloc(p0);
 	internal static unsafe global::BezFontInfo* bjnx(global::BezFontInfo* p0, global::BezFontInfo* p1) => default;
 	internal static unsafe void bjny(global::AvailableFont* p0) { }
 	internal static unsafe int bjoa(global::Array* p0, global::Value* p1) => default;

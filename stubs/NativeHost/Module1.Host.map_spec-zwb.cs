@@ -81,7 +81,7 @@ internal partial class Module1
 	internal static unsafe void needs_complete_redraw_set() { }
 	internal static unsafe void needs_redraw_clear() { }
 	internal static unsafe void needs_redraw_set() { }
-	internal static unsafe void* @new(ulong p0) => (void*)HostAlloc((ulong)p0);
+	internal static unsafe void* @new(ulong p0) => HostAlloc(p0);
 	internal static unsafe global::GMatrix* new_GMatrix_0(global::Matrix3 p0) => (global::GMatrix*)HostAlloc((ulong)sizeof(global::GMatrix));
 	internal static unsafe global::GMatrix* new_GMatrix_1() => (global::GMatrix*)HostAlloc((ulong)sizeof(global::GMatrix));
 	internal static unsafe global::GWinSetup* new_GWinSetup() => (global::GWinSetup*)HostAlloc((ulong)sizeof(global::GWinSetup));
