@@ -1402,7 +1402,7 @@ internal partial class Module1
 	internal static unsafe void akig(global::MNFaceElement* p0, uint p1) { }
 	internal static unsafe bool altf(global::CatAPI.INodeControl* p0) => default;
 	internal static unsafe void altu(global::GFX_MESH.MeshVertex* p0, uint p1) { }
-	internal static unsafe void* alwj(global::MaxSDK.Graphics.AtomicRefCounter* p0) => default;
+	internal static unsafe void* alwj(global::MaxSDK.Graphics.AtomicRefCounter* p0) => p0;
 	internal static unsafe void alwk(global::MaxSDK.Graphics.AutoRestoreRenderNodeMaterial* p0, uint p1) { }
 	internal static unsafe void alwo(global::MaxSDK.Graphics.AutoRestoreWorldMatrix* p0, uint p1) { }
 	internal static unsafe bool alzk(global::MaxSDK.RenderingAPI.MotionTransforms* p0, global::MaxSDK.RenderingAPI.MotionTransforms* p1) => default;

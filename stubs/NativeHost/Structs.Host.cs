@@ -123,7 +123,7 @@ namespace MaxSDK.Graphics
 	{
 		internal static unsafe int AtomicRefCounter_Decrement(global::MaxSDK.Graphics.AtomicRefCounter* p0) => default;
 		internal static unsafe int AtomicRefCounter_Increment(global::MaxSDK.Graphics.AtomicRefCounter* p0) => default;
-		internal static unsafe void DeleteAtomicRefCounter(global::MaxSDK.Graphics.AtomicRefCounter* p0) { }
+		internal static unsafe void DeleteAtomicRefCounter(global::MaxSDK.Graphics.AtomicRefCounter* p0) { global::Module1.HostFree(p0); }
 	}
 }
 namespace MaxSDK.Graphics.ViewportInstancing

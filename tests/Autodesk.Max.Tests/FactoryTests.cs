@@ -16,6 +16,7 @@ namespace Autodesk.Max.Tests
             AssertOwnBlockFreedOnDispose(() => global.Matrix3.Create(true), o => ((IMatrix3)o).Dispose());
             AssertOwnBlockFreedOnDispose(() => global.Quat.Create(axis, 1f), o => ((IQuat)o).Dispose());
             AssertOwnBlockFreedOnDispose(() => global.Interval.Create(0, 100), o => ((Autodesk.Max.Wrappers.Interval)o).Dispose());
+            AssertOwnBlockFreedOnDispose(() => global.MaxSDK.Graphics.AtomicRefCounter.Create(), o => ((IDisposable)o).Dispose());
             axis.Dispose();
         }
 

@@ -24,10 +24,8 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
 			if ( owning_ && unmanaged() != null ) {
         global::MaxSDK.Graphics.AtomicRefCounter* p = unmanaged();
         if ( p != null ) {
-          // The native delete runs while p still points to allocated memory; Free then releases
-          // the block itself.
+          // The native delete destroys the counter and releases its block.
           global::MaxSDK.Graphics.NativeAtomicRefCounter.DeleteAtomicRefCounter( p );
-          UnmanagedMemory.Free( p );
         }
         owning_ = false;
 			}
