@@ -80,6 +80,11 @@ namespace Autodesk.REX.Tests
                 Assert.False(box.ValidateValue(""));
                 Assert.False(box.ValidateValue("abc"));
             }
+            UnitCountable countable = new UnitCountable { RangeMax = 10, RangeMaxCheck = true };
+            Assert.Equal(20.0, countable.Validate("20", false));
+            Assert.Throws<UnitControlException>(() => countable.Validate("20", true));
+            Assert.Throws<UnitControlException>(() => countable.Validate("=4*5", true));
+            Assert.Equal(EControlState.eRANGE_MAX, countable.State);
         }
 
         [Fact]

@@ -286,13 +286,15 @@ namespace Autodesk.REX.Controls
 
                 dValue = CountExpression(str);
                 // An expression result that is NaN, infinite or outside the Int64 range fails as
-                // eUNKNOWN. This path returns before the range checks below and never uses
-                // checkRange.
+                // eUNKNOWN. This path returns before the checks below, so it checks the range
+                // itself.
                 if (Double.IsNaN(dValue) || Double.IsInfinity(dValue) || (Double.IsNegativeInfinity(dValue) || Double.IsPositiveInfinity(dValue)) || dValue > Int64.MaxValue || dValue < Int64.MinValue)
                 {
                     State = EControlState.eUNKNOWN;
                     throw new UnitControlException();
                 }
+                if (checkRange)
+                    CheckRange(dValue);
                 State = EControlState.eOK;
                 return dValue;
 
@@ -330,7 +332,7 @@ namespace Autodesk.REX.Controls
             }
 
             // Plain numbers beyond the Int64 range are reported as eRANGE_MAX or eRANGE_MIN.
-            // RangeMin and RangeMax are not checked here, whatever checkRange is.
+            // RangeMin and RangeMax are checked only when checkRange is true.
             if (dValue > Int64.MaxValue)
             {
                 State = EControlState.eRANGE_MAX;
@@ -341,6 +343,8 @@ namespace Autodesk.REX.Controls
                 State = EControlState.eRANGE_MIN;
                 throw new UnitControlException();
             }
+            if (checkRange)
+                CheckRange(dValue);
 
             return dValue;
 
