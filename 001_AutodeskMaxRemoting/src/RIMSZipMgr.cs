@@ -81,7 +81,10 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool UnloadPackage_ImplIMSZipMgr(string file_name, ref string extract_dir, ref string dropFile, ref IMacroEntry dropScript)
 		{			
-			return Impl.UnloadPackage(file_name, ref extract_dir, ref dropFile, ref dropScript);
+			IMacroEntry dropScriptImpl = dropScript != null ? (IMacroEntry)dropScript.Implementation : null;
+			bool result = Impl.UnloadPackage(file_name, ref extract_dir, ref dropFile, ref dropScriptImpl);
+			dropScript = dropScriptImpl != null ? new RMacroEntry(dropScriptImpl, __Sync) : null;
+			return result;
 		}
 	}
 }

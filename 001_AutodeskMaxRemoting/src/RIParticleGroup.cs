@@ -324,7 +324,12 @@ namespace Autodesk.Max.Remoting
 
 		private bool TransferSurplusContainer_ImplIParticleGroup(ref IIObject pCont, ref IINode actionListTo)
 		{
-		  return this.Impl.TransferSurplusContainer(ref pCont, ref actionListTo);
+		  IIObject contImpl = pCont == null ? null : (IIObject)pCont.Implementation;
+		  IINode actionListImpl = actionListTo == null ? null : (IINode)actionListTo.Implementation;
+		  bool result = this.Impl.TransferSurplusContainer(ref contImpl, ref actionListImpl);
+		  pCont = contImpl == null ? null : new RIObject(contImpl, this.__Sync);
+		  actionListTo = actionListImpl == null ? null : new RINode(actionListImpl, this.__Sync);
+		  return result;
 		}
 
 		public bool AppendSurplusContainer(IIObject pCont)

@@ -2692,8 +2692,8 @@ namespace Autodesk.Max.Remoting {
 			return this.Impl.FindModifier((node != null) ? (IINode)(node.Implementation) : null, (mod != null) ? (IModifier)(mod.Implementation) : null, ref modStackIdx, ref derivedObjIdx);
 		}
 		/// <summary>
-		/// mod is a by-reference interface argument. On the direct branch the native call receives
-		/// mod_ref as given, without unwrapping, unlike the object arguments of other methods.
+		/// mod is a by-reference interface argument. It is unwrapped before the native call, like
+		/// the object arguments of other methods, and the modifier stored back is wrapped.
 		/// </summary>
 		public IIDerivedObject FindModifier(IINode node, int modIdx, ref int idx, ref IModifier mod)
 		{
@@ -2710,13 +2710,15 @@ namespace Autodesk.Max.Remoting {
 			else
 				result = this.FindModifier_ImplInterface7(node, modIdx, ref idx_ref, ref mod_ref);;
 			idx = idx_ref;;
-			// mod is copied back from the local after either branch. On the direct branch it may
-			// then hold whatever object the native call stored, which is not wrapped here.
+			// mod is copied back from the local after either branch, as a proxy or null.
 			mod = mod_ref;;
 			return (IIDerivedObject)Utilities.UpCast(result, this.__Sync);
 		}
 		private IIDerivedObject FindModifier_ImplInterface7(IINode node, int modIdx, ref int idx, ref IModifier mod) {
-			return this.Impl.FindModifier((node != null) ? (IINode)(node.Implementation) : null, modIdx, ref idx, ref mod);
+			IModifier modImpl = (mod != null) ? (IModifier)(mod.Implementation) : null;
+			IIDerivedObject result = this.Impl.FindModifier((node != null) ? (IINode)(node.Implementation) : null, modIdx, ref idx, ref modImpl);
+			mod = (modImpl != null) ? new RModifier(modImpl, this.__Sync) : null;
+			return result;
 		}
 		/// <summary>
 		/// mc is unwrapped like node and mod. The two by-reference indices use the same copy-in,

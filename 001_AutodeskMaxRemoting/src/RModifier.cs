@@ -332,12 +332,14 @@ namespace Autodesk.Max.Remoting {
 				modIndex = (int)args[2];
 				return;
 			}
-			// On this direct path the native call writes back through the ref parameters.
+			// On this direct path the ref parameters are written back directly.
 			GetIDerivedObject_ImplModifier(mc, ref derObj, ref modIndex);
 		}
 		/** Member function for GetIDerivedObject */
 		private void GetIDerivedObject_ImplModifier(IModContext mc,ref IIDerivedObject derObj,ref int modIndex) {
-			Impl.GetIDerivedObject((IModContext)(mc as IImplementable)?.Implementation, ref derObj, ref modIndex);
+			IIDerivedObject derObjImpl = (IIDerivedObject)(derObj as IImplementable)?.Implementation;
+			Impl.GetIDerivedObject((IModContext)(mc as IImplementable)?.Implementation, ref derObjImpl, ref modIndex);
+			derObj = derObjImpl != null ? new RIDerivedObject(derObjImpl, __Sync) : null;
 		}
 		private delegate void GetIDerivedObjectHandler(IModContext mc,ref IIDerivedObject derObj,ref int modIndex);
 

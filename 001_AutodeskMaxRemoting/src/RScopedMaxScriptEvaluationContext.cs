@@ -52,10 +52,12 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// On the direct path the ref goes straight through, so result can be replaced here.
+		/// result goes to the implementation unwrapped, and the value it stores comes back wrapped.
 		/// </summary>
 		private void ExitContext_ImplScopedMaxScriptEvaluationContext(ref IValue result) {
-			Impl.ExitContext(ref result);
+			IValue resultImpl = result != null ? (IValue)result.Implementation : null;
+			Impl.ExitContext(ref resultImpl);
+			result = resultImpl != null ? new RValue(resultImpl, __Sync) : null;
 		}
 		#endregion Methods
 

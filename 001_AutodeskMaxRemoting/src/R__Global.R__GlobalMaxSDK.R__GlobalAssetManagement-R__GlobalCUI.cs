@@ -456,7 +456,10 @@ public partial class R__Global : IGlobal, IImplementable {
 				 { IIStorage ___result; if (InvokeRequired) { var ___args = new object[] { fileName, pFileIStorage }; ___result = (IIStorage)Invoke(new OpenStorageForWriteHandler(OpenStorageForWrite_Impl), ___args); pFileIStorage = (IIStorage)___args[1]; } else ___result = OpenStorageForWrite_Impl(fileName, ref pFileIStorage); return ___result == null ? null : new Autodesk.Max.Remoting.RIStorage (___result, __Sync); }
 			}
 			private IIStorage OpenStorageForWrite_Impl(string fileName, ref IIStorage pFileIStorage) {
-				return Impl.OpenStorageForWrite(fileName, ref pFileIStorage);
+				IIStorage storageImpl = pFileIStorage != null ? (IIStorage)pFileIStorage.Implementation : null;
+				IIStorage result = Impl.OpenStorageForWrite(fileName, ref storageImpl);
+				pFileIStorage = storageImpl != null ? new Autodesk.Max.Remoting.RIStorage(storageImpl, __Sync) : null;
+				return result;
 			}
 		
 
@@ -468,7 +471,10 @@ public partial class R__Global : IGlobal, IImplementable {
 				 { IIStorage ___result; if (InvokeRequired) { var ___args = new object[] { fileName, pFileIStorage }; ___result = (IIStorage)Invoke(new OpenStorageForReadHandler(OpenStorageForRead_Impl), ___args); pFileIStorage = (IIStorage)___args[1]; } else ___result = OpenStorageForRead_Impl(fileName, ref pFileIStorage); return ___result == null ? null : new Autodesk.Max.Remoting.RIStorage (___result, __Sync); }
 			}
 			private IIStorage OpenStorageForRead_Impl(string fileName, ref IIStorage pFileIStorage) {
-				return Impl.OpenStorageForRead(fileName, ref pFileIStorage);
+				IIStorage storageImpl = pFileIStorage != null ? (IIStorage)pFileIStorage.Implementation : null;
+				IIStorage result = Impl.OpenStorageForRead(fileName, ref storageImpl);
+				pFileIStorage = storageImpl != null ? new Autodesk.Max.Remoting.RIStorage(storageImpl, __Sync) : null;
+				return result;
 			}
 		
 

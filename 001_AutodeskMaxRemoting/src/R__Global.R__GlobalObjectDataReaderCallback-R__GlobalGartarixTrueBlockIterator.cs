@@ -715,7 +715,10 @@ namespace Autodesk.Max.Remoting
 
             private int SetAllTrueBlocks_ImplGartarixTrueBlock(int particleCount, ref IGartarixTrueBlock trueBlocks)
             {
-                return Impl.SetAllTrueBlocks(particleCount, ref trueBlocks);
+                IGartarixTrueBlock trueBlocksImpl = trueBlocks != null ? (IGartarixTrueBlock)trueBlocks.Implementation : null;
+                int result = Impl.SetAllTrueBlocks(particleCount, ref trueBlocksImpl);
+                trueBlocks = trueBlocksImpl != null ? new RGartarixTrueBlock(trueBlocksImpl, __Sync) : null;
+                return result;
             }
 
             public override int GetMaxNumTrueBlocks(int particleCount)
@@ -754,7 +757,10 @@ namespace Autodesk.Max.Remoting
 
             private int OptimizeMemoryUsage_ImplGartarixTrueBlock(int numBlocksSet, int numBlocksAllocated, ref IGartarixTrueBlock trueBlocks)
             {
-                return Impl.OptimizeMemoryUsage(numBlocksSet, numBlocksAllocated, ref trueBlocks);
+                IGartarixTrueBlock trueBlocksImpl = trueBlocks != null ? (IGartarixTrueBlock)trueBlocks.Implementation : null;
+                int result = Impl.OptimizeMemoryUsage(numBlocksSet, numBlocksAllocated, ref trueBlocksImpl);
+                trueBlocks = trueBlocksImpl != null ? new RGartarixTrueBlock(trueBlocksImpl, __Sync) : null;
+                return result;
             }
         }
         /// <summary>
@@ -815,7 +821,10 @@ namespace Autodesk.Max.Remoting
 
             private IGartarixTrueBlockEnumerator Create_ImplGartarixTrueBlockEnumerator(ref IGartarixTrueBlock trueBlocks)
             {
-                return Impl.Create(ref trueBlocks);
+                IGartarixTrueBlock trueBlocksImpl = trueBlocks != null ? (IGartarixTrueBlock)trueBlocks.Implementation : null;
+                IGartarixTrueBlockEnumerator result = Impl.Create(ref trueBlocksImpl);
+                trueBlocks = trueBlocksImpl != null ? new RGartarixTrueBlock(trueBlocksImpl, __Sync) : null;
+                return result;
             }
         }
         public partial class R__GlobalGartarixTrueBlockIterator : IGlobalGartarixTrueBlockIterator, IImplementable

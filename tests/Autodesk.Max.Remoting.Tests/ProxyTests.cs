@@ -93,6 +93,22 @@ namespace Autodesk.Max.Remoting.Tests
         }
 
         [Fact]
+        public void RefObjectArgumentsGoInUnwrappedAndComeBackAsProxies()
+        {
+            var given = Api<IModifier>(null, typeof(IImplementable));
+            var found = Api<IModifier>(null, typeof(IImplementable));
+            object received = null;
+            var impl = Api<IInterface7>((name, args) => { if (name == "FindModifier" && args[1] is int) { received = args[3]; args[3] = found; } return null; }, typeof(IImplementable));
+            IModifier mod = new RModifier(given, host);
+            int idx = 0;
+
+            new RInterface7(impl, host).FindModifier(null, 2, ref idx, ref mod);
+            Assert.Same(given, received);
+            Assert.IsType<RModifier>(mod);
+            Assert.Same(found, ((IImplementable)mod).Implementation);
+        }
+
+        [Fact]
         public void NullHostValueGivesNullAndAPropertyRunsOnTheHostThread()
         {
             var next = Api<ICapVert>(null, typeof(IImplementable));
