@@ -2949,12 +2949,6 @@ unsafe public struct IAdjustMultipleTangents
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-unsafe public struct IAdjustTangents
-{
-  private long field00;
-}
-
-[StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct IAnalyzer
 {
   private long field00;
@@ -3024,12 +3018,6 @@ unsafe public struct IAssignVertexColors_R7
   }
 }
 
-[StructLayout(LayoutKind.Sequential, Size=80), NativeCppClass]
-unsafe public struct IAtmosphericContainer
-{
-  private long field00;
-}
-
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct IAttachCtrl
 {
@@ -3055,19 +3043,7 @@ unsafe public struct IAutoMParamDlg
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-unsafe public struct IAutoRendererParamDlg
-{
-  private long field00;
-}
-
-[StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct IAutoTangentMan
-{
-  private long field00;
-}
-
-[StructLayout(LayoutKind.Sequential, Size=120), NativeCppClass]
-unsafe public struct IAutodesk360
 {
   private long field00;
 }
@@ -3086,12 +3062,6 @@ unsafe public struct IBaseGrip
   {
     private long field00;
   }
-}
-
-[StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-unsafe public struct IBaseGrip2
-{
-  private long field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -3419,12 +3389,6 @@ unsafe public struct IBrushPresetParams
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-unsafe public struct IBufferable
-{
-  private long field00;
-}
-
-[StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct ICUIFrame
 {
   private long field00;
@@ -3516,12 +3480,6 @@ unsafe public struct IContainerObject
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct IContainerObject13
-{
-  private long field00;
-}
-
-[StructLayout(LayoutKind.Sequential, Size=24), NativeCppClass]
-unsafe public struct IContainerObject16
 {
   private long field00;
 }

@@ -1,5 +1,3 @@
-namespace Autodesk.Max.Wrappers
-{
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -13,4 +11,3 @@ namespace Autodesk.Max.Wrappers
     {
         private long nativeData;
     }
-}
